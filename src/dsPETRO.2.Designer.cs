@@ -1,0 +1,133 @@
+namespace BRINEBEX {
+    
+    
+    public partial class dsPETRO : global::System.Data.DataSet {
+        
+        public partial class TPETRO_INST_PETRODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() 
+            {
+                this.columnNUMCERT = base.Columns["NUMCERT"];
+                this.columnCLIENTE_DNI = base.Columns["CLIENTE_DNI"];
+                this.columnCLIENTE_NOMBRE = base.Columns["CLIENTE_NOMBRE"];
+                this.columnCLIENTE_DOMICILIO = base.Columns["CLIENTE_DOMICILIO"];
+                this.columnCLIENTE_CODPOSTAL = base.Columns["CLIENTE_CODPOSTAL"];
+                this.columnCLIENTE_POBLACION = base.Columns["CLIENTE_POBLACION"];
+                this.columnCLIENTE_TLF = base.Columns["CLIENTE_TLF"];
+                this.columnINST_DOMICILIO = base.Columns["INST_DOMICILIO"];
+                this.columnINST_CODPOSTAL = base.Columns["INST_CODPOSTAL"];
+                this.columnINST_POBLACION = base.Columns["INST_POBLACION"];
+                this.columnINST_TLF = base.Columns["INST_TLF"];
+                this.columnEMPRESA_NOMBRE = base.Columns["EMPRESA_NOMBRE"];
+                this.columnEMPRESA_NRI = base.Columns["EMPRESA_NRI"];
+                this.columnEMPRESA_CIF = base.Columns["EMPRESA_CIF"];
+                this.columnEMPRESA_TLF = base.Columns["EMPRESA_TLF"];
+                this.columnX_IP3 = base.Columns["X_IP3"];
+                this.columnX_IP3CAL = base.Columns["X_IP3CAL"];
+                this.columnX_IP3IND = base.Columns["X_IP3IND"];
+                this.columnX_IP3OTROS = base.Columns["X_IP3OTROS"];
+                this.columnIP3OTROS_OTROS = base.Columns["IP3OTROS_OTROS"];
+                this.columnX_IP3_MEMO = base.Columns["X_IP3_MEMO"];
+                this.columnX_IP3_PROY = base.Columns["X_IP3_PROY"];
+                this.columnX_IP3_NUEVA = base.Columns["X_IP3_NUEVA"];
+                this.columnX_IP3_AMPL = base.Columns["X_IP3_AMPL"];
+                this.columnX_IP3_MOD = base.Columns["X_IP3_MOD"];
+                this.columnX_IP3_TITU = base.Columns["X_IP3_TITU"];
+                this.columnX_IP3VP = base.Columns["X_IP3VP"];
+                this.columnX_IP3VP_MEMO = base.Columns["X_IP3VP_MEMO"];
+                this.columnX_IP3VP_PROY = base.Columns["X_IP3VP_PROY"];
+                this.columnX_IP3VP_NUEVA = base.Columns["X_IP3VP_NUEVA"];
+                this.columnX_IP3VP_AMPL = base.Columns["X_IP3VP_AMPL"];
+                this.columnX_IP3VP_MOD = base.Columns["X_IP3VP_MOD"];
+                this.columnX_IP3VP_TITU = base.Columns["X_IP3VP_TITU"];
+                this.columnX_IP4 = base.Columns["X_IP4"];
+                this.columnX_IP4_MEMO = base.Columns["X_IP4_MEMO"];
+                this.columnX_IP4_PROY = base.Columns["X_IP4_PROY"];
+                this.columnX_IP4_NUEVA = base.Columns["X_IP4_NUEVA"];
+                this.columnX_IP4_AMPL = base.Columns["X_IP4_AMPL"];
+                this.columnX_IP4_MOD = base.Columns["X_IP4_MOD"];
+                this.columnX_IP4_TITU = base.Columns["X_IP4_TITU"];
+                this.columnX_IP4VP = base.Columns["X_IP4VP"];
+                this.columnX_IP4VP_MEMO = base.Columns["X_IP4VP_MEMO"];
+                this.columnX_IP4VP_PROY = base.Columns["X_IP4VP_PROY"];
+                this.columnX_IP4VP_NUEVA = base.Columns["X_IP4VP_NUEVA"];
+                this.columnX_IP4VP_AMPL = base.Columns["X_IP4VP_AMPL"];
+                this.columnX_IP4VP_MOD = base.Columns["X_IP4VP_MOD"];
+                this.columnX_IP4VP_TITU = base.Columns["X_IP4VP_TITU"];
+                this.columnX_RED_INV = base.Columns["X_RED_INV"];
+                this.columnX_RED_COL = base.Columns["X_RED_COL"];
+                this.columnRED_COL_NUM = base.Columns["RED_COL_NUM"];
+                this.columnX_RED_CONT_SI = base.Columns["X_RED_CONT_SI"];
+                this.columnX_RED_CONT_NO = base.Columns["X_RED_CONT_NO"];
+                this.columnRED_CONT_NO_NUM = base.Columns["RED_CONT_NO_NUM"];
+                this.columnX_PROD_GASOLEO = base.Columns["X_PROD_GASOLEO"];
+                this.columnX_PROD_A = base.Columns["X_PROD_A"];
+                this.columnX_PROD_B = base.Columns["X_PROD_B"];
+                this.columnX_PROD_C = base.Columns["X_PROD_C"];
+                this.columnX_PROD_OTROS = base.Columns["X_PROD_OTROS"];
+                this.columnPROD_OTROS_OTROS = base.Columns["PROD_OTROS_OTROS"];
+                this.columnX_ALMAC_ENTER = base.Columns["X_ALMAC_ENTER"];
+                this.columnX_ALMAC_SUPER = base.Columns["X_ALMAC_SUPER"];
+                this.columnX_ALMAC_INT = base.Columns["X_ALMAC_INT"];
+                this.columnX_ALMAC_EXT = base.Columns["X_ALMAC_EXT"];
+                this.columnX_ALMAC_OTROS = base.Columns["X_ALMAC_OTROS"];
+                this.columnALMAC_OTROS_OTROS = base.Columns["ALMAC_OTROS_OTROS"];
+                this.columnTANQUE_VOLUMEN = base.Columns["TANQUE_VOLUMEN"];
+                this.columnX_TANQUE_FIJOS = base.Columns["X_TANQUE_FIJOS"];
+                this.columnX_TANQUE_MOVILES = base.Columns["X_TANQUE_MOVILES"];
+                this.columnX_DIST_CALDE = base.Columns["X_DIST_CALDE"];
+                this.columnDIST_CALDE_M = base.Columns["DIST_CALDE_M"];
+                this.columnX_DIST_CALDE_COEF = base.Columns["X_DIST_CALDE_COEF"];
+                this.columnDIST_CALDE_NUM = base.Columns["DIST_CALDE_NUM"];
+                this.columnX_DIST_CALDE_RF120 = base.Columns["X_DIST_CALDE_RF120"];
+                this.columnX_DIST_LIMI = base.Columns["X_DIST_LIMI"];
+                this.columnDIST_LIMI_M = base.Columns["DIST_LIMI_M"];
+                this.columnX_DIST_LIMI_COEF = base.Columns["X_DIST_LIMI_COEF"];
+                this.columnDIST_LIMI_NUM = base.Columns["DIST_LIMI_NUM"];
+                this.columnX_DIST_LIMI_RF120 = base.Columns["X_DIST_LIMI_RF120"];
+                this.columnX_DIST_LOCAL = base.Columns["X_DIST_LOCAL"];
+                this.columnDIST_LOCAL_M = base.Columns["DIST_LOCAL_M"];
+                this.columnX_DIST_LOCAL_COEF = base.Columns["X_DIST_LOCAL_COEF"];
+                this.columnDIST_LOCAL_NUM = base.Columns["DIST_LOCAL_NUM"];
+                this.columnX_DIST_LOCAL_RF120 = base.Columns["X_DIST_LOCAL_RF120"];
+                this.columnTUB_MATERIAL = base.Columns["TUB_MATERIAL"];
+                this.columnTUB_NORMA = base.Columns["TUB_NORMA"];
+                this.columnX_VENT_AIRE = base.Columns["X_VENT_AIRE"];
+                this.columnX_VENT_LOCAL = base.Columns["X_VENT_LOCAL"];
+                this.columnX_VENT_TUB = base.Columns["X_VENT_TUB"];
+                this.columnVENT_TUB_DIM = base.Columns["VENT_TUB_DIM"];
+                this.columnX_EXTRA_ASP = base.Columns["X_EXTRA_ASP"];
+                this.columnX_EXTRA_IMP = base.Columns["X_EXTRA_IMP"];
+                this.columnX_EXTRA_GRAV = base.Columns["X_EXTRA_GRAV"];
+                this.columnX_EXTRA_ELEC = base.Columns["X_EXTRA_ELEC"];
+                this.columnX_EXTRA_MANU = base.Columns["X_EXTRA_MANU"];
+                this.columnX_EQUIP_MANGUERA = base.Columns["X_EQUIP_MANGUERA"];
+                this.columnX_EQUIP_MECA = base.Columns["X_EQUIP_MECA"];
+                this.columnEQUIP_MODO = base.Columns["EQUIP_MODO"];
+                this.columnX_MEDIO_EXTIN = base.Columns["X_MEDIO_EXTIN"];
+                this.columnMEDIO_EXTIN_NUM = base.Columns["MEDIO_EXTIN_NUM"];
+                this.columnMEDIO_EXTIN_EFIC = base.Columns["MEDIO_EXTIN_EFIC"];
+                this.columnX_MEDIO_OTROS = base.Columns["X_MEDIO_OTROS"];
+                this.columnMEDIO_OTROS_OTROS = base.Columns["MEDIO_OTROS_OTROS"];
+                this.columnOTROS_DATOS = base.Columns["OTROS_DATOS"];
+                this.columnX_INSTALADOR = base.Columns["X_INSTALADOR"];
+                this.columnINSTALADOR_NOMBRE = base.Columns["INSTALADOR_NOMBRE"];
+                this.columnINSTALADOR_DNI = base.Columns["INSTALADOR_DNI"];
+                this.columnINSTALADOR_CARNET_NUN = base.Columns["INSTALADOR_CARNET_NUN"];
+                this.columnINSTALADOR_CARNET_EXP = base.Columns["INSTALADOR_CARNET_EXP"];
+                this.columnX_DIRTECNICO = base.Columns["X_DIRTECNICO"];
+                this.columnDIRTECNICO_NOMBRE = base.Columns["DIRTECNICO_NOMBRE"];
+                this.columnDIRTECNICO_DNI = base.Columns["DIRTECNICO_DNI"];
+                this.columnDIRTECNICO_NUM = base.Columns["DIRTECNICO_NUM"];
+                this.columnDIRTECNICO_COLEGIO = base.Columns["DIRTECNICO_COLEGIO"];
+                this.columnX_AL_PROYECTO = base.Columns["X_AL_PROYECTO"];
+                this.columnX_AL_MEMORIA = base.Columns["X_AL_MEMORIA"];
+                this.columnX_AL_IP3 = base.Columns["X_AL_IP3"];
+                this.columnX_AL_IP4 = base.Columns["X_AL_IP4"];
+                this.columnFIRMA_LOCALIDAD = base.Columns["FIRMA_LOCALIDAD"];
+                this.columnFIRMA_FECHA = base.Columns["FIRMA_FECHA"];
+            }
+        }
+    }
+}

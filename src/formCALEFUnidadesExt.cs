@@ -1,0 +1,162 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace BRINEBEX
+{
+    public partial class formCALEFUnidadesExt : Form
+    {
+        private SqlDatabaseAccess bbddSql;
+
+        #region constructor
+        public formCALEFUnidadesExt()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region eventos
+        private void formCALEFUnidadesExt_Load(object sender, EventArgs e)
+        {
+            this.bbddSql = this.bbddSql ?? new SqlDatabaseAccess(Database.sConnectionString);
+
+            this.tableAdapter.Fill(this.dataSet.TCALEF_COMUN_UNIDAD_EXT);
+
+            if (this.dGRID.Rows.Count == 0)
+                this.bASEUPpanel.Enabled = false;
+
+            //Cargo los anchos de las columnas desde el fichero de configuración
+            ConfigXml xlm = new ConfigXml(CFGLOCAL.NombreArchivo, true);
+
+            for (int i = 0; i < this.dGRID.Columns.Count; i++)
+            {
+                // Widths are keyed by header text, so renaming a header drops its stored width.
+                // Columns with no stored width get 100.
+                this.dGRID.Columns[i].Width = xlm.GetValue("Unidades Exteriores", this.dGRID.Columns[i].HeaderText, 100);
+            }
+
+            this.dGRID.Columns[ID.Name].Visible = false;
+        }
+        private void formCALEFUnidadesExt_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+
+            if (this.dataSet.HasChanges())
+            {
+                // In demo mode pending changes are dropped without asking, and column widths are
+                // not saved either.
+                if (csLicencia.esDemo())
+                    return;
+
+                DialogResult msglresult = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (msglresult == DialogResult.Yes)
+                {
+                    // Validate pushes the focused text box into the row and EndEdit commits it;
+                    // without both, Update would miss the last edit.
+                    this.Validate();
+                    this.bindingSource.EndEdit();
+                    this.tableAdapter.Update(dataSet.TCALEF_COMUN_UNIDAD_EXT);
+                }
+            }
+
+            //Grabo los anchos de las columnas en el fichero de configuración
+            ConfigXml xlm = new ConfigXml(CFGLOCAL.NombreArchivo, true);
+
+            for (int i = 0; i < this.dGRID.Columns.Count; i++)
+            {
+                xlm.SetValue("Unidades Exteriores", this.dGRID.Columns[i].HeaderText, this.dGRID.Columns[i].Width);
+            }
+        }
+
+        private void dGRID_SizeChanged(object sender, EventArgs e)
+        {
+            DataGridView dgrid = (DataGridView)sender;
+            int nAnchos = 0;
+
+            for (int i = 0; i < dgrid.ColumnCount - 1; i++)
+            {
+                nAnchos += dgrid.Columns[i].Width;
+            }
+
+            // The last column takes whatever width the others leave, e.g. client width 742 minus
+            // six columns of 100 gives 142. The hidden ID column is counted too.
+            dgrid.Columns[dgrid.ColumnCount - 1].Width = dgrid.ClientRectangle.Width - nAnchos;
+        }
+        private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            DataGridView dgrid = (DataGridView)sender;
+            int nAnchos = 0;
+
+            for (int i = 0; i < dgrid.ColumnCount - 1; i++)
+            {
+                nAnchos += dgrid.Columns[i].Width;
+            }
+
+            dgrid.Columns[dgrid.ColumnCount - 1].Width = dgrid.ClientRectangle.Width - nAnchos;
+        }
+
+        private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)
+        {
+            this.bASEUPpanel.Enabled = true;
+            DataGridViewRow r = this.dGRID.CurrentRow;
+            // The navigator's own add handler is attached first, so the new row is already current
+            // here and receives its ID from the generator.
+            r.Cells["ID"].Value = this.bbddSql.dameGENERADOR("ID");
+        }
+
+        private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e)
+        {
+            if (csLicencia.esDemoMsg())
+                return;
+
+            this.Validate();
+            try
+            {
+                this.bindingSource.EndEdit();
+                this.tableAdapter.Update(dataSet.TCALEF_COMUN_UNIDAD_EXT);
+            }
+            catch (Exception m)
+            {
+                MessageBox.Show(m.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            dGRID.Refresh();
+        }
+
+        private void bindingNavigatorRecargarItem_Click(object sender, EventArgs e)
+        {
+            this.tableAdapter.Fill(this.dataSet.TCALEF_COMUN_UNIDAD_EXT);
+            if (this.dGRID.Rows.Count > 0)
+                this.bASEUPpanel.Enabled = true;
+        }
+
+        private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
+        {
+            // The navigator removes the row before this runs, so the count already excludes it.
+            if (this.dGRID.Rows.Count == 0)
+                this.bASEUPpanel.Enabled = false;
+        }
+
+        private void textBoxEsFloat_TextChanged(object sender, EventArgs e)
+        {
+            string txt = ((TextBox)sender).Text;
+            if (txt.Trim().Equals(""))
+                return;
+            bool mal = false;
+            try
+            {
+                Convert.ToDouble(txt);
+            }
+            catch
+            {
+                mal = true;
+            }
+            if (mal)
+            {
+                MessageBox.Show("Se solicita valor numérico", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ((TextBox)sender).Text = "0";
+            }
+
+        }
+        #endregion
+    }
+}

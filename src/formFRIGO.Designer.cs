@@ -1,0 +1,377 @@
+namespace BRINEBEX
+{
+    partial class formFRIGO
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.fRIGOtabControl = new System.Windows.Forms.TabControl();
+            this.gRIDtabPage = new System.Windows.Forms.TabPage();
+            this.dGRID = new System.Windows.Forms.DataGridView();
+            this.cOLUMNASGRIDcontextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.fdsdfgsdfgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dsGridBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.dsGrid = new BRINEBEX.dsFRIGO_GRID();
+            this.dGRIDtoolStrip = new System.Windows.Forms.ToolStrip();
+            this.nUEVOtoolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.bORRARtoolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.rECARGARtoolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.dUPLICARtoolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.cERTtabPage = new System.Windows.Forms.TabPage();
+            this.rEPORTtabPage = new System.Windows.Forms.TabPage();
+            this.dsGridTableAdapter = new BRINEBEX.dsFRIGO_GRIDTableAdapters.VFRIGO_GRIDTableAdapter();
+            this.pictureBoxUP = new System.Windows.Forms.PictureBox();
+            this.NUMCERT = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fIRMAFECHADataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.INST_DOMICILIO = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cLIENTENOMBREDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cLIENTEDNIDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cLIENTEDOMICILIODataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cLIENTEPOBLACIONDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.eMPRESANOMBREDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.iNSTALADORNOMBREDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fRIGOtabControl.SuspendLayout();
+            this.gRIDtabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dGRID)).BeginInit();
+            this.cOLUMNASGRIDcontextMenuStrip.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).BeginInit();
+            this.dGRIDtoolStrip.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // fRIGOtabControl
+            // 
+            this.fRIGOtabControl.Appearance = System.Windows.Forms.TabAppearance.Buttons;
+            this.fRIGOtabControl.Controls.Add(this.gRIDtabPage);
+            this.fRIGOtabControl.Controls.Add(this.cERTtabPage);
+            this.fRIGOtabControl.Controls.Add(this.rEPORTtabPage);
+            this.fRIGOtabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.fRIGOtabControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fRIGOtabControl.Location = new System.Drawing.Point(0, 10);
+            this.fRIGOtabControl.Name = "fRIGOtabControl";
+            this.fRIGOtabControl.Padding = new System.Drawing.Point(30, 5);
+            this.fRIGOtabControl.SelectedIndex = 0;
+            this.fRIGOtabControl.Size = new System.Drawing.Size(651, 467);
+            this.fRIGOtabControl.TabIndex = 0;
+            this.fRIGOtabControl.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.fRIGOtabControl_Selecting);
+            this.fRIGOtabControl.SelectedIndexChanged += new System.EventHandler(this.fRIGOtabControl_SelectedIndexChanged);
+            // 
+            // gRIDtabPage
+            // 
+            this.gRIDtabPage.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.gRIDtabPage.Controls.Add(this.dGRID);
+            this.gRIDtabPage.Controls.Add(this.dGRIDtoolStrip);
+            this.gRIDtabPage.Location = new System.Drawing.Point(4, 29);
+            this.gRIDtabPage.Name = "gRIDtabPage";
+            this.gRIDtabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.gRIDtabPage.Size = new System.Drawing.Size(643, 434);
+            this.gRIDtabPage.TabIndex = 0;
+            this.gRIDtabPage.Text = "Listado";
+            this.gRIDtabPage.UseVisualStyleBackColor = true;
+            // 
+            // dGRID
+            // 
+            this.dGRID.AllowUserToAddRows = false;
+            this.dGRID.AllowUserToDeleteRows = false;
+            this.dGRID.AllowUserToOrderColumns = true;
+            this.dGRID.AllowUserToResizeRows = false;
+            this.dGRID.AutoGenerateColumns = false;
+            this.dGRID.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dGRID.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dGRID.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dGRID.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.NUMCERT,
+            this.fIRMAFECHADataGridViewTextBoxColumn,
+            this.INST_DOMICILIO,
+            this.cLIENTENOMBREDataGridViewTextBoxColumn,
+            this.cLIENTEDNIDataGridViewTextBoxColumn,
+            this.cLIENTEDOMICILIODataGridViewTextBoxColumn,
+            this.cLIENTEPOBLACIONDataGridViewTextBoxColumn,
+            this.eMPRESANOMBREDataGridViewTextBoxColumn,
+            this.iNSTALADORNOMBREDataGridViewTextBoxColumn});
+            this.dGRID.ContextMenuStrip = this.cOLUMNASGRIDcontextMenuStrip;
+            this.dGRID.DataSource = this.dsGridBindingSource;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dGRID.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dGRID.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dGRID.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.dGRID.Location = new System.Drawing.Point(3, 28);
+            this.dGRID.MultiSelect = false;
+            this.dGRID.Name = "dGRID";
+            this.dGRID.ReadOnly = true;
+            this.dGRID.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dGRID.Size = new System.Drawing.Size(633, 399);
+            this.dGRID.TabIndex = 1;
+            this.dGRID.DoubleClick += new System.EventHandler(this.dGRID_DoubleClick);
+            this.dGRID.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dGridView_MouseUp);
+            this.dGRID.SelectionChanged += new System.EventHandler(this.dGRID_SelectionChanged);
+            // 
+            // cOLUMNASGRIDcontextMenuStrip
+            // 
+            this.cOLUMNASGRIDcontextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fdsdfgsdfgToolStripMenuItem});
+            this.cOLUMNASGRIDcontextMenuStrip.Name = "cOLUMNASGRIDcontextMenuStrip";
+            this.cOLUMNASGRIDcontextMenuStrip.ShowCheckMargin = true;
+            this.cOLUMNASGRIDcontextMenuStrip.ShowImageMargin = false;
+            this.cOLUMNASGRIDcontextMenuStrip.Size = new System.Drawing.Size(132, 26);
+            // 
+            // fdsdfgsdfgToolStripMenuItem
+            // 
+            this.fdsdfgsdfgToolStripMenuItem.Name = "fdsdfgsdfgToolStripMenuItem";
+            this.fdsdfgsdfgToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
+            this.fdsdfgsdfgToolStripMenuItem.Text = "fdsdfgsdfg";
+            // 
+            // dsGridBindingSource
+            // 
+            this.dsGridBindingSource.DataMember = "VFRIGO_GRID";
+            this.dsGridBindingSource.DataSource = this.dsGrid;
+            this.dsGridBindingSource.Sort = "NUMCERT DESC";
+            // 
+            // dsGrid
+            // 
+            this.dsGrid.DataSetName = "dsFRIGO_GRID";
+            this.dsGrid.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // dGRIDtoolStrip
+            // 
+            this.dGRIDtoolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.dGRIDtoolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.nUEVOtoolStripButton,
+            this.bORRARtoolStripButton,
+            this.rECARGARtoolStripButton,
+            this.dUPLICARtoolStripButton});
+            this.dGRIDtoolStrip.Location = new System.Drawing.Point(3, 3);
+            this.dGRIDtoolStrip.Name = "dGRIDtoolStrip";
+            this.dGRIDtoolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.dGRIDtoolStrip.Size = new System.Drawing.Size(633, 25);
+            this.dGRIDtoolStrip.TabIndex = 0;
+            this.dGRIDtoolStrip.Text = "gRIDtoolStrip";
+            // 
+            // nUEVOtoolStripButton
+            // 
+            this.nUEVOtoolStripButton.Image = global::BRINEBEX.Properties.Resources.Agregar;
+            this.nUEVOtoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.nUEVOtoolStripButton.Name = "nUEVOtoolStripButton";
+            this.nUEVOtoolStripButton.Size = new System.Drawing.Size(123, 22);
+            this.nUEVOtoolStripButton.Text = "Nuevo Certificado";
+            this.nUEVOtoolStripButton.Click += new System.EventHandler(this.nUEVOtoolStripButton_Click);
+            // 
+            // bORRARtoolStripButton
+            // 
+            this.bORRARtoolStripButton.Image = global::BRINEBEX.Properties.Resources.Quitar;
+            this.bORRARtoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.bORRARtoolStripButton.Name = "bORRARtoolStripButton";
+            this.bORRARtoolStripButton.Size = new System.Drawing.Size(120, 22);
+            this.bORRARtoolStripButton.Text = "Borrar Certificado";
+            this.bORRARtoolStripButton.Click += new System.EventHandler(this.bORRARtoolStripButton_Click);
+            // 
+            // rECARGARtoolStripButton
+            // 
+            this.rECARGARtoolStripButton.Image = global::BRINEBEX.Properties.Resources.Refrescar;
+            this.rECARGARtoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.rECARGARtoolStripButton.Name = "rECARGARtoolStripButton";
+            this.rECARGARtoolStripButton.Size = new System.Drawing.Size(139, 22);
+            this.rECARGARtoolStripButton.Text = "Recargar Certificados";
+            this.rECARGARtoolStripButton.Click += new System.EventHandler(this.rECARGARtoolStripButton_Click);
+            // 
+            // dUPLICARtoolStripButton
+            // 
+            this.dUPLICARtoolStripButton.Image = global::BRINEBEX.Properties.Resources.Duplicar;
+            this.dUPLICARtoolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.dUPLICARtoolStripButton.Name = "dUPLICARtoolStripButton";
+            this.dUPLICARtoolStripButton.Size = new System.Drawing.Size(132, 22);
+            this.dUPLICARtoolStripButton.Text = "Duplicar Certificado";
+            this.dUPLICARtoolStripButton.Click += new System.EventHandler(this.dUPLICARtoolStripButton_Click);
+            // 
+            // cERTtabPage
+            // 
+            this.cERTtabPage.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.cERTtabPage.Location = new System.Drawing.Point(4, 29);
+            this.cERTtabPage.Name = "cERTtabPage";
+            this.cERTtabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.cERTtabPage.Size = new System.Drawing.Size(643, 434);
+            this.cERTtabPage.TabIndex = 1;
+            this.cERTtabPage.Text = "Certificados";
+            this.cERTtabPage.UseVisualStyleBackColor = true;
+            // 
+            // rEPORTtabPage
+            // 
+            this.rEPORTtabPage.Location = new System.Drawing.Point(4, 29);
+            this.rEPORTtabPage.Name = "rEPORTtabPage";
+            this.rEPORTtabPage.Size = new System.Drawing.Size(643, 434);
+            this.rEPORTtabPage.TabIndex = 2;
+            this.rEPORTtabPage.Text = "Imprimir";
+            this.rEPORTtabPage.UseVisualStyleBackColor = true;
+            // 
+            // dsGridTableAdapter
+            // 
+            this.dsGridTableAdapter.ClearBeforeFill = true;
+            // 
+            // pictureBoxUP
+            // 
+            this.pictureBoxUP.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pictureBoxUP.Image = Bitmaps.NullBMP;
+            this.pictureBoxUP.Location = new System.Drawing.Point(0, 0);
+            this.pictureBoxUP.Name = "pictureBoxUP";
+            this.pictureBoxUP.Size = new System.Drawing.Size(651, 10);
+            this.pictureBoxUP.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBoxUP.TabIndex = 2;
+            this.pictureBoxUP.TabStop = false;
+            // 
+            // NUMCERT
+            // 
+            this.NUMCERT.DataPropertyName = "NUMCERT";
+            this.NUMCERT.HeaderText = "Num certificado";
+            this.NUMCERT.Name = "NUMCERT";
+            this.NUMCERT.ReadOnly = true;
+            // 
+            // fIRMAFECHADataGridViewTextBoxColumn
+            // 
+            this.fIRMAFECHADataGridViewTextBoxColumn.DataPropertyName = "FIRMA_FECHA";
+            this.fIRMAFECHADataGridViewTextBoxColumn.HeaderText = "Fecha firma";
+            this.fIRMAFECHADataGridViewTextBoxColumn.Name = "fIRMAFECHADataGridViewTextBoxColumn";
+            this.fIRMAFECHADataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // INST_DOMICILIO
+            // 
+            this.INST_DOMICILIO.DataPropertyName = "INST_DOMICILIO";
+            this.INST_DOMICILIO.HeaderText = "Domicilio Instalación";
+            this.INST_DOMICILIO.Name = "INST_DOMICILIO";
+            this.INST_DOMICILIO.ReadOnly = true;
+            // 
+            // cLIENTENOMBREDataGridViewTextBoxColumn
+            // 
+            this.cLIENTENOMBREDataGridViewTextBoxColumn.DataPropertyName = "CLIENTE_NOMBRE";
+            this.cLIENTENOMBREDataGridViewTextBoxColumn.HeaderText = "Nombre cliente";
+            this.cLIENTENOMBREDataGridViewTextBoxColumn.Name = "cLIENTENOMBREDataGridViewTextBoxColumn";
+            this.cLIENTENOMBREDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // cLIENTEDNIDataGridViewTextBoxColumn
+            // 
+            this.cLIENTEDNIDataGridViewTextBoxColumn.DataPropertyName = "CLIENTE_DNI";
+            this.cLIENTEDNIDataGridViewTextBoxColumn.HeaderText = "DNI cliente";
+            this.cLIENTEDNIDataGridViewTextBoxColumn.Name = "cLIENTEDNIDataGridViewTextBoxColumn";
+            this.cLIENTEDNIDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // cLIENTEDOMICILIODataGridViewTextBoxColumn
+            // 
+            this.cLIENTEDOMICILIODataGridViewTextBoxColumn.DataPropertyName = "CLIENTE_DOMICILIO";
+            this.cLIENTEDOMICILIODataGridViewTextBoxColumn.HeaderText = "Domicilio cliente";
+            this.cLIENTEDOMICILIODataGridViewTextBoxColumn.Name = "cLIENTEDOMICILIODataGridViewTextBoxColumn";
+            this.cLIENTEDOMICILIODataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // cLIENTEPOBLACIONDataGridViewTextBoxColumn
+            // 
+            this.cLIENTEPOBLACIONDataGridViewTextBoxColumn.DataPropertyName = "CLIENTE_POBLACION";
+            this.cLIENTEPOBLACIONDataGridViewTextBoxColumn.HeaderText = "Población cliente";
+            this.cLIENTEPOBLACIONDataGridViewTextBoxColumn.Name = "cLIENTEPOBLACIONDataGridViewTextBoxColumn";
+            this.cLIENTEPOBLACIONDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // eMPRESANOMBREDataGridViewTextBoxColumn
+            // 
+            this.eMPRESANOMBREDataGridViewTextBoxColumn.DataPropertyName = "EMPRESA_NOMBRE";
+            this.eMPRESANOMBREDataGridViewTextBoxColumn.HeaderText = "Nombre empresa";
+            this.eMPRESANOMBREDataGridViewTextBoxColumn.Name = "eMPRESANOMBREDataGridViewTextBoxColumn";
+            this.eMPRESANOMBREDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // iNSTALADORNOMBREDataGridViewTextBoxColumn
+            // 
+            this.iNSTALADORNOMBREDataGridViewTextBoxColumn.DataPropertyName = "INSTALADOR_NOMBRE";
+            this.iNSTALADORNOMBREDataGridViewTextBoxColumn.HeaderText = "Nombre instalador";
+            this.iNSTALADORNOMBREDataGridViewTextBoxColumn.Name = "iNSTALADORNOMBREDataGridViewTextBoxColumn";
+            this.iNSTALADORNOMBREDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // formFRIGO
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(651, 477);
+            this.Controls.Add(this.fRIGOtabControl);
+            this.Controls.Add(this.pictureBoxUP);
+            this.Name = "formFRIGO";
+            this.Text = "formFRIGO";
+            this.Load += new System.EventHandler(this.formFRIGO_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formFRIGO_FormClosing);
+            this.fRIGOtabControl.ResumeLayout(false);
+            this.gRIDtabPage.ResumeLayout(false);
+            this.gRIDtabPage.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
+            this.cOLUMNASGRIDcontextMenuStrip.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+            this.dGRIDtoolStrip.ResumeLayout(false);
+            this.dGRIDtoolStrip.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TabControl fRIGOtabControl;
+        private System.Windows.Forms.TabPage gRIDtabPage;
+        private System.Windows.Forms.TabPage cERTtabPage;
+        private System.Windows.Forms.ToolStrip dGRIDtoolStrip;
+        private System.Windows.Forms.ToolStripButton nUEVOtoolStripButton;
+        private System.Windows.Forms.ToolStripButton bORRARtoolStripButton;
+        private System.Windows.Forms.DataGridView dGRID;
+        private System.Windows.Forms.BindingSource dsGridBindingSource;
+        private dsFRIGO_GRID dsGrid;
+        private System.Windows.Forms.TabPage rEPORTtabPage;
+        private System.Windows.Forms.ToolStripButton rECARGARtoolStripButton;
+        private dsFRIGO_GRIDTableAdapters.VFRIGO_GRIDTableAdapter dsGridTableAdapter;
+        private System.Windows.Forms.PictureBox pictureBoxUP;
+        private System.Windows.Forms.ContextMenuStrip cOLUMNASGRIDcontextMenuStrip;
+        private System.Windows.Forms.ToolStripMenuItem fdsdfgsdfgToolStripMenuItem;
+        private System.Windows.Forms.ToolStripButton dUPLICARtoolStripButton;
+        private System.Windows.Forms.DataGridViewTextBoxColumn NUMCERT;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fIRMAFECHADataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn INST_DOMICILIO;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cLIENTENOMBREDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cLIENTEDNIDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cLIENTEDOMICILIODataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cLIENTEPOBLACIONDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn eMPRESANOMBREDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn iNSTALADORNOMBREDataGridViewTextBoxColumn;
+    }
+}
