@@ -1,4 +1,4 @@
-namespace CertificationData.dsCALEFTableAdapters {
+namespace BRINEBEX.dsCALEFTableAdapters {
     
     
     /// <summary>
@@ -12,7 +12,7 @@ namespace CertificationData.dsCALEFTableAdapters {
             // BRINEBEXConnectionString, so changing that setting redirects every adapter that is
             // created afterwards.
             this._connection = new global::FirebirdSql.Data.FirebirdClient.FbConnection();
-            ((global::System.Data.Common.DbConnection)(this._connection)).ConnectionString = global::CertificationData.Properties.Settings.Default.BRINEBEXConnectionString;
+            ((global::System.Data.Common.DbConnection)(this._connection)).ConnectionString = global::BRINEBEX.Properties.Settings.Default.BRINEBEXConnectionString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,4 +1,4 @@
-namespace CertificationData.dsCALEFTableAdapters {
+namespace BRINEBEX.dsCALEFTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
@@ -8,7 +8,7 @@ namespace CertificationData.dsCALEFTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         private void InitConnection() {
             this._connection = new FirebirdSql.Data.FirebirdClient.FbConnection();
-            ((System.Data.Common.DbConnection)(this._connection)).ConnectionString = global::CertificationData.Properties.Settings.Default.BRINEBEXConnectionString;
+            ((System.Data.Common.DbConnection)(this._connection)).ConnectionString = global::BRINEBEX.Properties.Settings.Default.BRINEBEXConnectionString;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
