@@ -73,9 +73,9 @@ namespace BRINEBEX
 
             // Each report receives the licence type as the name of its enum value, not as a
             // number.
-            crSOLICITUD.SetParameterValue("tipoLIC", ((csLicencia.eTipoLic)csLicencia.Lic.TipoLicencia).ToString ());
-            crREGISTRO.SetParameterValue("tipoLIC", ((csLicencia.eTipoLic)csLicencia.Lic.TipoLicencia).ToString());
-            crINSTALACION.SetParameterValue("tipoLIC", ((csLicencia.eTipoLic)csLicencia.Lic.TipoLicencia).ToString());
+            crSOLICITUD.SetParameterValue("tipoLIC", ((csLicencia.Tipos)csLicencia.Lic.TipoLicencia).ToString ());
+            crREGISTRO.SetParameterValue("tipoLIC", ((csLicencia.Tipos)csLicencia.Lic.TipoLicencia).ToString());
+            crINSTALACION.SetParameterValue("tipoLIC", ((csLicencia.Tipos)csLicencia.Lic.TipoLicencia).ToString());
             
 
 
