@@ -33,3 +33,4 @@ using System.Runtime.InteropServices;
 // by using the '*'.
 [assembly: AssemblyVersion("1.8.1.0")]
 [assembly: AssemblyFileVersion("1.8.1.0")]
+[assembly: InternalsVisibleTo("BRINEBEX.Tests")]
