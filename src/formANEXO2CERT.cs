@@ -11,7 +11,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.ReportSource;
-using SALIDAS;
 using BRINEBEX.dsANEXO2TableAdapters;
 using TABS;
 

@@ -328,8 +328,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(dsANEXO2.TANEXO2DataTable dataTable) {
             // Fill and GetData use this full-table select. The SelectCommand is swapped on every
@@ -346,8 +344,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual dsANEXO2.TANEXO2DataTable GetData() {
             // This always returns a new table, so ClearBeforeFill has no effect here.
@@ -360,8 +356,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByNUMCERT(dsANEXO2.TANEXO2DataTable dataTable, int NUMCERT) {
             // Returns 0 when no certificate has that number. With ClearBeforeFill true, the table
@@ -378,8 +372,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual dsANEXO2.TANEXO2DataTable GetDataByNUMCERT(int NUMCERT) {
             // The result holds at most the rows whose NUMCERT equals the argument, and is empty
@@ -394,8 +386,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual int Update(dsANEXO2.TANEXO2DataTable dataTable) {
             // The data adapter picks INSERT, UPDATE or DELETE for each row according to its
             // RowState, and skips unchanged rows. A row whose UPDATE or DELETE matches 0 rows
@@ -406,8 +396,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual int Update(dsANEXO2 dataSet) {
             // Only the TANEXO2 table of the data set is written.
             return this.Adapter.Update(dataSet, "TANEXO2");
@@ -416,8 +404,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual int Update(global::System.Data.DataRow dataRow) {
             // This wraps the single row in an array so it goes through the same per-row RowState
             // handling.
@@ -428,8 +414,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual int Update(global::System.Data.DataRow[] dataRows) {
             return this.Adapter.Update(dataRows);
         }
@@ -437,8 +421,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         public virtual int Delete(int Original_NUMCERT, string Original_INSTALADOR_NOMBRE, string Original_INSTALADOR_DNI, string Original_INSTALADOR_CARNENUM, string Original_INSTALADOR_PROVINCIA, string Original_EMPRESA_INSTALADOR, string Original_EMPRESA_CERTIFICADO, string Original_EMPRESA_PROVINCIA, string Original_CLIENTE_NOMBRE, string Original_CLIENTE_DOMICILIO, string Original_CLIENTE_NUMERO, string Original_CLIENTE_PISO, string Original_CLIENTE_LETRA, string Original_CLIENTE_POBLACION, string Original_CLIENTE_PROVINCIA, short Original_X_CALD_CALEN_ESTANCO, short Original_X_CALD_CALEN_EST_EVACUA_CHIM, short Original_X_CALD_CALEN_EST_EVACUA_FACHADA, short Original_X_CALD_CALEN_ABIERTO, short Original_X_EVACUA_CHIM_MOD, short Original_X_EVACUA_CHIM_EXIST, short Original_X_EVACUA_FACHADA, short Original_X_CONST_ENCLAV_AUTO, short Original_X_CALENT_AB_EXT, string Original_FIRMA_LOCALIDAD, System.DateTime Original_FIRMA_FECHA) {
             ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_NUMCERT));
@@ -597,8 +579,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
         public virtual int Insert(int NUMCERT, string INSTALADOR_NOMBRE, string INSTALADOR_DNI, string INSTALADOR_CARNENUM, string INSTALADOR_PROVINCIA, string EMPRESA_INSTALADOR, string EMPRESA_CERTIFICADO, string EMPRESA_PROVINCIA, string CLIENTE_NOMBRE, string CLIENTE_DOMICILIO, string CLIENTE_NUMERO, string CLIENTE_PISO, string CLIENTE_LETRA, string CLIENTE_POBLACION, string CLIENTE_PROVINCIA, short X_CALD_CALEN_ESTANCO, short X_CALD_CALEN_EST_EVACUA_CHIM, short X_CALD_CALEN_EST_EVACUA_FACHADA, short X_CALD_CALEN_ABIERTO, short X_EVACUA_CHIM_MOD, short X_EVACUA_CHIM_EXIST, short X_EVACUA_FACHADA, short X_CONST_ENCLAV_AUTO, short X_CALENT_AB_EXT, string FIRMA_LOCALIDAD, System.DateTime FIRMA_FECHA) {
             ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(NUMCERT));
@@ -727,8 +707,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(int NUMCERT, string INSTALADOR_NOMBRE, string INSTALADOR_DNI, string INSTALADOR_CARNENUM, string INSTALADOR_PROVINCIA, string EMPRESA_INSTALADOR, string EMPRESA_CERTIFICADO, string EMPRESA_PROVINCIA, string CLIENTE_NOMBRE, string CLIENTE_DOMICILIO, string CLIENTE_NUMERO, string CLIENTE_PISO, string CLIENTE_LETRA, string CLIENTE_POBLACION, string CLIENTE_PROVINCIA, short X_CALD_CALEN_ESTANCO, short X_CALD_CALEN_EST_EVACUA_CHIM, short X_CALD_CALEN_EST_EVACUA_FACHADA, short X_CALD_CALEN_ABIERTO, short X_EVACUA_CHIM_MOD, short X_EVACUA_CHIM_EXIST, short X_EVACUA_FACHADA, short X_CONST_ENCLAV_AUTO, short X_CALENT_AB_EXT, string FIRMA_LOCALIDAD, System.DateTime FIRMA_FECHA, int Original_NUMCERT, string Original_INSTALADOR_NOMBRE, string Original_INSTALADOR_DNI, string Original_INSTALADOR_CARNENUM, string Original_INSTALADOR_PROVINCIA, string Original_EMPRESA_INSTALADOR, string Original_EMPRESA_CERTIFICADO, string Original_EMPRESA_PROVINCIA, string Original_CLIENTE_NOMBRE, string Original_CLIENTE_DOMICILIO, string Original_CLIENTE_NUMERO, string Original_CLIENTE_PISO, string Original_CLIENTE_LETRA, string Original_CLIENTE_POBLACION, string Original_CLIENTE_PROVINCIA, short Original_X_CALD_CALEN_ESTANCO, short Original_X_CALD_CALEN_EST_EVACUA_CHIM, short Original_X_CALD_CALEN_EST_EVACUA_FACHADA, short Original_X_CALD_CALEN_ABIERTO, short Original_X_EVACUA_CHIM_MOD, short Original_X_EVACUA_CHIM_EXIST, short Original_X_EVACUA_FACHADA, short Original_X_CONST_ENCLAV_AUTO, short Original_X_CALENT_AB_EXT, string Original_FIRMA_LOCALIDAD, System.DateTime Original_FIRMA_FECHA) {
             ((global::System.Data.Common.DbParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(NUMCERT));
@@ -981,8 +959,6 @@ namespace BRINEBEX.dsANEXO2TableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-            ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(string INSTALADOR_NOMBRE, string INSTALADOR_DNI, string INSTALADOR_CARNENUM, string INSTALADOR_PROVINCIA, string EMPRESA_INSTALADOR, string EMPRESA_CERTIFICADO, string EMPRESA_PROVINCIA, string CLIENTE_NOMBRE, string CLIENTE_DOMICILIO, string CLIENTE_NUMERO, string CLIENTE_PISO, string CLIENTE_LETRA, string CLIENTE_POBLACION, string CLIENTE_PROVINCIA, short X_CALD_CALEN_ESTANCO, short X_CALD_CALEN_EST_EVACUA_CHIM, short X_CALD_CALEN_EST_EVACUA_FACHADA, short X_CALD_CALEN_ABIERTO, short X_EVACUA_CHIM_MOD, short X_EVACUA_CHIM_EXIST, short X_EVACUA_FACHADA, short X_CONST_ENCLAV_AUTO, short X_CALENT_AB_EXT, string FIRMA_LOCALIDAD, System.DateTime FIRMA_FECHA, int Original_NUMCERT, string Original_INSTALADOR_NOMBRE, string Original_INSTALADOR_DNI, string Original_INSTALADOR_CARNENUM, string Original_INSTALADOR_PROVINCIA, string Original_EMPRESA_INSTALADOR, string Original_EMPRESA_CERTIFICADO, string Original_EMPRESA_PROVINCIA, string Original_CLIENTE_NOMBRE, string Original_CLIENTE_DOMICILIO, string Original_CLIENTE_NUMERO, string Original_CLIENTE_PISO, string Original_CLIENTE_LETRA, string Original_CLIENTE_POBLACION, string Original_CLIENTE_PROVINCIA, short Original_X_CALD_CALEN_ESTANCO, short Original_X_CALD_CALEN_EST_EVACUA_CHIM, short Original_X_CALD_CALEN_EST_EVACUA_FACHADA, short Original_X_CALD_CALEN_ABIERTO, short Original_X_EVACUA_CHIM_MOD, short Original_X_EVACUA_CHIM_EXIST, short Original_X_EVACUA_FACHADA, short Original_X_CONST_ENCLAV_AUTO, short Original_X_CALENT_AB_EXT, string Original_FIRMA_LOCALIDAD, System.DateTime Original_FIRMA_FECHA) {
             // Original_NUMCERT is passed as the new NUMCERT, so this overload never changes the

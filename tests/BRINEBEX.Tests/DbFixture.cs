@@ -35,6 +35,7 @@ namespace BRINEBEX.Tests
             using (FbConnection c = new FbConnection(ConnectionString))
             {
                 c.Open();
+                using (FbCommand cmd = new FbCommand("ALTER DATABASE SET DEFAULT CHARACTER SET UTF8", c)) cmd.ExecuteNonQuery();
                 FbBatchExecution lote = new FbBatchExecution(c);
                 lote.AppendSqlStatements(script);
                 lote.Execute(true);

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-namespace CertificationData
+namespace BRINEBEX
 {
     /// <summary>
     /// Formulario del control de la impresión del Informe
@@ -31,7 +31,7 @@ namespace CertificationData
             listBoxInformes.Items.Add("Certificado del estado de la chimenea");
             
             // Llena la tabla de certificados para sacar el informe del certificado iCertSel
-            CertificationData.dsANEXO3TableAdapters.TANEXO3TableAdapter taANEXO3 = new CertificationData.dsANEXO3TableAdapters.TANEXO3TableAdapter();
+            BRINEBEX.dsANEXO3TableAdapters.TANEXO3TableAdapter taANEXO3 = new BRINEBEX.dsANEXO3TableAdapters.TANEXO3TableAdapter();
             // Loads only the rows whose certificate number is iCertSel, so the report shows one
             // certificate; an unknown number leaves the table empty and the report blank.
             taANEXO3.FillByNUMCERT(ds.TANEXO3,(int)iCertSel);
