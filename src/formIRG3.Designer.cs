@@ -340,7 +340,7 @@ namespace BRINEBEX
             // pictureBoxUP
             // 
             this.pictureBoxUP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pictureBoxUP.Image = global::BRINEBEX.Bitmaps.NullBMP;
+            this.pictureBoxUP.Image = global::Bitmaps.NullBMP;
             this.pictureBoxUP.Location = new System.Drawing.Point(0, 0);
             this.pictureBoxUP.Name = "pictureBoxUP";
             this.pictureBoxUP.Size = new System.Drawing.Size(651, 10);

@@ -619,7 +619,7 @@ namespace BRINEBEX
                 sbConfig.AppendLine("<configuration>");
                 sbConfig.AppendLine("  <configSections></configSections>");
                 sbConfig.AppendLine("  <connectionStrings>");
-                sbConfig.AppendLine("    <add name=\"BRINEBEX.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
+                sbConfig.AppendLine("    <add name=\"BRINEBEX.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox.Text + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
                 sbConfig.AppendLine("  </connectionStrings>");
                 sbConfig.AppendLine("</configuration>");
                 sbConfig.AppendLine("");
@@ -633,7 +633,7 @@ namespace BRINEBEX
                 sbConfig.AppendLine("<configuration>");
                 sbConfig.AppendLine("  <configSections></configSections>");
                 sbConfig.AppendLine("  <connectionStrings>");
-                sbConfig.AppendLine("    <add name=\"GEANOTIF.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
+                sbConfig.AppendLine("    <add name=\"GEANOTIF.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox.Text + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
                 sbConfig.AppendLine("  </connectionStrings>");
                 sbConfig.AppendLine("</configuration>");
                 sbConfig.AppendLine("");
