@@ -48,7 +48,7 @@ namespace BRINEBEX {
             this.bindingNavigatorGrabarItem = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.bindingNavigatorRecargarItem = new System.Windows.Forms.ToolStripButton();
-            this.tableAdapter = new BRINEBEX.dsCALEF_COMUN_CALDERATableAdapters.TCALEF_COMUN_CALDERATableAdapter();
+            this.tableAdapter = new BRINEBEX.dsCALEF_COMUNESTableAdapters.TCALEF_COMUN_CALDERATableAdapter();
             this.dGRID = new System.Windows.Forms.DataGridView();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.mARCADataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -454,6 +454,9 @@ namespace BRINEBEX {
             this.dGRID.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dGRID.Size = new System.Drawing.Size(682, 315);
             this.dGRID.TabIndex = 6;
+            this.dGRID.SizeChanged += new System.EventHandler(this.dGRID_SizeChanged);
+            this.dGRID.RowHeadersWidthChanged += new System.EventHandler(this.dGRID_SizeChanged);
+            this.dGRID.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dGRID_ColumnWidthChanged);
             // 
             // ID
             // 
@@ -558,7 +561,7 @@ namespace BRINEBEX {
         private System.Windows.Forms.TextBox pOT_NOMINALTextBox;
         private dsCALEF_COMUN_CALDERA dataSet;
         private System.Windows.Forms.BindingSource bindingSource;
-        private BRINEBEX.dsCALEF_COMUN_CALDERATableAdapters.TCALEF_COMUN_CALDERATableAdapter tableAdapter;
+        private BRINEBEX.dsCALEF_COMUNESTableAdapters.TCALEF_COMUN_CALDERATableAdapter tableAdapter;
         private System.Windows.Forms.BindingNavigator bindingNavigator;
         private System.Windows.Forms.ToolStripButton bindingNavigatorAgregarItem;
         private System.Windows.Forms.ToolStripLabel bindingNavigatorCountItem;

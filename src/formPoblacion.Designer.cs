@@ -349,6 +349,9 @@ namespace BRINEBEX
             this.dGRID.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dGRID.Size = new System.Drawing.Size(1028, 179);
             this.dGRID.TabIndex = 30;
+            this.dGRID.SizeChanged += new System.EventHandler(this.dGRID_SizeChanged);
+            this.dGRID.RowHeadersWidthChanged += new System.EventHandler(this.dGRID_SizeChanged);
+            this.dGRID.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dGRID_ColumnWidthChanged);
             // 
             // ID
             // 

@@ -6,8 +6,6 @@ namespace BRINEBEX
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using csGEABD;
-    using generaBBDD;
 
     /// <summary>
     /// Maintenance form for supplier companies, bound to TCOMUN_SUMINISTRADOR and sorted by NOMBRE.
@@ -17,7 +15,7 @@ namespace BRINEBEX
         private System.ComponentModel.IContainer components = null;
         private dsCOMUN_SUMINISTRADOR dataSet;
         private System.Windows.Forms.BindingSource bindingSource;
-        private dsCOMUN_SUMINISTRADORTableAdapters.TCOMUN_SUMINISTRADORTableAdapter tableAdapter;
+        private dsCOMUNESTableAdapters.TCOMUN_SUMINISTRADORTableAdapter tableAdapter;
         private System.Windows.Forms.DataGridView dGRID;
         private System.Windows.Forms.Panel bASEUPpanel;
         private System.Windows.Forms.Button bUSCARbutton;
@@ -72,7 +70,7 @@ namespace BRINEBEX
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formSuministrador));
             this.dataSet = new dsCOMUN_SUMINISTRADOR();
             this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.tableAdapter = new dsCOMUN_SUMINISTRADORTableAdapters.TCOMUN_SUMINISTRADORTableAdapter();
+            this.tableAdapter = new dsCOMUNESTableAdapters.TCOMUN_SUMINISTRADORTableAdapter();
             this.dGRID = new System.Windows.Forms.DataGridView();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nOMBREDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
