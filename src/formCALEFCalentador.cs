@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace BRINEBEX {
+    public partial class formCALEFCalentador : Form {
+        private SqlDatabaseAccess bbddSql = null;
+
+        public formCALEFCalentador() {
+            InitializeComponent();
+        }
+        //Cargar componentes
+        private void formCALEFCalentador_Load(object sender, EventArgs e) {
+            if (bbddSql == null)
+                bbddSql = new SqlDatabaseAccess(Database.sConnectionString);
+
+            this.tableAdapter.Fill(this.dataSet.TCALEF_COMUN_CALENTADOR);
+            if (dGRID.Rows.Count == 0) this.bASEUPpanel.Enabled = false;
+
+            ConfigXml CFG = new ConfigXml(CFGLOCAL.NombreArchivo, true);
+            for (int i = 0; i < dGRID.Columns.Count; i++) {
+                dGRID.Columns[i].Width = CFG.GetValue("Calentadores", dGRID.Columns[i].HeaderText, 100);
+            }
+            this.dGRID.Columns[ID.Name].Visible = false;
+        }
+        //Cerrar formulario
+        private void formCALEFCalentador_FormClosing(object sender, FormClosingEventArgs e) {
+            e.Cancel = false;
+            if (this.dataSet.HasChanges()) {  //Guardar cambios
+                if (csLicencia.esDemo()) return;
+                DialogResult res;
+                res = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text,
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (res == DialogResult.Yes) {
+                    this.Validate();
+                    this.bindingSource.EndEdit();
+                    this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_CALENTADOR);
+                }
+            }
+
+            ConfigXml CFG = new ConfigXml(CFGLOCAL.NombreArchivo, true);
+            for (int i = 0; i < dGRID.Columns.Count; i++) {
+                CFG.SetValue("Calentadores", dGRID.Columns[i].HeaderText, dGRID.Columns[i].Width);
+            }
+        }
+        //Ajustar Tamaño columnas a PAGE
+        private void dGRID_SizeChanged(object sender, EventArgs e) {
+            DataGridView DGrid = (DataGridView)sender;
+            int w = 0;
+            for (int i = 0; i < DGrid.ColumnCount - 1; i++)
+                w += DGrid.Columns[i].Width;
+            DGrid.Columns[DGrid.ColumnCount - 1].Width = (DGrid.ClientRectangle.Width - w);
+        }
+        //Si se redimensiona una columna, se redimensiona la última.
+        private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e) {
+            DataGridView DGrid = (DataGridView)sender;
+            int w = 0;
+            for (int i = 0; i < DGrid.ColumnCount - 1; i++)
+                w += DGrid.Columns[i].Width;
+            DGrid.Columns[DGrid.ColumnCount - 1].Width = (DGrid.ClientRectangle.Width - w);
+        }
+        //Agregar
+        private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e) {
+            this.bASEUPpanel.Enabled = true;
+            DataGridViewRow currentRow = dGRID.CurrentRow;
+            currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
+        }
+        //Guardar
+        private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
+            if (csLicencia.esDemoMsg()) return;
+            this.Validate();
+            try {
+                this.bindingSource.EndEdit();
+                this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_CALENTADOR);
+            }
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message, this.Text,
+                   MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+            dGRID.Refresh();
+        }
+        //Recargar
+        private void bindingNavigatorRecargarItem_Click(object sender, EventArgs e) {
+            this.tableAdapter.Fill(this.dataSet.TCALEF_COMUN_CALENTADOR);
+            if (dGRID.Rows.Count > 0) this.bASEUPpanel.Enabled = true;
+        }
+        //Borrar
+        private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e) {
+            if (dGRID.Rows.Count == 0) this.bASEUPpanel.Enabled = false;
+        }
+        private void textBoxEsFloat_TextChanged(object sender, EventArgs e) {
+            bool casca = false;
+            string texto = ((TextBox)sender).Text;
+            if (texto.Trim().Equals("")) return;
+            try {
+                System.Convert.ToDouble(texto);
+            }
+            catch {
+                casca = true;
+            }
+            if (casca) {
+                MessageBox.Show("Se solicita valor numérico", this.Text,
+                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                ((TextBox)sender).Text = "0";
+            }
+        }
+    }
+}
