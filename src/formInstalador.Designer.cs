@@ -194,13 +194,13 @@ namespace BRINEBEX {
             this.tLFDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dGRIDInstalador = new System.Windows.Forms.DataGridView();
             this.ID_INSTALADOR = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.nOMBREDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dNIDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dIRECCIONDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.pOBLACIONDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.pROVINCIADataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.cODPOSTALDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.tLFDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.nOMBREDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dNIDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dIRECCIONDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pOBLACIONDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pROVINCIADataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cODPOSTALDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tLFDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             nOMBRELabel = new System.Windows.Forms.Label();
             cIFLabel = new System.Windows.Forms.Label();
             nRILabel = new System.Windows.Forms.Label();
@@ -1982,13 +1982,13 @@ namespace BRINEBEX {
             this.dGRIDInstalador.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dGRIDInstalador.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.ID_INSTALADOR,
-            this.nOMBREDataGridViewTextBoxColumn,
-            this.dNIDataGridViewTextBoxColumn,
-            this.dIRECCIONDataGridViewTextBoxColumn,
-            this.pOBLACIONDataGridViewTextBoxColumn,
-            this.pROVINCIADataGridViewTextBoxColumn,
-            this.cODPOSTALDataGridViewTextBoxColumn,
-            this.tLFDataGridViewTextBoxColumn});
+            this.nOMBREDataGridViewTextBoxColumn1,
+            this.dNIDataGridViewTextBoxColumn1,
+            this.dIRECCIONDataGridViewTextBoxColumn1,
+            this.pOBLACIONDataGridViewTextBoxColumn1,
+            this.pROVINCIADataGridViewTextBoxColumn1,
+            this.cODPOSTALDataGridViewTextBoxColumn1,
+            this.tLFDataGridViewTextBoxColumn1});
             this.dGRIDInstalador.DataSource = this.bindingSourceINSTALADOR;
             this.dGRIDInstalador.Dock = System.Windows.Forms.DockStyle.Top;
             this.dGRIDInstalador.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
@@ -2011,54 +2011,54 @@ namespace BRINEBEX {
             this.ID_INSTALADOR.ReadOnly = true;
             this.ID_INSTALADOR.Visible = false;
             // 
-            // nOMBREDataGridViewTextBoxColumn
+            // nOMBREDataGridViewTextBoxColumn1
             // 
-            this.nOMBREDataGridViewTextBoxColumn.DataPropertyName = "NOMBRE";
-            this.nOMBREDataGridViewTextBoxColumn.HeaderText = "Instalador";
-            this.nOMBREDataGridViewTextBoxColumn.Name = "nOMBREDataGridViewTextBoxColumn";
-            this.nOMBREDataGridViewTextBoxColumn.ReadOnly = true;
+            this.nOMBREDataGridViewTextBoxColumn1.DataPropertyName = "NOMBRE";
+            this.nOMBREDataGridViewTextBoxColumn1.HeaderText = "Instalador";
+            this.nOMBREDataGridViewTextBoxColumn1.Name = "nOMBREDataGridViewTextBoxColumn1";
+            this.nOMBREDataGridViewTextBoxColumn1.ReadOnly = true;
             // 
-            // dNIDataGridViewTextBoxColumn
+            // dNIDataGridViewTextBoxColumn1
             // 
-            this.dNIDataGridViewTextBoxColumn.DataPropertyName = "DNI";
-            this.dNIDataGridViewTextBoxColumn.HeaderText = "DNI";
-            this.dNIDataGridViewTextBoxColumn.Name = "dNIDataGridViewTextBoxColumn";
-            this.dNIDataGridViewTextBoxColumn.ReadOnly = true;
+            this.dNIDataGridViewTextBoxColumn1.DataPropertyName = "DNI";
+            this.dNIDataGridViewTextBoxColumn1.HeaderText = "DNI";
+            this.dNIDataGridViewTextBoxColumn1.Name = "dNIDataGridViewTextBoxColumn1";
+            this.dNIDataGridViewTextBoxColumn1.ReadOnly = true;
             // 
-            // dIRECCIONDataGridViewTextBoxColumn
+            // dIRECCIONDataGridViewTextBoxColumn1
             // 
-            this.dIRECCIONDataGridViewTextBoxColumn.DataPropertyName = "DIRECCION";
-            this.dIRECCIONDataGridViewTextBoxColumn.HeaderText = "Dirección Instalador";
-            this.dIRECCIONDataGridViewTextBoxColumn.Name = "dIRECCIONDataGridViewTextBoxColumn";
-            this.dIRECCIONDataGridViewTextBoxColumn.ReadOnly = true;
+            this.dIRECCIONDataGridViewTextBoxColumn1.DataPropertyName = "DIRECCION";
+            this.dIRECCIONDataGridViewTextBoxColumn1.HeaderText = "Dirección Instalador";
+            this.dIRECCIONDataGridViewTextBoxColumn1.Name = "dIRECCIONDataGridViewTextBoxColumn1";
+            this.dIRECCIONDataGridViewTextBoxColumn1.ReadOnly = true;
             // 
-            // pOBLACIONDataGridViewTextBoxColumn
+            // pOBLACIONDataGridViewTextBoxColumn1
             // 
-            this.pOBLACIONDataGridViewTextBoxColumn.DataPropertyName = "POBLACION";
-            this.pOBLACIONDataGridViewTextBoxColumn.HeaderText = "Población Instalador";
-            this.pOBLACIONDataGridViewTextBoxColumn.Name = "pOBLACIONDataGridViewTextBoxColumn";
-            this.pOBLACIONDataGridViewTextBoxColumn.ReadOnly = true;
+            this.pOBLACIONDataGridViewTextBoxColumn1.DataPropertyName = "POBLACION";
+            this.pOBLACIONDataGridViewTextBoxColumn1.HeaderText = "Población Instalador";
+            this.pOBLACIONDataGridViewTextBoxColumn1.Name = "pOBLACIONDataGridViewTextBoxColumn1";
+            this.pOBLACIONDataGridViewTextBoxColumn1.ReadOnly = true;
             // 
-            // pROVINCIADataGridViewTextBoxColumn
+            // pROVINCIADataGridViewTextBoxColumn1
             // 
-            this.pROVINCIADataGridViewTextBoxColumn.DataPropertyName = "PROVINCIA";
-            this.pROVINCIADataGridViewTextBoxColumn.HeaderText = "Provincia Instalador";
-            this.pROVINCIADataGridViewTextBoxColumn.Name = "pROVINCIADataGridViewTextBoxColumn";
-            this.pROVINCIADataGridViewTextBoxColumn.ReadOnly = true;
+            this.pROVINCIADataGridViewTextBoxColumn1.DataPropertyName = "PROVINCIA";
+            this.pROVINCIADataGridViewTextBoxColumn1.HeaderText = "Provincia Instalador";
+            this.pROVINCIADataGridViewTextBoxColumn1.Name = "pROVINCIADataGridViewTextBoxColumn1";
+            this.pROVINCIADataGridViewTextBoxColumn1.ReadOnly = true;
             // 
-            // cODPOSTALDataGridViewTextBoxColumn
+            // cODPOSTALDataGridViewTextBoxColumn1
             // 
-            this.cODPOSTALDataGridViewTextBoxColumn.DataPropertyName = "CODPOSTAL";
-            this.cODPOSTALDataGridViewTextBoxColumn.HeaderText = "C.P. Instalador";
-            this.cODPOSTALDataGridViewTextBoxColumn.Name = "cODPOSTALDataGridViewTextBoxColumn";
-            this.cODPOSTALDataGridViewTextBoxColumn.ReadOnly = true;
+            this.cODPOSTALDataGridViewTextBoxColumn1.DataPropertyName = "CODPOSTAL";
+            this.cODPOSTALDataGridViewTextBoxColumn1.HeaderText = "C.P. Instalador";
+            this.cODPOSTALDataGridViewTextBoxColumn1.Name = "cODPOSTALDataGridViewTextBoxColumn1";
+            this.cODPOSTALDataGridViewTextBoxColumn1.ReadOnly = true;
             // 
-            // tLFDataGridViewTextBoxColumn
+            // tLFDataGridViewTextBoxColumn1
             // 
-            this.tLFDataGridViewTextBoxColumn.DataPropertyName = "TLF";
-            this.tLFDataGridViewTextBoxColumn.HeaderText = "Teléfono Instalador";
-            this.tLFDataGridViewTextBoxColumn.Name = "tLFDataGridViewTextBoxColumn";
-            this.tLFDataGridViewTextBoxColumn.ReadOnly = true;
+            this.tLFDataGridViewTextBoxColumn1.DataPropertyName = "TLF";
+            this.tLFDataGridViewTextBoxColumn1.HeaderText = "Teléfono Instalador";
+            this.tLFDataGridViewTextBoxColumn1.Name = "tLFDataGridViewTextBoxColumn1";
+            this.tLFDataGridViewTextBoxColumn1.ReadOnly = true;
             // 
             // formInstalador
             // 
@@ -2262,12 +2262,12 @@ namespace BRINEBEX {
         private System.Windows.Forms.DataGridViewTextBoxColumn tLFDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridView dGRIDInstalador;
         private System.Windows.Forms.DataGridViewTextBoxColumn ID_INSTALADOR;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nOMBREDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dNIDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dIRECCIONDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pOBLACIONDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pROVINCIADataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn cODPOSTALDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn tLFDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nOMBREDataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dNIDataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dIRECCIONDataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pOBLACIONDataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pROVINCIADataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cODPOSTALDataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tLFDataGridViewTextBoxColumn1;
     }
 }
