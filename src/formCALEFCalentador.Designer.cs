@@ -14,7 +14,6 @@ namespace BRINEBEX {
             System.Windows.Forms.Label mARCALabel;
             System.Windows.Forms.Label mODELOLabel;
             System.Windows.Forms.Label tIPOLabel;
-            System.Windows.Forms.Label pOT_UTILLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formCALEFCalentador));
             this.bASEUPpanel = new System.Windows.Forms.Panel();
             this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -22,7 +21,6 @@ namespace BRINEBEX {
             this.mARCATextBox = new System.Windows.Forms.TextBox();
             this.mODELOTextBox = new System.Windows.Forms.TextBox();
             this.tIPOTextBox = new System.Windows.Forms.TextBox();
-            this.pOT_UTILTextBox = new System.Windows.Forms.TextBox();
             this.bindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
             this.bindingNavigatorMoveFirstItem = new System.Windows.Forms.ToolStripButton();
             this.bindingNavigatorMovePreviousItem = new System.Windows.Forms.ToolStripButton();
@@ -44,11 +42,9 @@ namespace BRINEBEX {
             this.mARCADataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.mODELODataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tIPODataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.pOTUTILDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             mARCALabel = new System.Windows.Forms.Label();
             mODELOLabel = new System.Windows.Forms.Label();
             tIPOLabel = new System.Windows.Forms.Label();
-            pOT_UTILLabel = new System.Windows.Forms.Label();
             this.bASEUPpanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).BeginInit();
@@ -65,12 +61,10 @@ namespace BRINEBEX {
             this.bASEUPpanel.Controls.Add(this.mODELOTextBox);
             this.bASEUPpanel.Controls.Add(tIPOLabel);
             this.bASEUPpanel.Controls.Add(this.tIPOTextBox);
-            this.bASEUPpanel.Controls.Add(pOT_UTILLabel);
-            this.bASEUPpanel.Controls.Add(this.pOT_UTILTextBox);
             this.bASEUPpanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.bASEUPpanel.Location = new System.Drawing.Point(0, 25);
             this.bASEUPpanel.Name = "bASEUPpanel";
-            this.bASEUPpanel.Size = new System.Drawing.Size(682, 129);
+            this.bASEUPpanel.Size = new System.Drawing.Size(682, 103);
             this.bASEUPpanel.TabIndex = 30;
             // 
             // bindingSource
@@ -134,23 +128,6 @@ namespace BRINEBEX {
             this.tIPOTextBox.Name = "tIPOTextBox";
             this.tIPOTextBox.Size = new System.Drawing.Size(190, 20);
             this.tIPOTextBox.TabIndex = 2;
-            // 
-            // pOT_UTILLabel
-            // 
-            pOT_UTILLabel.Location = new System.Drawing.Point(20, 96);
-            pOT_UTILLabel.Name = "pOT_UTILLabel";
-            pOT_UTILLabel.Size = new System.Drawing.Size(115, 13);
-            pOT_UTILLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            pOT_UTILLabel.Text = "Potencia Util (Kw):";
-            // 
-            // pOT_UTILTextBox
-            // 
-            this.pOT_UTILTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "POT_UTIL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "0"));
-            this.pOT_UTILTextBox.Location = new System.Drawing.Point(140, 93);
-            this.pOT_UTILTextBox.Name = "pOT_UTILTextBox";
-            this.pOT_UTILTextBox.Size = new System.Drawing.Size(100, 20);
-            this.pOT_UTILTextBox.TabIndex = 3;
-            this.pOT_UTILTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // bindingNavigator
             // 
@@ -313,8 +290,7 @@ namespace BRINEBEX {
             this.ID,
             this.mARCADataGridViewTextBoxColumn,
             this.mODELODataGridViewTextBoxColumn,
-            this.tIPODataGridViewTextBoxColumn,
-            this.pOTUTILDataGridViewTextBoxColumn});
+            this.tIPODataGridViewTextBoxColumn});
             this.dGRID.DataSource = this.bindingSource;
             this.dGRID.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dGRID.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
@@ -357,13 +333,6 @@ namespace BRINEBEX {
             this.tIPODataGridViewTextBoxColumn.Name = "tIPODataGridViewTextBoxColumn";
             this.tIPODataGridViewTextBoxColumn.ReadOnly = true;
             // 
-            // pOTUTILDataGridViewTextBoxColumn
-            // 
-            this.pOTUTILDataGridViewTextBoxColumn.DataPropertyName = "POT_UTIL";
-            this.pOTUTILDataGridViewTextBoxColumn.HeaderText = "Pot. Util";
-            this.pOTUTILDataGridViewTextBoxColumn.Name = "pOTUTILDataGridViewTextBoxColumn";
-            this.pOTUTILDataGridViewTextBoxColumn.ReadOnly = true;
-            // 
             // formCALEFCalentador
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -395,7 +364,6 @@ namespace BRINEBEX {
         private System.Windows.Forms.TextBox mARCATextBox;
         private System.Windows.Forms.TextBox mODELOTextBox;
         private System.Windows.Forms.TextBox tIPOTextBox;
-        private System.Windows.Forms.TextBox pOT_UTILTextBox;
         private System.Windows.Forms.BindingNavigator bindingNavigator;
         private System.Windows.Forms.ToolStripButton bindingNavigatorMoveFirstItem;
         private System.Windows.Forms.ToolStripButton bindingNavigatorMovePreviousItem;
@@ -416,6 +384,5 @@ namespace BRINEBEX {
         private System.Windows.Forms.DataGridViewTextBoxColumn mARCADataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn mODELODataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn tIPODataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pOTUTILDataGridViewTextBoxColumn;
     }
 }

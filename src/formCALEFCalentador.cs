@@ -88,21 +88,5 @@ namespace BRINEBEX {
         private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e) {
             if (dGRID.Rows.Count == 0) this.bASEUPpanel.Enabled = false;
         }
-        private void textBoxEsFloat_TextChanged(object sender, EventArgs e) {
-            bool casca = false;
-            string texto = ((TextBox)sender).Text;
-            if (texto.Trim().Equals("")) return;
-            try {
-                System.Convert.ToDouble(texto);
-            }
-            catch {
-                casca = true;
-            }
-            if (casca) {
-                MessageBox.Show("Se solicita valor numérico", this.Text,
-                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                ((TextBox)sender).Text = "0";
-            }
-        }
     }
 }

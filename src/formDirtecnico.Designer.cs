@@ -96,7 +96,7 @@ namespace BRINEBEX {
             // 
             this.nOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "NOMBRE", true));
             this.nOMBRETextBox.Location = new System.Drawing.Point(140, 15);
-            this.nOMBRETextBox.MaxLength = 50;
+            this.nOMBRETextBox.MaxLength = 100;
             this.nOMBRETextBox.Name = "nOMBRETextBox";
             this.nOMBRETextBox.Size = new System.Drawing.Size(190, 20);
             this.nOMBRETextBox.TabIndex = 0;
