@@ -1,0 +1,237 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BRINEBEX.Tests
+{
+    /// <summary>
+    /// The list forms of "Datos Comunes" and of the heating catalogues, each opened in a tab as formMain does.
+    /// </summary>
+    [Collection("db")]
+    public class MasterDataTests
+    {
+        private readonly DbFixture f;
+
+        public MasterDataTests(DbFixture f) { this.f = f; }
+
+        private static T Campo<T>(object o, string nombre)
+        {
+            return (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private static void Llama(object o, string metodo, params object[] args)
+        {
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        /// <summary>Opens the form in a TABS page of a shown window, titled as formMain titles it.</summary>
+        private static Form Abre(Form form, string titulo)
+        {
+            Form principal = new Form();
+            TABS.TabControl tab = new TABS.TabControl();
+            tab.Dock = DockStyle.Fill;
+            principal.Controls.Add(tab);
+            principal.Show();
+            form.Text = titulo;
+            tab.TabPages.Add(form);
+            Application.DoEvents();
+            return principal;
+        }
+
+        /// <summary>Types into a bound box as a user would: focus, text, leave (validation).</summary>
+        private static void Escribe(TextBox tb, string texto)
+        {
+            tb.Focus();
+            tb.Text = texto;
+            tb.DataBindings[0].WriteValue();
+        }
+
+        /// <summary>Runs the action answering the modal box it opens; returns that box's caption.</summary>
+        private static string Responde(Action accion, DialogResult respuesta)
+        {
+            string titulo = null;
+            Timer t = new Timer();
+            t.Interval = 50;
+            t.Tick += delegate
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                {
+                    titulo = m.Text;
+                    m.DialogResult = respuesta;
+                    m.Close();
+                }
+            };
+            t.Start();
+            try { accion(); } finally { t.Stop(); t.Dispose(); }
+            return titulo;
+        }
+
+        private static void Pulsa(Form form, string boton)
+        {
+            Campo<ToolStripButton>(form, boton).PerformClick();
+            Application.DoEvents();
+        }
+
+        private int Cuenta(string tabla, string columna, string valor)
+        {
+            return Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM " + tabla + " WHERE " + columna + " = @V", ("@V", valor)));
+        }
+
+        [Theory]
+        [InlineData(typeof(formCliente), "Clientes", "TCOMUN_CLIENTE", "nOMBRETextBox", "NOMBRE")]
+        [InlineData(typeof(formPoblacion), "Poblaciones", "TCOMUN_POBLACION", "lOCALIDADtextBox", "NOMBRE")]
+        [InlineData(typeof(formSuministrador), "Empresas Suministradoras", "TCOMUN_SUMINISTRADOR", "nOMBREtextBox", "NOMBRE")]
+        [InlineData(typeof(formDirtecnico), "Directores Técnicos", "TCOMUN_DIRTECNICO", "nOMBRETextBox", "NOMBRE")]
+        [InlineData(typeof(formCALEFCaldera), "Calderas", "TCALEF_COMUN_CALDERA", "fABRICANTETextBox", "MARCA")]
+        [InlineData(typeof(formCALEFCalentador), "Calentadores", "TCALEF_COMUN_CALENTADOR", "mARCATextBox", "MARCA")]
+        [InlineData(typeof(formCALEFRadiador), "Radiadores", "TCALEF_COMUN_RADIADOR", "mARCATextBox", "MARCA")]
+        [InlineData(typeof(formCALEFQuemador), "Quemadores", "TCALEF_COMUN_QUEMADOR", "mARCATextBox", "MARCA")]
+        [InlineData(typeof(formCALEFUnidadesExt), "Unidades Exteriores", "TCALEF_COMUN_UNIDAD_EXT", "mARCATextBox", "MARCA")]
+        [InlineData(typeof(formCALEFUnidadesInt), "Unidades Interiores", "TCALEF_COMUN_UNIDAD_INT", "mARCATextBox", "MARCA")]
+        public void ListaAgregaGrabaRecargaYBorra(Type tipo, string titulo, string tabla, string caja, string columna)
+        {
+            string valor = "Prueba " + titulo;
+            Form form = (Form)Activator.CreateInstance(tipo);
+            using (Abre(form, titulo))
+            {
+                DataGridView grid = Campo<DataGridView>(form, "dGRID");
+
+                // Agregar: the new current row takes its ID from the generator ID.
+                Pulsa(form, "bindingNavigatorAgregarItem");
+                int id = Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 0) FROM RDB$DATABASE"));
+                Assert.Equal(id, Convert.ToInt32(grid.CurrentRow.Cells["ID"].Value));
+                Escribe(Campo<TextBox>(form, caja), valor);
+                Pulsa(form, "bindingNavigatorGrabarItem");
+                Assert.Equal(1, Cuenta(tabla, columna, valor));
+                Assert.Equal(valor, f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id)));
+
+                // Recargar lists it again from the database.
+                Pulsa(form, "bindingNavigatorRecargarItem");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => valor.Equals(((DataRowView)r.DataBoundItem)[columna]));
+
+                // Borrar the current row and save: gone from the table.
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["ID"].Value) == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Pulsa(form, "bindingNavigatorDeleteItem");
+                Pulsa(form, "bindingNavigatorGrabarItem");
+                Assert.Equal(0, Cuenta(tabla, columna, valor));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void CerrarConCambiosPreguntaYGraba()
+        {
+            formCALEFRadiador form = new formCALEFRadiador();
+            using (Abre(form, "Radiadores"))
+            {
+                Pulsa(form, "bindingNavigatorAgregarItem");
+                Escribe(Campo<TextBox>(form, "mARCATextBox"), "Sin grabar");
+                Assert.Equal("Radiadores", Responde(form.Close, DialogResult.Yes));
+            }
+            Assert.Equal(1, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Sin grabar"));
+        }
+
+        [Fact]
+        public void PoblacionesPideNumeros()
+        {
+            formPoblacion form = new formPoblacion();
+            using (Abre(form, "Poblaciones"))
+            {
+                Pulsa(form, "bindingNavigatorAgregarItem");
+                TextBox altitud = Campo<TextBox>(form, "aLTITUDtextBox");
+
+                // An emptied numeric box becomes 0.
+                altitud.Text = "";
+                Assert.Equal("0", altitud.Text);
+
+                // Grabar refuses a text where a number is asked for, and saves nothing.
+                Escribe(Campo<TextBox>(form, "lOCALIDADtextBox"), "Villa Letras");
+                Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "mucho";
+                Assert.Equal("Poblaciones", Responde(() => Pulsa(form, "bindingNavigatorGrabarItem"), DialogResult.OK));
+                Assert.Equal(0, Cuenta("TCOMUN_POBLACION", "NOMBRE", "Villa Letras"));
+
+                Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "0,5";
+                Pulsa(form, "bindingNavigatorGrabarItem");
+                Assert.Equal(1, Cuenta("TCOMUN_POBLACION", "NOMBRE", "Villa Letras"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void InstaladoresDeLaEmpresaSeleccionadaYSuFirma()
+        {
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NOMBRE) VALUES (GEN_ID(ID, 1), 'B111', 'Empresa Uno')");
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NOMBRE) VALUES (GEN_ID(ID, 1), 'B222', 'Empresa Dos')");
+            f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, CIF_EMPRESA, NOMBRE) VALUES (GEN_ID(ID, 1), 'B111', 'Ana Uno')");
+            f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, CIF_EMPRESA, NOMBRE) VALUES (GEN_ID(ID, 1), 'B222', 'Blas Dos')");
+            formInstalador form = new formInstalador();
+            using (Abre(form, "Instaladores y Empresas"))
+            {
+                BindingSource empresas = Campo<BindingSource>(form, "bindingSourceEMPRESA");
+                DataGridView instaladores = Campo<DataGridView>(form, "dGRIDInstalador");
+                Func<string[]> nombres = () => instaladores.Rows.Cast<DataGridViewRow>().Select(r => (string)((DataRowView)r.DataBoundItem)["NOMBRE"]).ToArray();
+
+                empresas.Position = empresas.Find("CIF", "B222");
+                Application.DoEvents();
+                Assert.Equal(new[] { "Blas Dos" }, nombres());
+                empresas.Position = empresas.Find("CIF", "B111");
+                Application.DoEvents();
+                Assert.Equal(new[] { "Ana Uno" }, nombres());
+
+                // A new installer belongs to the selected company and keeps the signature shown.
+                Pulsa(form, "bindingNavigatorAgregarItemInstalador");
+                Escribe(Campo<TextBox>(form, "nOMBRETextBox1"), "Carla Uno");
+                Bitmap firma = new Bitmap(8, 4);
+                firma.SetPixel(3, 2, Color.Red);
+                Campo<PictureBox>(form, "fIRMApictureBox").Image = firma;
+                Pulsa(form, "bindingNavigatorGrabarItemInstalador");
+                Assert.Equal("B111", f.Scalar("SELECT CIF_EMPRESA FROM TCOMUN_INSTALADOR WHERE NOMBRE = 'Carla Uno'"));
+                Bitmap leida = (Bitmap)ImagenToByte.Byte2Image((byte[])f.Scalar("SELECT FIRMA FROM TCOMUN_INSTALADOR WHERE NOMBRE = 'Carla Uno'"));
+                Assert.Equal(new Size(8, 4), leida.Size);
+                Assert.Equal(Color.Red.ToArgb(), leida.GetPixel(3, 2).ToArgb());
+                Assert.Equal(new[] { "Ana Uno", "Carla Uno" }, nombres().OrderBy(x => x).ToArray());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void LogoDelSuministradorSeGuardaYSeMuestra()
+        {
+            Bitmap logo = new Bitmap(5, 5);
+            logo.SetPixel(1, 1, Color.Blue);
+            f.Exec("INSERT INTO TCOMUN_SUMINISTRADOR (ID, CIF, NOMBRE, LOGO) VALUES (GEN_ID(ID, 1), 'A999', 'Con Logo', @L)", ("@L", ImagenToByte.Image2Byte(logo)));
+            formSuministrador form = new formSuministrador();
+            using (Abre(form, "Empresas Suministradoras"))
+            {
+                BindingSource bs = Campo<BindingSource>(form, "bindingSource");
+                bs.Position = bs.Find("CIF", "A999");
+                Application.DoEvents();
+                Bitmap visto = (Bitmap)Campo<PictureBox>(form, "lOGOpictureBox").Image;
+                Assert.Equal(Color.Blue.ToArgb(), visto.GetPixel(1, 1).ToArgb());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AnchosDeColumnaSeGuardanPorTitulo()
+        {
+            formCliente form = new formCliente();
+            using (Abre(form, "Clientes"))
+            {
+                Campo<DataGridView>(form, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width = 77;
+                form.Close();
+            }
+            Assert.Equal(77, new ConfigXml(CFGLOCAL.NombreArchivo, true).GetValue("Clientes", "DNI", 0));
+            formCliente otro = new formCliente();
+            using (Abre(otro, "Clientes"))
+            {
+                Assert.Equal(77, Campo<DataGridView>(otro, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width);
+                otro.Close();
+            }
+        }
+    }
+}
