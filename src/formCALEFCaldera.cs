@@ -62,7 +62,7 @@ namespace BRINEBEX {
                 w += DGrid.Columns[i].Width;
             // The last column takes whatever client width the others leave; with a 682 client
             // width and 600 used, it gets 82.
-            DGrid.Columns[DGrid.ColumnCount - 1].Width = (DGrid.ClientRectangle.Width - w);
+            DGrid.Columns[DGrid.ColumnCount - 1].Width = Math.Max(DGrid.Columns[DGrid.ColumnCount - 1].MinimumWidth, DGrid.ClientRectangle.Width - w);
         }
         //Si se redimensiona una columna, se redimensiona la última.
         private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e) {
@@ -70,7 +70,7 @@ namespace BRINEBEX {
             int w = 0;
             for (int i = 0; i < DGrid.ColumnCount - 1; i++)
                 w += DGrid.Columns[i].Width;
-            DGrid.Columns[DGrid.ColumnCount - 1].Width = (DGrid.ClientRectangle.Width - w);
+            DGrid.Columns[DGrid.ColumnCount - 1].Width = Math.Max(DGrid.Columns[DGrid.ColumnCount - 1].MinimumWidth, DGrid.ClientRectangle.Width - w);
         }
         //Agregar nueva Caldera
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e) {

@@ -71,7 +71,6 @@ namespace BRINEBEX {
             // 
             this.bindingSource.DataMember = "TCALEF_COMUN_RADIADOR";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "MARCA";
             // 
             // dataSet
             // 
@@ -348,6 +347,7 @@ namespace BRINEBEX {
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            this.bindingSource.Sort = "MARCA";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();
             this.bindingNavigator.ResumeLayout(false);

@@ -188,7 +188,6 @@ namespace BRINEBEX
             // 
             this.bindingSource.DataMember = "TCALEF_COMUN_UNIDAD_EXT";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "MARCA";
             // 
             // dataSet
             // 
@@ -452,6 +451,7 @@ namespace BRINEBEX
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formCALEFUnidadesExt_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            this.bindingSource.Sort = "MARCA";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();

@@ -80,7 +80,7 @@ namespace BRINEBEX
 
             // The last column takes whatever width the others leave, e.g. client width 742 minus
             // six columns of 100 gives 142. The hidden ID column is counted too.
-            dgrid.Columns[dgrid.ColumnCount - 1].Width = dgrid.ClientRectangle.Width - nAnchos;
+            dgrid.Columns[dgrid.ColumnCount - 1].Width = Math.Max(dgrid.Columns[dgrid.ColumnCount - 1].MinimumWidth, dgrid.ClientRectangle.Width - nAnchos);
         }
         private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
@@ -92,7 +92,7 @@ namespace BRINEBEX
                 nAnchos += dgrid.Columns[i].Width;
             }
 
-            dgrid.Columns[dgrid.ColumnCount - 1].Width = dgrid.ClientRectangle.Width - nAnchos;
+            dgrid.Columns[dgrid.ColumnCount - 1].Width = Math.Max(dgrid.Columns[dgrid.ColumnCount - 1].MinimumWidth, dgrid.ClientRectangle.Width - nAnchos);
         }
 
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)

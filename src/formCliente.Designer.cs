@@ -89,7 +89,6 @@ namespace BRINEBEX {
             // 
             this.bindingSource.DataMember = "TCOMUN_CLIENTE";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "NOMBRE";
             // 
             // dataSet
             // 
@@ -441,6 +440,7 @@ namespace BRINEBEX {
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            this.bindingSource.Sort = "NOMBRE";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();
             this.bindingNavigator.ResumeLayout(false);

@@ -240,14 +240,12 @@ namespace BRINEBEX {
             // 
             this.bindingSourceEMPRESA.DataMember = "TCOMUN_EMPRESA";
             this.bindingSourceEMPRESA.DataSource = this.dataSet;
-            this.bindingSourceEMPRESA.Sort = "NOMBRE";
             this.bindingSourceEMPRESA.CurrentChanged += new System.EventHandler(this.bindingSourceEMPRESA_CurrentChanged);
             // 
             // bindingSourceINSTALADOR
             // 
             this.bindingSourceINSTALADOR.DataMember = "TCOMUN_INSTALADOR";
             this.bindingSourceINSTALADOR.DataSource = this.dataSet;
-            this.bindingSourceINSTALADOR.Sort = "NOMBRE";
             // 
             // tAdapterEMPRESA
             // 
@@ -2079,6 +2077,8 @@ namespace BRINEBEX {
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceEMPRESA)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceINSTALADOR)).EndInit();
+            this.bindingSourceEMPRESA.Sort = "NOMBRE";
+            this.bindingSourceINSTALADOR.Sort = "NOMBRE";
             this.bASEUPpanelEmpresa.ResumeLayout(false);
             this.bASEUPpanelEmpresa.PerformLayout();
             this.bASEUPpanelInstalador.ResumeLayout(false);

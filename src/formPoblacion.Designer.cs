@@ -484,7 +484,6 @@ namespace BRINEBEX
             // 
             this.bindingSource.DataMember = "TCOMUN_POBLACION";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "NOMBRE";
             // 
             // dataSet
             // 
@@ -881,6 +880,7 @@ namespace BRINEBEX
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formPoblacion_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            this.bindingSource.Sort = "NOMBRE";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();

@@ -79,7 +79,7 @@ namespace BRINEBEX
             // Stretches the last column to fill the rest of the grid's client width. All other
             // columns count, hidden ones included. For example, a client width of 1028 with the
             // other columns summing to 800 gives the last column 228.
-            oGrid.Columns[oGrid.ColumnCount - 1].Width = oGrid.ClientRectangle.Width - iWidth;
+            oGrid.Columns[oGrid.ColumnCount - 1].Width = Math.Max(oGrid.Columns[oGrid.ColumnCount - 1].MinimumWidth, oGrid.ClientRectangle.Width - iWidth);
         }
 
         private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -94,7 +94,7 @@ namespace BRINEBEX
 
             // Setting the last width raises this event again, but the last column is left out of
             // the sum, so the second pass computes the same value and stops.
-            oGrid.Columns[oGrid.ColumnCount - 1].Width = oGrid.ClientRectangle.Width - iWidth;
+            oGrid.Columns[oGrid.ColumnCount - 1].Width = Math.Max(oGrid.Columns[oGrid.ColumnCount - 1].MinimumWidth, oGrid.ClientRectangle.Width - iWidth);
         }
 
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)

@@ -158,7 +158,6 @@ namespace BRINEBEX
             // 
             this.bindingSource.DataMember = "TCOMUN_SUMINISTRADOR";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "NOMBRE";
             // 
             // tableAdapter
             // 
@@ -472,6 +471,7 @@ namespace BRINEBEX
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formSuministrador_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            this.bindingSource.Sort = "NOMBRE";
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
@@ -548,7 +548,7 @@ namespace BRINEBEX
             // The last column takes whatever client width the others leave, counting every earlier
             // column, visible or not. With a client width of 724 and four earlier columns of 100
             // each, the last gets 324.
-            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = dataGridView.ClientRectangle.Width - ancho;
+            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = Math.Max(dataGridView.Columns[dataGridView.ColumnCount - 1].MinimumWidth, dataGridView.ClientRectangle.Width - ancho);
         }
 
         private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -559,7 +559,7 @@ namespace BRINEBEX
             {
                 ancho += dataGridView.Columns[fila].Width;
             }
-            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = dataGridView.ClientRectangle.Width - ancho;
+            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = Math.Max(dataGridView.Columns[dataGridView.ColumnCount - 1].MinimumWidth, dataGridView.ClientRectangle.Width - ancho);
         }
 
         private void bUSCARbutton_Click(object sender, EventArgs e)
