@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,16 +16,6 @@ namespace BRINEBEX.Tests
         private readonly DbFixture f;
 
         public MasterDataTests(DbFixture f) { this.f = f; }
-
-        private static T Campo<T>(object o, string nombre)
-        {
-            return (T)o.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        private static void Llama(object o, string metodo, params object[] args)
-        {
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
 
         /// <summary>Opens the form in a TABS page of a shown window, titled as formMain titles it.</summary>
         private static Form Abre(Form form, string titulo)
@@ -50,29 +39,9 @@ namespace BRINEBEX.Tests
             tb.DataBindings[0].WriteValue();
         }
 
-        /// <summary>Runs the action answering the modal box it opens; returns that box's caption.</summary>
-        private static string Responde(Action accion, DialogResult respuesta)
-        {
-            string titulo = null;
-            Timer t = new Timer();
-            t.Interval = 50;
-            t.Tick += delegate
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
-                {
-                    titulo = m.Text;
-                    m.DialogResult = respuesta;
-                    m.Close();
-                }
-            };
-            t.Start();
-            try { accion(); } finally { t.Stop(); t.Dispose(); }
-            return titulo;
-        }
-
         private static void Pulsa(Form form, string boton)
         {
-            Campo<ToolStripButton>(form, boton).PerformClick();
+            Privado.Campo<ToolStripButton>(form, boton).PerformClick();
             Application.DoEvents();
         }
 
@@ -98,13 +67,13 @@ namespace BRINEBEX.Tests
             Form form = (Form)Activator.CreateInstance(tipo);
             using (Abre(form, titulo))
             {
-                DataGridView grid = Campo<DataGridView>(form, "dGRID");
+                DataGridView grid = Privado.Campo<DataGridView>(form, "dGRID");
 
                 // Agregar: the new current row takes its ID from the generator ID.
                 Pulsa(form, "bindingNavigatorAgregarItem");
                 int id = Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 0) FROM RDB$DATABASE"));
                 Assert.Equal(id, Convert.ToInt32(grid.CurrentRow.Cells["ID"].Value));
-                Escribe(Campo<TextBox>(form, caja), valor);
+                Escribe(Privado.Campo<TextBox>(form, caja), valor);
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(1, Cuenta(tabla, columna, valor));
                 Assert.Equal(valor, f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id)));
@@ -129,8 +98,8 @@ namespace BRINEBEX.Tests
             using (Abre(form, "Radiadores"))
             {
                 Pulsa(form, "bindingNavigatorAgregarItem");
-                Escribe(Campo<TextBox>(form, "mARCATextBox"), "Sin grabar");
-                Assert.Equal("Radiadores", Responde(form.Close, DialogResult.Yes));
+                Escribe(Privado.Campo<TextBox>(form, "mARCATextBox"), "Sin grabar");
+                Assert.Equal(new[] { "¿Guardar los cambios antes de salir?" }, Dialogos.Responder(form.Close, DialogResult.Yes));
             }
             Assert.Equal(1, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Sin grabar"));
         }
@@ -142,19 +111,19 @@ namespace BRINEBEX.Tests
             using (Abre(form, "Poblaciones"))
             {
                 Pulsa(form, "bindingNavigatorAgregarItem");
-                TextBox altitud = Campo<TextBox>(form, "aLTITUDtextBox");
+                TextBox altitud = Privado.Campo<TextBox>(form, "aLTITUDtextBox");
 
                 // An emptied numeric box becomes 0.
                 altitud.Text = "";
                 Assert.Equal("0", altitud.Text);
 
                 // Grabar refuses a text where a number is asked for, and saves nothing.
-                Escribe(Campo<TextBox>(form, "lOCALIDADtextBox"), "Villa Letras");
-                Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "mucho";
-                Assert.Equal("Poblaciones", Responde(() => Pulsa(form, "bindingNavigatorGrabarItem"), DialogResult.OK));
+                Escribe(Privado.Campo<TextBox>(form, "lOCALIDADtextBox"), "Villa Letras");
+                Privado.Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "mucho";
+                Assert.Contains("Se solicita valor numérico en los campos respectivos, compruebe que las entradas son números.", Dialogos.Responder(() => Pulsa(form, "bindingNavigatorGrabarItem")));
                 Assert.Equal(0, Cuenta("TCOMUN_POBLACION", "NOMBRE", "Villa Letras"));
 
-                Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "0,5";
+                Privado.Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "0,5";
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(1, Cuenta("TCOMUN_POBLACION", "NOMBRE", "Villa Letras"));
                 form.Close();
@@ -171,8 +140,8 @@ namespace BRINEBEX.Tests
             formInstalador form = new formInstalador();
             using (Abre(form, "Instaladores y Empresas"))
             {
-                BindingSource empresas = Campo<BindingSource>(form, "bindingSourceEMPRESA");
-                DataGridView instaladores = Campo<DataGridView>(form, "dGRIDInstalador");
+                BindingSource empresas = Privado.Campo<BindingSource>(form, "bindingSourceEMPRESA");
+                DataGridView instaladores = Privado.Campo<DataGridView>(form, "dGRIDInstalador");
                 Func<string[]> nombres = () => instaladores.Rows.Cast<DataGridViewRow>().Select(r => (string)((DataRowView)r.DataBoundItem)["NOMBRE"]).ToArray();
 
                 empresas.Position = empresas.Find("CIF", "B222");
@@ -184,10 +153,10 @@ namespace BRINEBEX.Tests
 
                 // A new installer belongs to the selected company and keeps the signature shown.
                 Pulsa(form, "bindingNavigatorAgregarItemInstalador");
-                Escribe(Campo<TextBox>(form, "nOMBRETextBox1"), "Carla Uno");
+                Escribe(Privado.Campo<TextBox>(form, "nOMBRETextBox1"), "Carla Uno");
                 Bitmap firma = new Bitmap(8, 4);
                 firma.SetPixel(3, 2, Color.Red);
-                Campo<PictureBox>(form, "fIRMApictureBox").Image = firma;
+                Privado.Campo<PictureBox>(form, "fIRMApictureBox").Image = firma;
                 Pulsa(form, "bindingNavigatorGrabarItemInstalador");
                 Assert.Equal("B111", f.Scalar("SELECT CIF_EMPRESA FROM TCOMUN_INSTALADOR WHERE NOMBRE = 'Carla Uno'"));
                 Bitmap leida = (Bitmap)ImagenToByte.Byte2Image((byte[])f.Scalar("SELECT FIRMA FROM TCOMUN_INSTALADOR WHERE NOMBRE = 'Carla Uno'"));
@@ -207,10 +176,10 @@ namespace BRINEBEX.Tests
             formSuministrador form = new formSuministrador();
             using (Abre(form, "Empresas Suministradoras"))
             {
-                BindingSource bs = Campo<BindingSource>(form, "bindingSource");
+                BindingSource bs = Privado.Campo<BindingSource>(form, "bindingSource");
                 bs.Position = bs.Find("CIF", "A999");
                 Application.DoEvents();
-                Bitmap visto = (Bitmap)Campo<PictureBox>(form, "lOGOpictureBox").Image;
+                Bitmap visto = (Bitmap)Privado.Campo<PictureBox>(form, "lOGOpictureBox").Image;
                 Assert.Equal(Color.Blue.ToArgb(), visto.GetPixel(1, 1).ToArgb());
                 form.Close();
             }
@@ -222,14 +191,14 @@ namespace BRINEBEX.Tests
             formCliente form = new formCliente();
             using (Abre(form, "Clientes"))
             {
-                Campo<DataGridView>(form, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width = 77;
+                Privado.Campo<DataGridView>(form, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width = 77;
                 form.Close();
             }
             Assert.Equal(77, new ConfigXml(CFGLOCAL.NombreArchivo, true).GetValue("Clientes", "DNI", 0));
             formCliente otro = new formCliente();
             using (Abre(otro, "Clientes"))
             {
-                Assert.Equal(77, Campo<DataGridView>(otro, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width);
+                Assert.Equal(77, Privado.Campo<DataGridView>(otro, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width);
                 otro.Close();
             }
         }
