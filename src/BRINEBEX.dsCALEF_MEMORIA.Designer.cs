@@ -2,23 +2,13 @@ namespace BRINEBEX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsCALEF_MEMORIA")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class dsCALEF_MEMORIA : System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TCALEF_MEMORIARow : global::System.Data.DataRow {
             
-            private TCALEF_MEMORIADataTable tableTCALEF_MEMORIA;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AP11_CONDUCTO1_DIAM_PERIM {
                 get {

@@ -4,8 +4,6 @@ namespace BRINEBEX {
     public partial class dsCALEF_MEMORIA : global::System.Data.DataSet {
         public partial class TCALEF_MEMORIA21Row : global::System.Data.DataRow {
             
-            private TCALEF_MEMORIA21DataTable tableTCALEF_MEMORIA21;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AP21_TIPOINS_INDIV_ACUSOL {
                 get {

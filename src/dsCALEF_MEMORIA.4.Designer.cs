@@ -1085,13 +1085,13 @@ namespace BRINEBEX {
 
             private global::System.Data.DataColumn columnAP00_DELEGACION;
 
-            private TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowChanging;
+            private TCALEF_MEMORIARowChangeEventHandler rowChangingHandler;
 
-            private TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowChanged;
+            private TCALEF_MEMORIARowChangeEventHandler rowChangedHandler;
 
-            private TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowDeleting;
+            private TCALEF_MEMORIARowChangeEventHandler rowDeletingHandler;
 
-            private TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowDeleted;
+            private TCALEF_MEMORIARowChangeEventHandler rowDeletedHandler;
         }
     }
 }

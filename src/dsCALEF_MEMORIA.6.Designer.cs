@@ -901,17 +901,6 @@ namespace BRINEBEX {
             public event TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowChangedHandler += value;
-                }
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rowChangedHandler -= value;
-                }
-            }
-            
-            public event TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowChanged {
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
                     this.rowChangingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -920,18 +909,18 @@ namespace BRINEBEX {
                 }
             }
             
-            public event TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowDeleting {
+            public event TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowDeletedHandler += value;
+                    this.rowChangedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowDeletedHandler -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
-            public event TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowDeleted {
+            public event TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     this.rowDeletingHandler += value;
@@ -939,6 +928,17 @@ namespace BRINEBEX {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     this.rowDeletingHandler -= value;
+                }
+            }
+            
+            public event TCALEF_MEMORIARowChangeEventHandler TCALEF_MEMORIARowDeleted {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowDeletedHandler += value;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowDeletedHandler -= value;
                 }
             }
             

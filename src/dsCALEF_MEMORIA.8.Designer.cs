@@ -9,8 +9,6 @@ namespace BRINEBEX {
         ///</summary>
         public partial class TCALEF_MEMORIA21Row : global::System.Data.DataRow {
 
-            private TCALEF_MEMORIA21DataTable tableTCALEF_MEMORIA21;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AP21_PISC_FRACC_ABR {
                 get {

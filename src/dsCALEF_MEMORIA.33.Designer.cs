@@ -6,15 +6,12 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Collections;
 using System.ComponentModel.Design;
-namespace CertificationData {
+namespace BRINEBEX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class dsCALEF_MEMORIA : global::System.Data.DataSet {
     
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class TCALEF_MEMORIA21DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnNUMCERT;
