@@ -1,4 +1,4 @@
-namespace CertificationData.dsGAS_IRG1TableAdapters {
+namespace BRINEBEX.dsGAS_IRG1TableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>

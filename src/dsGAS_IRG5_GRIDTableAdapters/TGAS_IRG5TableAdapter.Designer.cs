@@ -1,4 +1,4 @@
-namespace CertificationData.dsGAS_IRG5_GRIDTableAdapters {
+namespace BRINEBEX.dsGAS_IRG5_GRIDTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
@@ -175,7 +175,7 @@ namespace CertificationData.dsGAS_IRG5_GRIDTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         private void InitConnection() {
             this._connection = new global::FirebirdSql.Data.FirebirdClient.FbConnection();
-            this._connection.ConnectionString = global::CertificationData.Properties.Settings.Default.BRINEBEXConnectionString;
+            this._connection.ConnectionString = global::BRINEBEX.Properties.Settings.Default.BRINEBEXConnectionString;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

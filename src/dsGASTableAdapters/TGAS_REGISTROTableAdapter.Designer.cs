@@ -1,4 +1,4 @@
-namespace CertificationData.dsGASTableAdapters {
+namespace BRINEBEX.dsGASTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
@@ -933,7 +933,7 @@ namespace CertificationData.dsGASTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::FirebirdSql.Data.FirebirdClient.FbConnection();
-            this._connection.ConnectionString = global::CertificationData.Properties.Settings.Default.BRINEBEXConnectionString;
+            this._connection.ConnectionString = global::BRINEBEX.Properties.Settings.Default.BRINEBEXConnectionString;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

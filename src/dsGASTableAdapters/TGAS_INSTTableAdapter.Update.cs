@@ -1,4 +1,4 @@
-namespace CertificationData.dsGASTableAdapters {
+namespace BRINEBEX.dsGASTableAdapters {
     public partial class TGAS_INSTTableAdapter : global::System.ComponentModel.Component {
 
         /// <summary>

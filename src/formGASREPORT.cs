@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Firebird = FirebirdSql.Data.FirebirdClient;
 
-namespace CertificationData
+namespace BRINEBEX
 {
     public partial class formGASREPORT : Form
     {
@@ -33,10 +33,10 @@ namespace CertificationData
             listBoxInformes.Items.Add("Certificado de dirección de obra de instalación de gases combustibles");
 
             // Adaptadores
-            CertificationData.GasInstallationDataSetTableAdapters.TGAS_SOLICITUDTableAdapter solAdp = new CertificationData.GasInstallationDataSetTableAdapters.TGAS_SOLICITUDTableAdapter();
-            CertificationData.GasInstallationDataSetTableAdapters.TGAS_INSTTableAdapter instAdp = new CertificationData.GasInstallationDataSetTableAdapters.TGAS_INSTTableAdapter();
-            CertificationData.GasInstallationDataSetTableAdapters.TGAS_REGISTROTableAdapter regAdp = new CertificationData.GasInstallationDataSetTableAdapters.TGAS_REGISTROTableAdapter();
-            CertificationData.GasInstallationDataSetTableAdapters.TGAS_CERTIFICADOTableAdapter certAdp = new CertificationData.GasInstallationDataSetTableAdapters.TGAS_CERTIFICADOTableAdapter();
+            dsGASTableAdapters.TGAS_SOLICITUDTableAdapter solAdp = new dsGASTableAdapters.TGAS_SOLICITUDTableAdapter();
+            dsGASTableAdapters.TGAS_INSTTableAdapter instAdp = new dsGASTableAdapters.TGAS_INSTTableAdapter();
+            dsGASTableAdapters.TGAS_REGISTROTableAdapter regAdp = new dsGASTableAdapters.TGAS_REGISTROTableAdapter();
+            dsGASTableAdapters.TGAS_CERTIFICADOTableAdapter certAdp = new dsGASTableAdapters.TGAS_CERTIFICADOTableAdapter();
 
             // llenamos las tablas.
             solAdp.FillByNUMCERT(ds.TGAS_SOLICITUD, iCertSel);
