@@ -1,0 +1,1010 @@
+namespace BRINEBEX {
+    using System;
+    using System.Data;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("dsGAS_IRG2_GRID")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public class dsGAS_IRG2_GRID : DataSet {
+        private TGAS_IRG2DataTable tableTGAS_IRG2;
+
+        private System.Data.SchemaSerializationMode _schemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dsGAS_IRG2_GRID() {
+            this.BeginInit();
+            this.InitClass();
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected dsGAS_IRG2_GRID(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == System.Data.SchemaSerializationMode.IncludeSchema)) {
+                DataSet ds = new DataSet();
+                ds.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)));
+                if ((ds.Tables["TGAS_IRG2"] != null)) {
+                    base.Tables.Add(new TGAS_IRG2DataTable(ds.Tables["TGAS_IRG2"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TGAS_IRG2DataTable TGAS_IRG2 {
+            get {
+                return this.tableTGAS_IRG2;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override DataSet Clone() {
+            dsGAS_IRG2_GRID cln = ((dsGAS_IRG2_GRID)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                DataSet ds = new DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["TGAS_IRG2"] != null)) {
+                    base.Tables.Add(new TGAS_IRG2DataTable(ds.Tables["TGAS_IRG2"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableTGAS_IRG2 = ((TGAS_IRG2DataTable)(base.Tables["TGAS_IRG2"]));
+            if ((initTable == true)) {
+                if ((this.tableTGAS_IRG2 != null)) {
+                    this.tableTGAS_IRG2.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dsGAS_IRG2_GRID";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dsGAS_IRG2_GRID.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableTGAS_IRG2 = new TGAS_IRG2DataTable();
+            base.Tables.Add(this.tableTGAS_IRG2);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTGAS_IRG2() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dsGAS_IRG2_GRID ds = new dsGAS_IRG2_GRID();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
+        public delegate void TGAS_IRG2RowChangeEventHandler(object sender, TGAS_IRG2RowChangeEvent e);
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public class TGAS_IRG2DataTable : DataTable, System.Collections.IEnumerable {
+
+            private DataColumn columnNUMCERT;
+
+            private DataColumn columnCALLE;
+
+            private DataColumn columnEMPRESA_CIF;
+
+            private DataColumn columnEMPRESA_DIRECCION;
+
+            private DataColumn columnEMPRESA_NOMBRE;
+
+            private DataColumn columnEMPRESA_TFN;
+
+            private DataColumn columnFIRMA_FECHA;
+
+            private DataColumn columnFIRMA_LOCALIDAD;
+
+            private DataColumn columnINSTALADOR_DNI;
+
+            private DataColumn columnINSTALADOR_NOMBRE;
+
+            private DataColumn columnNUMERO;
+
+            private DataColumn columnPOBLACION;
+
+            private DataColumn columnPOTENCIA;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG2DataTable() {
+                this.TableName = "TGAS_IRG2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TGAS_IRG2DataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TGAS_IRG2DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn NUMCERTColumn {
+                get {
+                    return this.columnNUMCERT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CALLEColumn {
+                get {
+                    return this.columnCALLE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_CIFColumn {
+                get {
+                    return this.columnEMPRESA_CIF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_DIRECCIONColumn {
+                get {
+                    return this.columnEMPRESA_DIRECCION;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_NOMBREColumn {
+                get {
+                    return this.columnEMPRESA_NOMBRE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_TFNColumn {
+                get {
+                    return this.columnEMPRESA_TFN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FIRMA_FECHAColumn {
+                get {
+                    return this.columnFIRMA_FECHA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FIRMA_LOCALIDADColumn {
+                get {
+                    return this.columnFIRMA_LOCALIDAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn INSTALADOR_DNIColumn {
+                get {
+                    return this.columnINSTALADOR_DNI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn INSTALADOR_NOMBREColumn {
+                get {
+                    return this.columnINSTALADOR_NOMBRE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn NUMEROColumn {
+                get {
+                    return this.columnNUMERO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn POBLACIONColumn {
+                get {
+                    return this.columnPOBLACION;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn POTENCIAColumn {
+                get {
+                    return this.columnPOTENCIA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG2Row this[int index] {
+                get {
+                    return ((TGAS_IRG2Row)(this.Rows[index]));
+                }
+            }
+
+            public event TGAS_IRG2RowChangeEventHandler TGAS_IRG2RowChanging;
+
+            public event TGAS_IRG2RowChangeEventHandler TGAS_IRG2RowChanged;
+
+            public event TGAS_IRG2RowChangeEventHandler TGAS_IRG2RowDeleting;
+
+            public event TGAS_IRG2RowChangeEventHandler TGAS_IRG2RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTGAS_IRG2Row(TGAS_IRG2Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG2Row AddTGAS_IRG2Row(int NUMCERT, string CALLE, string EMPRESA_CIF, string EMPRESA_DIRECCION, string EMPRESA_NOMBRE, string EMPRESA_TFN, System.DateTime FIRMA_FECHA, string FIRMA_LOCALIDAD, string INSTALADOR_DNI, string INSTALADOR_NOMBRE, string NUMERO, string POBLACION, string POTENCIA) {
+                TGAS_IRG2Row rowTGAS_IRG2Row = ((TGAS_IRG2Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        NUMCERT,
+                        CALLE,
+                        EMPRESA_CIF,
+                        EMPRESA_DIRECCION,
+                        EMPRESA_NOMBRE,
+                        EMPRESA_TFN,
+                        FIRMA_FECHA,
+                        FIRMA_LOCALIDAD,
+                        INSTALADOR_DNI,
+                        INSTALADOR_NOMBRE,
+                        NUMERO,
+                        POBLACION,
+                        POTENCIA};
+                rowTGAS_IRG2Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTGAS_IRG2Row);
+                return rowTGAS_IRG2Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG2Row FindByNUMCERT(int NUMCERT) {
+                return ((TGAS_IRG2Row)(this.Rows.Find(new object[] {
+                            NUMCERT})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TGAS_IRG2DataTable cln = ((TGAS_IRG2DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new TGAS_IRG2DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnNUMCERT = base.Columns["NUMCERT"];
+                this.columnCALLE = base.Columns["CALLE"];
+                this.columnEMPRESA_CIF = base.Columns["EMPRESA_CIF"];
+                this.columnEMPRESA_DIRECCION = base.Columns["EMPRESA_DIRECCION"];
+                this.columnEMPRESA_NOMBRE = base.Columns["EMPRESA_NOMBRE"];
+                this.columnEMPRESA_TFN = base.Columns["EMPRESA_TFN"];
+                this.columnFIRMA_FECHA = base.Columns["FIRMA_FECHA"];
+                this.columnFIRMA_LOCALIDAD = base.Columns["FIRMA_LOCALIDAD"];
+                this.columnINSTALADOR_DNI = base.Columns["INSTALADOR_DNI"];
+                this.columnINSTALADOR_NOMBRE = base.Columns["INSTALADOR_NOMBRE"];
+                this.columnNUMERO = base.Columns["NUMERO"];
+                this.columnPOBLACION = base.Columns["POBLACION"];
+                this.columnPOTENCIA = base.Columns["POTENCIA"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnNUMCERT = new DataColumn("NUMCERT", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNUMCERT);
+                this.columnCALLE = new DataColumn("CALLE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCALLE);
+                this.columnEMPRESA_CIF = new DataColumn("EMPRESA_CIF", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_CIF);
+                this.columnEMPRESA_DIRECCION = new DataColumn("EMPRESA_DIRECCION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_DIRECCION);
+                this.columnEMPRESA_NOMBRE = new DataColumn("EMPRESA_NOMBRE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_NOMBRE);
+                this.columnEMPRESA_TFN = new DataColumn("EMPRESA_TFN", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_TFN);
+                this.columnFIRMA_FECHA = new DataColumn("FIRMA_FECHA", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRMA_FECHA);
+                this.columnFIRMA_LOCALIDAD = new DataColumn("FIRMA_LOCALIDAD", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRMA_LOCALIDAD);
+                this.columnINSTALADOR_DNI = new DataColumn("INSTALADOR_DNI", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSTALADOR_DNI);
+                this.columnINSTALADOR_NOMBRE = new DataColumn("INSTALADOR_NOMBRE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSTALADOR_NOMBRE);
+                this.columnNUMERO = new DataColumn("NUMERO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNUMERO);
+                this.columnPOBLACION = new DataColumn("POBLACION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOBLACION);
+                this.columnPOTENCIA = new DataColumn("POTENCIA", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOTENCIA);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnNUMCERT}, true));
+                this.columnNUMCERT.AllowDBNull = false;
+                this.columnNUMCERT.Unique = true;
+                this.columnCALLE.MaxLength = 50;
+                this.columnEMPRESA_CIF.MaxLength = 100;
+                this.columnEMPRESA_DIRECCION.MaxLength = 50;
+                this.columnEMPRESA_NOMBRE.MaxLength = 100;
+                this.columnEMPRESA_TFN.MaxLength = 20;
+                this.columnFIRMA_LOCALIDAD.MaxLength = 100;
+                this.columnINSTALADOR_DNI.MaxLength = 20;
+                this.columnINSTALADOR_NOMBRE.MaxLength = 100;
+                this.columnNUMERO.MaxLength = 10;
+                this.columnPOBLACION.MaxLength = 100;
+                this.columnPOTENCIA.MaxLength = 10;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG2Row NewTGAS_IRG2Row() {
+                return ((TGAS_IRG2Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new TGAS_IRG2Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(TGAS_IRG2Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TGAS_IRG2RowChanged != null)) {
+                    this.TGAS_IRG2RowChanged(this, new TGAS_IRG2RowChangeEvent(((TGAS_IRG2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TGAS_IRG2RowChanging != null)) {
+                    this.TGAS_IRG2RowChanging(this, new TGAS_IRG2RowChangeEvent(((TGAS_IRG2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TGAS_IRG2RowDeleted != null)) {
+                    this.TGAS_IRG2RowDeleted(this, new TGAS_IRG2RowChangeEvent(((TGAS_IRG2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TGAS_IRG2RowDeleting != null)) {
+                    this.TGAS_IRG2RowDeleting(this, new TGAS_IRG2RowChangeEvent(((TGAS_IRG2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTGAS_IRG2Row(TGAS_IRG2Row row) {
+                this.Rows.Remove(row);
+            }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            dsGAS_IRG2_GRID ds = new dsGAS_IRG2_GRID();
+            global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+            any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+            any1.MinOccurs = new decimal(0);
+            any1.MaxOccurs = decimal.MaxValue;
+            any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any1);
+            global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+            any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            any2.MinOccurs = new decimal(1);
+            any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any2);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute1.Name = "namespace";
+            attribute1.FixedValue = ds.Namespace;
+            type.Attributes.Add(attribute1);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute2.Name = "tableTypeName";
+            attribute2.FixedValue = "TGAS_IRG2DataTable";
+            type.Attributes.Add(attribute2);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        }
+
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TGAS_IRG2Row : DataRow {
+
+            private TGAS_IRG2DataTable tableTGAS_IRG2;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TGAS_IRG2Row(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTGAS_IRG2 = ((TGAS_IRG2DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NUMCERT {
+                get {
+                    return ((int)(this[this.tableTGAS_IRG2.NUMCERTColumn]));
+                }
+                set {
+                    this[this.tableTGAS_IRG2.NUMCERTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CALLE {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.CALLEColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'CALLE\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.CALLEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EMPRESA_CIF {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.EMPRESA_CIFColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'EMPRESA_CIF\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.EMPRESA_CIFColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EMPRESA_DIRECCION {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.EMPRESA_DIRECCIONColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'EMPRESA_DIRECCION\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.EMPRESA_DIRECCIONColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EMPRESA_NOMBRE {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.EMPRESA_NOMBREColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'EMPRESA_NOMBRE\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.EMPRESA_NOMBREColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EMPRESA_TFN {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.EMPRESA_TFNColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'EMPRESA_TFN\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.EMPRESA_TFNColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime FIRMA_FECHA {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.tableTGAS_IRG2.FIRMA_FECHAColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'FIRMA_FECHA\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.FIRMA_FECHAColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FIRMA_LOCALIDAD {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.FIRMA_LOCALIDADColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'FIRMA_LOCALIDAD\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.FIRMA_LOCALIDADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INSTALADOR_DNI {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.INSTALADOR_DNIColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'INSTALADOR_DNI\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.INSTALADOR_DNIColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INSTALADOR_NOMBRE {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.INSTALADOR_NOMBREColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'INSTALADOR_NOMBRE\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.INSTALADOR_NOMBREColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NUMERO {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.NUMEROColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'NUMERO\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.NUMEROColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string POBLACION {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.POBLACIONColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'POBLACION\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.POBLACIONColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string POTENCIA {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG2.POTENCIAColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'POTENCIA\' de la tabla \'TGAS_IRG2\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG2.POTENCIAColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCALLENull() {
+                return this.IsNull(this.tableTGAS_IRG2.CALLEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCALLENull() {
+                this[this.tableTGAS_IRG2.CALLEColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMPRESA_CIFNull() {
+                return this.IsNull(this.tableTGAS_IRG2.EMPRESA_CIFColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMPRESA_CIFNull() {
+                this[this.tableTGAS_IRG2.EMPRESA_CIFColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMPRESA_DIRECCIONNull() {
+                return this.IsNull(this.tableTGAS_IRG2.EMPRESA_DIRECCIONColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMPRESA_DIRECCIONNull() {
+                this[this.tableTGAS_IRG2.EMPRESA_DIRECCIONColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMPRESA_NOMBRENull() {
+                return this.IsNull(this.tableTGAS_IRG2.EMPRESA_NOMBREColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMPRESA_NOMBRENull() {
+                this[this.tableTGAS_IRG2.EMPRESA_NOMBREColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMPRESA_TFNNull() {
+                return this.IsNull(this.tableTGAS_IRG2.EMPRESA_TFNColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMPRESA_TFNNull() {
+                this[this.tableTGAS_IRG2.EMPRESA_TFNColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFIRMA_FECHANull() {
+                return this.IsNull(this.tableTGAS_IRG2.FIRMA_FECHAColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFIRMA_FECHANull() {
+                this[this.tableTGAS_IRG2.FIRMA_FECHAColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFIRMA_LOCALIDADNull() {
+                return this.IsNull(this.tableTGAS_IRG2.FIRMA_LOCALIDADColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFIRMA_LOCALIDADNull() {
+                this[this.tableTGAS_IRG2.FIRMA_LOCALIDADColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINSTALADOR_DNINull() {
+                return this.IsNull(this.tableTGAS_IRG2.INSTALADOR_DNIColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINSTALADOR_DNINull() {
+                this[this.tableTGAS_IRG2.INSTALADOR_DNIColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINSTALADOR_NOMBRENull() {
+                return this.IsNull(this.tableTGAS_IRG2.INSTALADOR_NOMBREColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINSTALADOR_NOMBRENull() {
+                this[this.tableTGAS_IRG2.INSTALADOR_NOMBREColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNUMERONull() {
+                return this.IsNull(this.tableTGAS_IRG2.NUMEROColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNUMERONull() {
+                this[this.tableTGAS_IRG2.NUMEROColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPOBLACIONNull() {
+                return this.IsNull(this.tableTGAS_IRG2.POBLACIONColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPOBLACIONNull() {
+                this[this.tableTGAS_IRG2.POBLACIONColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPOTENCIANull() {
+                return this.IsNull(this.tableTGAS_IRG2.POTENCIAColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPOTENCIANull() {
+                this[this.tableTGAS_IRG2.POTENCIAColumn] = System.Convert.DBNull;
+            }
+        }
+
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TGAS_IRG2RowChangeEvent : EventArgs {
+
+            private TGAS_IRG2Row eventRow;
+
+            private DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG2RowChangeEvent(TGAS_IRG2Row row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG2Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+    }
+}

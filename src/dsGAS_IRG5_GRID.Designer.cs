@@ -1,0 +1,932 @@
+namespace BRINEBEX {
+    using System;
+    using System.Data;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("dsGAS_IRG5_GRID")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public class dsGAS_IRG5_GRID : DataSet {
+        private TGAS_IRG5DataTable tableTGAS_IRG5;
+
+        private System.Data.SchemaSerializationMode _schemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dsGAS_IRG5_GRID() {
+            this.BeginInit();
+            this.InitClass();
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected dsGAS_IRG5_GRID(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == System.Data.SchemaSerializationMode.IncludeSchema)) {
+                DataSet ds = new DataSet();
+                ds.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)));
+                if ((ds.Tables["TGAS_IRG5"] != null)) {
+                    base.Tables.Add(new TGAS_IRG5DataTable(ds.Tables["TGAS_IRG5"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TGAS_IRG5DataTable TGAS_IRG5 {
+            get {
+                return this.tableTGAS_IRG5;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override DataSet Clone() {
+            dsGAS_IRG5_GRID cln = ((dsGAS_IRG5_GRID)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                DataSet ds = new DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["TGAS_IRG5"] != null)) {
+                    base.Tables.Add(new TGAS_IRG5DataTable(ds.Tables["TGAS_IRG5"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableTGAS_IRG5 = ((TGAS_IRG5DataTable)(base.Tables["TGAS_IRG5"]));
+            if ((initTable == true)) {
+                if ((this.tableTGAS_IRG5 != null)) {
+                    this.tableTGAS_IRG5.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dsGAS_IRG5_GRID";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dsGAS_IRG5_GRID.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableTGAS_IRG5 = new TGAS_IRG5DataTable();
+            base.Tables.Add(this.tableTGAS_IRG5);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTGAS_IRG5() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dsGAS_IRG5_GRID ds = new dsGAS_IRG5_GRID();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
+        public delegate void TGAS_IRG5RowChangeEventHandler(object sender, TGAS_IRG5RowChangeEvent e);
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public class TGAS_IRG5DataTable : DataTable, System.Collections.IEnumerable {
+
+            private DataColumn columnNUMCERT;
+
+            private DataColumn columnCLIENTE_CODPOSTAL;
+
+            private DataColumn columnCLIENTE_DOMICILIO;
+
+            private DataColumn columnCLIENTE_NOMBRE;
+
+            private DataColumn columnCLIENTE_POBLACION;
+
+            private DataColumn columnEMPRESA_CIF;
+
+            private DataColumn columnEMPRESA_RAZON_SOCIAL;
+
+            private DataColumn columnFIRMA_FECHA;
+
+            private DataColumn columnFIRMA_LOCALIDAD;
+
+            private DataColumn columnINSTALADOR_DNI;
+
+            private DataColumn columnINSTALADOR_NOMBRE;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG5DataTable() {
+                this.TableName = "TGAS_IRG5";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TGAS_IRG5DataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TGAS_IRG5DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn NUMCERTColumn {
+                get {
+                    return this.columnNUMCERT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CLIENTE_CODPOSTALColumn {
+                get {
+                    return this.columnCLIENTE_CODPOSTAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CLIENTE_DOMICILIOColumn {
+                get {
+                    return this.columnCLIENTE_DOMICILIO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CLIENTE_NOMBREColumn {
+                get {
+                    return this.columnCLIENTE_NOMBRE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn CLIENTE_POBLACIONColumn {
+                get {
+                    return this.columnCLIENTE_POBLACION;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_CIFColumn {
+                get {
+                    return this.columnEMPRESA_CIF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_RAZON_SOCIALColumn {
+                get {
+                    return this.columnEMPRESA_RAZON_SOCIAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FIRMA_FECHAColumn {
+                get {
+                    return this.columnFIRMA_FECHA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn FIRMA_LOCALIDADColumn {
+                get {
+                    return this.columnFIRMA_LOCALIDAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn INSTALADOR_DNIColumn {
+                get {
+                    return this.columnINSTALADOR_DNI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn INSTALADOR_NOMBREColumn {
+                get {
+                    return this.columnINSTALADOR_NOMBRE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG5Row this[int index] {
+                get {
+                    return ((TGAS_IRG5Row)(this.Rows[index]));
+                }
+            }
+
+            public event TGAS_IRG5RowChangeEventHandler TGAS_IRG5RowChanging;
+
+            public event TGAS_IRG5RowChangeEventHandler TGAS_IRG5RowChanged;
+
+            public event TGAS_IRG5RowChangeEventHandler TGAS_IRG5RowDeleting;
+
+            public event TGAS_IRG5RowChangeEventHandler TGAS_IRG5RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTGAS_IRG5Row(TGAS_IRG5Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG5Row AddTGAS_IRG5Row(int NUMCERT, string CLIENTE_CODPOSTAL, string CLIENTE_DOMICILIO, string CLIENTE_NOMBRE, string CLIENTE_POBLACION, string EMPRESA_CIF, string EMPRESA_RAZON_SOCIAL, System.DateTime FIRMA_FECHA, string FIRMA_LOCALIDAD, string INSTALADOR_DNI, string INSTALADOR_NOMBRE) {
+                TGAS_IRG5Row rowTGAS_IRG5Row = ((TGAS_IRG5Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        NUMCERT,
+                        CLIENTE_CODPOSTAL,
+                        CLIENTE_DOMICILIO,
+                        CLIENTE_NOMBRE,
+                        CLIENTE_POBLACION,
+                        EMPRESA_CIF,
+                        EMPRESA_RAZON_SOCIAL,
+                        FIRMA_FECHA,
+                        FIRMA_LOCALIDAD,
+                        INSTALADOR_DNI,
+                        INSTALADOR_NOMBRE};
+                rowTGAS_IRG5Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTGAS_IRG5Row);
+                return rowTGAS_IRG5Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG5Row FindByNUMCERT(int NUMCERT) {
+                return ((TGAS_IRG5Row)(this.Rows.Find(new object[] {
+                            NUMCERT})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TGAS_IRG5DataTable cln = ((TGAS_IRG5DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new TGAS_IRG5DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnNUMCERT = base.Columns["NUMCERT"];
+                this.columnCLIENTE_CODPOSTAL = base.Columns["CLIENTE_CODPOSTAL"];
+                this.columnCLIENTE_DOMICILIO = base.Columns["CLIENTE_DOMICILIO"];
+                this.columnCLIENTE_NOMBRE = base.Columns["CLIENTE_NOMBRE"];
+                this.columnCLIENTE_POBLACION = base.Columns["CLIENTE_POBLACION"];
+                this.columnEMPRESA_CIF = base.Columns["EMPRESA_CIF"];
+                this.columnEMPRESA_RAZON_SOCIAL = base.Columns["EMPRESA_RAZON_SOCIAL"];
+                this.columnFIRMA_FECHA = base.Columns["FIRMA_FECHA"];
+                this.columnFIRMA_LOCALIDAD = base.Columns["FIRMA_LOCALIDAD"];
+                this.columnINSTALADOR_DNI = base.Columns["INSTALADOR_DNI"];
+                this.columnINSTALADOR_NOMBRE = base.Columns["INSTALADOR_NOMBRE"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnNUMCERT = new DataColumn("NUMCERT", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNUMCERT);
+                this.columnCLIENTE_CODPOSTAL = new DataColumn("CLIENTE_CODPOSTAL", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLIENTE_CODPOSTAL);
+                this.columnCLIENTE_DOMICILIO = new DataColumn("CLIENTE_DOMICILIO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLIENTE_DOMICILIO);
+                this.columnCLIENTE_NOMBRE = new DataColumn("CLIENTE_NOMBRE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLIENTE_NOMBRE);
+                this.columnCLIENTE_POBLACION = new DataColumn("CLIENTE_POBLACION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLIENTE_POBLACION);
+                this.columnEMPRESA_CIF = new DataColumn("EMPRESA_CIF", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_CIF);
+                this.columnEMPRESA_RAZON_SOCIAL = new DataColumn("EMPRESA_RAZON_SOCIAL", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_RAZON_SOCIAL);
+                this.columnFIRMA_FECHA = new DataColumn("FIRMA_FECHA", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRMA_FECHA);
+                this.columnFIRMA_LOCALIDAD = new DataColumn("FIRMA_LOCALIDAD", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRMA_LOCALIDAD);
+                this.columnINSTALADOR_DNI = new DataColumn("INSTALADOR_DNI", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSTALADOR_DNI);
+                this.columnINSTALADOR_NOMBRE = new DataColumn("INSTALADOR_NOMBRE", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINSTALADOR_NOMBRE);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnNUMCERT}, true));
+                this.columnNUMCERT.AllowDBNull = false;
+                this.columnNUMCERT.Unique = true;
+                this.columnCLIENTE_CODPOSTAL.MaxLength = 5;
+                this.columnCLIENTE_DOMICILIO.MaxLength = 100;
+                this.columnCLIENTE_NOMBRE.MaxLength = 100;
+                this.columnCLIENTE_POBLACION.MaxLength = 100;
+                this.columnEMPRESA_CIF.MaxLength = 100;
+                this.columnEMPRESA_RAZON_SOCIAL.MaxLength = 100;
+                this.columnFIRMA_LOCALIDAD.MaxLength = 100;
+                this.columnINSTALADOR_DNI.MaxLength = 20;
+                this.columnINSTALADOR_NOMBRE.MaxLength = 100;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG5Row NewTGAS_IRG5Row() {
+                return ((TGAS_IRG5Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new TGAS_IRG5Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(TGAS_IRG5Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TGAS_IRG5RowChanged != null)) {
+                    this.TGAS_IRG5RowChanged(this, new TGAS_IRG5RowChangeEvent(((TGAS_IRG5Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TGAS_IRG5RowChanging != null)) {
+                    this.TGAS_IRG5RowChanging(this, new TGAS_IRG5RowChangeEvent(((TGAS_IRG5Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TGAS_IRG5RowDeleted != null)) {
+                    this.TGAS_IRG5RowDeleted(this, new TGAS_IRG5RowChangeEvent(((TGAS_IRG5Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TGAS_IRG5RowDeleting != null)) {
+                    this.TGAS_IRG5RowDeleting(this, new TGAS_IRG5RowChangeEvent(((TGAS_IRG5Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTGAS_IRG5Row(TGAS_IRG5Row row) {
+                this.Rows.Remove(row);
+            }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            dsGAS_IRG5_GRID ds = new dsGAS_IRG5_GRID();
+            global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+            any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+            any1.MinOccurs = new decimal(0);
+            any1.MaxOccurs = decimal.MaxValue;
+            any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any1);
+            global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+            any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            any2.MinOccurs = new decimal(1);
+            any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any2);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute1.Name = "namespace";
+            attribute1.FixedValue = ds.Namespace;
+            type.Attributes.Add(attribute1);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute2.Name = "tableTypeName";
+            attribute2.FixedValue = "TGAS_IRG5DataTable";
+            type.Attributes.Add(attribute2);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        }
+
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TGAS_IRG5Row : DataRow {
+
+            private TGAS_IRG5DataTable tableTGAS_IRG5;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TGAS_IRG5Row(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTGAS_IRG5 = ((TGAS_IRG5DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int NUMCERT {
+                get {
+                    return ((int)(this[this.tableTGAS_IRG5.NUMCERTColumn]));
+                }
+                set {
+                    this[this.tableTGAS_IRG5.NUMCERTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CLIENTE_CODPOSTAL {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.CLIENTE_CODPOSTALColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'CLIENTE_CODPOSTAL\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.CLIENTE_CODPOSTALColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CLIENTE_DOMICILIO {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.CLIENTE_DOMICILIOColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'CLIENTE_DOMICILIO\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.CLIENTE_DOMICILIOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CLIENTE_NOMBRE {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.CLIENTE_NOMBREColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'CLIENTE_NOMBRE\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.CLIENTE_NOMBREColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CLIENTE_POBLACION {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.CLIENTE_POBLACIONColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'CLIENTE_POBLACION\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.CLIENTE_POBLACIONColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EMPRESA_CIF {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.EMPRESA_CIFColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'EMPRESA_CIF\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.EMPRESA_CIFColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EMPRESA_RAZON_SOCIAL {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.EMPRESA_RAZON_SOCIALColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'EMPRESA_RAZON_SOCIAL\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.EMPRESA_RAZON_SOCIALColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime FIRMA_FECHA {
+                get {
+                    try {
+                        return ((System.DateTime)(this[this.tableTGAS_IRG5.FIRMA_FECHAColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'FIRMA_FECHA\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.FIRMA_FECHAColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FIRMA_LOCALIDAD {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.FIRMA_LOCALIDADColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'FIRMA_LOCALIDAD\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.FIRMA_LOCALIDADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INSTALADOR_DNI {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.INSTALADOR_DNIColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'INSTALADOR_DNI\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.INSTALADOR_DNIColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INSTALADOR_NOMBRE {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGAS_IRG5.INSTALADOR_NOMBREColumn]));
+                    }
+                    catch (System.InvalidCastException e) {
+                        throw new StrongTypingException("El valor de la columna \'INSTALADOR_NOMBRE\' de la tabla \'TGAS_IRG5\' es DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGAS_IRG5.INSTALADOR_NOMBREColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCLIENTE_CODPOSTALNull() {
+                return this.IsNull(this.tableTGAS_IRG5.CLIENTE_CODPOSTALColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCLIENTE_CODPOSTALNull() {
+                this[this.tableTGAS_IRG5.CLIENTE_CODPOSTALColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCLIENTE_DOMICILIONull() {
+                return this.IsNull(this.tableTGAS_IRG5.CLIENTE_DOMICILIOColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCLIENTE_DOMICILIONull() {
+                this[this.tableTGAS_IRG5.CLIENTE_DOMICILIOColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCLIENTE_NOMBRENull() {
+                return this.IsNull(this.tableTGAS_IRG5.CLIENTE_NOMBREColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCLIENTE_NOMBRENull() {
+                this[this.tableTGAS_IRG5.CLIENTE_NOMBREColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCLIENTE_POBLACIONNull() {
+                return this.IsNull(this.tableTGAS_IRG5.CLIENTE_POBLACIONColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCLIENTE_POBLACIONNull() {
+                this[this.tableTGAS_IRG5.CLIENTE_POBLACIONColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMPRESA_CIFNull() {
+                return this.IsNull(this.tableTGAS_IRG5.EMPRESA_CIFColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMPRESA_CIFNull() {
+                this[this.tableTGAS_IRG5.EMPRESA_CIFColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEMPRESA_RAZON_SOCIALNull() {
+                return this.IsNull(this.tableTGAS_IRG5.EMPRESA_RAZON_SOCIALColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEMPRESA_RAZON_SOCIALNull() {
+                this[this.tableTGAS_IRG5.EMPRESA_RAZON_SOCIALColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFIRMA_FECHANull() {
+                return this.IsNull(this.tableTGAS_IRG5.FIRMA_FECHAColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFIRMA_FECHANull() {
+                this[this.tableTGAS_IRG5.FIRMA_FECHAColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFIRMA_LOCALIDADNull() {
+                return this.IsNull(this.tableTGAS_IRG5.FIRMA_LOCALIDADColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFIRMA_LOCALIDADNull() {
+                this[this.tableTGAS_IRG5.FIRMA_LOCALIDADColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINSTALADOR_DNINull() {
+                return this.IsNull(this.tableTGAS_IRG5.INSTALADOR_DNIColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINSTALADOR_DNINull() {
+                this[this.tableTGAS_IRG5.INSTALADOR_DNIColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINSTALADOR_NOMBRENull() {
+                return this.IsNull(this.tableTGAS_IRG5.INSTALADOR_NOMBREColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINSTALADOR_NOMBRENull() {
+                this[this.tableTGAS_IRG5.INSTALADOR_NOMBREColumn] = System.Convert.DBNull;
+            }
+        }
+
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TGAS_IRG5RowChangeEvent : EventArgs {
+
+            private TGAS_IRG5Row eventRow;
+
+            private DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG5RowChangeEvent(TGAS_IRG5Row row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_IRG5Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+    }
+}
