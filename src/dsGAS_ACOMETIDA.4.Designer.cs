@@ -1,4 +1,4 @@
-namespace CertificationData {
+namespace BRINEBEX {
     using System;
 
     public partial class dsGAS_ACOMETIDA : global::System.Data.DataSet {

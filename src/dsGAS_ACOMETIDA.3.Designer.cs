@@ -1,4 +1,4 @@
-namespace CertificationData {
+namespace BRINEBEX {
     using System.Data;
 
     public partial class dsGAS_ACOMETIDA : DataSet {

@@ -1,0 +1,563 @@
+namespace BRINEBEX {
+    using System;
+    using System.Data;
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("dsGAS_DOCTECNICA_GRID")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class dsGAS_DOCTECNICA_GRID : DataSet {
+        
+        private TGAS_DOCTECNICADataTable tableTGAS_DOCTECNICA;
+        
+        private System.Data.SchemaSerializationMode _schemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dsGAS_DOCTECNICA_GRID() {
+            this.BeginInit();
+            this.InitClass();
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected dsGAS_DOCTECNICA_GRID(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == System.Data.SchemaSerializationMode.IncludeSchema)) {
+                DataSet ds = new DataSet();
+                ds.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)));
+                if ((ds.Tables["TGAS_DOCTECNICA"] != null)) {
+                    base.Tables.Add(new TGAS_DOCTECNICADataTable(ds.Tables["TGAS_DOCTECNICA"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new System.Xml.XmlTextReader(new System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TGAS_DOCTECNICADataTable TGAS_DOCTECNICA {
+            get {
+                return this.tableTGAS_DOCTECNICA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override DataSet Clone() {
+            dsGAS_DOCTECNICA_GRID cln = ((dsGAS_DOCTECNICA_GRID)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                DataSet ds = new DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["TGAS_DOCTECNICA"] != null)) {
+                    base.Tables.Add(new TGAS_DOCTECNICADataTable(ds.Tables["TGAS_DOCTECNICA"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableTGAS_DOCTECNICA = ((TGAS_DOCTECNICADataTable)(base.Tables["TGAS_DOCTECNICA"]));
+            if ((initTable == true)) {
+                if ((this.tableTGAS_DOCTECNICA != null)) {
+                    this.tableTGAS_DOCTECNICA.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dsGAS_DOCTECNICA_GRID";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dsGAS_DOCTECNICA_GRID.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableTGAS_DOCTECNICA = new TGAS_DOCTECNICADataTable();
+            base.Tables.Add(this.tableTGAS_DOCTECNICA);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTGAS_DOCTECNICA() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dsGAS_DOCTECNICA_GRID ds = new dsGAS_DOCTECNICA_GRID();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        public delegate void TGAS_DOCTECNICARowChangeEventHandler(object sender, TGAS_DOCTECNICARowChangeEvent e);
+        
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TGAS_DOCTECNICADataTable : DataTable, System.Collections.IEnumerable {
+            
+            private DataColumn columnNUMCERT;
+            
+            private DataColumn columnEMPRESA_INSTALADORA;
+            
+            private DataColumn columnTECNICO_INSTALACION;
+            
+            private DataColumn columnTITULAR;
+            
+            private DataColumn columnDOMICILIO;
+            
+            private DataColumn columnPOBLACION;
+            
+            private DataColumn columnPROVINCIA;
+            
+            private DataColumn columnEMPRESA_SUMINISTRADORA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_DOCTECNICADataTable() {
+                this.TableName = "TGAS_DOCTECNICA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TGAS_DOCTECNICADataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TGAS_DOCTECNICADataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn NUMCERTColumn {
+                get {
+                    return this.columnNUMCERT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_INSTALADORAColumn {
+                get {
+                    return this.columnEMPRESA_INSTALADORA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn TECNICO_INSTALACIONColumn {
+                get {
+                    return this.columnTECNICO_INSTALACION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn TITULARColumn {
+                get {
+                    return this.columnTITULAR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn DOMICILIOColumn {
+                get {
+                    return this.columnDOMICILIO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn POBLACIONColumn {
+                get {
+                    return this.columnPOBLACION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn PROVINCIAColumn {
+                get {
+                    return this.columnPROVINCIA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EMPRESA_SUMINISTRADORAColumn {
+                get {
+                    return this.columnEMPRESA_SUMINISTRADORA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_DOCTECNICARow this[int index] {
+                get {
+                    return ((TGAS_DOCTECNICARow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTGAS_DOCTECNICARow(TGAS_DOCTECNICARow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                TGAS_DOCTECNICADataTable cln = ((TGAS_DOCTECNICADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new TGAS_DOCTECNICADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnNUMCERT = base.Columns["NUMCERT"];
+                this.columnEMPRESA_INSTALADORA = base.Columns["EMPRESA_INSTALADORA"];
+                this.columnTECNICO_INSTALACION = base.Columns["TECNICO_INSTALACION"];
+                this.columnTITULAR = base.Columns["TITULAR"];
+                this.columnDOMICILIO = base.Columns["DOMICILIO"];
+                this.columnPOBLACION = base.Columns["POBLACION"];
+                this.columnPROVINCIA = base.Columns["PROVINCIA"];
+                this.columnEMPRESA_SUMINISTRADORA = base.Columns["EMPRESA_SUMINISTRADORA"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnNUMCERT = new DataColumn("NUMCERT", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNUMCERT);
+                this.columnEMPRESA_INSTALADORA = new DataColumn("EMPRESA_INSTALADORA", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_INSTALADORA);
+                this.columnTECNICO_INSTALACION = new DataColumn("TECNICO_INSTALACION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTECNICO_INSTALACION);
+                this.columnTITULAR = new DataColumn("TITULAR", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTITULAR);
+                this.columnDOMICILIO = new DataColumn("DOMICILIO", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDOMICILIO);
+                this.columnPOBLACION = new DataColumn("POBLACION", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOBLACION);
+                this.columnPROVINCIA = new DataColumn("PROVINCIA", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPROVINCIA);
+                this.columnEMPRESA_SUMINISTRADORA = new DataColumn("EMPRESA_SUMINISTRADORA", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMPRESA_SUMINISTRADORA);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnNUMCERT}, true));
+                this.columnNUMCERT.AllowDBNull = false;
+                this.columnNUMCERT.Unique = true;
+                this.columnEMPRESA_INSTALADORA.MaxLength = 100;
+                this.columnTECNICO_INSTALACION.MaxLength = 100;
+                this.columnTITULAR.MaxLength = 100;
+                this.columnDOMICILIO.MaxLength = 50;
+                this.columnPOBLACION.MaxLength = 100;
+                this.columnPROVINCIA.MaxLength = 30;
+                this.columnEMPRESA_SUMINISTRADORA.MaxLength = 100;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_DOCTECNICARow NewTGAS_DOCTECNICARow() {
+                return ((TGAS_DOCTECNICARow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new TGAS_DOCTECNICARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(TGAS_DOCTECNICARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                dsGAS_DOCTECNICA_GRID ds = new dsGAS_DOCTECNICA_GRID();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TGAS_DOCTECNICADataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TGAS_DOCTECNICARow : DataRow {
+            
+            private TGAS_DOCTECNICADataTable tableTGAS_DOCTECNICA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TGAS_DOCTECNICARow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTGAS_DOCTECNICA = ((TGAS_DOCTECNICADataTable)(this.Table));
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TGAS_DOCTECNICARowChangeEvent : EventArgs {
+            
+            private TGAS_DOCTECNICARow eventRow;
+            
+            private DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_DOCTECNICARowChangeEvent(TGAS_DOCTECNICARow row, DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TGAS_DOCTECNICARow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}
