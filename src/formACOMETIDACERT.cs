@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using crDataSourceReferences;
 using CODEC;
 using FirebirdSql.Data.FirebirdClient;
 using CrystalDecisions.CrystalReports.Engine;
@@ -498,6 +497,12 @@ namespace BRINEBEX {
             // Count taken before copies are added, so only the loaded portals are copied and the
             // loop does not walk its own output.
             int iFil = this.ds.TGAS_ACOMETIDA_PORTAL.Rows.Count;
+            // Houses and premises are filled portal by portal without clearing, so the copies
+            // made for one portal are still there when the next portal is filled.
+            this.ds.TGAS_ACOMETIDA_PORTAL_CASA.Clear();
+            this.ds.TGAS_ACOMETIDA_PORTAL_LOCAL.Clear();
+            this.tAdapterACOMETIDA_PORTAL_CASA.ClearBeforeFill = false;
+            this.tAdapterACOMETIDA_PORTAL_LOCAL.ClearBeforeFill = false;
             for (int i = 0; i < iFil; i++) {
                 drOP = this.ds.TGAS_ACOMETIDA_PORTAL[i];
                 drP = this.ds.TGAS_ACOMETIDA_PORTAL.NewTGAS_ACOMETIDA_PORTALRow();
@@ -511,11 +516,13 @@ namespace BRINEBEX {
                 this.ds.TGAS_ACOMETIDA_PORTAL.AddTGAS_ACOMETIDA_PORTALRow(drP);
 				
 				// Cargo portales casa
+                int iIniC = this.ds.TGAS_ACOMETIDA_PORTAL_CASA.Rows.Count;
+                int iIniL = this.ds.TGAS_ACOMETIDA_PORTAL_LOCAL.Rows.Count;
                 this.tAdapterACOMETIDA_PORTAL_CASA.FillByIDPORTAL(ds.TGAS_ACOMETIDA_PORTAL_CASA, numCert, drOP.ID_PORTAL);
                 this.tAdapterACOMETIDA_PORTAL_LOCAL.FillByIDPORTAL(ds.TGAS_ACOMETIDA_PORTAL_LOCAL, numCert, drOP.ID_PORTAL);
-                // Count taken before copying, so only the rows just loaded are duplicated.
+                // Counts taken before copying, so only the rows just loaded are duplicated.
                 int iFilC = this.ds.TGAS_ACOMETIDA_PORTAL_CASA.Rows.Count;
-                for (int n = 0; n < iFilC; n++) {
+                for (int n = iIniC; n < iFilC; n++) {
                     dsGAS_ACOMETIDA.TGAS_ACOMETIDA_PORTAL_CASARow drOC = this.ds.TGAS_ACOMETIDA_PORTAL_CASA[n];
                     dsGAS_ACOMETIDA.TGAS_ACOMETIDA_PORTAL_CASARow drC = this.ds.TGAS_ACOMETIDA_PORTAL_CASA.NewTGAS_ACOMETIDA_PORTAL_CASARow();
                     drC.BeginEdit();
@@ -530,7 +537,7 @@ namespace BRINEBEX {
                     this.ds.TGAS_ACOMETIDA_PORTAL_CASA.AddTGAS_ACOMETIDA_PORTAL_CASARow(drC);
                 }
                 iFilC = this.ds.TGAS_ACOMETIDA_PORTAL_LOCAL.Rows.Count;
-                for (int n = 0; n < iFilC; n++) {
+                for (int n = iIniL; n < iFilC; n++) {
                     dsGAS_ACOMETIDA.TGAS_ACOMETIDA_PORTAL_LOCALRow drOL = this.ds.TGAS_ACOMETIDA_PORTAL_LOCAL[n];
                     dsGAS_ACOMETIDA.TGAS_ACOMETIDA_PORTAL_LOCALRow drL = this.ds.TGAS_ACOMETIDA_PORTAL_LOCAL.NewTGAS_ACOMETIDA_PORTAL_LOCALRow();
                     drL.BeginEdit();
@@ -544,6 +551,8 @@ namespace BRINEBEX {
                     this.ds.TGAS_ACOMETIDA_PORTAL_LOCAL.AddTGAS_ACOMETIDA_PORTAL_LOCALRow(drL);
                 }
 			}
+            this.tAdapterACOMETIDA_PORTAL_CASA.ClearBeforeFill = true;
+            this.tAdapterACOMETIDA_PORTAL_LOCAL.ClearBeforeFill = true;
             // Actualizo
             tAdapterACOMETIDA.Update(this.ds.TGAS_ACOMETIDA);
             tAdapterACOMETIDA_PORTAL.Update(this.ds.TGAS_ACOMETIDA_PORTAL);
