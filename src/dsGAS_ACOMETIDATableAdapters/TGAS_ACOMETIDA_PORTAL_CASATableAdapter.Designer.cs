@@ -101,14 +101,14 @@ namespace BRINEBEX.dsGAS_ACOMETIDATableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_ACOMETIDA_PORTAL_CASA\" WHERE ((\"ID\" = @Original_ID) AND ((" +
-                "@IsNull_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT" +
-                ")) AND ((@IsNull_ID_PORTAL = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL\" = @O" +
-                "riginal_ID_PORTAL)) AND ((@IsNull_ESCALERA = 1 AND \"ESCALERA\" IS NULL) OR (\"E" +
-                "SCALERA\" = @Original_ESCALERA)) AND ((@IsNull_PLANTA = 1 AND \"PLANTA\" IS NULL" +
-                ") OR (\"PLANTA\" = @Original_PLANTA)) AND ((@IsNull_PUERTA = 1 AND \"PUERTA\" IS" +
-                " NULL) OR (\"PUERTA\" = @Original_PUERTA)) AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE" +
-                "\" IS NULL) OR (\"NOMBRE\" = @Original_NOMBRE)))";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_ACOMETIDA_PORTAL_CASA\" WHERE ((\"ID\" = @Original_ID) AND ((@IsN" +
+                "ull_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) AND (" +
+                "(@IsNull_ID_PORTAL = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL\" = @Original_ID_P" +
+                "ORTAL)) AND ((@IsNull_ESCALERA = 1 AND \"ESCALERA\" IS NULL) OR (\"ESCALERA\" = @Ori" +
+                "ginal_ESCALERA)) AND ((@IsNull_PLANTA = 1 AND \"PLANTA\" IS NULL) OR (\"PLANTA\" = @" +
+                "Original_PLANTA)) AND ((@IsNull_PUERTA = 1 AND \"PUERTA\" IS NULL) OR (\"PUERTA\" = " +
+                "@Original_PUERTA)) AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE\" IS NULL) OR (\"NOMBRE\" =" +
+                " @Original_NOMBRE)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param1 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param1.ParameterName = "@Original_ID";
@@ -221,9 +221,9 @@ namespace BRINEBEX.dsGAS_ACOMETIDATableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(param13);
             this._adapter.InsertCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_ACOMETIDA_PORTAL_CASA\" (\"ID\", \"NUMCERT\", \"ID_PORTAL\", " +
-                "\"ESCALERA\", \"PLANTA\", \"PUERTA\", \"NOMBRE\") VALUES (@ID, @NUMCERT, @ID_POR" +
-                "TAL, @ESCALERA, @PLANTA, @PUERTA, @NOMBRE)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_ACOMETIDA_PORTAL_CASA\" (\"ID\", \"NUMCERT\", \"ID_PORTAL\", \"ESCALER" +
+                "A\", \"PLANTA\", \"PUERTA\", \"NOMBRE\") VALUES (@ID, @NUMCERT, @ID_PORTAL, @ESCALERA, " +
+                "@PLANTA, @PUERTA, @NOMBRE)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param14 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param14.ParameterName = "@ID";
@@ -275,16 +275,16 @@ namespace BRINEBEX.dsGAS_ACOMETIDATableAdapters {
             this._adapter.InsertCommand.Parameters.Add(param20);
             this._adapter.UpdateCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_ACOMETIDA_PORTAL_CASA\" SET \"ID\" = @ID, \"NUMCERT\" = @NUMCERT, " +
-                "\"ID_PORTAL\" = @ID_PORTAL, \"ESCALERA\" = @ESCALERA, \"PLANTA\" = @PLANTA, \"PU" +
-                "ERTA\" = @PUERTA, \"NOMBRE\" = @NOMBRE WHERE ((\"ID\" = @Original_ID) AND ((@IsN" +
-                "ull_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) A" +
-                "ND ((@IsNull_ID_PORTAL = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL\" = @Origi" +
-                "nal_ID_PORTAL)) AND ((@IsNull_ESCALERA = 1 AND \"ESCALERA\" IS NULL) OR (\"ESCAL" +
-                "ERA\" = @Original_ESCALERA)) AND ((@IsNull_PLANTA = 1 AND \"PLANTA\" IS NULL) OR" +
-                " (\"PLANTA\" = @Original_PLANTA)) AND ((@IsNull_PUERTA = 1 AND \"PUERTA\" IS NUL" +
-                "L) OR (\"PUERTA\" = @Original_PUERTA)) AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE\" I" +
-                "S NULL) OR (\"NOMBRE\" = @Original_NOMBRE)))";
+            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_ACOMETIDA_PORTAL_CASA\" SET \"ID\" = @ID, \"NUMCERT\" = @NUMCERT, \"ID_PO" +
+                "RTAL\" = @ID_PORTAL, \"ESCALERA\" = @ESCALERA, \"PLANTA\" = @PLANTA, \"PUERTA\" = @PUER" +
+                "TA, \"NOMBRE\" = @NOMBRE WHERE ((\"ID\" = @Original_ID) AND ((@IsNull_NUMCERT = 1 AN" +
+                "D \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) AND ((@IsNull_ID_PORTAL" +
+                " = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL\" = @Original_ID_PORTAL)) AND ((@IsN" +
+                "ull_ESCALERA = 1 AND \"ESCALERA\" IS NULL) OR (\"ESCALERA\" = @Original_ESCALERA)) A" +
+                "ND ((@IsNull_PLANTA = 1 AND \"PLANTA\" IS NULL) OR (\"PLANTA\" = @Original_PLANTA)) " +
+                "AND ((@IsNull_PUERTA = 1 AND \"PUERTA\" IS NULL) OR (\"PUERTA\" = @Original_PUERTA))" +
+                " AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE\" IS NULL) OR (\"NOMBRE\" = @Original_NOMBRE)" +
+                "))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param21 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param21.ParameterName = "@ID";

@@ -98,11 +98,11 @@ namespace BRINEBEX.dsGAS_ACOMETIDATableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_ACOMETIDA_PORTAL_LOCAL\" WHERE ((\"ID\" = @Original_ID) AND (" +
-                "(@IsNull_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCER" +
-                "T)) AND ((@IsNull_ID_PORTAL = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL\" = @" +
-                "Original_ID_PORTAL)) AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE\" IS NULL) OR (\"NOMB" +
-                "RE\" = @Original_NOMBRE)))";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_ACOMETIDA_PORTAL_LOCAL\" WHERE ((\"ID\" = @Original_ID) AND ((@Is" +
+                "Null_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) AND " +
+                "((@IsNull_ID_PORTAL = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL\" = @Original_ID_" +
+                "PORTAL)) AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE\" IS NULL) OR (\"NOMBRE\" = @Original" +
+                "_NOMBRE)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param1 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param1.ParameterName = "@Original_ID";
@@ -164,8 +164,8 @@ namespace BRINEBEX.dsGAS_ACOMETIDATableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(param7);
             this._adapter.InsertCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_ACOMETIDA_PORTAL_LOCAL\" (\"ID\", \"NUMCERT\", \"ID_PORTAL\"," +
-                " \"NOMBRE\") VALUES (@ID, @NUMCERT, @ID_PORTAL, @NOMBRE)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_ACOMETIDA_PORTAL_LOCAL\" (\"ID\", \"NUMCERT\", \"ID_PORTAL\", \"NOMBRE" +
+                "\") VALUES (@ID, @NUMCERT, @ID_PORTAL, @NOMBRE)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param8 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param8.ParameterName = "@ID";
@@ -196,12 +196,12 @@ namespace BRINEBEX.dsGAS_ACOMETIDATableAdapters {
             this._adapter.InsertCommand.Parameters.Add(param11);
             this._adapter.UpdateCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_ACOMETIDA_PORTAL_LOCAL\" SET \"ID\" = @ID, \"NUMCERT\" = @NUMCERT," +
-                " \"ID_PORTAL\" = @ID_PORTAL, \"NOMBRE\" = @NOMBRE WHERE ((\"ID\" = @Original_ID)" +
-                " AND ((@IsNull_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_" +
-                "NUMCERT)) AND ((@IsNull_ID_PORTAL = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL" +
-                "\" = @Original_ID_PORTAL)) AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE\" IS NULL) OR (" +
-                "\"NOMBRE\" = @Original_NOMBRE)))";
+            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_ACOMETIDA_PORTAL_LOCAL\" SET \"ID\" = @ID, \"NUMCERT\" = @NUMCERT, \"ID_P" +
+                "ORTAL\" = @ID_PORTAL, \"NOMBRE\" = @NOMBRE WHERE ((\"ID\" = @Original_ID) AND ((@IsNu" +
+                "ll_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) AND ((" +
+                "@IsNull_ID_PORTAL = 1 AND \"ID_PORTAL\" IS NULL) OR (\"ID_PORTAL\" = @Original_ID_PO" +
+                "RTAL)) AND ((@IsNull_NOMBRE = 1 AND \"NOMBRE\" IS NULL) OR (\"NOMBRE\" = @Original_N" +
+                "OMBRE)))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param12 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param12.ParameterName = "@ID";

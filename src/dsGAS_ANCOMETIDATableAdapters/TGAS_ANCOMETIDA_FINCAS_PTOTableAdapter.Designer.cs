@@ -100,13 +100,13 @@ namespace BRINEBEX.dsGAS_ANCOMETIDATableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_ANCOMETIDA_FINCAS_PTO\" WHERE ((\"ID\" = @Original_ID) AND ((" +
-                "@IsNull_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT" +
-                ")) AND ((@IsNull_ESCALERA = 1 AND \"ESCALERA\" IS NULL) OR (\"ESCALERA\" = @Orig" +
-                "inal_ESCALERA)) AND ((@IsNull_PLANTA = 1 AND \"PLANTA\" IS NULL) OR (\"PLANTA\" " +
-                "= @Original_PLANTA)) AND ((@IsNull_PUERTA = 1 AND \"PUERTA\" IS NULL) OR (\"PUER" +
-                "TA\" = @Original_PUERTA)) AND ((@IsNull_OBSERVACIONES = 1 AND \"OBSERVACIONES\" " +
-                "IS NULL) OR (\"OBSERVACIONES\" = @Original_OBSERVACIONES)))";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_ANCOMETIDA_FINCAS_PTO\" WHERE ((\"ID\" = @Original_ID) AND ((@IsN" +
+                "ull_NUMCERT = 1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) AND (" +
+                "(@IsNull_ESCALERA = 1 AND \"ESCALERA\" IS NULL) OR (\"ESCALERA\" = @Original_ESCALER" +
+                "A)) AND ((@IsNull_PLANTA = 1 AND \"PLANTA\" IS NULL) OR (\"PLANTA\" = @Original_PLAN" +
+                "TA)) AND ((@IsNull_PUERTA = 1 AND \"PUERTA\" IS NULL) OR (\"PUERTA\" = @Original_PUE" +
+                "RTA)) AND ((@IsNull_OBSERVACIONES = 1 AND \"OBSERVACIONES\" IS NULL) OR (\"OBSERVAC" +
+                "IONES\" = @Original_OBSERVACIONES)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param1 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param1.ParameterName = "@Original_ID";
@@ -199,9 +199,9 @@ namespace BRINEBEX.dsGAS_ANCOMETIDATableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(param11);
             this._adapter.InsertCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_ANCOMETIDA_FINCAS_PTO\" (\"ID\", \"NUMCERT\", \"ESCALERA\", \" +
-                ""PLANTA\", \"PUERTA\", \"OBSERVACIONES\") VALUES (@ID, @NUMCERT, @ESCALERA, @PLA" +
-                "NTA, @PUERTA, @OBSERVACIONES)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_ANCOMETIDA_FINCAS_PTO\" (\"ID\", \"NUMCERT\", \"ESCALERA\", \"PLANTA\"," +
+                " \"PUERTA\", \"OBSERVACIONES\") VALUES (@ID, @NUMCERT, @ESCALERA, @PLANTA, @PUERTA, " +
+                "@OBSERVACIONES)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param12 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param12.ParameterName = "@ID";
@@ -243,15 +243,15 @@ namespace BRINEBEX.dsGAS_ANCOMETIDATableAdapters {
             this._adapter.InsertCommand.Parameters.Add(param17);
             this._adapter.UpdateCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_ANCOMETIDA_FINCAS_PTO\" SET \"ID\" = @ID, \"NUMCERT\" = @NUMCERT, " +
-                "\"ESCALERA\" = @ESCALERA, \"PLANTA\" = @PLANTA, \"PUERTA\" = @PUERTA, \"OBSERVAC" +
-                "IONES\" = @OBSERVACIONES WHERE ((\"ID\" = @Original_ID) AND ((@IsNull_NUMCERT = " +
-                "1 AND \"NUMCERT\" IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) AND ((@IsNull_E" +
-                "SCALERA = 1 AND \"ESCALERA\" IS NULL) OR (\"ESCALERA\" = @Original_ESCALERA)) AN" +
-                "D ((@IsNull_PLANTA = 1 AND \"PLANTA\" IS NULL) OR (\"PLANTA\" = @Original_PLANTA" +
-                ")) AND ((@IsNull_PUERTA = 1 AND \"PUERTA\" IS NULL) OR (\"PUERTA\" = @Original_P" +
-                "UERTA)) AND ((@IsNull_OBSERVACIONES = 1 AND \"OBSERVACIONES\" IS NULL) OR (\"OBS" +
-                "ERVACIONES\" = @Original_OBSERVACIONES)))";
+            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_ANCOMETIDA_FINCAS_PTO\" SET \"ID\" = @ID, \"NUMCERT\" = @NUMCERT, \"ESCAL" +
+                "ERA\" = @ESCALERA, \"PLANTA\" = @PLANTA, \"PUERTA\" = @PUERTA, \"OBSERVACIONES\" = @OBS" +
+                "ERVACIONES WHERE ((\"ID\" = @Original_ID) AND ((@IsNull_NUMCERT = 1 AND \"NUMCERT\" " +
+                "IS NULL) OR (\"NUMCERT\" = @Original_NUMCERT)) AND ((@IsNull_ESCALERA = 1 AND \"ESC" +
+                "ALERA\" IS NULL) OR (\"ESCALERA\" = @Original_ESCALERA)) AND ((@IsNull_PLANTA = 1 A" +
+                "ND \"PLANTA\" IS NULL) OR (\"PLANTA\" = @Original_PLANTA)) AND ((@IsNull_PUERTA = 1 " +
+                "AND \"PUERTA\" IS NULL) OR (\"PUERTA\" = @Original_PUERTA)) AND ((@IsNull_OBSERVACIO" +
+                "NES = 1 AND \"OBSERVACIONES\" IS NULL) OR (\"OBSERVACIONES\" = @Original_OBSERVACION" +
+                "ES)))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param18 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param18.ParameterName = "@ID";

@@ -151,94 +151,91 @@ namespace BRINEBEX.dsGAS_DOCTECNICATableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_DOCTECNICA\" WHERE ((\"NUMCERT\" = @Original_NUMCERT) AND ((@" +
-                "IsNull_EMPRESA_INSTALADORA = 1 AND \"EMPRESA_INSTALADORA\" IS NULL) OR (\"EMPRES" +
-                "A_INSTALADORA\" = @Original_EMPRESA_INSTALADORA)) AND ((@IsNull_TECNICO_INSTALAC" +
-                "ION = 1 AND \"TECNICO_INSTALACION\" IS NULL) OR (\"TECNICO_INSTALACION\" = @Orig" +
-                "inal_TECNICO_INSTALACION)) AND ((@IsNull_TITULAR = 1 AND \"TITULAR\" IS NULL) OR" +
-                " (\"TITULAR\" = @Original_TITULAR)) AND ((@IsNull_DOMICILIO = 1 AND \"DOMICILIO\" +
-                "" IS NULL) OR (\"DOMICILIO\" = @Original_DOMICILIO)) AND ((@IsNull_POBLACION = 1" +
-                " AND \"POBLACION\" IS NULL) OR (\"POBLACION\" = @Original_POBLACION)) AND ((@IsN" +
-                "ull_PROVINCIA = 1 AND \"PROVINCIA\" IS NULL) OR (\"PROVINCIA\" = @Original_PROVI" +
-                "NCIA)) AND ((@IsNull_EMPRESA_SUMINISTRADORA = 1 AND \"EMPRESA_SUMINISTRADORA\" I" +
-                "S NULL) OR (\"EMPRESA_SUMINISTRADORA\" = @Original_EMPRESA_SUMINISTRADORA)) AND " +
-                "((@IsNull_PCS = 1 AND \"PCS\" IS NULL) OR (\"PCS\" = @Original_PCS)) AND ((@IsNu" +
-                "ll_X_CALEF_INDIV_SI = 1 AND \"X_CALEF_INDIV_SI\" IS NULL) OR (\"X_CALEF_INDIV_SI" +
-                "\" = @Original_X_CALEF_INDIV_SI)) AND ((@IsNull_X_CALEF_INDIV_NO = 1 AND \"X_CAL" +
-                "EF_INDIV_NO\" IS NULL) OR (\"X_CALEF_INDIV_NO\" = @Original_X_CALEF_INDIV_NO)) A" +
-                "ND ((@IsNull_X_CONTADORES_CENTRALIZADOS = 1 AND \"X_CONTADORES_CENTRALIZADOS\" I" +
-                "S NULL) OR (\"X_CONTADORES_CENTRALIZADOS\" = @Original_X_CONTADORES_CENTRALIZADO" +
-                "S)) AND ((@IsNull_X_CONTADORES_VIVIENDA = 1 AND \"X_CONTADORES_VIVIENDA\" IS NUL" +
-                "L) OR (\"X_CONTADORES_VIVIENDA\" = @Original_X_CONTADORES_VIVIENDA)) AND ((@IsNu" +
-                "ll_TIPO_INSTALACION = 1 AND \"TIPO_INSTALACION\" IS NULL) OR (\"TIPO_INSTALACION" +
-                "\" = @Original_TIPO_INSTALACION)) AND ((@IsNull_APARATOS_VIVIENDA_1 = 1 AND \"AP" +
-                "ARATOS_VIVIENDA_1\" IS NULL) OR (\"APARATOS_VIVIENDA_1\" = @Original_APARATOS_VI" +
-                "VIENDA_1)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_1 = 1 AND \"POT_NOMINAL_VIVIENDA_1" +
-                "\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_1\" = @Original_POT_NOMINAL_VIVIENDA_1)) " +
-                "AND ((@IsNull_POT_MINIMA_VIVIENDA_1 = 1 AND \"POT_MINIMA_VIVIENDA_1\" IS NULL) O" +
-                "R (\"POT_MINIMA_VIVIENDA_1\" = @Original_POT_MINIMA_VIVIENDA_1)) AND ((@IsNull_A" +
-                "PARATOS_VIVIENDA_2 = 1 AND \"APARATOS_VIVIENDA_2\" IS NULL) OR (\"APARATOS_VIVIE" +
-                "NDA_2\" = @Original_APARATOS_VIVIENDA_2)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_2 =" +
-                " 1 AND \"POT_NOMINAL_VIVIENDA_2\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_2\" = @Ori" +
-                "ginal_POT_NOMINAL_VIVIENDA_2)) AND ((@IsNull_POT_MINIMA_VIVIENDA_2 = 1 AND \"POT" +
-                "_MINIMA_VIVIENDA_2\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_2\" = @Original_POT_MINI" +
-                "MA_VIVIENDA_2)) AND ((@IsNull_APARATOS_VIVIENDA_3 = 1 AND \"APARATOS_VIVIENDA_3\" +
-                "" IS NULL) OR (\"APARATOS_VIVIENDA_3\" = @Original_APARATOS_VIVIENDA_3)) AND ((@" +
-                "IsNull_POT_NOMINAL_VIVIENDA_3 = 1 AND \"POT_NOMINAL_VIVIENDA_3\" IS NULL) OR (\"" +
-                "POT_NOMINAL_VIVIENDA_3\" = @Original_POT_NOMINAL_VIVIENDA_3)) AND ((@IsNull_POT_" +
-                "MINIMA_VIVIENDA_3 = 1 AND \"POT_MINIMA_VIVIENDA_3\" IS NULL) OR (\"POT_MINIMA_VI" +
-                "VIENDA_3\" = @Original_POT_MINIMA_VIVIENDA_3)) AND ((@IsNull_APARATOS_VIVIENDA_4" +
-                " = 1 AND \"APARATOS_VIVIENDA_4\" IS NULL) OR (\"APARATOS_VIVIENDA_4\" = @Origina" +
-                "l_APARATOS_VIVIENDA_4)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_4 = 1 AND \"POT_NOMIN" +
-                "AL_VIVIENDA_4\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_4\" = @Original_POT_NOMINAL_" +
-                "VIVIENDA_4)) AND ((@IsNull_POT_MINIMA_VIVIENDA_4 = 1 AND \"POT_MINIMA_VIVIENDA_4" +
-                "\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_4\" = @Original_POT_MINIMA_VIVIENDA_4)) AN" +
-                "D ((@IsNull_APARATOS_LOCAL_1 = 1 AND \"APARATOS_LOCAL_1\" IS NULL) OR (\"APARATO" +
-                "S_LOCAL_1\" = @Original_APARATOS_LOCAL_1)) AND ((@IsNull_POT_NOMINAL_LOCAL_1 = 1" +
-                " AND \"POT_NOMINAL_LOCAL_1\" IS NULL) OR (\"POT_NOMINAL_LOCAL_1\" = @Original_PO" +
-                "T_NOMINAL_LOCAL_1)) AND ((@IsNull_POT_MINIMA_LOCAL_1 = 1 AND \"POT_MINIMA_LOCAL_" +
-                "1\" IS NULL) OR (\"POT_MINIMA_LOCAL_1\" = @Original_POT_MINIMA_LOCAL_1)) AND ((@" +
-                "IsNull_APARATOS_LOCAL_2 = 1 AND \"APARATOS_LOCAL_2\" IS NULL) OR (\"APARATOS_LOC" +
-                "AL_2\" = @Original_APARATOS_LOCAL_2)) AND ((@IsNull_POT_NOMINAL_LOCAL_2 = 1 AND " +
-                "\"POT_NOMINAL_LOCAL_2\" IS NULL) OR (\"POT_NOMINAL_LOCAL_2\" = @Original_POT_NOM" +
-                "INAL_LOCAL_2)) AND ((@IsNull_POT_MINIMA_LOCAL_2 = 1 AND \"POT_MINIMA_LOCAL_2\" I" +
-                "S NULL) OR (\"POT_MINIMA_LOCAL_2\" = @Original_POT_MINIMA_LOCAL_2)) AND ((@IsNul" +
-                "l_APARATOS_LOCAL_3 = 1 AND \"APARATOS_LOCAL_3\" IS NULL) OR (\"APARATOS_LOCAL_3\" +
-                "" = @Original_APARATOS_LOCAL_3)) AND ((@IsNull_POT_NOMINAL_LOCAL_3 = 1 AND \"POT" +
-                "_NOMINAL_LOCAL_3\" IS NULL) OR (\"POT_NOMINAL_LOCAL_3\" = @Original_POT_NOMINAL_" +
-                "LOCAL_3)) AND ((@IsNull_POT_MINIMA_LOCAL_3 = 1 AND \"POT_MINIMA_LOCAL_3\" IS NUL" +
-                "L) OR (\"POT_MINIMA_LOCAL_3\" = @Original_POT_MINIMA_LOCAL_3)) AND ((@IsNull_APA" +
-                "RATOS_LOCAL_4 = 1 AND \"APARATOS_LOCAL_4\" IS NULL) OR (\"APARATOS_LOCAL_4\" = @" +
-                "Original_APARATOS_LOCAL_4)) AND ((@IsNull_POT_NOMINAL_LOCAL_4 = 1 AND \"POT_NOMI" +
-                "NAL_LOCAL_4\" IS NULL) OR (\"POT_NOMINAL_LOCAL_4\" = @Original_POT_NOMINAL_LOCAL" +
-                "_4)) AND ((@IsNull_POT_MINIMA_LOCAL_4 = 1 AND \"POT_MINIMA_LOCAL_4\" IS NULL) OR" +
-                " (\"POT_MINIMA_LOCAL_4\" = @Original_POT_MINIMA_LOCAL_4)) AND ((@IsNull_NUM_IRI_" +
-                "VIVIENDAS = 1 AND \"NUM_IRI_VIVIENDAS\" IS NULL) OR (\"NUM_IRI_VIVIENDAS\" = @Or" +
-                "iginal_NUM_IRI_VIVIENDAS)) AND ((@IsNull_POTENCIA_IRI_VIVIENDAS = 1 AND \"POTENC" +
-                "IA_IRI_VIVIENDAS\" IS NULL) OR (\"POTENCIA_IRI_VIVIENDAS\" = @Original_POTENCIA_" +
-                "IRI_VIVIENDAS)) AND ((@IsNull_FACTOR_SIMULT_VIVIENDAS = 1 AND \"FACTOR_SIMULT_VI" +
-                "VIENDAS\" IS NULL) OR (\"FACTOR_SIMULT_VIVIENDAS\" = @Original_FACTOR_SIMULT_VIV" +
-                "IENDAS)) AND ((@IsNull_NUM_IRI_LOCALES = 1 AND \"NUM_IRI_LOCALES\" IS NULL) OR (" +
-                "\"NUM_IRI_LOCALES\" = @Original_NUM_IRI_LOCALES)) AND ((@IsNull_POTENCIA_IRI_LOC" +
-                "ALES = 1 AND \"POTENCIA_IRI_LOCALES\" IS NULL) OR (\"POTENCIA_IRI_LOCALES\" = @O" +
-                "riginal_POTENCIA_IRI_LOCALES)) AND ((@IsNull_FACTOR_SIMULT_LOCALES = 1 AND \"FAC" +
-                "TOR_SIMULT_LOCALES\" IS NULL) OR (\"FACTOR_SIMULT_LOCALES\" = @Original_FACTOR_S" +
-                "IMULT_LOCALES)) AND ((@IsNull_POTENCIA_IRC_KW = 1 AND \"POTENCIA_IRC_KW\" IS NUL" +
-                "L) OR (\"POTENCIA_IRC_KW\" = @Original_POTENCIA_IRC_KW)) AND ((@IsNull_POTENCIA_" +
-                "IRC_NM3H = 1 AND \"POTENCIA_IRC_NM3H\" IS NULL) OR (\"POTENCIA_IRC_NM3H\" = @Ori" +
-                "ginal_POTENCIA_IRC_NM3H)) AND ((@IsNull_X_RED_MOP_150_5 = 1 AND \"X_RED_MOP_150_" +
-                "5\" IS NULL) OR (\"X_RED_MOP_150_5\" = @Original_X_RED_MOP_150_5)) AND ((@IsNull" +
-                "_X_RED_MOP_50_150 = 1 AND \"X_RED_MOP_50_150\" IS NULL) OR (\"X_RED_MOP_50_150\"" +
-                " = @Original_X_RED_MOP_50_150)) AND ((@IsNull_X_RED_MOP_MENOS_50 = 1 AND \"X_RED" +
-                "_MOP_MENOS_50\" IS NULL) OR (\"X_RED_MOP_MENOS_50\" = @Original_X_RED_MOP_MENOS_" +
-                "50)) AND ((@IsNull_X_REG_PRESION = 1 AND \"X_REG_PRESION\" IS NULL) OR (\"X_REG_" +
-                "PRESION\" = @Original_X_REG_PRESION)) AND ((@IsNull_ARMARIO_REGULACION = 1 AND \" +
-                ""ARMARIO_REGULACION\" IS NULL) OR (\"ARMARIO_REGULACION\" = @Original_ARMARIO_RE" +
-                "GULACION)) AND ((@IsNull_X_VALVULA_SEG = 1 AND \"X_VALVULA_SEG\" IS NULL) OR (\"" +
-                "X_VALVULA_SEG\" = @Original_X_VALVULA_SEG)) AND ((@IsNull_TOTAL_PERDIDAS = 1 AND" +
-                " \"TOTAL_PERDIDAS\" IS NULL) OR (\"TOTAL_PERDIDAS\" = @Original_TOTAL_PERDIDAS))" +
-                " AND ((@IsNull_GRADO_GASIFICACION = 1 AND \"GRADO_GASIFICACION\" IS NULL) OR (\"" +
-                "GRADO_GASIFICACION\" = @Original_GRADO_GASIFICACION)))";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM \"TGAS_DOCTECNICA\" WHERE ((\"NUMCERT\" = @Original_NUMCERT) AND ((@IsNu" +
+                "ll_EMPRESA_INSTALADORA = 1 AND \"EMPRESA_INSTALADORA\" IS NULL) OR (\"EMPRESA_INSTA" +
+                "LADORA\" = @Original_EMPRESA_INSTALADORA)) AND ((@IsNull_TECNICO_INSTALACION = 1 " +
+                "AND \"TECNICO_INSTALACION\" IS NULL) OR (\"TECNICO_INSTALACION\" = @Original_TECNICO" +
+                "_INSTALACION)) AND ((@IsNull_TITULAR = 1 AND \"TITULAR\" IS NULL) OR (\"TITULAR\" = " +
+                "@Original_TITULAR)) AND ((@IsNull_DOMICILIO = 1 AND \"DOMICILIO\" IS NULL) OR (\"DO" +
+                "MICILIO\" = @Original_DOMICILIO)) AND ((@IsNull_POBLACION = 1 AND \"POBLACION\" IS " +
+                "NULL) OR (\"POBLACION\" = @Original_POBLACION)) AND ((@IsNull_PROVINCIA = 1 AND \"P" +
+                "ROVINCIA\" IS NULL) OR (\"PROVINCIA\" = @Original_PROVINCIA)) AND ((@IsNull_EMPRESA" +
+                "_SUMINISTRADORA = 1 AND \"EMPRESA_SUMINISTRADORA\" IS NULL) OR (\"EMPRESA_SUMINISTR" +
+                "ADORA\" = @Original_EMPRESA_SUMINISTRADORA)) AND ((@IsNull_PCS = 1 AND \"PCS\" IS N" +
+                "ULL) OR (\"PCS\" = @Original_PCS)) AND ((@IsNull_X_CALEF_INDIV_SI = 1 AND \"X_CALEF" +
+                "_INDIV_SI\" IS NULL) OR (\"X_CALEF_INDIV_SI\" = @Original_X_CALEF_INDIV_SI)) AND ((" +
+                "@IsNull_X_CALEF_INDIV_NO = 1 AND \"X_CALEF_INDIV_NO\" IS NULL) OR (\"X_CALEF_INDIV_" +
+                "NO\" = @Original_X_CALEF_INDIV_NO)) AND ((@IsNull_X_CONTADORES_CENTRALIZADOS = 1 " +
+                "AND \"X_CONTADORES_CENTRALIZADOS\" IS NULL) OR (\"X_CONTADORES_CENTRALIZADOS\" = @Or" +
+                "iginal_X_CONTADORES_CENTRALIZADOS)) AND ((@IsNull_X_CONTADORES_VIVIENDA = 1 AND " +
+                "\"X_CONTADORES_VIVIENDA\" IS NULL) OR (\"X_CONTADORES_VIVIENDA\" = @Original_X_CONTA" +
+                "DORES_VIVIENDA)) AND ((@IsNull_TIPO_INSTALACION = 1 AND \"TIPO_INSTALACION\" IS NU" +
+                "LL) OR (\"TIPO_INSTALACION\" = @Original_TIPO_INSTALACION)) AND ((@IsNull_APARATOS" +
+                "_VIVIENDA_1 = 1 AND \"APARATOS_VIVIENDA_1\" IS NULL) OR (\"APARATOS_VIVIENDA_1\" = @" +
+                "Original_APARATOS_VIVIENDA_1)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_1 = 1 AND \"POT" +
+                "_NOMINAL_VIVIENDA_1\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_1\" = @Original_POT_NOMIN" +
+                "AL_VIVIENDA_1)) AND ((@IsNull_POT_MINIMA_VIVIENDA_1 = 1 AND \"POT_MINIMA_VIVIENDA" +
+                "_1\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_1\" = @Original_POT_MINIMA_VIVIENDA_1)) AND" +
+                " ((@IsNull_APARATOS_VIVIENDA_2 = 1 AND \"APARATOS_VIVIENDA_2\" IS NULL) OR (\"APARA" +
+                "TOS_VIVIENDA_2\" = @Original_APARATOS_VIVIENDA_2)) AND ((@IsNull_POT_NOMINAL_VIVI" +
+                "ENDA_2 = 1 AND \"POT_NOMINAL_VIVIENDA_2\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_2\" = " +
+                "@Original_POT_NOMINAL_VIVIENDA_2)) AND ((@IsNull_POT_MINIMA_VIVIENDA_2 = 1 AND \"" +
+                "POT_MINIMA_VIVIENDA_2\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_2\" = @Original_POT_MINI" +
+                "MA_VIVIENDA_2)) AND ((@IsNull_APARATOS_VIVIENDA_3 = 1 AND \"APARATOS_VIVIENDA_3\" " +
+                "IS NULL) OR (\"APARATOS_VIVIENDA_3\" = @Original_APARATOS_VIVIENDA_3)) AND ((@IsNu" +
+                "ll_POT_NOMINAL_VIVIENDA_3 = 1 AND \"POT_NOMINAL_VIVIENDA_3\" IS NULL) OR (\"POT_NOM" +
+                "INAL_VIVIENDA_3\" = @Original_POT_NOMINAL_VIVIENDA_3)) AND ((@IsNull_POT_MINIMA_V" +
+                "IVIENDA_3 = 1 AND \"POT_MINIMA_VIVIENDA_3\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_3\" =" +
+                " @Original_POT_MINIMA_VIVIENDA_3)) AND ((@IsNull_APARATOS_VIVIENDA_4 = 1 AND \"AP" +
+                "ARATOS_VIVIENDA_4\" IS NULL) OR (\"APARATOS_VIVIENDA_4\" = @Original_APARATOS_VIVIE" +
+                "NDA_4)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_4 = 1 AND \"POT_NOMINAL_VIVIENDA_4\" IS" +
+                " NULL) OR (\"POT_NOMINAL_VIVIENDA_4\" = @Original_POT_NOMINAL_VIVIENDA_4)) AND ((@" +
+                "IsNull_POT_MINIMA_VIVIENDA_4 = 1 AND \"POT_MINIMA_VIVIENDA_4\" IS NULL) OR (\"POT_M" +
+                "INIMA_VIVIENDA_4\" = @Original_POT_MINIMA_VIVIENDA_4)) AND ((@IsNull_APARATOS_LOC" +
+                "AL_1 = 1 AND \"APARATOS_LOCAL_1\" IS NULL) OR (\"APARATOS_LOCAL_1\" = @Original_APAR" +
+                "ATOS_LOCAL_1)) AND ((@IsNull_POT_NOMINAL_LOCAL_1 = 1 AND \"POT_NOMINAL_LOCAL_1\" I" +
+                "S NULL) OR (\"POT_NOMINAL_LOCAL_1\" = @Original_POT_NOMINAL_LOCAL_1)) AND ((@IsNul" +
+                "l_POT_MINIMA_LOCAL_1 = 1 AND \"POT_MINIMA_LOCAL_1\" IS NULL) OR (\"POT_MINIMA_LOCAL" +
+                "_1\" = @Original_POT_MINIMA_LOCAL_1)) AND ((@IsNull_APARATOS_LOCAL_2 = 1 AND \"APA" +
+                "RATOS_LOCAL_2\" IS NULL) OR (\"APARATOS_LOCAL_2\" = @Original_APARATOS_LOCAL_2)) AN" +
+                "D ((@IsNull_POT_NOMINAL_LOCAL_2 = 1 AND \"POT_NOMINAL_LOCAL_2\" IS NULL) OR (\"POT_" +
+                "NOMINAL_LOCAL_2\" = @Original_POT_NOMINAL_LOCAL_2)) AND ((@IsNull_POT_MINIMA_LOCA" +
+                "L_2 = 1 AND \"POT_MINIMA_LOCAL_2\" IS NULL) OR (\"POT_MINIMA_LOCAL_2\" = @Original_P" +
+                "OT_MINIMA_LOCAL_2)) AND ((@IsNull_APARATOS_LOCAL_3 = 1 AND \"APARATOS_LOCAL_3\" IS" +
+                " NULL) OR (\"APARATOS_LOCAL_3\" = @Original_APARATOS_LOCAL_3)) AND ((@IsNull_POT_N" +
+                "OMINAL_LOCAL_3 = 1 AND \"POT_NOMINAL_LOCAL_3\" IS NULL) OR (\"POT_NOMINAL_LOCAL_3\" " +
+                "= @Original_POT_NOMINAL_LOCAL_3)) AND ((@IsNull_POT_MINIMA_LOCAL_3 = 1 AND \"POT_" +
+                "MINIMA_LOCAL_3\" IS NULL) OR (\"POT_MINIMA_LOCAL_3\" = @Original_POT_MINIMA_LOCAL_3" +
+                ")) AND ((@IsNull_APARATOS_LOCAL_4 = 1 AND \"APARATOS_LOCAL_4\" IS NULL) OR (\"APARA" +
+                "TOS_LOCAL_4\" = @Original_APARATOS_LOCAL_4)) AND ((@IsNull_POT_NOMINAL_LOCAL_4 = " +
+                "1 AND \"POT_NOMINAL_LOCAL_4\" IS NULL) OR (\"POT_NOMINAL_LOCAL_4\" = @Original_POT_N" +
+                "OMINAL_LOCAL_4)) AND ((@IsNull_POT_MINIMA_LOCAL_4 = 1 AND \"POT_MINIMA_LOCAL_4\" I" +
+                "S NULL) OR (\"POT_MINIMA_LOCAL_4\" = @Original_POT_MINIMA_LOCAL_4)) AND ((@IsNull_" +
+                "NUM_IRI_VIVIENDAS = 1 AND \"NUM_IRI_VIVIENDAS\" IS NULL) OR (\"NUM_IRI_VIVIENDAS\" =" +
+                " @Original_NUM_IRI_VIVIENDAS)) AND ((@IsNull_POTENCIA_IRI_VIVIENDAS = 1 AND \"POT" +
+                "ENCIA_IRI_VIVIENDAS\" IS NULL) OR (\"POTENCIA_IRI_VIVIENDAS\" = @Original_POTENCIA_" +
+                "IRI_VIVIENDAS)) AND ((@IsNull_FACTOR_SIMULT_VIVIENDAS = 1 AND \"FACTOR_SIMULT_VIV" +
+                "IENDAS\" IS NULL) OR (\"FACTOR_SIMULT_VIVIENDAS\" = @Original_FACTOR_SIMULT_VIVIEND" +
+                "AS)) AND ((@IsNull_NUM_IRI_LOCALES = 1 AND \"NUM_IRI_LOCALES\" IS NULL) OR (\"NUM_I" +
+                "RI_LOCALES\" = @Original_NUM_IRI_LOCALES)) AND ((@IsNull_POTENCIA_IRI_LOCALES = 1" +
+                " AND \"POTENCIA_IRI_LOCALES\" IS NULL) OR (\"POTENCIA_IRI_LOCALES\" = @Original_POTE" +
+                "NCIA_IRI_LOCALES)) AND ((@IsNull_FACTOR_SIMULT_LOCALES = 1 AND \"FACTOR_SIMULT_LO" +
+                "CALES\" IS NULL) OR (\"FACTOR_SIMULT_LOCALES\" = @Original_FACTOR_SIMULT_LOCALES)) " +
+                "AND ((@IsNull_POTENCIA_IRC_KW = 1 AND \"POTENCIA_IRC_KW\" IS NULL) OR (\"POTENCIA_I" +
+                "RC_KW\" = @Original_POTENCIA_IRC_KW)) AND ((@IsNull_POTENCIA_IRC_NM3H = 1 AND \"PO" +
+                "TENCIA_IRC_NM3H\" IS NULL) OR (\"POTENCIA_IRC_NM3H\" = @Original_POTENCIA_IRC_NM3H)" +
+                ") AND ((@IsNull_X_RED_MOP_150_5 = 1 AND \"X_RED_MOP_150_5\" IS NULL) OR (\"X_RED_MO" +
+                "P_150_5\" = @Original_X_RED_MOP_150_5)) AND ((@IsNull_X_RED_MOP_50_150 = 1 AND \"X" +
+                "_RED_MOP_50_150\" IS NULL) OR (\"X_RED_MOP_50_150\" = @Original_X_RED_MOP_50_150)) " +
+                "AND ((@IsNull_X_RED_MOP_MENOS_50 = 1 AND \"X_RED_MOP_MENOS_50\" IS NULL) OR (\"X_RE" +
+                "D_MOP_MENOS_50\" = @Original_X_RED_MOP_MENOS_50)) AND ((@IsNull_X_REG_PRESION = 1" +
+                " AND \"X_REG_PRESION\" IS NULL) OR (\"X_REG_PRESION\" = @Original_X_REG_PRESION)) AN" +
+                "D ((@IsNull_ARMARIO_REGULACION = 1 AND \"ARMARIO_REGULACION\" IS NULL) OR (\"ARMARI" +
+                "O_REGULACION\" = @Original_ARMARIO_REGULACION)) AND ((@IsNull_X_VALVULA_SEG = 1 A" +
+                "ND \"X_VALVULA_SEG\" IS NULL) OR (\"X_VALVULA_SEG\" = @Original_X_VALVULA_SEG)) AND " +
+                "((@IsNull_TOTAL_PERDIDAS = 1 AND \"TOTAL_PERDIDAS\" IS NULL) OR (\"TOTAL_PERDIDAS\" " +
+                "= @Original_TOTAL_PERDIDAS)) AND ((@IsNull_GRADO_GASIFICACION = 1 AND \"GRADO_GAS" +
+                "IFICACION\" IS NULL) OR (\"GRADO_GASIFICACION\" = @Original_GRADO_GASIFICACION)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param1 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param1.ParameterName = "@Original_NUMCERT";
@@ -1133,38 +1130,37 @@ namespace BRINEBEX.dsGAS_DOCTECNICATableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(param107);
             this._adapter.InsertCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_DOCTECNICA\" (\"NUMCERT\", \"EMPRESA_INSTALADORA\", \"TECNICO" +
-                "_INSTALACION\", \"TITULAR\", \"DOMICILIO\", \"POBLACION\", \"PROVINCIA\", \"EMPR" +
-                "ESA_SUMINISTRADORA\", \"PCS\", \"X_CALEF_INDIV_SI\", \"X_CALEF_INDIV_NO\", \"X_C" +
-                "ONTADORES_CENTRALIZADOS\", \"X_CONTADORES_VIVIENDA\", \"TIPO_INSTALACION\", \"AP" +
-                "ARATOS_VIVIENDA_1\", \"POT_NOMINAL_VIVIENDA_1\", \"POT_MINIMA_VIVIENDA_1\", \"AP" +
-                "ARATOS_VIVIENDA_2\", \"POT_NOMINAL_VIVIENDA_2\", \"POT_MINIMA_VIVIENDA_2\", \"AP" +
-                "ARATOS_VIVIENDA_3\", \"POT_NOMINAL_VIVIENDA_3\", \"POT_MINIMA_VIVIENDA_3\", \"AP" +
-                "ARATOS_VIVIENDA_4\", \"POT_NOMINAL_VIVIENDA_4\", \"POT_MINIMA_VIVIENDA_4\", \"AP" +
-                "ARATOS_LOCAL_1\", \"POT_NOMINAL_LOCAL_1\", \"POT_MINIMA_LOCAL_1\", \"APARATOS_LO" +
-                "CAL_2\", \"POT_NOMINAL_LOCAL_2\", \"POT_MINIMA_LOCAL_2\", \"APARATOS_LOCAL_3\", " +
-                "\"POT_NOMINAL_LOCAL_3\", \"POT_MINIMA_LOCAL_3\", \"APARATOS_LOCAL_4\", \"POT_NOM" +
-                "INAL_LOCAL_4\", \"POT_MINIMA_LOCAL_4\", \"NUM_IRI_VIVIENDAS\", \"POTENCIA_IRI_VI" +
-                "VIENDAS\", \"FACTOR_SIMULT_VIVIENDAS\", \"NUM_IRI_LOCALES\", \"POTENCIA_IRI_LOCA" +
-                "LES\", \"FACTOR_SIMULT_LOCALES\", \"POTENCIA_IRC_KW\", \"POTENCIA_IRC_NM3H\", \"" +
-                "X_RED_MOP_150_5\", \"X_RED_MOP_50_150\", \"X_RED_MOP_MENOS_50\", \"X_REG_PRESION" +
-                "\", \"ARMARIO_REGULACION\", \"X_VALVULA_SEG\", \"CROQUIS_INSTALACION\", \"CROQUI" +
-                "S_SITUACION\", \"TOTAL_PERDIDAS\", \"ARBOL_TRAMOS\", \"GRADO_GASIFICACION\") VAL" +
-                "UES (@NUMCERT, @EMPRESA_INSTALADORA, @TECNICO_INSTALACION, @TITULAR, @DOMICILIO," +
-                " @POBLACION, @PROVINCIA, @EMPRESA_SUMINISTRADORA, @PCS, @X_CALEF_INDIV_SI, @X_CA" +
-                "LEF_INDIV_NO, @X_CONTADORES_CENTRALIZADOS, @X_CONTADORES_VIVIENDA, @TIPO_INSTALA" +
-                "CION, @APARATOS_VIVIENDA_1, @POT_NOMINAL_VIVIENDA_1, @POT_MINIMA_VIVIENDA_1, @AP" +
-                "ARATOS_VIVIENDA_2, @POT_NOMINAL_VIVIENDA_2, @POT_MINIMA_VIVIENDA_2, @APARATOS_VI" +
-                "VIENDA_3, @POT_NOMINAL_VIVIENDA_3, @POT_MINIMA_VIVIENDA_3, @APARATOS_VIVIENDA_4," +
-                " @POT_NOMINAL_VIVIENDA_4, @POT_MINIMA_VIVIENDA_4, @APARATOS_LOCAL_1, @POT_NOMINA" +
-                "L_LOCAL_1, @POT_MINIMA_LOCAL_1, @APARATOS_LOCAL_2, @POT_NOMINAL_LOCAL_2, @POT_MI" +
-                "NIMA_LOCAL_2, @APARATOS_LOCAL_3, @POT_NOMINAL_LOCAL_3, @POT_MINIMA_LOCAL_3, @APA" +
-                "RATOS_LOCAL_4, @POT_NOMINAL_LOCAL_4, @POT_MINIMA_LOCAL_4, @NUM_IRI_VIVIENDAS, @P" +
-                "OTENCIA_IRI_VIVIENDAS, @FACTOR_SIMULT_VIVIENDAS, @NUM_IRI_LOCALES, @POTENCIA_IRI" +
-                "_LOCALES, @FACTOR_SIMULT_LOCALES, @POTENCIA_IRC_KW, @POTENCIA_IRC_NM3H, @X_RED_M" +
-                "OP_150_5, @X_RED_MOP_50_150, @X_RED_MOP_MENOS_50, @X_REG_PRESION, @ARMARIO_REGUL" +
-                "ACION, @X_VALVULA_SEG, @CROQUIS_INSTALACION, @CROQUIS_SITUACION, @TOTAL_PERDIDAS" +
-                ", @ARBOL_TRAMOS, @GRADO_GASIFICACION)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TGAS_DOCTECNICA\" (\"NUMCERT\", \"EMPRESA_INSTALADORA\", \"TECNICO_INSTAL" +
+                "ACION\", \"TITULAR\", \"DOMICILIO\", \"POBLACION\", \"PROVINCIA\", \"EMPRESA_SUMINISTRADOR" +
+                "A\", \"PCS\", \"X_CALEF_INDIV_SI\", \"X_CALEF_INDIV_NO\", \"X_CONTADORES_CENTRALIZADOS\"," +
+                " \"X_CONTADORES_VIVIENDA\", \"TIPO_INSTALACION\", \"APARATOS_VIVIENDA_1\", \"POT_NOMINA" +
+                "L_VIVIENDA_1\", \"POT_MINIMA_VIVIENDA_1\", \"APARATOS_VIVIENDA_2\", \"POT_NOMINAL_VIVI" +
+                "ENDA_2\", \"POT_MINIMA_VIVIENDA_2\", \"APARATOS_VIVIENDA_3\", \"POT_NOMINAL_VIVIENDA_3" +
+                "\", \"POT_MINIMA_VIVIENDA_3\", \"APARATOS_VIVIENDA_4\", \"POT_NOMINAL_VIVIENDA_4\", \"PO" +
+                "T_MINIMA_VIVIENDA_4\", \"APARATOS_LOCAL_1\", \"POT_NOMINAL_LOCAL_1\", \"POT_MINIMA_LOC" +
+                "AL_1\", \"APARATOS_LOCAL_2\", \"POT_NOMINAL_LOCAL_2\", \"POT_MINIMA_LOCAL_2\", \"APARATO" +
+                "S_LOCAL_3\", \"POT_NOMINAL_LOCAL_3\", \"POT_MINIMA_LOCAL_3\", \"APARATOS_LOCAL_4\", \"PO" +
+                "T_NOMINAL_LOCAL_4\", \"POT_MINIMA_LOCAL_4\", \"NUM_IRI_VIVIENDAS\", \"POTENCIA_IRI_VIV" +
+                "IENDAS\", \"FACTOR_SIMULT_VIVIENDAS\", \"NUM_IRI_LOCALES\", \"POTENCIA_IRI_LOCALES\", \"" +
+                "FACTOR_SIMULT_LOCALES\", \"POTENCIA_IRC_KW\", \"POTENCIA_IRC_NM3H\", \"X_RED_MOP_150_5" +
+                "\", \"X_RED_MOP_50_150\", \"X_RED_MOP_MENOS_50\", \"X_REG_PRESION\", \"ARMARIO_REGULACIO" +
+                "N\", \"X_VALVULA_SEG\", \"CROQUIS_INSTALACION\", \"CROQUIS_SITUACION\", \"TOTAL_PERDIDAS" +
+                "\", \"ARBOL_TRAMOS\", \"GRADO_GASIFICACION\") VALUES (@NUMCERT, @EMPRESA_INSTALADORA," +
+                " @TECNICO_INSTALACION, @TITULAR, @DOMICILIO, @POBLACION, @PROVINCIA, @EMPRESA_SU" +
+                "MINISTRADORA, @PCS, @X_CALEF_INDIV_SI, @X_CALEF_INDIV_NO, @X_CONTADORES_CENTRALI" +
+                "ZADOS, @X_CONTADORES_VIVIENDA, @TIPO_INSTALACION, @APARATOS_VIVIENDA_1, @POT_NOM" +
+                "INAL_VIVIENDA_1, @POT_MINIMA_VIVIENDA_1, @APARATOS_VIVIENDA_2, @POT_NOMINAL_VIVI" +
+                "ENDA_2, @POT_MINIMA_VIVIENDA_2, @APARATOS_VIVIENDA_3, @POT_NOMINAL_VIVIENDA_3, @" +
+                "POT_MINIMA_VIVIENDA_3, @APARATOS_VIVIENDA_4, @POT_NOMINAL_VIVIENDA_4, @POT_MINIM" +
+                "A_VIVIENDA_4, @APARATOS_LOCAL_1, @POT_NOMINAL_LOCAL_1, @POT_MINIMA_LOCAL_1, @APA" +
+                "RATOS_LOCAL_2, @POT_NOMINAL_LOCAL_2, @POT_MINIMA_LOCAL_2, @APARATOS_LOCAL_3, @PO" +
+                "T_NOMINAL_LOCAL_3, @POT_MINIMA_LOCAL_3, @APARATOS_LOCAL_4, @POT_NOMINAL_LOCAL_4," +
+                " @POT_MINIMA_LOCAL_4, @NUM_IRI_VIVIENDAS, @POTENCIA_IRI_VIVIENDAS, @FACTOR_SIMUL" +
+                "T_VIVIENDAS, @NUM_IRI_LOCALES, @POTENCIA_IRI_LOCALES, @FACTOR_SIMULT_LOCALES, @P" +
+                "OTENCIA_IRC_KW, @POTENCIA_IRC_NM3H, @X_RED_MOP_150_5, @X_RED_MOP_50_150, @X_RED_" +
+                "MOP_MENOS_50, @X_REG_PRESION, @ARMARIO_REGULACION, @X_VALVULA_SEG, @CROQUIS_INST" +
+                "ALACION, @CROQUIS_SITUACION, @TOTAL_PERDIDAS, @ARBOL_TRAMOS, @GRADO_GASIFICACION" +
+                ")";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param108 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param108.ParameterName = "@NUMCERT";
@@ -1549,126 +1545,122 @@ namespace BRINEBEX.dsGAS_DOCTECNICATableAdapters {
             this._adapter.InsertCommand.Parameters.Add(param164);
             this._adapter.UpdateCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_DOCTECNICA\" SET \"NUMCERT\" = @NUMCERT, \"EMPRESA_INSTALADORA\" =" +
-                " @EMPRESA_INSTALADORA, \"TECNICO_INSTALACION\" = @TECNICO_INSTALACION, \"TITULAR" +
-                "\" = @TITULAR, \"DOMICILIO\" = @DOMICILIO, \"POBLACION\" = @POBLACION, \"PROVINC" +
-                "IA\" = @PROVINCIA, \"EMPRESA_SUMINISTRADORA\" = @EMPRESA_SUMINISTRADORA, \"PCS\"" +
-                " = @PCS, \"X_CALEF_INDIV_SI\" = @X_CALEF_INDIV_SI, \"X_CALEF_INDIV_NO\" = @X_CAL" +
-                "EF_INDIV_NO, \"X_CONTADORES_CENTRALIZADOS\" = @X_CONTADORES_CENTRALIZADOS, \"X_C" +
-                "ONTADORES_VIVIENDA\" = @X_CONTADORES_VIVIENDA, \"TIPO_INSTALACION\" = @TIPO_INST" +
-                "ALACION, \"APARATOS_VIVIENDA_1\" = @APARATOS_VIVIENDA_1, \"POT_NOMINAL_VIVIENDA_" +
-                "1\" = @POT_NOMINAL_VIVIENDA_1, \"POT_MINIMA_VIVIENDA_1\" = @POT_MINIMA_VIVIENDA_" +
-                "1, \"APARATOS_VIVIENDA_2\" = @APARATOS_VIVIENDA_2, \"POT_NOMINAL_VIVIENDA_2\" = " +
-                "@POT_NOMINAL_VIVIENDA_2, \"POT_MINIMA_VIVIENDA_2\" = @POT_MINIMA_VIVIENDA_2, \"A" +
-                "PARATOS_VIVIENDA_3\" = @APARATOS_VIVIENDA_3, \"POT_NOMINAL_VIVIENDA_3\" = @POT_N" +
-                "OMINAL_VIVIENDA_3, \"POT_MINIMA_VIVIENDA_3\" = @POT_MINIMA_VIVIENDA_3, \"APARATO" +
-                "S_VIVIENDA_4\" = @APARATOS_VIVIENDA_4, \"POT_NOMINAL_VIVIENDA_4\" = @POT_NOMINAL" +
-                "_VIVIENDA_4, \"POT_MINIMA_VIVIENDA_4\" = @POT_MINIMA_VIVIENDA_4, \"APARATOS_LOCA" +
-                "L_1\" = @APARATOS_LOCAL_1, \"POT_NOMINAL_LOCAL_1\" = @POT_NOMINAL_LOCAL_1, \"POT" +
-                "_MINIMA_LOCAL_1\" = @POT_MINIMA_LOCAL_1, \"APARATOS_LOCAL_2\" = @APARATOS_LOCAL_" +
-                "2, \"POT_NOMINAL_LOCAL_2\" = @POT_NOMINAL_LOCAL_2, \"POT_MINIMA_LOCAL_2\" = @POT" +
-                "_MINIMA_LOCAL_2, \"APARATOS_LOCAL_3\" = @APARATOS_LOCAL_3, \"POT_NOMINAL_LOCAL_3" +
-                "\" = @POT_NOMINAL_LOCAL_3, \"POT_MINIMA_LOCAL_3\" = @POT_MINIMA_LOCAL_3, \"APARA" +
-                "TOS_LOCAL_4\" = @APARATOS_LOCAL_4, \"POT_NOMINAL_LOCAL_4\" = @POT_NOMINAL_LOCAL_" +
-                "4, \"POT_MINIMA_LOCAL_4\" = @POT_MINIMA_LOCAL_4, \"NUM_IRI_VIVIENDAS\" = @NUM_IR" +
-                "I_VIVIENDAS, \"POTENCIA_IRI_VIVIENDAS\" = @POTENCIA_IRI_VIVIENDAS, \"FACTOR_SIMU" +
-                "LT_VIVIENDAS\" = @FACTOR_SIMULT_VIVIENDAS, \"NUM_IRI_LOCALES\" = @NUM_IRI_LOCALE" +
-                "S, \"POTENCIA_IRI_LOCALES\" = @POTENCIA_IRI_LOCALES, \"FACTOR_SIMULT_LOCALES\" =" +
-                " @FACTOR_SIMULT_LOCALES, \"POTENCIA_IRC_KW\" = @POTENCIA_IRC_KW, \"POTENCIA_IRC_" +
-                "NM3H\" = @POTENCIA_IRC_NM3H, \"X_RED_MOP_150_5\" = @X_RED_MOP_150_5, \"X_RED_MOP" +
-                "_50_150\" = @X_RED_MOP_50_150, \"X_RED_MOP_MENOS_50\" = @X_RED_MOP_MENOS_50, \"X" +
-                "_REG_PRESION\" = @X_REG_PRESION, \"ARMARIO_REGULACION\" = @ARMARIO_REGULACION, \" +
-                ""X_VALVULA_SEG\" = @X_VALVULA_SEG, \"CROQUIS_INSTALACION\" = @CROQUIS_INSTALACIO" +
-                "N, \"CROQUIS_SITUACION\" = @CROQUIS_SITUACION, \"TOTAL_PERDIDAS\" = @TOTAL_PERDI" +
-                "DAS, \"ARBOL_TRAMOS\" = @ARBOL_TRAMOS, \"GRADO_GASIFICACION\" = @GRADO_GASIFICAC" +
-                "ION WHERE ((\"NUMCERT\" = @Original_NUMCERT) AND ((@IsNull_EMPRESA_INSTALADORA =" +
-                " 1 AND \"EMPRESA_INSTALADORA\" IS NULL) OR (\"EMPRESA_INSTALADORA\" = @Original_" +
-                "EMPRESA_INSTALADORA)) AND ((@IsNull_TECNICO_INSTALACION = 1 AND \"TECNICO_INSTAL" +
-                "ACION\" IS NULL) OR (\"TECNICO_INSTALACION\" = @Original_TECNICO_INSTALACION)) A" +
-                "ND ((@IsNull_TITULAR = 1 AND \"TITULAR\" IS NULL) OR (\"TITULAR\" = @Original_TI" +
-                "TULAR)) AND ((@IsNull_DOMICILIO = 1 AND \"DOMICILIO\" IS NULL) OR (\"DOMICILIO\"" +
-                " = @Original_DOMICILIO)) AND ((@IsNull_POBLACION = 1 AND \"POBLACION\" IS NULL) " +
-                "OR (\"POBLACION\" = @Original_POBLACION)) AND ((@IsNull_PROVINCIA = 1 AND \"PROV" +
-                "INCIA\" IS NULL) OR (\"PROVINCIA\" = @Original_PROVINCIA)) AND ((@IsNull_EMPRESA" +
-                "_SUMINISTRADORA = 1 AND \"EMPRESA_SUMINISTRADORA\" IS NULL) OR (\"EMPRESA_SUMINI" +
-                "STRADORA\" = @Original_EMPRESA_SUMINISTRADORA)) AND ((@IsNull_PCS = 1 AND \"PCS\" +
-                "" IS NULL) OR (\"PCS\" = @Original_PCS)) AND ((@IsNull_X_CALEF_INDIV_SI = 1 AND " +
-                "\"X_CALEF_INDIV_SI\" IS NULL) OR (\"X_CALEF_INDIV_SI\" = @Original_X_CALEF_INDIV" +
-                "_SI)) AND ((@IsNull_X_CALEF_INDIV_NO = 1 AND \"X_CALEF_INDIV_NO\" IS NULL) OR (\" +
-                ""X_CALEF_INDIV_NO\" = @Original_X_CALEF_INDIV_NO)) AND ((@IsNull_X_CONTADORES_CE" +
-                "NTRALIZADOS = 1 AND \"X_CONTADORES_CENTRALIZADOS\" IS NULL) OR (\"X_CONTADORES_C" +
-                "ENTRALIZADOS\" = @Original_X_CONTADORES_CENTRALIZADOS)) AND ((@IsNull_X_CONTADOR" +
-                "ES_VIVIENDA = 1 AND \"X_CONTADORES_VIVIENDA\" IS NULL) OR (\"X_CONTADORES_VIVIEN" +
-                "DA\" = @Original_X_CONTADORES_VIVIENDA)) AND ((@IsNull_TIPO_INSTALACION = 1 AND " +
-                "\"TIPO_INSTALACION\" IS NULL) OR (\"TIPO_INSTALACION\" = @Original_TIPO_INSTALAC" +
-                "ION)) AND ((@IsNull_APARATOS_VIVIENDA_1 = 1 AND \"APARATOS_VIVIENDA_1\" IS NULL)" +
-                " OR (\"APARATOS_VIVIENDA_1\" = @Original_APARATOS_VIVIENDA_1)) AND ((@IsNull_POT" +
-                "_NOMINAL_VIVIENDA_1 = 1 AND \"POT_NOMINAL_VIVIENDA_1\" IS NULL) OR (\"POT_NOMINA" +
-                "L_VIVIENDA_1\" = @Original_POT_NOMINAL_VIVIENDA_1)) AND ((@IsNull_POT_MINIMA_VIV" +
-                "IENDA_1 = 1 AND \"POT_MINIMA_VIVIENDA_1\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_1\"" +
-                " = @Original_POT_MINIMA_VIVIENDA_1)) AND ((@IsNull_APARATOS_VIVIENDA_2 = 1 AND \" +
-                ""APARATOS_VIVIENDA_2\" IS NULL) OR (\"APARATOS_VIVIENDA_2\" = @Original_APARATOS" +
-                "_VIVIENDA_2)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_2 = 1 AND \"POT_NOMINAL_VIVIEND" +
-                "A_2\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_2\" = @Original_POT_NOMINAL_VIVIENDA_2" +
-                ")) AND ((@IsNull_POT_MINIMA_VIVIENDA_2 = 1 AND \"POT_MINIMA_VIVIENDA_2\" IS NULL" +
-                ") OR (\"POT_MINIMA_VIVIENDA_2\" = @Original_POT_MINIMA_VIVIENDA_2)) AND ((@IsNul" +
-                "l_APARATOS_VIVIENDA_3 = 1 AND \"APARATOS_VIVIENDA_3\" IS NULL) OR (\"APARATOS_VI" +
-                "VIENDA_3\" = @Original_APARATOS_VIVIENDA_3)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_" +
-                "3 = 1 AND \"POT_NOMINAL_VIVIENDA_3\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_3\" = @" +
-                "Original_POT_NOMINAL_VIVIENDA_3)) AND ((@IsNull_POT_MINIMA_VIVIENDA_3 = 1 AND \"" +
-                "POT_MINIMA_VIVIENDA_3\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_3\" = @Original_POT_M" +
-                "INIMA_VIVIENDA_3)) AND ((@IsNull_APARATOS_VIVIENDA_4 = 1 AND \"APARATOS_VIVIENDA" +
-                "_4\" IS NULL) OR (\"APARATOS_VIVIENDA_4\" = @Original_APARATOS_VIVIENDA_4)) AND " +
-                "((@IsNull_POT_NOMINAL_VIVIENDA_4 = 1 AND \"POT_NOMINAL_VIVIENDA_4\" IS NULL) OR " +
-                "(\"POT_NOMINAL_VIVIENDA_4\" = @Original_POT_NOMINAL_VIVIENDA_4)) AND ((@IsNull_P" +
-                "OT_MINIMA_VIVIENDA_4 = 1 AND \"POT_MINIMA_VIVIENDA_4\" IS NULL) OR (\"POT_MINIMA" +
-                "_VIVIENDA_4\" = @Original_POT_MINIMA_VIVIENDA_4)) AND ((@IsNull_APARATOS_LOCAL_1" +
-                " = 1 AND \"APARATOS_LOCAL_1\" IS NULL) OR (\"APARATOS_LOCAL_1\" = @Original_APAR" +
-                "ATOS_LOCAL_1)) AND ((@IsNull_POT_NOMINAL_LOCAL_1 = 1 AND \"POT_NOMINAL_LOCAL_1\"" +
-                " IS NULL) OR (\"POT_NOMINAL_LOCAL_1\" = @Original_POT_NOMINAL_LOCAL_1)) AND ((@I" +
-                "sNull_POT_MINIMA_LOCAL_1 = 1 AND \"POT_MINIMA_LOCAL_1\" IS NULL) OR (\"POT_MINIM" +
-                "A_LOCAL_1\" = @Original_POT_MINIMA_LOCAL_1)) AND ((@IsNull_APARATOS_LOCAL_2 = 1 " +
-                "AND \"APARATOS_LOCAL_2\" IS NULL) OR (\"APARATOS_LOCAL_2\" = @Original_APARATOS_" +
-                "LOCAL_2)) AND ((@IsNull_POT_NOMINAL_LOCAL_2 = 1 AND \"POT_NOMINAL_LOCAL_2\" IS N" +
-                "ULL) OR (\"POT_NOMINAL_LOCAL_2\" = @Original_POT_NOMINAL_LOCAL_2)) AND ((@IsNull" +
-                "_POT_MINIMA_LOCAL_2 = 1 AND \"POT_MINIMA_LOCAL_2\" IS NULL) OR (\"POT_MINIMA_LOC" +
-                "AL_2\" = @Original_POT_MINIMA_LOCAL_2)) AND ((@IsNull_APARATOS_LOCAL_3 = 1 AND \" +
-                ""APARATOS_LOCAL_3\" IS NULL) OR (\"APARATOS_LOCAL_3\" = @Original_APARATOS_LOCAL" +
-                "_3)) AND ((@IsNull_POT_NOMINAL_LOCAL_3 = 1 AND \"POT_NOMINAL_LOCAL_3\" IS NULL) " +
-                "OR (\"POT_NOMINAL_LOCAL_3\" = @Original_POT_NOMINAL_LOCAL_3)) AND ((@IsNull_POT_" +
-                "MINIMA_LOCAL_3 = 1 AND \"POT_MINIMA_LOCAL_3\" IS NULL) OR (\"POT_MINIMA_LOCAL_3\" +
-                "" = @Original_POT_MINIMA_LOCAL_3)) AND ((@IsNull_APARATOS_LOCAL_4 = 1 AND \"APAR" +
-                "ATOS_LOCAL_4\" IS NULL) OR (\"APARATOS_LOCAL_4\" = @Original_APARATOS_LOCAL_4)) " +
-                "AND ((@IsNull_POT_NOMINAL_LOCAL_4 = 1 AND \"POT_NOMINAL_LOCAL_4\" IS NULL) OR (\" +
-                ""POT_NOMINAL_LOCAL_4\" = @Original_POT_NOMINAL_LOCAL_4)) AND ((@IsNull_POT_MINIM" +
-                "A_LOCAL_4 = 1 AND \"POT_MINIMA_LOCAL_4\" IS NULL) OR (\"POT_MINIMA_LOCAL_4\" = @" +
-                "Original_POT_MINIMA_LOCAL_4)) AND ((@IsNull_NUM_IRI_VIVIENDAS = 1 AND \"NUM_IRI_" +
-                "VIVIENDAS\" IS NULL) OR (\"NUM_IRI_VIVIENDAS\" = @Original_NUM_IRI_VIVIENDAS)) A" +
-                "ND ((@IsNull_POTENCIA_IRI_VIVIENDAS = 1 AND \"POTENCIA_IRI_VIVIENDAS\" IS NULL) " +
-                "OR (\"POTENCIA_IRI_VIVIENDAS\" = @Original_POTENCIA_IRI_VIVIENDAS)) AND ((@IsNul" +
-                "l_FACTOR_SIMULT_VIVIENDAS = 1 AND \"FACTOR_SIMULT_VIVIENDAS\" IS NULL) OR (\"FAC" +
-                "TOR_SIMULT_VIVIENDAS\" = @Original_FACTOR_SIMULT_VIVIENDAS)) AND ((@IsNull_NUM_I" +
-                "RI_LOCALES = 1 AND \"NUM_IRI_LOCALES\" IS NULL) OR (\"NUM_IRI_LOCALES\" = @Origi" +
-                "nal_NUM_IRI_LOCALES)) AND ((@IsNull_POTENCIA_IRI_LOCALES = 1 AND \"POTENCIA_IRI_" +
-                "LOCALES\" IS NULL) OR (\"POTENCIA_IRI_LOCALES\" = @Original_POTENCIA_IRI_LOCALES" +
-                ")) AND ((@IsNull_FACTOR_SIMULT_LOCALES = 1 AND \"FACTOR_SIMULT_LOCALES\" IS NULL" +
-                ") OR (\"FACTOR_SIMULT_LOCALES\" = @Original_FACTOR_SIMULT_LOCALES)) AND ((@IsNul" +
-                "l_POTENCIA_IRC_KW = 1 AND \"POTENCIA_IRC_KW\" IS NULL) OR (\"POTENCIA_IRC_KW\" =" +
-                " @Original_POTENCIA_IRC_KW)) AND ((@IsNull_POTENCIA_IRC_NM3H = 1 AND \"POTENCIA_" +
-                "IRC_NM3H\" IS NULL) OR (\"POTENCIA_IRC_NM3H\" = @Original_POTENCIA_IRC_NM3H)) AN" +
-                "D ((@IsNull_X_RED_MOP_150_5 = 1 AND \"X_RED_MOP_150_5\" IS NULL) OR (\"X_RED_MOP" +
-                "_150_5\" = @Original_X_RED_MOP_150_5)) AND ((@IsNull_X_RED_MOP_50_150 = 1 AND \"" +
-                "X_RED_MOP_50_150\" IS NULL) OR (\"X_RED_MOP_50_150\" = @Original_X_RED_MOP_50_15" +
-                "0)) AND ((@IsNull_X_RED_MOP_MENOS_50 = 1 AND \"X_RED_MOP_MENOS_50\" IS NULL) OR " +
-                "(\"X_RED_MOP_MENOS_50\" = @Original_X_RED_MOP_MENOS_50)) AND ((@IsNull_X_REG_PRE" +
-                "SION = 1 AND \"X_REG_PRESION\" IS NULL) OR (\"X_REG_PRESION\" = @Original_X_REG_" +
-                "PRESION)) AND ((@IsNull_ARMARIO_REGULACION = 1 AND \"ARMARIO_REGULACION\" IS NUL" +
-                "L) OR (\"ARMARIO_REGULACION\" = @Original_ARMARIO_REGULACION)) AND ((@IsNull_X_V" +
-                "ALVULA_SEG = 1 AND \"X_VALVULA_SEG\" IS NULL) OR (\"X_VALVULA_SEG\" = @Original_" +
-                "X_VALVULA_SEG)) AND ((@IsNull_TOTAL_PERDIDAS = 1 AND \"TOTAL_PERDIDAS\" IS NULL)" +
-                " OR (\"TOTAL_PERDIDAS\" = @Original_TOTAL_PERDIDAS)) AND ((@IsNull_GRADO_GASIFIC" +
-                "ACION = 1 AND \"GRADO_GASIFICACION\" IS NULL) OR (\"GRADO_GASIFICACION\" = @Orig" +
-                "inal_GRADO_GASIFICACION)))";
+            this._adapter.UpdateCommand.CommandText = "UPDATE \"TGAS_DOCTECNICA\" SET \"NUMCERT\" = @NUMCERT, \"EMPRESA_INSTALADORA\" = @EMPR" +
+                "ESA_INSTALADORA, \"TECNICO_INSTALACION\" = @TECNICO_INSTALACION, \"TITULAR\" = @TITU" +
+                "LAR, \"DOMICILIO\" = @DOMICILIO, \"POBLACION\" = @POBLACION, \"PROVINCIA\" = @PROVINCI" +
+                "A, \"EMPRESA_SUMINISTRADORA\" = @EMPRESA_SUMINISTRADORA, \"PCS\" = @PCS, \"X_CALEF_IN" +
+                "DIV_SI\" = @X_CALEF_INDIV_SI, \"X_CALEF_INDIV_NO\" = @X_CALEF_INDIV_NO, \"X_CONTADOR" +
+                "ES_CENTRALIZADOS\" = @X_CONTADORES_CENTRALIZADOS, \"X_CONTADORES_VIVIENDA\" = @X_CO" +
+                "NTADORES_VIVIENDA, \"TIPO_INSTALACION\" = @TIPO_INSTALACION, \"APARATOS_VIVIENDA_1\"" +
+                " = @APARATOS_VIVIENDA_1, \"POT_NOMINAL_VIVIENDA_1\" = @POT_NOMINAL_VIVIENDA_1, \"PO" +
+                "T_MINIMA_VIVIENDA_1\" = @POT_MINIMA_VIVIENDA_1, \"APARATOS_VIVIENDA_2\" = @APARATOS" +
+                "_VIVIENDA_2, \"POT_NOMINAL_VIVIENDA_2\" = @POT_NOMINAL_VIVIENDA_2, \"POT_MINIMA_VIV" +
+                "IENDA_2\" = @POT_MINIMA_VIVIENDA_2, \"APARATOS_VIVIENDA_3\" = @APARATOS_VIVIENDA_3," +
+                " \"POT_NOMINAL_VIVIENDA_3\" = @POT_NOMINAL_VIVIENDA_3, \"POT_MINIMA_VIVIENDA_3\" = @" +
+                "POT_MINIMA_VIVIENDA_3, \"APARATOS_VIVIENDA_4\" = @APARATOS_VIVIENDA_4, \"POT_NOMINA" +
+                "L_VIVIENDA_4\" = @POT_NOMINAL_VIVIENDA_4, \"POT_MINIMA_VIVIENDA_4\" = @POT_MINIMA_V" +
+                "IVIENDA_4, \"APARATOS_LOCAL_1\" = @APARATOS_LOCAL_1, \"POT_NOMINAL_LOCAL_1\" = @POT_" +
+                "NOMINAL_LOCAL_1, \"POT_MINIMA_LOCAL_1\" = @POT_MINIMA_LOCAL_1, \"APARATOS_LOCAL_2\" " +
+                "= @APARATOS_LOCAL_2, \"POT_NOMINAL_LOCAL_2\" = @POT_NOMINAL_LOCAL_2, \"POT_MINIMA_L" +
+                "OCAL_2\" = @POT_MINIMA_LOCAL_2, \"APARATOS_LOCAL_3\" = @APARATOS_LOCAL_3, \"POT_NOMI" +
+                "NAL_LOCAL_3\" = @POT_NOMINAL_LOCAL_3, \"POT_MINIMA_LOCAL_3\" = @POT_MINIMA_LOCAL_3," +
+                " \"APARATOS_LOCAL_4\" = @APARATOS_LOCAL_4, \"POT_NOMINAL_LOCAL_4\" = @POT_NOMINAL_LO" +
+                "CAL_4, \"POT_MINIMA_LOCAL_4\" = @POT_MINIMA_LOCAL_4, \"NUM_IRI_VIVIENDAS\" = @NUM_IR" +
+                "I_VIVIENDAS, \"POTENCIA_IRI_VIVIENDAS\" = @POTENCIA_IRI_VIVIENDAS, \"FACTOR_SIMULT_" +
+                "VIVIENDAS\" = @FACTOR_SIMULT_VIVIENDAS, \"NUM_IRI_LOCALES\" = @NUM_IRI_LOCALES, \"PO" +
+                "TENCIA_IRI_LOCALES\" = @POTENCIA_IRI_LOCALES, \"FACTOR_SIMULT_LOCALES\" = @FACTOR_S" +
+                "IMULT_LOCALES, \"POTENCIA_IRC_KW\" = @POTENCIA_IRC_KW, \"POTENCIA_IRC_NM3H\" = @POTE" +
+                "NCIA_IRC_NM3H, \"X_RED_MOP_150_5\" = @X_RED_MOP_150_5, \"X_RED_MOP_50_150\" = @X_RED" +
+                "_MOP_50_150, \"X_RED_MOP_MENOS_50\" = @X_RED_MOP_MENOS_50, \"X_REG_PRESION\" = @X_RE" +
+                "G_PRESION, \"ARMARIO_REGULACION\" = @ARMARIO_REGULACION, \"X_VALVULA_SEG\" = @X_VALV" +
+                "ULA_SEG, \"CROQUIS_INSTALACION\" = @CROQUIS_INSTALACION, \"CROQUIS_SITUACION\" = @CR" +
+                "OQUIS_SITUACION, \"TOTAL_PERDIDAS\" = @TOTAL_PERDIDAS, \"ARBOL_TRAMOS\" = @ARBOL_TRA" +
+                "MOS, \"GRADO_GASIFICACION\" = @GRADO_GASIFICACION WHERE ((\"NUMCERT\" = @Original_NU" +
+                "MCERT) AND ((@IsNull_EMPRESA_INSTALADORA = 1 AND \"EMPRESA_INSTALADORA\" IS NULL) " +
+                "OR (\"EMPRESA_INSTALADORA\" = @Original_EMPRESA_INSTALADORA)) AND ((@IsNull_TECNIC" +
+                "O_INSTALACION = 1 AND \"TECNICO_INSTALACION\" IS NULL) OR (\"TECNICO_INSTALACION\" =" +
+                " @Original_TECNICO_INSTALACION)) AND ((@IsNull_TITULAR = 1 AND \"TITULAR\" IS NULL" +
+                ") OR (\"TITULAR\" = @Original_TITULAR)) AND ((@IsNull_DOMICILIO = 1 AND \"DOMICILIO" +
+                "\" IS NULL) OR (\"DOMICILIO\" = @Original_DOMICILIO)) AND ((@IsNull_POBLACION = 1 A" +
+                "ND \"POBLACION\" IS NULL) OR (\"POBLACION\" = @Original_POBLACION)) AND ((@IsNull_PR" +
+                "OVINCIA = 1 AND \"PROVINCIA\" IS NULL) OR (\"PROVINCIA\" = @Original_PROVINCIA)) AND" +
+                " ((@IsNull_EMPRESA_SUMINISTRADORA = 1 AND \"EMPRESA_SUMINISTRADORA\" IS NULL) OR (" +
+                "\"EMPRESA_SUMINISTRADORA\" = @Original_EMPRESA_SUMINISTRADORA)) AND ((@IsNull_PCS " +
+                "= 1 AND \"PCS\" IS NULL) OR (\"PCS\" = @Original_PCS)) AND ((@IsNull_X_CALEF_INDIV_S" +
+                "I = 1 AND \"X_CALEF_INDIV_SI\" IS NULL) OR (\"X_CALEF_INDIV_SI\" = @Original_X_CALEF" +
+                "_INDIV_SI)) AND ((@IsNull_X_CALEF_INDIV_NO = 1 AND \"X_CALEF_INDIV_NO\" IS NULL) O" +
+                "R (\"X_CALEF_INDIV_NO\" = @Original_X_CALEF_INDIV_NO)) AND ((@IsNull_X_CONTADORES_" +
+                "CENTRALIZADOS = 1 AND \"X_CONTADORES_CENTRALIZADOS\" IS NULL) OR (\"X_CONTADORES_CE" +
+                "NTRALIZADOS\" = @Original_X_CONTADORES_CENTRALIZADOS)) AND ((@IsNull_X_CONTADORES" +
+                "_VIVIENDA = 1 AND \"X_CONTADORES_VIVIENDA\" IS NULL) OR (\"X_CONTADORES_VIVIENDA\" =" +
+                " @Original_X_CONTADORES_VIVIENDA)) AND ((@IsNull_TIPO_INSTALACION = 1 AND \"TIPO_" +
+                "INSTALACION\" IS NULL) OR (\"TIPO_INSTALACION\" = @Original_TIPO_INSTALACION)) AND " +
+                "((@IsNull_APARATOS_VIVIENDA_1 = 1 AND \"APARATOS_VIVIENDA_1\" IS NULL) OR (\"APARAT" +
+                "OS_VIVIENDA_1\" = @Original_APARATOS_VIVIENDA_1)) AND ((@IsNull_POT_NOMINAL_VIVIE" +
+                "NDA_1 = 1 AND \"POT_NOMINAL_VIVIENDA_1\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_1\" = @" +
+                "Original_POT_NOMINAL_VIVIENDA_1)) AND ((@IsNull_POT_MINIMA_VIVIENDA_1 = 1 AND \"P" +
+                "OT_MINIMA_VIVIENDA_1\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_1\" = @Original_POT_MINIM" +
+                "A_VIVIENDA_1)) AND ((@IsNull_APARATOS_VIVIENDA_2 = 1 AND \"APARATOS_VIVIENDA_2\" I" +
+                "S NULL) OR (\"APARATOS_VIVIENDA_2\" = @Original_APARATOS_VIVIENDA_2)) AND ((@IsNul" +
+                "l_POT_NOMINAL_VIVIENDA_2 = 1 AND \"POT_NOMINAL_VIVIENDA_2\" IS NULL) OR (\"POT_NOMI" +
+                "NAL_VIVIENDA_2\" = @Original_POT_NOMINAL_VIVIENDA_2)) AND ((@IsNull_POT_MINIMA_VI" +
+                "VIENDA_2 = 1 AND \"POT_MINIMA_VIVIENDA_2\" IS NULL) OR (\"POT_MINIMA_VIVIENDA_2\" = " +
+                "@Original_POT_MINIMA_VIVIENDA_2)) AND ((@IsNull_APARATOS_VIVIENDA_3 = 1 AND \"APA" +
+                "RATOS_VIVIENDA_3\" IS NULL) OR (\"APARATOS_VIVIENDA_3\" = @Original_APARATOS_VIVIEN" +
+                "DA_3)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_3 = 1 AND \"POT_NOMINAL_VIVIENDA_3\" IS " +
+                "NULL) OR (\"POT_NOMINAL_VIVIENDA_3\" = @Original_POT_NOMINAL_VIVIENDA_3)) AND ((@I" +
+                "sNull_POT_MINIMA_VIVIENDA_3 = 1 AND \"POT_MINIMA_VIVIENDA_3\" IS NULL) OR (\"POT_MI" +
+                "NIMA_VIVIENDA_3\" = @Original_POT_MINIMA_VIVIENDA_3)) AND ((@IsNull_APARATOS_VIVI" +
+                "ENDA_4 = 1 AND \"APARATOS_VIVIENDA_4\" IS NULL) OR (\"APARATOS_VIVIENDA_4\" = @Origi" +
+                "nal_APARATOS_VIVIENDA_4)) AND ((@IsNull_POT_NOMINAL_VIVIENDA_4 = 1 AND \"POT_NOMI" +
+                "NAL_VIVIENDA_4\" IS NULL) OR (\"POT_NOMINAL_VIVIENDA_4\" = @Original_POT_NOMINAL_VI" +
+                "VIENDA_4)) AND ((@IsNull_POT_MINIMA_VIVIENDA_4 = 1 AND \"POT_MINIMA_VIVIENDA_4\" I" +
+                "S NULL) OR (\"POT_MINIMA_VIVIENDA_4\" = @Original_POT_MINIMA_VIVIENDA_4)) AND ((@I" +
+                "sNull_APARATOS_LOCAL_1 = 1 AND \"APARATOS_LOCAL_1\" IS NULL) OR (\"APARATOS_LOCAL_1" +
+                "\" = @Original_APARATOS_LOCAL_1)) AND ((@IsNull_POT_NOMINAL_LOCAL_1 = 1 AND \"POT_" +
+                "NOMINAL_LOCAL_1\" IS NULL) OR (\"POT_NOMINAL_LOCAL_1\" = @Original_POT_NOMINAL_LOCA" +
+                "L_1)) AND ((@IsNull_POT_MINIMA_LOCAL_1 = 1 AND \"POT_MINIMA_LOCAL_1\" IS NULL) OR " +
+                "(\"POT_MINIMA_LOCAL_1\" = @Original_POT_MINIMA_LOCAL_1)) AND ((@IsNull_APARATOS_LO" +
+                "CAL_2 = 1 AND \"APARATOS_LOCAL_2\" IS NULL) OR (\"APARATOS_LOCAL_2\" = @Original_APA" +
+                "RATOS_LOCAL_2)) AND ((@IsNull_POT_NOMINAL_LOCAL_2 = 1 AND \"POT_NOMINAL_LOCAL_2\" " +
+                "IS NULL) OR (\"POT_NOMINAL_LOCAL_2\" = @Original_POT_NOMINAL_LOCAL_2)) AND ((@IsNu" +
+                "ll_POT_MINIMA_LOCAL_2 = 1 AND \"POT_MINIMA_LOCAL_2\" IS NULL) OR (\"POT_MINIMA_LOCA" +
+                "L_2\" = @Original_POT_MINIMA_LOCAL_2)) AND ((@IsNull_APARATOS_LOCAL_3 = 1 AND \"AP" +
+                "ARATOS_LOCAL_3\" IS NULL) OR (\"APARATOS_LOCAL_3\" = @Original_APARATOS_LOCAL_3)) A" +
+                "ND ((@IsNull_POT_NOMINAL_LOCAL_3 = 1 AND \"POT_NOMINAL_LOCAL_3\" IS NULL) OR (\"POT" +
+                "_NOMINAL_LOCAL_3\" = @Original_POT_NOMINAL_LOCAL_3)) AND ((@IsNull_POT_MINIMA_LOC" +
+                "AL_3 = 1 AND \"POT_MINIMA_LOCAL_3\" IS NULL) OR (\"POT_MINIMA_LOCAL_3\" = @Original_" +
+                "POT_MINIMA_LOCAL_3)) AND ((@IsNull_APARATOS_LOCAL_4 = 1 AND \"APARATOS_LOCAL_4\" I" +
+                "S NULL) OR (\"APARATOS_LOCAL_4\" = @Original_APARATOS_LOCAL_4)) AND ((@IsNull_POT_" +
+                "NOMINAL_LOCAL_4 = 1 AND \"POT_NOMINAL_LOCAL_4\" IS NULL) OR (\"POT_NOMINAL_LOCAL_4\"" +
+                " = @Original_POT_NOMINAL_LOCAL_4)) AND ((@IsNull_POT_MINIMA_LOCAL_4 = 1 AND \"POT" +
+                "_MINIMA_LOCAL_4\" IS NULL) OR (\"POT_MINIMA_LOCAL_4\" = @Original_POT_MINIMA_LOCAL_" +
+                "4)) AND ((@IsNull_NUM_IRI_VIVIENDAS = 1 AND \"NUM_IRI_VIVIENDAS\" IS NULL) OR (\"NU" +
+                "M_IRI_VIVIENDAS\" = @Original_NUM_IRI_VIVIENDAS)) AND ((@IsNull_POTENCIA_IRI_VIVI" +
+                "ENDAS = 1 AND \"POTENCIA_IRI_VIVIENDAS\" IS NULL) OR (\"POTENCIA_IRI_VIVIENDAS\" = @" +
+                "Original_POTENCIA_IRI_VIVIENDAS)) AND ((@IsNull_FACTOR_SIMULT_VIVIENDAS = 1 AND " +
+                "\"FACTOR_SIMULT_VIVIENDAS\" IS NULL) OR (\"FACTOR_SIMULT_VIVIENDAS\" = @Original_FAC" +
+                "TOR_SIMULT_VIVIENDAS)) AND ((@IsNull_NUM_IRI_LOCALES = 1 AND \"NUM_IRI_LOCALES\" I" +
+                "S NULL) OR (\"NUM_IRI_LOCALES\" = @Original_NUM_IRI_LOCALES)) AND ((@IsNull_POTENC" +
+                "IA_IRI_LOCALES = 1 AND \"POTENCIA_IRI_LOCALES\" IS NULL) OR (\"POTENCIA_IRI_LOCALES" +
+                "\" = @Original_POTENCIA_IRI_LOCALES)) AND ((@IsNull_FACTOR_SIMULT_LOCALES = 1 AND" +
+                " \"FACTOR_SIMULT_LOCALES\" IS NULL) OR (\"FACTOR_SIMULT_LOCALES\" = @Original_FACTOR" +
+                "_SIMULT_LOCALES)) AND ((@IsNull_POTENCIA_IRC_KW = 1 AND \"POTENCIA_IRC_KW\" IS NUL" +
+                "L) OR (\"POTENCIA_IRC_KW\" = @Original_POTENCIA_IRC_KW)) AND ((@IsNull_POTENCIA_IR" +
+                "C_NM3H = 1 AND \"POTENCIA_IRC_NM3H\" IS NULL) OR (\"POTENCIA_IRC_NM3H\" = @Original_" +
+                "POTENCIA_IRC_NM3H)) AND ((@IsNull_X_RED_MOP_150_5 = 1 AND \"X_RED_MOP_150_5\" IS N" +
+                "ULL) OR (\"X_RED_MOP_150_5\" = @Original_X_RED_MOP_150_5)) AND ((@IsNull_X_RED_MOP" +
+                "_50_150 = 1 AND \"X_RED_MOP_50_150\" IS NULL) OR (\"X_RED_MOP_50_150\" = @Original_X" +
+                "_RED_MOP_50_150)) AND ((@IsNull_X_RED_MOP_MENOS_50 = 1 AND \"X_RED_MOP_MENOS_50\" " +
+                "IS NULL) OR (\"X_RED_MOP_MENOS_50\" = @Original_X_RED_MOP_MENOS_50)) AND ((@IsNull" +
+                "_X_REG_PRESION = 1 AND \"X_REG_PRESION\" IS NULL) OR (\"X_REG_PRESION\" = @Original_" +
+                "X_REG_PRESION)) AND ((@IsNull_ARMARIO_REGULACION = 1 AND \"ARMARIO_REGULACION\" IS" +
+                " NULL) OR (\"ARMARIO_REGULACION\" = @Original_ARMARIO_REGULACION)) AND ((@IsNull_X" +
+                "_VALVULA_SEG = 1 AND \"X_VALVULA_SEG\" IS NULL) OR (\"X_VALVULA_SEG\" = @Original_X_" +
+                "VALVULA_SEG)) AND ((@IsNull_TOTAL_PERDIDAS = 1 AND \"TOTAL_PERDIDAS\" IS NULL) OR " +
+                "(\"TOTAL_PERDIDAS\" = @Original_TOTAL_PERDIDAS)) AND ((@IsNull_GRADO_GASIFICACION " +
+                "= 1 AND \"GRADO_GASIFICACION\" IS NULL) OR (\"GRADO_GASIFICACION\" = @Original_GRADO" +
+                "_GASIFICACION)))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             global::FirebirdSql.Data.FirebirdClient.FbParameter param165 = new global::FirebirdSql.Data.FirebirdClient.FbParameter();
             param165.ParameterName = "@NUMCERT";
