@@ -1,4 +1,4 @@
-namespace CertificationData.dsFRIGOTableAdapters {
+namespace BRINEBEX.dsFRIGOTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>

@@ -1,4 +1,4 @@
-namespace CertificationData {
+namespace BRINEBEX {
 
 
     /// <summary>
