@@ -14,6 +14,9 @@ namespace BRINEBEX.Tests
     {
         public string ConnectionString { get; private set; }
 
+        /// <summary>The program's own access to the test database, brought to 1.8 as the start does.</summary>
+        public SqlDatabaseAccess Bbdd { get; private set; }
+
         private readonly string fichero;
 
         public DbFixture()
@@ -43,6 +46,16 @@ namespace BRINEBEX.Tests
 
             Properties.Settings.Default["BRINEBEXConnectionString"] = ConnectionString;
             CFGLOCAL.NombreArchivo = Path.Combine(Path.GetTempPath(), "brinebex-test-" + Guid.NewGuid().ToString("N") + ".xml");
+
+            Bbdd = new SqlDatabaseAccess(Database.sConnectionString);
+            Bbdd.UpdateBBDD_1_1();
+            Bbdd.UpdateBBDD_1_2();
+            Bbdd.UpdateBBDD_1_3();
+            Bbdd.UpdateBBDD_1_4();
+            Bbdd.UpdateBBDD_1_5();
+            Bbdd.UpdateBBDD_1_6();
+            Bbdd.UpdateBBDD_1_7();
+            Bbdd.UpdateBBDD_1_8();
         }
 
         public object Scalar(string sql, params (string, object)[] args)
