@@ -13,20 +13,6 @@ namespace BRINEBEX
 {
     public partial class formMain : Form
     {
-        /// <summary>
-        /// These version values are compared as text with the values stored in the database at
-        /// startup.
-        /// </summary>
-        public static string sVERSION_APP = "1";
-        public static string sVERSION_BBDD = "1";
-        /// <summary>
-        /// Must equal the number the last step of the upgrade cascade leaves in sub_ver, or startup
-        /// always stops with a sub-version error.
-        /// </summary>
-        public static string sSUBVERSION_BBDD = "8";
-
-        public static string sEMISOR = "IXNERIO";
-
         private formMainConsola formConsola = null;
 
         public formMain()
@@ -619,7 +605,7 @@ namespace BRINEBEX
                 sbConfig.AppendLine("<configuration>");
                 sbConfig.AppendLine("  <configSections></configSections>");
                 sbConfig.AppendLine("  <connectionStrings>");
-                sbConfig.AppendLine("    <add name=\"BRINEBEX.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
+                sbConfig.AppendLine("    <add name=\"BRINEBEX.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox.Text + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
                 sbConfig.AppendLine("  </connectionStrings>");
                 sbConfig.AppendLine("</configuration>");
                 sbConfig.AppendLine("");
@@ -633,7 +619,7 @@ namespace BRINEBEX
                 sbConfig.AppendLine("<configuration>");
                 sbConfig.AppendLine("  <configSections></configSections>");
                 sbConfig.AppendLine("  <connectionStrings>");
-                sbConfig.AppendLine("    <add name=\"GEANOTIF.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
+                sbConfig.AppendLine("    <add name=\"GEANOTIF.Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=" + formDialogConfigBBDD.mAQUINATextBox.Text + "\" providerName=\"FirebirdSql.Data.FirebirdClient\" />");
                 sbConfig.AppendLine("  </connectionStrings>");
                 sbConfig.AppendLine("</configuration>");
                 sbConfig.AppendLine("");

@@ -6,8 +6,6 @@ namespace BRINEBEX
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using csGEABD;
-    using generaBBDD;
 
     /// <summary>
     /// Maintenance form for supplier companies, bound to TCOMUN_SUMINISTRADOR and sorted by NOMBRE.
@@ -17,7 +15,7 @@ namespace BRINEBEX
         private System.ComponentModel.IContainer components = null;
         private dsCOMUN_SUMINISTRADOR dataSet;
         private System.Windows.Forms.BindingSource bindingSource;
-        private dsCOMUN_SUMINISTRADORTableAdapters.TCOMUN_SUMINISTRADORTableAdapter tableAdapter;
+        private dsCOMUNESTableAdapters.TCOMUN_SUMINISTRADORTableAdapter tableAdapter;
         private System.Windows.Forms.DataGridView dGRID;
         private System.Windows.Forms.Panel bASEUPpanel;
         private System.Windows.Forms.Button bUSCARbutton;
@@ -72,7 +70,7 @@ namespace BRINEBEX
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formSuministrador));
             this.dataSet = new dsCOMUN_SUMINISTRADOR();
             this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.tableAdapter = new dsCOMUN_SUMINISTRADORTableAdapters.TCOMUN_SUMINISTRADORTableAdapter();
+            this.tableAdapter = new dsCOMUNESTableAdapters.TCOMUN_SUMINISTRADORTableAdapter();
             this.dGRID = new System.Windows.Forms.DataGridView();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nOMBREDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -160,7 +158,6 @@ namespace BRINEBEX
             // 
             this.bindingSource.DataMember = "TCOMUN_SUMINISTRADOR";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "NOMBRE";
             // 
             // tableAdapter
             // 
@@ -474,6 +471,7 @@ namespace BRINEBEX
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formSuministrador_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            this.bindingSource.Sort = "NOMBRE";
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
@@ -550,7 +548,7 @@ namespace BRINEBEX
             // The last column takes whatever client width the others leave, counting every earlier
             // column, visible or not. With a client width of 724 and four earlier columns of 100
             // each, the last gets 324.
-            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = dataGridView.ClientRectangle.Width - ancho;
+            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = Math.Max(dataGridView.Columns[dataGridView.ColumnCount - 1].MinimumWidth, dataGridView.ClientRectangle.Width - ancho);
         }
 
         private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -561,7 +559,7 @@ namespace BRINEBEX
             {
                 ancho += dataGridView.Columns[fila].Width;
             }
-            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = dataGridView.ClientRectangle.Width - ancho;
+            dataGridView.Columns[dataGridView.ColumnCount - 1].Width = Math.Max(dataGridView.Columns[dataGridView.ColumnCount - 1].MinimumWidth, dataGridView.ClientRectangle.Width - ancho);
         }
 
         private void bUSCARbutton_Click(object sender, EventArgs e)
