@@ -451,8 +451,8 @@ namespace BRINEBEX
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formCALEFUnidadesExt_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
-            this.bindingSource.Sort = "MARCA";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
+            this.bindingSource.Sort = "MARCA";
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();

@@ -378,8 +378,8 @@ namespace BRINEBEX {
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
-            this.bindingSource.Sort = "NOMBRE";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
+            this.bindingSource.Sort = "NOMBRE";
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();
             this.bindingNavigator.ResumeLayout(false);
             this.bindingNavigator.PerformLayout();

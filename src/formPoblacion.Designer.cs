@@ -880,8 +880,8 @@ namespace BRINEBEX
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formPoblacion_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
-            this.bindingSource.Sort = "NOMBRE";
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
+            this.bindingSource.Sort = "NOMBRE";
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();
