@@ -96,8 +96,8 @@ namespace BRINEBEX
 
             // Sync the enabled state of the optional panels with the loaded radio buttons, since
             // setting a bound value does not necessarily raise the change events that toggle them.
-            panelFluxores.Enabled = x_FLUXORES_SIRadioButton1.Checked;
-            panelGrupoPresion.Enabled = x_GRUPO_PRESION_SIRadioButton1.Checked;
+            panelFluxores1.Enabled = x_FLUXORES_SIRadioButton1.Checked;
+            panelGrupoPresion1.Enabled = x_GRUPO_PRESION_SIRadioButton1.Checked;
 
             // Always reopens the wizard on the first page with Back disabled, whether loading,
             // creating or resuming.

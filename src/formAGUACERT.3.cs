@@ -434,7 +434,7 @@ namespace BRINEBEX
                 this.x_INST_CENT_FLUXORCheckBox.Checked = false;
                 this.x_INST_DEP_ACUMCheckBox.Checked = false;
                 this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.Checked = false;
-                this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.Checked = false;
+                this.x_INT_INDIV_FLUXCheckBox.Checked = false;
             }
         }
 
@@ -448,7 +448,7 @@ namespace BRINEBEX
                 this.x_INST_CENT_FLUXORCheckBox.Checked = false;
                 this.x_INST_DEP_ACUMCheckBox.Checked = false;
                 this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.Checked = false;
-                this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.Checked = false;
+                this.x_INT_INDIV_FLUXCheckBox.Checked = false;
             }
         }
 

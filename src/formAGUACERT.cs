@@ -22,7 +22,7 @@ namespace BRINEBEX
         /// The typed dataset that the binding sources and table adapters below work against. It is
         /// declared once, so every page of the form shares the same rows.
         /// </summary>
-        private dsAGUA ds;
+        private dsAGUA waterDataSet;
         /// <summary>
         /// Each binding source keeps its own current position. Moving one does not move the others
         /// unless they are chained through a data member.
@@ -664,7 +664,7 @@ namespace BRINEBEX
         /// Null until assigned. Any member that uses it before assignment throws
         /// NullReferenceException.
         /// </summary>
-        private SqlDatabaseAccess bbddSql;
+        private SqlDatabaseAccess databaseSql;
         /// <summary>
         /// A rectangular array, so every row has the same number of columns. Indexing past either
         /// bound throws IndexOutOfRangeException. It is null until assigned, so Length and
