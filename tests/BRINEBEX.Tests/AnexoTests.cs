@@ -1,0 +1,148 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BRINEBEX.Tests
+{
+    [Collection("db")]
+    public class AnexoTests
+    {
+        private readonly DbFixture f;
+
+        public AnexoTests(DbFixture f) { this.f = f; }
+
+        /// <summary>Puts the list form in a tab of the main window's tab control, as formMain's menu does.</summary>
+        internal static T Abrir<T>(T form, string titulo) where T : Form
+        {
+            Form principal = new Form();
+            TABS.TabControl tabs = new TABS.TabControl();
+            tabs.Dock = DockStyle.Fill;
+            principal.Controls.Add(tabs);
+            principal.Show();
+            form.Text = titulo;
+            tabs.TabPages.Add(form);
+            return form;
+        }
+
+        private static void Escribir(Control c, string texto)
+        {
+            c.Text = texto;
+            c.DataBindings["Text"].WriteValue();
+        }
+
+        private static string Informe(Form report)
+        {
+            CrystalDecisions.Windows.Forms.CrystalReportViewer visor = Privado.Campo<CrystalDecisions.Windows.Forms.CrystalReportViewer>(report, "cReportVisor");
+            return visor.Controls.OfType<CrystalDecisions.Windows.Forms.PageView>().First().Text;
+        }
+
+        private int Cuenta(string tabla) { return Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM " + tabla)); }
+
+        /// <summary>New, save, list, print, duplicate and delete, through the list form and the forms it embeds.</summary>
+        private void Ciclo(Form lista, string n, string campoTexto, string columna, string tabla, string valor)
+        {
+            TabControl pestanas = Privado.Campo<TabControl>(lista, "aNEXO" + n + "tabControl");
+            int antes = Cuenta(tabla);
+
+            Privado.Llamar(lista, "nUEVOtoolStripButton_Click", null, EventArgs.Empty);
+            Form cert = Privado.Campo<Form>(lista, "fCert");
+            Assert.Equal("cERTtabPage", pestanas.SelectedTab.Name);
+            int num = (int)cert.GetType().GetProperty("iCertSel").GetValue(cert);
+            Escribir(Privado.Campo<Control>(cert, campoTexto), valor);
+            var textos = Dialogos.Responder(() => Privado.Campo<Button>(cert, "aDELANTEbutton").PerformClick());
+            Assert.Contains("almacenado correctamente", string.Join("|", textos));
+            Assert.Equal(valor, f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE NUMCERT=@N", ("N", num)));
+
+            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
+            DataGridView grid = Privado.Campo<DataGridView>(lista, "dGRID");
+            Assert.Equal(antes + 1, grid.Rows.Count);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["NUMCERT"].Value == num).Cells["NUMCERT"];
+
+            pestanas.SelectedTab = pestanas.TabPages["rEPORTtabPage"];
+            Assert.Contains(columna + ": " + valor, Informe(Privado.Campo<Form>(lista, "fReport")));
+
+            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["NUMCERT"].Value == num).Cells["NUMCERT"];
+            Privado.Llamar(lista, "dUPLICARtoolStripButton_Click", null, EventArgs.Empty);
+            Assert.Equal(antes + 2, Cuenta(tabla));
+            Assert.Equal(2, Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM " + tabla + " WHERE " + columna + "=@V", ("V", valor))));
+
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["NUMCERT"].Value == num).Cells["NUMCERT"];
+            Dialogos.Responder(() => Privado.Llamar(lista, "bORRARtoolStripButton_Click", null, EventArgs.Empty), DialogResult.Yes);
+            Assert.Equal(antes + 1, Cuenta(tabla));
+            Assert.Equal(0, Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM " + tabla + " WHERE NUMCERT=@N", ("N", num))));
+        }
+
+        [Fact]
+        public void Anexo1_SeCreaGrabaImprimeDuplicaYBorra()
+        {
+            Ciclo(Abrir(new formANEXO1(), "Anexo-1. Certificado de Ejecución de la Chimenea"), "1", "pROMOTOR_NOMBRETextBox", "PROMOTOR_NOMBRE", "TANEXO1", "Promotora Uno");
+        }
+
+        [Fact]
+        public void Anexo2_SeCreaGrabaImprimeDuplicaYBorra()
+        {
+            Ciclo(Abrir(new formANEXO2(), "Anexo-2"), "2", "iNSTALADOR_NOMBREComboBox", "INSTALADOR_NOMBRE", "TANEXO2", "Instalador Dos");
+        }
+
+        [Fact]
+        public void Anexo3_SeCreaGrabaImprimeDuplicaYBorra()
+        {
+            Ciclo(Abrir(new formANEXO3(), "Anexo-3"), "3", "aGENTE_NOMBREComboBox", "AGENTE_NOMBRE", "TANEXO3", "Agente Tres");
+        }
+
+        [Fact]
+        public void Anexo1_ElInformeLlevaElTipoDeLicencia()
+        {
+            formANEXO1REPORT report = new formANEXO1REPORT();
+            report.inicializa(-5);
+            Assert.Contains("{?tipoLIC} = " + csLicencia.Lic.TipoLicencia, Informe(report));
+        }
+
+        [Fact]
+        public void Anexo_UnCertificadoNuevoSinGrabarNoSeImprime()
+        {
+            formANEXO1 lista = Abrir(new formANEXO1(), "Anexo-1");
+            TabControl pestanas = Privado.Campo<TabControl>(lista, "aNEXO1tabControl");
+            Privado.Llamar(lista, "nUEVOtoolStripButton_Click", null, EventArgs.Empty);
+            pestanas.SelectedTab = pestanas.TabPages["rEPORTtabPage"];
+            Assert.Equal("cERTtabPage", pestanas.SelectedTab.Name);
+        }
+
+        [Fact]
+        public void Anexo_ListaSinSeleccionNoAbreElCertificado()
+        {
+            formANEXO2 lista = Abrir(new formANEXO2(), "Anexo-2");
+            TabControl pestanas = Privado.Campo<TabControl>(lista, "aNEXO2tabControl");
+            f.Exec("DELETE FROM TANEXO2");
+            Privado.Llamar(lista, "rECARGARtoolStripButton_Click", null, EventArgs.Empty);
+            var textos = Dialogos.Responder(() => pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"]);
+            Assert.Equal("gRIDtabPage", pestanas.SelectedTab.Name);
+        }
+
+        [Fact]
+        public void Anexo_LosDatosComunesRellenanLosCampos()
+        {
+            f.Exec("INSERT INTO TCOMUN_DIRTECNICO (ID, NOMBRE, DNI, COLEGIADO_NUM, COLEGIADO_COLEGIO) VALUES (GEN_ID(ID,1), 'Directora Anexo', '1X', '777', 'COLEGIO NORTE')");
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE, DOMICILIO, POBLACION, TLF) VALUES (GEN_ID(ID,1), 'Cliente Anexo', 'Calle Mayor 1', 'Villa', '600111222')");
+
+            formANEXO1CERT c1 = new formANEXO1CERT();
+            c1.Show();
+            c1.iCertSel = 1; c1.bCertSelNuevo = true;
+            c1.inicializa(f.Bbdd);
+            Privado.Campo<ComboBox>(c1, "dIRECTOR_NOMBREComboBox").SelectedItem = "Directora Anexo";
+            Assert.Equal("777", Privado.Campo<TextBox>(c1, "dIRECTOR_COLEGIADO_NUMTextBox").Text);
+            Assert.Equal("COLEGIO NORTE", Privado.Campo<TextBox>(c1, "dIRECTOR_COLEGIOTextBox").Text);
+
+            formANEXO3CERT c3 = new formANEXO3CERT();
+            c3.Show();
+            c3.iCertSel = 1; c3.bCertSelNuevo = true;
+            c3.inicializa(f.Bbdd);
+            Privado.Campo<ComboBox>(c3, "cLIENTE_NOMBREComboBox").SelectedItem = "Cliente Anexo";
+            Assert.Equal("600111222", Privado.Campo<TextBox>(c3, "cLIENTE_TFNTextBox").Text);
+            Assert.Equal("Calle Mayor 1", Privado.Campo<TextBox>(c3, "cLIENTE_DIRECCIONTextBox").Text);
+            Assert.Equal("Cliente Anexo", Privado.Campo<TextBox>(c3, "fIRMA_USUARIOTextBox").Text);
+        }
+    }
+}
