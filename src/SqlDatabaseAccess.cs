@@ -316,6 +316,11 @@ namespace BRINEBEX
             // work on this in-memory copy.
             this.tEmpresas.Fill(dsComunes.TCOMUN_EMPRESA);
 
+            // The installers of every unmatched company are gathered in the shared table, so each
+            // fill below adds to it instead of clearing it.
+            dsComunes.TCOMUN_INSTALADOR.Clear();
+            this.tInstaladores.ClearBeforeFill = false;
+
             foreach (dsCOMUNES.TCOMUN_EMPRESARow drEmp in dsComunes.TCOMUN_EMPRESA.Rows)
             {
                 bool bTmp = true;
@@ -342,8 +347,8 @@ namespace BRINEBEX
                     drEmp.CIF = "NULL_0_0_YYY";
                     drEmp.EndEdit();
 
-                    // This fills the shared installer table with the installers of this company
-                    // only. Each pass of the loop renames whatever that fill leaves in the table.
+                    // This adds the installers of this company to those already renamed. Each pass
+                    // of the loop renames them all again, which leaves the earlier ones as they are.
                     this.tInstaladores.FillByCIF_EMPRESA(dsComunes.TCOMUN_INSTALADOR, sCIF);
 
                     foreach (dsCOMUNES.TCOMUN_INSTALADORRow drIns in dsComunes.TCOMUN_INSTALADOR)
@@ -354,6 +359,7 @@ namespace BRINEBEX
                     }
                 }
             }
+            this.tInstaladores.ClearBeforeFill = true;
 
             // A licence entry with no matching (NOMBRE, CIF) row gets a new company row. Its ID
             // comes from the ID generator. A duplicate pair already in the table is not added
