@@ -241,7 +241,6 @@ namespace BRINEBEX
             // 
             this.dsGridBindingSource.DataMember = "TGAS_ANCOMETIDA_SOLICITUD";
             this.dsGridBindingSource.DataSource = this.dsGrid;
-            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             // 
             // dsGrid
             // 
@@ -315,6 +314,7 @@ namespace BRINEBEX
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             this.ResumeLayout(false);
 
         }
