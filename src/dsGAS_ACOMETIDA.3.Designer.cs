@@ -396,6 +396,21 @@ namespace BRINEBEX {
                 this.columnCANALIZ_ACOM_SIN_CRUCE_METROS.MaxLength = 10;
                 this.columnCANALIZ_NUEVA_METROS.MaxLength = 10;
                 this.columnCANALIZ_RED_INT_PRIV_METROS.MaxLength = 10;
+                this.columnX_CONSUMO_DOMESTICO.DefaultValue = ((short)(0));
+                this.columnX_CONSUMO_COMERCIAL.DefaultValue = ((short)(0));
+                this.columnX_CONSUMO_INDUSTRIAL.DefaultValue = ((short)(0));
+                this.columnX_PRESION_150_5.DefaultValue = ((short)(0));
+                this.columnX_PRESION_50_150.DefaultValue = ((short)(0));
+                this.columnX_PRESION_MENOS_50.DefaultValue = ((short)(0));
+                this.columnX_MATERIAL_PE.DefaultValue = ((short)(0));
+                this.columnX_MATERIAL_AC.DefaultValue = ((short)(0));
+                this.columnX_TIPO_NUEVA_EDIF.DefaultValue = ((short)(0));
+                this.columnX_TIPO_SATURACION.DefaultValue = ((short)(0));
+                this.columnX_CANALIZ_ACOM_CRUCE.DefaultValue = ((short)(0));
+                this.columnX_CANALIZ_ACOM_SIN_CRUCE.DefaultValue = ((short)(0));
+                this.columnX_CANALIZ_NUEVA.DefaultValue = ((short)(0));
+                this.columnX_CANALIZ_RED_INT_PRIV.DefaultValue = ((short)(0));
+                this.columnX_CANALIZ_INST_RECEP_ARM.DefaultValue = ((short)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

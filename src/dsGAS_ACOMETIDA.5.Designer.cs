@@ -1203,6 +1203,12 @@ namespace BRINEBEX {
                 this.columnESCALERAS.MaxLength = 10;
                 this.columnPLANTAS.MaxLength = 10;
                 this.columnPUERTAS.MaxLength = 10;
+                this.columnX_CONTADOR_LOCAL.DefaultValue = ((short)(0));
+                this.columnX_CONTADOR_FACHADA.DefaultValue = ((short)(0));
+                this.columnX_CONTADOR_CENTRALIZADO.DefaultValue = ((short)(0));
+                this.columnX_CONTADOR_PATIO.DefaultValue = ((short)(0));
+                this.columnX_CONTADOR_VIVIENDA.DefaultValue = ((short)(0));
+                this.columnX_OTROS.DefaultValue = ((short)(0));
                 this.columnOTROS.MaxLength = 50;
                 this.columnNOMBRES_LOCALES.MaxLength = 1000;
             }

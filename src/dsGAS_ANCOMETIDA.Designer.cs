@@ -711,6 +711,10 @@ namespace BRINEBEX {
                 this.columnNUMCERT.Unique = true;
                 this.columnCLIENTE_NOMBRE.MaxLength = 100;
                 this.columnCLIENTE_NIF.MaxLength = 20;
+                this.columnCLIENTE_X_PROP.DefaultValue = ((short)(0));
+                this.columnCLIENTE_X_PRESI.DefaultValue = ((short)(0));
+                this.columnCLIENTE_X_FINCA.DefaultValue = ((short)(0));
+                this.columnCLIENTE_X_LOCAL.DefaultValue = ((short)(0));
                 this.columnCLIENTE_MUNICIPIO.MaxLength = 100;
                 this.columnCLIENTE_NUMERO.MaxLength = 5;
                 this.columnCLIENTE_DOMICILIO.MaxLength = 50;
@@ -1259,6 +1263,9 @@ namespace BRINEBEX {
                                 this.columnNUMCERT}, true));
                 this.columnNUMCERT.AllowDBNull = false;
                 this.columnNUMCERT.Unique = true;
+                this.columnTIPO_X_FINCA.DefaultValue = ((short)(0));
+                this.columnTIPO_X_LOCAL.DefaultValue = ((short)(0));
+                this.columnTIPO_X_NUEVA.DefaultValue = ((short)(0));
                 this.columnDATOS_DOMICILIO.MaxLength = 50;
                 this.columnDATOS_DOMICILIO_NUM.MaxLength = 5;
                 this.columnDATOS_MUNICIPIO.MaxLength = 100;

@@ -1133,6 +1133,10 @@ namespace BRINEBEX {
                 this.columnPOBLACION.MaxLength = 100;
                 this.columnPROVINCIA.MaxLength = 30;
                 this.columnEMPRESA_SUMINISTRADORA.MaxLength = 100;
+                this.columnX_CALEF_INDIV_SI.DefaultValue = ((short)(0));
+                this.columnX_CALEF_INDIV_NO.DefaultValue = ((short)(0));
+                this.columnX_CONTADORES_CENTRALIZADOS.DefaultValue = ((short)(0));
+                this.columnX_CONTADORES_VIVIENDA.DefaultValue = ((short)(0));
                 this.columnTIPO_INSTALACION.MaxLength = 20;
                 this.columnAPARATOS_VIVIENDA_1.MaxLength = 100;
                 this.columnAPARATOS_VIVIENDA_2.MaxLength = 100;
@@ -1142,7 +1146,12 @@ namespace BRINEBEX {
                 this.columnAPARATOS_LOCAL_2.MaxLength = 100;
                 this.columnAPARATOS_LOCAL_3.MaxLength = 100;
                 this.columnAPARATOS_LOCAL_4.MaxLength = 100;
+                this.columnX_RED_MOP_150_5.DefaultValue = ((short)(0));
+                this.columnX_RED_MOP_50_150.DefaultValue = ((short)(0));
+                this.columnX_RED_MOP_MENOS_50.DefaultValue = ((short)(0));
+                this.columnX_REG_PRESION.DefaultValue = ((short)(0));
                 this.columnARMARIO_REGULACION.MaxLength = 50;
+                this.columnX_VALVULA_SEG.DefaultValue = ((short)(0));
                 this.columnGRADO_GASIFICACION.MaxLength = 50;
             }
             
@@ -1607,6 +1616,7 @@ namespace BRINEBEX {
                 this.columnDN.MaxLength = 30;
                 this.columnMATERIAL.MaxLength = 15;
                 this.columnPADRE.MaxLength = 5;
+                this.columnPEOR_TRAMO.DefaultValue = ((short)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
