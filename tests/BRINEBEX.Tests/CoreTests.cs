@@ -11,6 +11,104 @@ namespace BRINEBEX.Tests
 
         public CoreTests(DbFixture f) { this.f = f; }
 
+        private SqlDatabaseAccess Bbdd() { return f.Bbdd; }
+
+        private int Columna(string tabla, string columna)
+        {
+            object o = f.Scalar("SELECT F.RDB$CHARACTER_LENGTH FROM RDB$RELATION_FIELDS R JOIN RDB$FIELDS F ON F.RDB$FIELD_NAME = R.RDB$FIELD_SOURCE " +
+                "WHERE R.RDB$RELATION_NAME = @T AND R.RDB$FIELD_NAME = @C", ("@T", tabla), ("@C", columna));
+            Assert.True(o != null, tabla + "." + columna + " no existe");
+            return o is System.DBNull ? 0 : System.Convert.ToInt32(o);
+        }
+
+        [Fact]
+        public void LaActualizacionDejaLaBaseEn1_8ConLoQueAnadenLosPasos()
+        {
+            SqlDatabaseAccess bbdd = Bbdd();
+            Assert.Equal("1", bbdd.dameVersionBBDD());
+            Assert.Equal("8", bbdd.dameSubVersionBBDD());
+
+            Assert.Equal(0, Columna("TCALEF_INST_CALDERAS", "POT_NOMINAL"));
+            Assert.Equal(50, Columna("TAGUA_INST", "COMERCIAL_NUMERO"));
+            Assert.Equal(50, Columna("TAGUA_MEMORIA", "VIV_UNIFAMILIAR_NUMERO"));
+            Assert.Equal(30, Columna("TANEXO3", "APARATO_NUM_FABRI"));
+            Assert.Equal(50, Columna("TCALEF_MEMORIA", "AP00_DELEGACION"));
+            Assert.Equal(50, Columna("TGAS_IRG5", "DELEGACION"));
+            Assert.Equal(50, Columna("TCALEF_INST", "DATCOMUN_FRIO_C55"));
+            Assert.Equal(100, Columna("TCALEF_INST", "EMPRESA_POBLACION"));
+            Assert.Equal(200, Columna("TCALEF_INST", "UNIDADES_INTERIORES"));
+            Assert.Equal(100, Columna("TAGUA_MEMORIA", "TIPO_EDIFICACION"));
+
+            // Tablas y generadores creados por los pasos
+            f.Exec("INSERT INTO TCALEF_MANTE (NUMCERT, VALIDEZ_FECHA) VALUES (-7, CURRENT_DATE)");
+            Assert.Equal(1, System.Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TCALEF_MANTE WHERE NUMCERT = -7")));
+            f.Exec("DELETE FROM TCALEF_MANTE WHERE NUMCERT = -7");
+            Assert.Equal(0, System.Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TGAS_ANCOMETIDA_FINCAS_PTO")));
+            Assert.True(bbdd.dameGENERADOR("GCALEF_MEMORIA") > 1000);
+            bbdd.dameGENERADOR("GCALEF_MANTE");
+            bbdd.dameGENERADOR("GGAS_ANCOMETIDA_FINCAS");
+        }
+
+        [Fact]
+        public void DameGeneradorDaValoresSeguidos()
+        {
+            SqlDatabaseAccess bbdd = Bbdd();
+            int iPrimero = bbdd.dameGENERADOR("ID");
+            Assert.Equal(iPrimero + 1, bbdd.dameGENERADOR("ID"));
+        }
+
+        [Fact]
+        public void BloqueoYUltimaEjecucionSeGuardanEnTAAGEASYS()
+        {
+            SqlDatabaseAccess bbdd = Bbdd();
+            long lAntes = bbdd.dameFechaUltimaExec();
+            try
+            {
+                bbdd.ponFechaUltimaExec(638700000000000000L);
+                Assert.Equal(638700000000000000L, bbdd.dameFechaUltimaExec());
+
+                bbdd.ponEstadoBloqueadoBRINEBEX(SqlDatabaseAccess.BBDD_SI_BLOQUEADA);
+                Assert.Equal(1, bbdd.dameEstadoBloqueadoBRINEBEX());
+                // Cualquier valor distinto de 0 cuenta como bloqueada
+                f.Exec("UPDATE TAAGEASYS SET BBLOCK = 5");
+                Assert.Equal(1, bbdd.dameEstadoBloqueadoBRINEBEX());
+                bbdd.ponEstadoBloqueadoBRINEBEX(SqlDatabaseAccess.BBDD_NO_BLOQUEADA);
+                Assert.Equal(0, bbdd.dameEstadoBloqueadoBRINEBEX());
+                Assert.Equal(1, System.Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TAAGEASYS")));
+            }
+            finally
+            {
+                bbdd.ponEstadoBloqueadoBRINEBEX(SqlDatabaseAccess.BBDD_NO_BLOQUEADA);
+                bbdd.ponFechaUltimaExec(lAntes);
+            }
+        }
+
+        [Fact]
+        public void ElDesbloqueadorNoDesbloqueaConUnaClaveRechazada()
+        {
+            SqlDatabaseAccess bbdd = Bbdd();
+            bbdd.ponEstadoBloqueadoBRINEBEX(SqlDatabaseAccess.BBDD_SI_BLOQUEADA);
+            try
+            {
+                using (formMainDesbloqueador frm = new formMainDesbloqueador())
+                {
+                    frm.bbdd = bbdd;
+                    Privado.Campo<System.Windows.Forms.TextBox>(frm, "cLAVETextBox").Text = "CLAVE-DE-PRUEBA";
+                    Privado.Llamar(frm, "aCEPTARbutton_Click", frm, System.EventArgs.Empty);
+
+                    CODEC.CodecBRINEBEX codec = new CODEC.CodecBRINEBEX();
+                    codec.DeCodifica("CLAVE-DE-PRUEBA");
+                    Assert.Equal(codec.sRetCodeError, Privado.Campo<System.Windows.Forms.Label>(frm, "eRRORlabel").Text);
+                    Assert.NotEqual(System.Windows.Forms.DialogResult.OK, frm.DialogResult);
+                }
+                Assert.Equal(1, bbdd.dameEstadoBloqueadoBRINEBEX());
+            }
+            finally
+            {
+                bbdd.ponEstadoBloqueadoBRINEBEX(SqlDatabaseAccess.BBDD_NO_BLOQUEADA);
+            }
+        }
+
         [Fact]
         public void ConfigXmlGuardaLosValoresEntreInstancias()
         {
