@@ -343,7 +343,8 @@ namespace BRINEBEX
                     drEmp.EndEdit();
 
                     // This fills the shared installer table with the installers of this company
-                    // only. Each pass of the loop renames whatever that fill leaves in the table.
+                    // only. They are renamed and saved at once, because the next company's fill
+                    // clears the table.
                     this.tInstaladores.FillByCIF_EMPRESA(dsComunes.TCOMUN_INSTALADOR, sCIF);
 
                     foreach (dsCOMUNES.TCOMUN_INSTALADORRow drIns in dsComunes.TCOMUN_INSTALADOR)
@@ -352,6 +353,7 @@ namespace BRINEBEX
                         drIns.NOMBRE = "NULL_0_0_ZZZ";
                         drIns.EndEdit();
                     }
+                    this.tInstaladores.Update(dsComunes.TCOMUN_INSTALADOR);
                 }
             }
 

@@ -110,6 +110,23 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void LasLicenciasBorranLosInstaladoresDeTodasLasEmpresasSinLicencia()
+        {
+            SqlDatabaseAccess bbdd = Bbdd();
+            foreach (string cif in new[] { "CC-1", "CC-2" })
+            {
+                f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, NOMBRE, CIF) VALUES (@ID, @N, @C)", ("@ID", bbdd.dameGENERADOR("ID")), ("@N", "CC Emp " + cif), ("@C", cif));
+                f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, NOMBRE, CIF_EMPRESA) VALUES (@ID, @N, @C)", ("@ID", bbdd.dameGENERADOR("ID")), ("@N", "CC Ins " + cif), ("@C", cif));
+            }
+
+            bbdd.actualizaLicenciasEmpresa(new System.Collections.Hashtable { { "CC-L", "CC Lic" } });
+
+            Assert.Equal(0, System.Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TCOMUN_INSTALADOR WHERE CIF_EMPRESA IN ('CC-1', 'CC-2') OR NOMBRE = 'NULL_0_0_ZZZ'")));
+            Assert.Equal(new System.Collections.Generic.List<string> { "CC Lic" }, bbdd.dameTABLA_NOMBRE("TCOMUN_EMPRESA"));
+            f.Exec("DELETE FROM TCOMUN_EMPRESA WHERE CIF = 'CC-L'");
+        }
+
+        [Fact]
         public void ConfigXmlGuardaLosValoresEntreInstancias()
         {
             new ConfigXml(CFGLOCAL.NombreArchivo, true).SetValue("Pruebas Core", "Nº Certificado", 137);
