@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BRINEBEX.Tests
+{
+    /// <summary>
+    /// "Certificados Gas" (formGAS) and IRG-1 .. IRG-5 (formIRG1 .. formIRG5), each opened in a tab as formMain's
+    /// menu does, driven through their own buttons, tabs and handlers.
+    /// </summary>
+    [Collection("db")]
+    public class GasTests
+    {
+        private readonly DbFixture f;
+
+        public GasTests(DbFixture f)
+        {
+            this.f = f;
+            if (Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TCOMUN_CLIENTE WHERE NOMBRE='Gas Cliente'")) == 0)
+            {
+                f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, DNI, NOMBRE, DOMICILIO, POBLACION, TLF, CODPOSTAL) VALUES (GEN_ID(ID,1), '11111111H', 'Gas Cliente', 'Calle Mayor 1', 'Huesca', '974000000', '22001')");
+                f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NRI, NOMBRE, DIRECCION, POBLACION, CODPOSTAL, TLF) VALUES (GEN_ID(ID,1), 'B22000000', 'NRI-7', 'Gas Empresa', 'Av. Pirineos 3', 'Jaca', '22700', '974111111')");
+                f.Exec("INSERT INTO TCOMUN_DIRTECNICO (ID, NOMBRE, DNI, COLEGIADO_NUM, COLEGIADO_COLEGIO) VALUES (GEN_ID(ID,1), 'Gas Director', '22222222J', 'COL-9', 'COITI Huesca')");
+                f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, DNI, CIF_EMPRESA, NOMBRE) VALUES (GEN_ID(ID,1), '33333333P', 'B22000000', 'Gas Instalador')");
+                f.Exec("INSERT INTO TCOMUN_POBLACION (ID, NOMBRE) VALUES (GEN_ID(ID,1), 'Huesca')");
+            }
+        }
+
+        private static Form Abre(Form form, string titulo)
+        {
+            Form principal = new Form();
+            TABS.TabControl tab = new TABS.TabControl();
+            tab.Dock = DockStyle.Fill;
+            principal.Controls.Add(tab);
+            principal.Show();
+            form.Text = titulo;
+            tab.TabPages.Add(form);
+            Application.DoEvents();
+            return principal;
+        }
+
+        private static List<string> Pulsa(Form form, string boton, params DialogResult[] r)
+        {
+            List<string> t = Dialogos.Responder(Privado.Campo<ToolStripButton>(form, boton).PerformClick, r);
+            Application.DoEvents();
+            return t;
+        }
+
+        private static List<string> Pestana(Form form, string control, string pagina, params DialogResult[] r)
+        {
+            TabControl tc = Privado.Campo<TabControl>(form, control);
+            List<string> t = Dialogos.Responder(() => tc.SelectedTab = Privado.Campo<TabPage>(form, pagina), r);
+            Application.DoEvents();
+            return t;
+        }
+
+        private static void Elige(Form form, int numero)
+        {
+            DataGridView g = Privado.Campo<DataGridView>(form, "dGRID");
+            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => numero.Equals(r.Cells["NUMCERT"].Value)).Cells["NUMCERT"];
+            Application.DoEvents();
+        }
+
+        private static void Combo(Form form, string nombre, string texto)
+        {
+            ComboBox c = Privado.Campo<ComboBox>(form, nombre);
+            c.SelectedIndex = c.Items.IndexOf(texto);
+            Application.DoEvents();
+        }
+
+        private static void Texto(Form form, string nombre, string texto)
+        {
+            Privado.Campo<TextBox>(form, nombre).Text = texto;
+        }
+
+        /// <summary>Clicks ">>>" until the button reads "Grabar", then once more to save.</summary>
+        private static List<string> Graba(Form cert)
+        {
+            Button b = Privado.Campo<Button>(cert, "aDELANTEbutton");
+            for (int i = 0; i < 20 && !b.Text.Equals("Grabar"); i++) { b.PerformClick(); Application.DoEvents(); }
+            return Dialogos.Responder(b.PerformClick);
+        }
+
+        private object Valor(string sql, int n) { return f.Scalar(sql, ("@N", n)); }
+
+        private int Cuenta(string tabla, int n) { return Convert.ToInt32(Valor("SELECT COUNT(*) FROM " + tabla + " WHERE NUMCERT=@N", n)); }
+
+        private static string Informe(Form report)
+        {
+            CrystalDecisions.Windows.Forms.CrystalReportViewer v = Privado.Campo<CrystalDecisions.Windows.Forms.CrystalReportViewer>(report, "cReportVisor");
+            return v.Controls.OfType<CrystalDecisions.Windows.Forms.PageView>().First().Text;
+        }
+
+        [Fact]
+        public void Gas_nuevo_grabar_reabrir_duplicar_imprimir_y_borrar()
+        {
+            formGAS gas = new formGAS();
+            using (Abre(gas, "Certificados Gas"))
+            {
+                Pulsa(gas, "nUEVOtoolStripButton");
+                formGASCERT cert = Privado.Campo<formGASCERT>(gas, "fCert");
+                int n = cert.iCertSel;
+                Combo(cert, "cLIENTE_NOMBREcomboBox", "Gas Cliente");
+                Texto(cert, "iNST_DOMICILIOTextBox", "Calle Gas 5");
+                Combo(cert, "eMPRESA_NOMBREComboBox", "Gas Empresa");
+                Combo(cert, "dIRECTOR_NOMBREComboBox", "Gas Director");
+                Combo(cert, "aUTOR_NOMBREComboBox", "Gas Director");
+                Privado.Campo<RadioButton>(cert, "x_ICG04RadioButton").Checked = true;
+                List<string> msg = Graba(cert);
+                Assert.Contains("Certificado almacenado correctamente.", msg);
+                Assert.Equal("11111111H", Valor("SELECT CLIENTE_DNI FROM TGAS_SOLICITUD WHERE NUMCERT=@N", n));
+                Assert.Equal("Gas Cliente", Valor("SELECT CLIENTE_NOMBRE FROM TGAS_REGISTRO WHERE NUMCERT=@N", n));
+                Assert.Equal("NRI-7", Valor("SELECT EMPRESA_NRI FROM TGAS_INST WHERE NUMCERT=@N", n));
+                Assert.Equal("COL-9", Valor("SELECT DIRECTOR_COLEGIADO_NUM FROM TGAS_CERTIFICADO WHERE NUMCERT=@N", n));
+                Assert.Equal((short)1, Valor("SELECT X_ICG04 FROM TGAS_REGISTRO WHERE NUMCERT=@N", n));
+
+                Pestana(gas, "gAStabControl", "gRIDtabPage");
+                Elige(gas, n);
+                Pestana(gas, "gAStabControl", "cERTtabPage");
+                Assert.Equal("Calle Gas 5", Privado.Campo<TextBox>(cert, "iNST_DOMICILIOTextBox").Text);
+                Texto(cert, "iNST_DOMICILIOTextBox", "Calle Gas 7");
+                Graba(cert);
+                Assert.Equal("Calle Gas 7", Valor("SELECT INST_DOMICILIO FROM TGAS_SOLICITUD WHERE NUMCERT=@N", n));
+
+                Pestana(gas, "gAStabControl", "rEPORTtabPage");
+                formGASREPORT rep = Privado.Campo<formGASREPORT>(gas, "fReport");
+                ListBox lista = Privado.Campo<ListBox>(rep, "listBoxInformes");
+                Assert.Equal(4, lista.Items.Count);
+                for (int i = 0; i < 4; i++)
+                {
+                    lista.SelectedIndex = i;
+                    Assert.Contains("Calle Gas 7", Informe(rep));
+                }
+
+                Pestana(gas, "gAStabControl", "gRIDtabPage");
+                Elige(gas, n);
+                Pulsa(gas, "dUPLICARtoolStripButton");
+                int copia = Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM TGAS_SOLICITUD"));
+                Assert.NotEqual(n, copia);
+                Assert.Equal("Calle Gas 7", Valor("SELECT INST_DOMICILIO FROM VGAS_GRID WHERE NUMCERT=@N", copia));
+
+                Elige(gas, copia);
+                Pulsa(gas, "bORRARtoolStripButton", DialogResult.Yes);
+                foreach (string t in new[] { "TGAS_SOLICITUD", "TGAS_CERTIFICADO", "TGAS_REGISTRO", "TGAS_INST" })
+                {
+                    Assert.Equal(0, Cuenta(t, copia));
+                    Assert.Equal(1, Cuenta(t, n));
+                }
+            }
+        }
+    }
+}
