@@ -75,7 +75,7 @@ namespace BRINEBEX {
         //Agregar nueva Caldera
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e) {
             this.bASEUPpanel.Enabled = true;
-            DataGridViewRow currentRow = dGRID.CurrentRow;
+            DataGridViewRow currentRow = dGRID.Rows[bindingSource.Position];
             // The new row's ID is taken from bbddSql when the row is added, not from the update.
             currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }

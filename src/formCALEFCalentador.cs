@@ -62,7 +62,7 @@ namespace BRINEBEX {
         //Agregar
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e) {
             this.bASEUPpanel.Enabled = true;
-            DataGridViewRow currentRow = dGRID.CurrentRow;
+            DataGridViewRow currentRow = dGRID.Rows[bindingSource.Position];
             currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
         //Guardar

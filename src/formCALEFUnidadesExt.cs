@@ -98,9 +98,9 @@ namespace BRINEBEX
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)
         {
             this.bASEUPpanel.Enabled = true;
-            DataGridViewRow r = this.dGRID.CurrentRow;
-            // The navigator's own add handler is attached first, so the new row is already current
-            // here and receives its ID from the generator.
+            DataGridViewRow r = this.dGRID.Rows[this.bindingSource.Position];
+            // The navigator's own add handler is attached first, so the new row is already at the
+            // binding source's position here and receives its ID from the generator.
             r.Cells["ID"].Value = this.bbddSql.dameGENERADOR("ID");
         }
 

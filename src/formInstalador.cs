@@ -135,13 +135,13 @@ namespace BRINEBEX {
         //Agregar nueva Empresa
         private void bindingNavigatorAgregarItemEmpresa_Click(object sender, EventArgs e) {
             this.bASEUPpanelEmpresa.Enabled = true;
-            DataGridViewRow currentRow = dGRIDEmpresa.CurrentRow;
+            DataGridViewRow currentRow = dGRIDEmpresa.Rows[this.bindingSourceEMPRESA.Position];
             currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
         //Agregar nuevo Instalador de la empresa seleccionada
         private void bindingNavigatorAgregarItemInstalador_Click(object sender, EventArgs e) {
             this.bASEUPpanelInstalador.Enabled = true;
-            DataGridViewRow currentRow = dGRIDInstalador.CurrentRow;
+            DataGridViewRow currentRow = dGRIDInstalador.Rows[this.bindingSourceINSTALADOR.Position];
             currentRow.Cells["ID_INSTALADOR"].Value = bbddSql.dameGENERADOR("ID");
             if (this.bindingSourceEMPRESA.Current != null)
                 ((DataRowView)currentRow.DataBoundItem)["CIF_EMPRESA"] = ((DataRowView)this.bindingSourceEMPRESA.Current)["CIF"];

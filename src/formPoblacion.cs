@@ -101,10 +101,10 @@ namespace BRINEBEX
         {
             bASEUPpanel.Enabled = true;
 
-            DataGridViewRow rowACTUAL = dGRID.CurrentRow;
+            DataGridViewRow rowACTUAL = dGRID.Rows[bindingSource.Position];
 
-            // The ID comes from the database generator before the row is saved. This relies on the
-            // navigator's new row being the current row.
+            // The ID comes from the database generator before the row is saved. The navigator's new
+            // row is the binding source's current position (the grid may not have made it current yet).
             rowACTUAL.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
 

@@ -619,7 +619,7 @@ namespace BRINEBEX
             // The navigator's own AddNewItem handler was attached before this one, so the new row
             // already exists and is the current row here.
             bASEUPpanel.Enabled = true;
-            DataGridViewRow lugarRow = dGRID.CurrentRow;
+            DataGridViewRow lugarRow = dGRID.Rows[bindingSource.Position];
             // The new record's ID comes from the database generator named "ID", not from the
             // dataset.
             lugarRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");

@@ -68,11 +68,12 @@ namespace BRINEBEX.Tests
             using (Abre(form, titulo))
             {
                 DataGridView grid = Privado.Campo<DataGridView>(form, "dGRID");
+                BindingSource bs = Privado.Campo<BindingSource>(form, "bindingSource");
 
                 // Agregar: the new current row takes its ID from the generator ID.
                 Pulsa(form, "bindingNavigatorAgregarItem");
                 int id = Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 0) FROM RDB$DATABASE"));
-                Assert.Equal(id, Convert.ToInt32(grid.CurrentRow.Cells["ID"].Value));
+                Assert.Equal(id, Convert.ToInt32(((DataRowView)bs.Current)["ID"]));
                 Escribe(Privado.Campo<TextBox>(form, caja), valor);
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(1, Cuenta(tabla, columna, valor));
@@ -83,7 +84,7 @@ namespace BRINEBEX.Tests
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => valor.Equals(((DataRowView)r.DataBoundItem)[columna]));
 
                 // Borrar the current row and save: gone from the table.
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["ID"].Value) == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                bs.Position = bs.Find("ID", id);
                 Pulsa(form, "bindingNavigatorDeleteItem");
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(0, Cuenta(tabla, columna, valor));
