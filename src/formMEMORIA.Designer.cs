@@ -258,7 +258,6 @@ namespace BRINEBEX
             // 
             this.dsGridCertBindingSource.DataMember = "VCALEF_GRID";
             this.dsGridCertBindingSource.DataSource = this.dsGridCert;
-            this.dsGridCertBindingSource.Sort = "NUMCERT DESC";
             // 
             // dsGridCert
             // 
@@ -388,7 +387,6 @@ namespace BRINEBEX
             // 
             this.dsGridBindingSource.DataMember = "VCALEF_MEMORIA_GRID";
             this.dsGridBindingSource.DataSource = this.dsGrid;
-            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             // 
             // dsGrid
             // 
@@ -576,11 +574,13 @@ namespace BRINEBEX
             ((System.ComponentModel.ISupportInitialize)(this.dGRIDCert)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGridCertBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGridCert)).EndInit();
+            this.dsGridCertBindingSource.Sort = "NUMCERT DESC";
             this.panelGridCertbase.ResumeLayout(false);
             this.panelGridMemo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             this.dGRIDtoolStrip.ResumeLayout(false);
             this.dGRIDtoolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();

@@ -171,6 +171,7 @@ namespace BRINEBEX.Tests
                 Assert.Equal("Antes", Privado.Campo<DataGridView>(cert, "dGRIDMEMORIA").Rows[0].Cells["AP01_TITULAR"].Value);
 
                 EscribeYGraba(cert, "dGRIDMEMORIA", "AP01_TITULAR", "Después");
+                Pestana(cert, "mEMORIAtabControl", "tabPageMEMORIA21");
                 EscribeYGraba(cert, "dGRIDMEMORIA21", "AP21_CAPTADOR_MODELO", "M-2");
 
                 Assert.Equal("Después", Valor("SELECT AP01_TITULAR FROM TCALEF_MEMORIA WHERE NUMCERT = @N", 21));
