@@ -188,7 +188,6 @@ namespace BRINEBEX
             // 
             this.bindingSource.DataMember = "TCALEF_COMUN_UNIDAD_EXT";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "MARCA";
             // 
             // dataSet
             // 
@@ -453,6 +452,7 @@ namespace BRINEBEX
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
+            this.bindingSource.Sort = "MARCA";
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();

@@ -80,7 +80,7 @@ namespace BRINEBEX
 
             // The last column takes whatever width the others leave, e.g. client width 742 minus
             // six columns of 100 gives 142. The hidden ID column is counted too.
-            dgrid.Columns[dgrid.ColumnCount - 1].Width = dgrid.ClientRectangle.Width - nAnchos;
+            dgrid.Columns[dgrid.ColumnCount - 1].Width = Math.Max(dgrid.Columns[dgrid.ColumnCount - 1].MinimumWidth, dgrid.ClientRectangle.Width - nAnchos);
         }
         private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
@@ -92,15 +92,15 @@ namespace BRINEBEX
                 nAnchos += dgrid.Columns[i].Width;
             }
 
-            dgrid.Columns[dgrid.ColumnCount - 1].Width = dgrid.ClientRectangle.Width - nAnchos;
+            dgrid.Columns[dgrid.ColumnCount - 1].Width = Math.Max(dgrid.Columns[dgrid.ColumnCount - 1].MinimumWidth, dgrid.ClientRectangle.Width - nAnchos);
         }
 
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)
         {
             this.bASEUPpanel.Enabled = true;
-            DataGridViewRow r = this.dGRID.CurrentRow;
-            // The navigator's own add handler is attached first, so the new row is already current
-            // here and receives its ID from the generator.
+            DataGridViewRow r = this.dGRID.Rows[this.bindingSource.Position];
+            // The navigator's own add handler is attached first, so the new row is already at the
+            // binding source's position here and receives its ID from the generator.
             r.Cells["ID"].Value = this.bbddSql.dameGENERADOR("ID");
         }
 

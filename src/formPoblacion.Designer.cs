@@ -349,6 +349,9 @@ namespace BRINEBEX
             this.dGRID.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dGRID.Size = new System.Drawing.Size(1028, 179);
             this.dGRID.TabIndex = 30;
+            this.dGRID.SizeChanged += new System.EventHandler(this.dGRID_SizeChanged);
+            this.dGRID.RowHeadersWidthChanged += new System.EventHandler(this.dGRID_SizeChanged);
+            this.dGRID.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dGRID_ColumnWidthChanged);
             // 
             // ID
             // 
@@ -481,7 +484,6 @@ namespace BRINEBEX
             // 
             this.bindingSource.DataMember = "TCOMUN_POBLACION";
             this.bindingSource.DataSource = this.dataSet;
-            this.bindingSource.Sort = "NOMBRE";
             // 
             // dataSet
             // 
@@ -879,6 +881,7 @@ namespace BRINEBEX
             ((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet)).EndInit();
+            this.bindingSource.Sort = "NOMBRE";
             this.bASEUPpanel.ResumeLayout(false);
             this.bASEUPpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();

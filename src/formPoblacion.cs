@@ -79,7 +79,7 @@ namespace BRINEBEX
             // Stretches the last column to fill the rest of the grid's client width. All other
             // columns count, hidden ones included. For example, a client width of 1028 with the
             // other columns summing to 800 gives the last column 228.
-            oGrid.Columns[oGrid.ColumnCount - 1].Width = oGrid.ClientRectangle.Width - iWidth;
+            oGrid.Columns[oGrid.ColumnCount - 1].Width = Math.Max(oGrid.Columns[oGrid.ColumnCount - 1].MinimumWidth, oGrid.ClientRectangle.Width - iWidth);
         }
 
         private void dGRID_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -94,17 +94,17 @@ namespace BRINEBEX
 
             // Setting the last width raises this event again, but the last column is left out of
             // the sum, so the second pass computes the same value and stops.
-            oGrid.Columns[oGrid.ColumnCount - 1].Width = oGrid.ClientRectangle.Width - iWidth;
+            oGrid.Columns[oGrid.ColumnCount - 1].Width = Math.Max(oGrid.Columns[oGrid.ColumnCount - 1].MinimumWidth, oGrid.ClientRectangle.Width - iWidth);
         }
 
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)
         {
             bASEUPpanel.Enabled = true;
 
-            DataGridViewRow rowACTUAL = dGRID.CurrentRow;
+            DataGridViewRow rowACTUAL = dGRID.Rows[bindingSource.Position];
 
-            // The ID comes from the database generator before the row is saved. This relies on the
-            // navigator's new row being the current row.
+            // The ID comes from the database generator before the row is saved. The navigator's new
+            // row is the binding source's current position (the grid may not have made it current yet).
             rowACTUAL.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
 
