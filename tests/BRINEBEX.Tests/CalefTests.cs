@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BRINEBEX.Tests
+{
+    /// <summary>
+    /// "Certificados Calefacción y Climatización" (formCALEF, its twelve-page wizard formCALEFCERT and formCALEFREPORT),
+    /// opened in a tab as formMain's menu does. Certificates made by hand use numbers from 900000 up, out of GCALEF's way.
+    /// </summary>
+    [Collection("db")]
+    public class CalefTests
+    {
+        private static readonly string[] Tablas = { "TCALEF_SOLICITUD", "TCALEF_INST", "TCALEF_REGISTRO", "TCALEF_INST_CALDERAS",
+            "TCALEF_INST_QUEMADORES", "TCALEF_INST_EMISORES", "TCALEF_INST_UNIEXT", "TCALEF_INST_UNIINT" };
+
+        private readonly DbFixture f;
+
+        public CalefTests(DbFixture f)
+        {
+            this.f = f;
+            if (Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TCOMUN_CLIENTE WHERE NOMBRE = 'Calef Cliente'")) > 0) return;
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, DNI, NOMBRE, DOMICILIO, POBLACION, TLF, CODPOSTAL) VALUES (GEN_ID(ID, 1), '11111111H', 'Calef Cliente', 'Calle Lumbre 3', 'Soria', '975000000', '42001')");
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NRI, NOMBRE, DIRECCION, POBLACION, TLF, CCALEF_TERMICO, CCALEF_TERMICO_NUM) VALUES (GEN_ID(ID, 1), 'B4200001', 'NRI-1', 'Calef Empresa', 'Polígono 5', 'Soria', '975111111', 1, 'RITE-77')");
+            f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, DNI, CIF_EMPRESA, NOMBRE, CCALEF_TERMICO, CCALEF_TERMICO_NUM, CCALEF_TERMICO_EXP) VALUES (GEN_ID(ID, 1), '22222222J', 'B4200001', 'Calef Instalador', 1, 'IT-9', 'Soria')");
+            f.Exec("INSERT INTO TCOMUN_DIRTECNICO (ID, NOMBRE, DNI, COLEGIADO_NUM, COLEGIADO_COLEGIO) VALUES (GEN_ID(ID, 1), 'Calef Director', '33333333P', 'C-5', 'COITI Soria')");
+            f.Exec("INSERT INTO TCALEF_COMUN_CALDERA (ID, MARCA, MODELO, POT_UTIL, POT_NOMINAL, TIPO) VALUES (GEN_ID(ID, 1), 'CalefMarca', 'K24', 22.5, 24, 'Condensación')");
+            f.Exec("INSERT INTO TCALEF_COMUN_QUEMADOR (ID, MARCA, MODELO, TIPO_COMBUSTIBLE) VALUES (GEN_ID(ID, 1), 'CalefMarca', 'Q1', 'Gasóleo')");
+            f.Exec("INSERT INTO TCALEF_COMUN_RADIADOR (ID, MARCA, MODELO, TIPO) VALUES (GEN_ID(ID, 1), 'CalefMarca', 'R600', 'Aluminio')");
+            f.Exec("INSERT INTO TCALEF_COMUN_UNIDAD_EXT (ID, MARCA, MODELO, TIPO, POT_UTIL) VALUES (GEN_ID(ID, 1), 'CalefMarca', 'E35', 'Bomba de calor', 3.5)");
+            f.Exec("INSERT INTO TCALEF_COMUN_UNIDAD_INT (ID, MARCA, MODELO, TIPO) VALUES (GEN_ID(ID, 1), 'CalefMarca', 'I20', 'Split')");
+        }
+
+        private static Form Abre(Form form)
+        {
+            Form principal = new Form();
+            TABS.TabControl tab = new TABS.TabControl();
+            tab.Dock = DockStyle.Fill;
+            principal.Controls.Add(tab);
+            principal.Show();
+            form.Text = "Certificados Calefacción y Climatización";
+            tab.TabPages.Add(form);
+            Application.DoEvents();
+            return principal;
+        }
+
+        private static T C<T>(object form, string nombre) { return Privado.Campo<T>(form, nombre); }
+
+        /// <summary>Runs a user action, answering (No) and keeping the texts of the dialogs it opens.</summary>
+        private static readonly List<string> Avisos = new List<string>();
+
+        private static void Haz(Action accion)
+        {
+            Avisos.AddRange(Dialogos.Responder(() => { accion(); Application.DoEvents(); }, DialogResult.No));
+        }
+
+        private static void Pulsa(Form form, string boton) { Haz(C<ToolStripButton>(form, boton).PerformClick); }
+
+        private static List<string> Pestana(formCALEF form, string pagina)
+        {
+            return Dialogos.Responder(() =>
+            {
+                C<TabControl>(form, "cALEFtabControl").SelectedTab = C<TabPage>(form, pagina);
+                Application.DoEvents();
+            }, DialogResult.Yes);
+        }
+
+        private static void Elige(formCALEF form, int numero)
+        {
+            DataGridView g = C<DataGridView>(form, "dGRID");
+            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => numero.Equals(r.Cells["NUMCERT"].Value)).Cells["NUMCERT"];
+            Application.DoEvents();
+        }
+
+        /// <summary>Picks an item of a list box as the user does, so its SelectedIndexChanged handler runs.</summary>
+        private static void Escoge(formCALEFCERT cert, string combo, string texto)
+        {
+            ComboBox c = C<ComboBox>(cert, combo);
+            Haz(() => { c.SelectedIndex = -1; c.SelectedIndex = c.Items.IndexOf(texto); });
+        }
+
+        private static void Escribe(formCALEFCERT cert, string caja, string texto) { C<Control>(cert, caja).Text = texto; }
+
+        private static void Marca(formCALEFCERT cert, string caja) { C<ButtonBase>(cert, caja).GetType().GetProperty("Checked").SetValue(C<ButtonBase>(cert, caja), true); }
+
+        /// <summary>Adds an equipment row from the catalogue: brand and model picked, then the add button.</summary>
+        private static void Equipo(formCALEFCERT cert, string tipo, string boton, string modelo)
+        {
+            Escoge(cert, "nUEVOMARCA" + tipo + "comboBox", "CalefMarca");
+            Escoge(cert, "nUEVOMODELO" + tipo + "comboBox", modelo);
+            Haz(C<Button>(cert, boton).PerformClick);
+        }
+
+        private static List<string> Adelante(formCALEFCERT cert)
+        {
+            List<string> t = Dialogos.Responder(C<Button>(cert, "aDELANTEbutton").PerformClick);
+            Application.DoEvents();
+            return t;
+        }
+
+        private static int Pagina(formCALEFCERT cert) { return C<TabControl>(cert, "wIZARDtabControl").SelectedIndex; }
+
+        private object Valor(string sql, int numero) { return f.Scalar(sql, ("@N", numero)); }
+
+        private int Filas(string tabla, int numero) { return Convert.ToInt32(Valor("SELECT COUNT(*) FROM " + tabla + " WHERE NUMCERT = @N", numero)); }
+
+        /// <summary>A certificate stored through the adapters: the three header rows, a boiler and an outdoor unit.</summary>
+        private void Crea(int numero, string cliente)
+        {
+            dsCALEF ds = new dsCALEF();
+            dsCALEF.TCALEF_SOLICITUDRow s = ds.TCALEF_SOLICITUD.NewTCALEF_SOLICITUDRow();
+            s.NUMCERT = numero; s.CLIENTE_NOMBRE = cliente; s.FIRMA_FECHA = new DateTime(2024, 3, 4);
+            ds.TCALEF_SOLICITUD.AddTCALEF_SOLICITUDRow(s);
+            dsCALEF.TCALEF_INSTRow i = ds.TCALEF_INST.NewTCALEF_INSTRow();
+            i.NUMCERT = numero; i.CLIENTE_NOMBRE = cliente; i.INST_DOMICILIO = "Calle Brasa 9"; i.POT_INSTAL_CALOR = "48";
+            i.FIRMA_FECHA = new DateTime(2024, 3, 4);
+            foreach (string c in new[] { "FECHA_IT221", "FECHA_IT222", "FECHA_IT223", "FECHA_IT224", "FECHA_IT225", "FECHA_IT226", "FECHA_IT227_1", "FECHA_IT232", "FECHA_IT233", "FECHA_IT234", "FECHA_IT24", "FECHA_IT227_2" })
+                i[c] = new DateTime(2024, 3, 1);
+            ds.TCALEF_INST.AddTCALEF_INSTRow(i);
+            dsCALEF.TCALEF_REGISTRORow r = ds.TCALEF_REGISTRO.NewTCALEF_REGISTRORow();
+            r.NUMCERT = numero; r.NUM_REGISTRO = "R-" + numero;
+            ds.TCALEF_REGISTRO.AddTCALEF_REGISTRORow(r);
+            ds.TCALEF_INST_CALDERAS.AddTCALEF_INST_CALDERASRow(f.Bbdd.dameGENERADOR("ID"), numero, "Estanca", "Marca C", "C-1", "2", "", 20f, 24f);
+            ds.TCALEF_INST_UNIEXT.AddTCALEF_INST_UNIEXTRow(f.Bbdd.dameGENERADOR("ID"), numero, "Bomba", "Marca U", "U-1", "1", "", 3.5f);
+            new dsCALEFTableAdapters.TCALEF_SOLICITUDTableAdapter().Update(ds.TCALEF_SOLICITUD);
+            new dsCALEFTableAdapters.TCALEF_INSTTableAdapter().Update(ds.TCALEF_INST);
+            new dsCALEFTableAdapters.TCALEF_REGISTROTableAdapter().Update(ds.TCALEF_REGISTRO);
+            new dsCALEFTableAdapters.TCALEF_INST_CALDERASTableAdapter().Update(ds.TCALEF_INST_CALDERAS);
+            new dsCALEFTableAdapters.TCALEF_INST_UNIEXTTableAdapter().Update(ds.TCALEF_INST_UNIEXT);
+        }
+
+        [Fact]
+        public void ListaMuestraLosCertificadosGrabados()
+        {
+            Crea(900001, "Listado");
+            formCALEF form = new formCALEF();
+            using (Abre(form))
+            {
+                DataGridViewRow fila = C<DataGridView>(form, "dGRID").Rows.Cast<DataGridViewRow>().Single(r => 900001.Equals(r.Cells["NUMCERT"].Value));
+                Assert.Equal("Listado", fila.Cells["cLIENTENOMBREDataGridViewTextBoxColumn"].Value);
+                Assert.Equal("Calle Brasa 9", fila.Cells["INST_DOMICILIO"].Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NuevoRellenadoPaginaAPaginaYGrabado()
+        {
+            formCALEF form = new formCALEF();
+            using (Abre(form))
+            {
+                Pulsa(form, "nUEVOtoolStripButton");
+                formCALEFCERT cert = C<formCALEFCERT>(form, "fCert");
+                int n = cert.iCertSel;
+                // Page 0, the request: client picked from the list fills its fields.
+                Escoge(cert, "cLIENTE_NOMBREcomboBox", "Calef Cliente");
+                Assert.Equal("11111111H", C<TextBox>(cert, "cLIENTE_DNITextBox").Text);
+                Escribe(cert, "iNST_DOMICILIOTextBox", "Avenida Calor 1");
+                Escribe(cert, "iNST_POBLACIONComboBox", "Soria");
+                Marca(cert, "x_NUEVAradioButton");
+                Marca(cert, "x_TIPO_CALEFcheckBox");
+                Marca(cert, "x_DOC_MEMOradioButton");
+                Escribe(cert, "fIRMA_LOCALIDADcomboBox", "Soria");
+                Adelante(cert);
+                Adelante(cert);
+                // Page 2: company, installer and director from their lists.
+                Escoge(cert, "eMPRESA_NOMBREComboBox", "Calef Empresa");
+                Escoge(cert, "iNSTALADOR_NOMBREComboBox", "Calef Instalador");
+                Escoge(cert, "dIRECTOR_NOMBREComboBox", "Calef Director");
+                Assert.Equal("RITE-77", C<TextBox>(cert, "eMPRESA_NRItextBox").Text);
+                Assert.Equal("IT-9", C<TextBox>(cert, "iNSTALADOR_CARNE_NUMTextBox").Text);
+                Assert.Equal("C-5", C<TextBox>(cert, "dIRECTOR_COLEGIADO_NUMTextBox").Text);
+                for (int p = 3; p <= 6; p++) Adelante(cert);
+                // Page 6: two boilers, a burner and emitters from the catalogues.
+                Equipo(cert, "CALDERA", "cALDERAbutton", "K24");
+                Equipo(cert, "CALDERA", "cALDERAbutton", "K24");
+                Equipo(cert, "QUEMADOR", "qUEMADORbutton", "Q1");
+                Equipo(cert, "EMISOR", "eMISORbutton", "R600");
+                Assert.Equal(2, C<dsCALEF>(cert, "ds").TCALEF_INST_CALDERAS.Count);
+                Adelante(cert);
+                Assert.Equal("48", C<TextBox>(cert, "pOT_INSTAL_CALORTextBox").Text);
+                Adelante(cert);
+                // Page 8: outdoor and indoor units.
+                Equipo(cert, "UEXT", "qUEXTbutton", "E35");
+                Equipo(cert, "UINT", "qUINTbutton", "I20");
+                Adelante(cert);
+                Adelante(cert);
+                Adelante(cert);
+                Assert.Equal("Grabar", C<Button>(cert, "aDELANTEbutton").Text);
+                Assert.Equal(new[] { "Certificado almacenado correctamente." }, Adelante(cert));
+
+                Assert.Equal("Calef Cliente", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_SOLICITUD WHERE NUMCERT = @N", n));
+                Assert.Equal((short)1, Valor("SELECT X_DOC_MEMO FROM TCALEF_SOLICITUD WHERE NUMCERT = @N", n));
+                Assert.Equal("Calef Empresa", Valor("SELECT EMPRESA_NOMBRE FROM TCALEF_INST WHERE NUMCERT = @N", n));
+                Assert.Equal("Avenida Calor 1", Valor("SELECT INST_DOMICILIO FROM TCALEF_INST WHERE NUMCERT = @N", n));
+                Assert.Equal("48", Valor("SELECT POT_INSTAL_CALOR FROM TCALEF_INST WHERE NUMCERT = @N", n));
+                Assert.Equal("Calef Cliente", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_REGISTRO WHERE NUMCERT = @N", n));
+                Assert.Equal(new[] { 1, 1, 1, 2, 1, 1, 1, 1 }, Tablas.Select(t => Filas(t, n)));
+                Assert.Equal("Gasóleo", Valor("SELECT TIPO FROM TCALEF_INST_QUEMADORES WHERE NUMCERT = @N", n));
+                Assert.Equal("CalefMarca/I20", Valor("SELECT CARACTERISTICAS FROM TCALEF_INST_UNIINT WHERE NUMCERT = @N", n));
+                form.Close();
+            }
+        }
+    }
+}
