@@ -203,5 +203,116 @@ namespace BRINEBEX.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ReabiertoCambiadoYGrabado()
+        {
+            Crea(900011, "Antes");
+            formCALEF form = new formCALEF();
+            using (Abre(form))
+            {
+                Elige(form, 900011);
+                Pestana(form, "cERTtabPage");
+                formCALEFCERT cert = C<formCALEFCERT>(form, "fCert");
+                Assert.Equal("Antes", C<ComboBox>(cert, "cLIENTE_NOMBREcomboBox").Text);
+                Escribe(cert, "cLIENTE_NOMBREcomboBox", "Después");
+                Escribe(cert, "iNST_DOMICILIOTextBox", "Plaza Nueva 2");
+                for (int p = 1; p <= 11; p++) Adelante(cert);
+                Assert.Equal(new[] { "Certificado almacenado correctamente." }, Adelante(cert));
+
+                Assert.Equal("Después", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_SOLICITUD WHERE NUMCERT = @N", 900011));
+                Assert.Equal("Después", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_INST WHERE NUMCERT = @N", 900011));
+                Assert.Equal("Plaza Nueva 2", Valor("SELECT INST_DOMICILIO FROM TCALEF_INST WHERE NUMCERT = @N", 900011));
+                Assert.Equal(new[] { 1, 1, 1, 1, 0, 0, 1, 0 }, Tablas.Select(t => Filas(t, 900011)));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void DuplicarDaNumerosNuevosAlCertificadoYASusEquipos()
+        {
+            Crea(900021, "Original");
+            formCALEF form = new formCALEF();
+            using (Abre(form))
+            {
+                Elige(form, 900021);
+                int n = Convert.ToInt32(f.Scalar("SELECT GEN_ID(GCALEF, 0) FROM RDB$DATABASE")) + 1;
+                Pulsa(form, "dUPLICARtoolStripButton");
+
+                Assert.Equal(new[] { 1, 1, 1, 1, 0, 0, 1, 0 }, Tablas.Select(t => Filas(t, n)));
+                Assert.Equal(new[] { 1, 1, 1, 1, 0, 0, 1, 0 }, Tablas.Select(t => Filas(t, 900021)));
+                Assert.Equal("Original", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_INST WHERE NUMCERT = @N", n));
+                Assert.Equal("R-900021", Valor("SELECT NUM_REGISTRO FROM TCALEF_REGISTRO WHERE NUMCERT = @N", n));
+                Assert.Equal(24f, Valor("SELECT POT_NOMINAL FROM TCALEF_INST_CALDERAS WHERE NUMCERT = @N", n));
+                Assert.NotEqual(Valor("SELECT ID FROM TCALEF_INST_CALDERAS WHERE NUMCERT = @N", 900021), Valor("SELECT ID FROM TCALEF_INST_CALDERAS WHERE NUMCERT = @N", n));
+                Assert.NotEqual(Valor("SELECT ID FROM TCALEF_INST_UNIEXT WHERE NUMCERT = @N", 900021), Valor("SELECT ID FROM TCALEF_INST_UNIEXT WHERE NUMCERT = @N", n));
+                Assert.Contains(C<DataGridView>(form, "dGRID").Rows.Cast<DataGridViewRow>(), r => n.Equals(r.Cells["NUMCERT"].Value));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void BorrarQuitaLasFilasDeLasOchoTablas()
+        {
+            Crea(900031, "Borrado");
+            foreach (string t in new[] { "TCALEF_INST_QUEMADORES", "TCALEF_INST_EMISORES", "TCALEF_INST_UNIINT" })
+                f.Exec("INSERT INTO " + t + " (ID, NUMCERT) VALUES (GEN_ID(ID, 1), @N)", ("@N", 900031));
+            Crea(900032, "Queda");
+            formCALEF form = new formCALEF();
+            using (Abre(form))
+            {
+                Elige(form, 900031);
+                Assert.Equal(new[] { "¿Seguro que desea borrar el certificado seleccionado?" },
+                    Dialogos.Responder(C<ToolStripButton>(form, "bORRARtoolStripButton").PerformClick, DialogResult.Yes));
+
+                Assert.All(Tablas, t => Assert.Equal(0, Filas(t, 900031)));
+                Assert.Equal(new[] { 1, 1, 1, 1, 0, 0, 1, 0 }, Tablas.Select(t => Filas(t, 900032)));
+                Assert.DoesNotContain(C<DataGridView>(form, "dGRID").Rows.Cast<DataGridViewRow>(), r => 900031.Equals(r.Cells["NUMCERT"].Value));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ImprimirMuestraLosTresInformesConLosDatosDelCertificado()
+        {
+            Crea(900041, "Impreso");
+            formCALEF form = new formCALEF();
+            using (Abre(form))
+            {
+                Elige(form, 900041);
+                Pestana(form, "rEPORTtabPage");
+                Form report = C<Form>(form, "fReport");
+                ListBox lista = C<ListBox>(report, "listBoxInformes");
+                Assert.Equal(new object[] { "Solicitud de instalación térmica", "Registro de instalación térmica", "Certificado de instalación térmica" }, lista.Items.Cast<object>());
+                var visor = C<CrystalDecisions.Windows.Forms.CrystalReportViewer>(report, "cReportVisor");
+                string[] textos = new string[3];
+                for (int i = 0; i < 3; i++)
+                {
+                    lista.SelectedIndex = i;
+                    textos[i] = visor.Controls.OfType<CrystalDecisions.Windows.Forms.PageView>().First().Text;
+                }
+                Assert.StartsWith("crCALEF.Solicitud.rpt", textos[0]);
+                Assert.StartsWith("crCALEF.Registro.rpt", textos[1]);
+                Assert.StartsWith("crCALEF.Instalacion.rpt", textos[2]);
+                Assert.All(textos, t => Assert.Contains("{?tipoLIC} = " + csLicencia.Lic.TipoLicencia, t));
+                Assert.Contains("CLIENTE_NOMBRE: Impreso", textos[0]);
+                Assert.Contains("NUM_REGISTRO: R-900041", textos[1]);
+                Assert.Contains("MARCA: Marca C", textos[2]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ImprimirUnCertificadoSinGrabarSeNiega()
+        {
+            formCALEF form = new formCALEF();
+            using (Abre(form))
+            {
+                Pulsa(form, "nUEVOtoolStripButton");
+                Pestana(form, "rEPORTtabPage");
+                Assert.Same(C<TabPage>(form, "cERTtabPage"), C<TabControl>(form, "cALEFtabControl").SelectedTab);
+                form.Close();
+            }
+        }
     }
 }
