@@ -314,5 +314,173 @@ namespace BRINEBEX.Tests
                 form.Close();
             }
         }
+
+        /// <summary>The wizard on its own, shown and started on a new certificate, as the list's Nuevo does.</summary>
+        private formCALEFCERT Asistente(int numero)
+        {
+            formCALEFCERT cert = new formCALEFCERT();
+            cert.Show();
+            cert.bCertSelNuevo = true;
+            cert.iCertSel = numero;
+            Haz(() => cert.inicializa(f.Bbdd));
+            return cert;
+        }
+
+        [Fact]
+        public void CalculoPotInstalacionSumaNumeroPorPotencia()
+        {
+            using (formCALEFCERT cert = Asistente(900061))
+            {
+                dsCALEF ds = C<dsCALEF>(cert, "ds");
+                ds.TCALEF_INST_CALDERAS.AddTCALEF_INST_CALDERASRow(1, 900061, "A", "M", "1", "2", "", 20f, 24f);
+                ds.TCALEF_INST_CALDERAS.AddTCALEF_INST_CALDERASRow(2, 900061, "B", "M", "2", "1", "", 9f, 10f);
+                ds.TCALEF_INST_UNIEXT.AddTCALEF_INST_UNIEXTRow(3, 900061, "U", "M", "3", "3", "", 2.5f);
+                Escribe(cert, "pOT_INSTAL_ENER_SOL_TERMTextBox", "10");
+                Escribe(cert, "bIOM_NUM_CALDERASTextBox", "1");
+                Marca(cert, "x_ENER_RENOVCheckBox");
+                Privado.Llamar(cert, "CalculoPotInstalacion", "CALDERAS");
+                Privado.Llamar(cert, "CalculoPotInstalacion", "UNI_EXT");
+
+                // Heating: 2 x 24 + 1 x 10; the common data add the solar power; cooling: 3 x 2.5.
+                Assert.Equal("58", C<TextBox>(cert, "pOT_INSTAL_CALORTextBox").Text);
+                Assert.Equal("58", C<TextBox>(cert, "bIOM_POTENCIATextBox").Text);
+                Assert.Equal("68", C<TextBox>(cert, "dATCOMUN_POTTERMICATextBox").Text);
+                Assert.Equal("7.5", C<TextBox>(cert, "pOT_INSTAL_FRIOTextBox").Text);
+                Assert.Equal("58", ds.TCALEF_INST[0].POT_INSTAL_CALOR);
+                Assert.Equal("68", ds.TCALEF_INST[0].DATCOMUN_POTTERMICA);
+                Assert.Equal("7.5", ds.TCALEF_INST[0].POT_INSTAL_FRIO);
+
+                // A figure already typed is kept; a count that is not a number leaves the total empty.
+                Escribe(cert, "pOT_INSTAL_CALORTextBox", "30");
+                ds.TCALEF_INST_CALDERAS[1].NUMERO = "uno";
+                Privado.Llamar(cert, "CalculoPotInstalacion", "CALDERAS");
+                Assert.Equal("30", C<TextBox>(cert, "pOT_INSTAL_CALORTextBox").Text);
+                Assert.Equal("", C<TextBox>(cert, "bIOM_POTENCIATextBox").Text);
+                Assert.Equal("30", ds.TCALEF_INST[0].POT_INSTAL_CALOR);
+                cert.Close();
+            }
+        }
+
+        [Fact]
+        public void ResumenDeEquiposLeeLasColumnasDeCadaRejilla()
+        {
+            using (formCALEFCERT cert = Asistente(900071))
+            {
+                dsCALEF ds = C<dsCALEF>(cert, "ds");
+                ds.TCALEF_INST_CALDERAS.AddTCALEF_INST_CALDERASRow(11, 900071, "Condensación", "Marca A", "K24", "2", "Estanca", 22.5f, 24f);
+                ds.TCALEF_INST_CALDERAS.AddTCALEF_INST_CALDERASRow(12, 900071, "Biomasa", "Marca B", "B30", "1", "Pellet", 28f, 30f);
+                ds.TCALEF_INST_UNIEXT.AddTCALEF_INST_UNIEXTRow(13, 900071, "Bomba de calor", "Marca C", "E35", "3", "R32", 3.5f);
+                Application.DoEvents();
+                Privado.Llamar(cert, "fillCertInstalacionEquiposCalor");
+                Privado.Llamar(cert, "fillCertInstalacionEquiposFrio");
+
+                string[] calor = { "C11", "C12", "C13", "C14", "C15", "C21", "C22", "C23", "C24", "C25", "C31" };
+                Assert.Equal(new[] { "Condensación", "24", "2", "Marca A/K24", "Estanca", "Biomasa", "30", "1", "Marca B/B30", "Pellet", "" },
+                    calor.Select(c => C<TextBox>(cert, "dATCOMUN_CALOR_" + c + "TextBox").Text));
+                Assert.Equal(new[] { "Bomba de calor", "3.5", "3", "Marca C/E35", "R32", "" },
+                    new[] { "C11", "C12", "C13", "C14", "C15", "C21" }.Select(c => C<TextBox>(cert, "dATCOMUN_FRIO_" + c + "TextBox").Text));
+
+                // Once filled, the summary is not rebuilt over what the user typed.
+                Escribe(cert, "dATCOMUN_CALOR_C11TextBox", "A mano");
+                ds.TCALEF_INST_CALDERAS[0].TIPO = "Otra";
+                Privado.Llamar(cert, "fillCertInstalacionEquiposCalor");
+                Assert.Equal("A mano", C<TextBox>(cert, "dATCOMUN_CALOR_C11TextBox").Text);
+                Assert.Equal("Biomasa", C<TextBox>(cert, "dATCOMUN_CALOR_C21TextBox").Text);
+                cert.Close();
+            }
+        }
+
+        [Fact]
+        public void AsistenteAvanzaRetrocedeYCopiaLosDatosEntrePaginas()
+        {
+            using (formCALEFCERT cert = Asistente(900081))
+            {
+                Button atras = C<Button>(cert, "aTRASbutton"), adelante = C<Button>(cert, "aDELANTEbutton");
+                Assert.Equal(0, Pagina(cert));
+                Assert.False(atras.Enabled);
+                Escribe(cert, "dELEGACIONComboBox", "Soria");
+                Escoge(cert, "cLIENTE_NOMBREcomboBox", "Calef Cliente");
+                Escribe(cert, "iNST_DOMICILIOTextBox", "Ronda 4");
+                Marca(cert, "x_REFORMAradioButton");
+                Marca(cert, "x_INST_TERM_MAS_70radioButton");
+                Marca(cert, "x_TIPO_ACScheckBox");
+                Marca(cert, "x_DOC_PROYradioButton");
+                Escribe(cert, "fIRMA_LOCALIDADcomboBox", "Ágreda");
+
+                Adelante(cert);
+                Assert.Equal(1, Pagina(cert));
+                Assert.True(atras.Enabled);
+                Assert.Equal("Soria", C<TextBox>(cert, "dELEGACIONTextBox").Text);
+                Assert.Equal("Calef Cliente", C<TextBox>(cert, "cLIENTE_NOMBRETextBox").Text);
+                Assert.Equal("Ronda 4", C<TextBox>(cert, "iNST_DOMICILIOTextBox1").Text);
+                Assert.Equal("Soria", C<ComboBox>(cert, "cLIENTE_POBLACIONComboBox").Text);
+                Assert.True(C<RadioButton>(cert, "x_REFORMA_INST_TERMRadioButton").Checked);
+                Assert.True(C<RadioButton>(cert, "x_INST_TERM_MAS_70RadioButton1").Checked);
+                Assert.Equal("Ronda 4", C<dsCALEF>(cert, "ds").TCALEF_INST[0].INST_DOMICILIO);
+
+                Adelante(cert);
+                Assert.Equal("11111111H", C<TextBox>(cert, "cLIENTE_DNItextBox2").Text);
+                Assert.True(C<RadioButton>(cert, "x_REFORMARadioButton1").Checked);
+                Assert.True(C<CheckBox>(cert, "x_tipo_ACS2checkBox").Checked);
+                Escoge(cert, "eMPRESA_NOMBREComboBox", "Calef Empresa");
+                Escoge(cert, "iNSTALADOR_NOMBREComboBox", "Calef Instalador");
+
+                Adelante(cert);
+                Assert.True(C<RadioButton>(cert, "x_PROYECTORadioButton").Checked);
+                Assert.Equal("Ágreda", C<ComboBox>(cert, "fIRMA_LOCALIDADcomboBox2").Text);
+                Assert.Equal("Calef Instalador", C<TextBox>(cert, "fIRMA_INSTALADORTextBox").Text);
+
+                for (int p = 4; p <= 10; p++) Adelante(cert);
+                Assert.Equal(">>>", adelante.Text);
+                Adelante(cert);
+                Assert.Equal(11, Pagina(cert));
+                Assert.Equal("Grabar", adelante.Text);
+                atras.PerformClick();
+                Assert.Equal(10, Pagina(cert));
+                Assert.Equal(">>>", adelante.Text);
+                for (int p = 9; p >= 0; p--) atras.PerformClick();
+                Assert.Equal(0, Pagina(cert));
+                Assert.False(atras.Enabled);
+                atras.PerformClick();
+                Assert.Equal(0, Pagina(cert));
+                cert.Close();
+            }
+        }
+
+        [Fact]
+        public void NuevoInterrumpidoSeRetomaDesdeSuFicheroTemporal()
+        {
+            using (formCALEFCERT primero = Asistente(900091))
+            {
+                Escoge(primero, "cLIENTE_NOMBREcomboBox", "Calef Cliente");
+                Adelante(primero);
+                string fichero = C<string>(primero, "sDSFICHERO");
+                Assert.True(System.IO.File.Exists(fichero));
+                primero.Close();
+
+                formCALEFCERT segundo = new formCALEFCERT();
+                segundo.Show();
+                segundo.bCertSelNuevo = true;
+                segundo.iCertSel = 900092;
+                List<string> avisos = Dialogos.Responder(() => segundo.inicializa(f.Bbdd), DialogResult.Yes);
+                Assert.Single(avisos);
+                Assert.Equal(900091, segundo.iCertSel);
+                dsCALEF ds = C<dsCALEF>(segundo, "ds");
+                Assert.Equal("Calef Cliente", ds.TCALEF_SOLICITUD[0].CLIENTE_NOMBRE);
+                Assert.Equal(900091, ds.TCALEF_INST[0].NUMCERT);
+                Assert.False(System.IO.File.Exists(fichero));
+
+                // Answered No, the file is thrown away and the new number stays.
+                Adelante(segundo);
+                formCALEFCERT tercero = new formCALEFCERT();
+                tercero.bCertSelNuevo = true;
+                tercero.iCertSel = 900093;
+                Assert.Single(Dialogos.Responder(() => tercero.inicializa(f.Bbdd), DialogResult.No));
+                Assert.Equal(900093, tercero.iCertSel);
+                Assert.False(System.IO.File.Exists(fichero));
+                segundo.Close();
+                tercero.Dispose();
+            }
+        }
     }
 }
