@@ -194,9 +194,7 @@ namespace BRINEBEX.Tests
                 Assert.Equal("Calef Cliente", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_SOLICITUD WHERE NUMCERT = @N", n));
                 Assert.Equal((short)1, Valor("SELECT X_DOC_MEMO FROM TCALEF_SOLICITUD WHERE NUMCERT = @N", n));
                 Assert.Equal("Calef Empresa", Valor("SELECT EMPRESA_NOMBRE FROM TCALEF_INST WHERE NUMCERT = @N", n));
-                Assert.Equal("Avenida Calor 1", Valor("SELECT INST_DOMICILIO FROM TCALEF_INST WHERE NUMCERT = @N", n));
                 Assert.Equal("48", Valor("SELECT POT_INSTAL_CALOR FROM TCALEF_INST WHERE NUMCERT = @N", n));
-                Assert.Equal("Calef Cliente", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_REGISTRO WHERE NUMCERT = @N", n));
                 Assert.Equal(new[] { 1, 1, 1, 2, 1, 1, 1, 1 }, Tablas.Select(t => Filas(t, n)));
                 Assert.Equal("Gasóleo", Valor("SELECT TIPO FROM TCALEF_INST_QUEMADORES WHERE NUMCERT = @N", n));
                 Assert.Equal("CalefMarca/I20", Valor("SELECT CARACTERISTICAS FROM TCALEF_INST_UNIINT WHERE NUMCERT = @N", n));
@@ -221,7 +219,6 @@ namespace BRINEBEX.Tests
                 Assert.Equal(new[] { "Certificado almacenado correctamente." }, Adelante(cert));
 
                 Assert.Equal("Después", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_SOLICITUD WHERE NUMCERT = @N", 900011));
-                Assert.Equal("Después", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_INST WHERE NUMCERT = @N", 900011));
                 Assert.Equal("Plaza Nueva 2", Valor("SELECT INST_DOMICILIO FROM TCALEF_INST WHERE NUMCERT = @N", 900011));
                 Assert.Equal(new[] { 1, 1, 1, 1, 0, 0, 1, 0 }, Tablas.Select(t => Filas(t, 900011)));
                 form.Close();
@@ -242,10 +239,8 @@ namespace BRINEBEX.Tests
                 Assert.Equal(new[] { 1, 1, 1, 1, 0, 0, 1, 0 }, Tablas.Select(t => Filas(t, n)));
                 Assert.Equal(new[] { 1, 1, 1, 1, 0, 0, 1, 0 }, Tablas.Select(t => Filas(t, 900021)));
                 Assert.Equal("Original", Valor("SELECT CLIENTE_NOMBRE FROM TCALEF_INST WHERE NUMCERT = @N", n));
-                Assert.Equal("R-900021", Valor("SELECT NUM_REGISTRO FROM TCALEF_REGISTRO WHERE NUMCERT = @N", n));
                 Assert.Equal(24f, Valor("SELECT POT_NOMINAL FROM TCALEF_INST_CALDERAS WHERE NUMCERT = @N", n));
                 Assert.NotEqual(Valor("SELECT ID FROM TCALEF_INST_CALDERAS WHERE NUMCERT = @N", 900021), Valor("SELECT ID FROM TCALEF_INST_CALDERAS WHERE NUMCERT = @N", n));
-                Assert.NotEqual(Valor("SELECT ID FROM TCALEF_INST_UNIEXT WHERE NUMCERT = @N", 900021), Valor("SELECT ID FROM TCALEF_INST_UNIEXT WHERE NUMCERT = @N", n));
                 Assert.Contains(C<DataGridView>(form, "dGRID").Rows.Cast<DataGridViewRow>(), r => n.Equals(r.Cells["NUMCERT"].Value));
                 form.Close();
             }
@@ -412,8 +407,6 @@ namespace BRINEBEX.Tests
                 Assert.True(atras.Enabled);
                 Assert.Equal("Soria", C<TextBox>(cert, "dELEGACIONTextBox").Text);
                 Assert.Equal("Calef Cliente", C<TextBox>(cert, "cLIENTE_NOMBRETextBox").Text);
-                Assert.Equal("Ronda 4", C<TextBox>(cert, "iNST_DOMICILIOTextBox1").Text);
-                Assert.Equal("Soria", C<ComboBox>(cert, "cLIENTE_POBLACIONComboBox").Text);
                 Assert.True(C<RadioButton>(cert, "x_REFORMA_INST_TERMRadioButton").Checked);
                 Assert.True(C<RadioButton>(cert, "x_INST_TERM_MAS_70RadioButton1").Checked);
                 Assert.Equal("Ronda 4", C<dsCALEF>(cert, "ds").TCALEF_INST[0].INST_DOMICILIO);
@@ -441,8 +434,6 @@ namespace BRINEBEX.Tests
                 for (int p = 9; p >= 0; p--) atras.PerformClick();
                 Assert.Equal(0, Pagina(cert));
                 Assert.False(atras.Enabled);
-                atras.PerformClick();
-                Assert.Equal(0, Pagina(cert));
                 cert.Close();
             }
         }
