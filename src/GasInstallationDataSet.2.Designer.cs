@@ -241,6 +241,40 @@ namespace BRINEBEX {
                 this.columnEMPRESA_CATEGORIA.MaxLength = 20;
                 this.columnORGANISMO_CONTROL.MaxLength = 100;
                 this.columnNUM_CERTIFICADO.MaxLength = 10;
+                this.columnX_COMUNIDAD_VIVIENDAS.DefaultValue = ((short)(0));
+                this.columnX_PUBLIC_CONCURRENCIA.DefaultValue = ((short)(0));
+                this.columnX_AGRICOLA_GANADERO.DefaultValue = ((short)(0));
+                this.columnX_VIVIENDAS_INDIVIDUAL.DefaultValue = ((short)(0));
+                this.columnX_INDUSTRIAL.DefaultValue = ((short)(0));
+                this.columnX_OTROS.DefaultValue = ((short)(0));
+                this.columnX_GAS_NATURAL.DefaultValue = ((short)(0));
+                this.columnX_GPL.DefaultValue = ((short)(0));
+                this.columnX_TIPO_GAS_OTROS.DefaultValue = ((short)(0));
+                this.columnX_RED_DISTRIB_CANAL.DefaultValue = ((short)(0));
+                this.columnX_DEP_FIJO_GPL.DefaultValue = ((short)(0));
+                this.columnX_DEP_FIJO_GPL_AEREO.DefaultValue = ((short)(0));
+                this.columnX_DEP_FIJO_GPL_ENTERRADO.DefaultValue = ((short)(0));
+                this.columnX_DEP_FIJO_GPL_AZOTEA.DefaultValue = ((short)(0));
+                this.columnX_DEP_FIJO_GPL_PATIO.DefaultValue = ((short)(0));
+                this.columnX_ENV_MOVIL_GPL.DefaultValue = ((short)(0));
+                this.columnX_ENV_MOVIL_GPL_INTERIOR.DefaultValue = ((short)(0));
+                this.columnX_ENV_MOVIL_GPL_EXTERIOR.DefaultValue = ((short)(0));
+                this.columnX_CENTRO_ALM_ENVASES_GPL.DefaultValue = ((short)(0));
+                this.columnX_ALM_CENTRO_COM.DefaultValue = ((short)(0));
+                this.columnX_PLANO_DESC_DETALLE_INST.DefaultValue = ((short)(0));
+                this.columnX_ESTACION_SERVICIO.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_GPL.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_GNC.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_AEREO.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_ENTERRADO.DefaultValue = ((short)(0));
+                this.columnX_PLANTA_GNL.DefaultValue = ((short)(0));
+                this.columnX_ACOMETIDA_INDIV.DefaultValue = ((short)(0));
+                this.columnX_ACOMETIDA_COLECT.DefaultValue = ((short)(0));
+                this.columnX_INST_RECEP_NUM.DefaultValue = ((short)(0));
+                this.columnX_CALDERAS_SI.DefaultValue = ((short)(0));
+                this.columnX_CALDERAS_NO.DefaultValue = ((short)(0));
+                this.columnX_CONTADORES_CENTR.DefaultValue = ((short)(0));
+                this.columnX_CONTADORES_NO_CENTR.DefaultValue = ((short)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

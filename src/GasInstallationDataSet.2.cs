@@ -442,6 +442,14 @@ namespace BRINEBEX {
                 this.columnCLIENTE_TFNO.MaxLength = 20;
                 this.columnINSTALACION_EMPLAZAMIENTO.MaxLength = 50;
                 this.columnNUM_REGISTRO.MaxLength = 20;
+                this.columnX_NUEVA_INST.DefaultValue = ((short)(0));
+                this.columnX_MODIF_AMPL.DefaultValue = ((short)(0));
+                this.columnX_ICG02.DefaultValue = ((short)(0));
+                this.columnX_ICG03_PROY.DefaultValue = ((short)(0));
+                this.columnX_ICG03_SIN_PROY.DefaultValue = ((short)(0));
+                this.columnX_ICG04.DefaultValue = ((short)(0));
+                this.columnX_ICG05.DefaultValue = ((short)(0));
+                this.columnX_ICG07.DefaultValue = ((short)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -522,6 +522,30 @@ namespace BRINEBEX {
                 this.columnINST_CODPOSTAL.MaxLength = 5;
                 this.columnINST_POBLACION.MaxLength = 100;
                 this.columnFIRMA_LOCALIDAD.MaxLength = 100;
+                this.columnX_NUEVA.DefaultValue = ((short)(0));
+                this.columnX_MODIFICACION.DefaultValue = ((short)(0));
+                this.columnX_ICG02.DefaultValue = ((short)(0));
+                this.columnX_ICG03_PROY.DefaultValue = ((short)(0));
+                this.columnX_ICG03_SIN_PROY.DefaultValue = ((short)(0));
+                this.columnX_ICG04.DefaultValue = ((short)(0));
+                this.columnX_ICG05.DefaultValue = ((short)(0));
+                this.columnX_ICG07.DefaultValue = ((short)(0));
+                this.columnX_CARP_GAS_COMB.DefaultValue = ((short)(0));
+                this.columnX_PROYECTO.DefaultValue = ((short)(0));
+                this.columnX_MEMORIA.DefaultValue = ((short)(0));
+                this.columnX_CERT_DIR_OBRA.DefaultValue = ((short)(0));
+                this.columnX_CERT_INST_RECEP_INDIV.DefaultValue = ((short)(0));
+                this.columnX_CERT_INST_RECEP_COMUN.DefaultValue = ((short)(0));
+                this.columnX_CERT_INST_RECEP_ACOM.DefaultValue = ((short)(0));
+                this.columnX_CERT_ALM_GLP.DefaultValue = ((short)(0));
+                this.columnX_CERT_EST_SERV.DefaultValue = ((short)(0));
+                this.columnX_CERT_EJEC_CHIM.DefaultValue = ((short)(0));
+                this.columnX_CERT_AZOTEA.DefaultValue = ((short)(0));
+                this.columnX_CERT_INSPEC_INIC_OCA.DefaultValue = ((short)(0));
+                this.columnX_CERT_PRU_PREV.DefaultValue = ((short)(0));
+                this.columnX_CONT_MANT.DefaultValue = ((short)(0));
+                this.columnX_LIBRO_MANT.DefaultValue = ((short)(0));
+                this.columnX_AUTOLIQ_TASA.DefaultValue = ((short)(0));
             }
             
             /// <summary>

@@ -985,6 +985,26 @@ namespace BRINEBEX {
                 this.columnFIRMA_LOCALIDAD.MaxLength = 100;
                 this.columnFIRMA_DIRECTOR.MaxLength = 100;
                 this.columnFIRMA_COLEGIO.MaxLength = 100;
+                this.columnX_CENTRO_ALM_DIST_ENV_GPL.DefaultValue = ((short)(0));
+                this.columnX_DEP_GPL_FIJO.DefaultValue = ((short)(0));
+                this.columnX_DEP_GPL_FIJO_PROT_CATODICA.DefaultValue = ((short)(0));
+                this.columnX_DEP_GPL_FIJO_PRUEBAS_PRES.DefaultValue = ((short)(0));
+                this.columnX_DEP_GPL_FIJO_ENSAYO_ESTANQ.DefaultValue = ((short)(0));
+                this.columnX_DEP_GPL_FIJO_VERIF_LLAVES.DefaultValue = ((short)(0));
+                this.columnX_PLANTAS_GNL.DefaultValue = ((short)(0));
+                this.columnX_PLANTAS_GNL_PRUEBAS_AP.DefaultValue = ((short)(0));
+                this.columnX_PLANTAS_GNL_PRUEBA_ESTANQ.DefaultValue = ((short)(0));
+                this.columnX_PLANTAS_GNL_COMPROB_SEG.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_PROT_CAT.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_PRUEBA_PRES.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_ENSAYO_ESTANQ.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_VERIF_LLAVES_EQUIP.DefaultValue = ((short)(0));
+                this.columnX_EST_SERV_PARA_GNC_PRU.DefaultValue = ((short)(0));
+                this.columnX_IST_RECEP_UNE.DefaultValue = ((short)(0));
+                this.columnX_NO_MODIF_PROY.DefaultValue = ((short)(0));
+                this.columnX_MODIF_PRO.DefaultValue = ((short)(0));
+                this.columnX_ANEXAR.DefaultValue = ((short)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -822,6 +822,12 @@ namespace BRINEBEX {
                 this.columnFIRMA_LOCALIDAD.MaxLength = 100;
                 this.columnTIPO_ACOMETIDA.MaxLength = 20;
                 this.columnDELEGACION.MaxLength = 50;
+                this.columnX_ACOMPANA_CROQUIS.DefaultValue = ((short)(0));
+                this.columnX_APARATOS.DefaultValue = ((short)(0));
+                this.columnX_USO_DOMESTICO_IND.DefaultValue = ((short)(0));
+                this.columnX_USO_DOMESTICO_COLEC.DefaultValue = ((short)(0));
+                this.columnX_USO_COMERCIAL.DefaultValue = ((short)(0));
+                this.columnX_USO_INDUSTRIAL.DefaultValue = ((short)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

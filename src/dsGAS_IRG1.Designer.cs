@@ -760,6 +760,11 @@ namespace BRINEBEX {
                 this.columnFIRMA_LOCALIDAD.MaxLength = 100;
                 this.columnTIPO_ACOMETIDA.MaxLength = 20;
                 this.columnDELEGACION.MaxLength = 50;
+                this.columnX_TRAZADO_AEREO.DefaultValue = ((short)(0));
+                this.columnX_TRAZADO_ENTERRADO.DefaultValue = ((short)(0));
+                this.columnX_ACOMPANA_CROQUIS.DefaultValue = ((short)(0));
+                this.columnX_ACOMPANA_PLANO.DefaultValue = ((short)(0));
+                this.columnX_ACOMPANA_SERVIDUMBRE.DefaultValue = ((short)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -724,6 +724,8 @@ namespace BRINEBEX {
                 this.columnOTROS.MaxLength = 100;
                 this.columnTIPO_ACOMETIDA.MaxLength = 20;
                 this.columnDELEGACION.MaxLength = 50;
+                this.columnX_ACOMPANA_CROQUIS.DefaultValue = ((short)(0));
+                this.columnX_OTROS.DefaultValue = ((short)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -641,6 +641,8 @@ namespace BRINEBEX {
                 this.columnFIRMA_LOCALIDAD.MaxLength = 100;
                 this.columnFIRMA_CLIENTE.MaxLength = 100;
                 this.columnDELEGACION.MaxLength = 50;
+                this.columnX_UNE_60670.DefaultValue = ((short)(0));
+                this.columnX_UNE_60620.DefaultValue = ((short)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

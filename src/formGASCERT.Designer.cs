@@ -639,7 +639,7 @@ namespace BRINEBEX
             // 
             // dELEGACIONComboBox
             // 
-            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "DELEGACION", true));
+            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONComboBox.Location = new System.Drawing.Point(170, 20);
             this.dELEGACIONComboBox.Name = "dELEGACIONComboBox";
             this.dELEGACIONComboBox.Size = new System.Drawing.Size(195, 20);
@@ -660,7 +660,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_NOMBREcomboBox
             // 
-            this.cLIENTE_NOMBREcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBREcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBREcomboBox.Location = new System.Drawing.Point(535, 20);
             this.cLIENTE_NOMBREcomboBox.Name = "cLIENTE_NOMBREcomboBox";
             this.cLIENTE_NOMBREcomboBox.Size = new System.Drawing.Size(195, 20);
@@ -680,7 +680,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_DNITextBox
             // 
-            this.cLIENTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DNI", true));
+            this.cLIENTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DNITextBox.Location = new System.Drawing.Point(170, 46);
             this.cLIENTE_DNITextBox.Name = "cLIENTE_DNITextBox";
             this.cLIENTE_DNITextBox.Size = new System.Drawing.Size(195, 20);
@@ -698,7 +698,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_DOMICILIOTextBox
             // 
-            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DOMICILIO", true));
+            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DOMICILIOTextBox.Location = new System.Drawing.Point(535, 46);
             this.cLIENTE_DOMICILIOTextBox.Name = "cLIENTE_DOMICILIOTextBox";
             this.cLIENTE_DOMICILIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -716,7 +716,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_CODPOSTALTextBox
             // 
-            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_CODPOSTAL", true));
+            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CODPOSTALTextBox.Location = new System.Drawing.Point(170, 72);
             this.cLIENTE_CODPOSTALTextBox.Name = "cLIENTE_CODPOSTALTextBox";
             this.cLIENTE_CODPOSTALTextBox.Size = new System.Drawing.Size(195, 20);
@@ -734,7 +734,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_POBLACIONTextBox
             // 
-            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_POBLACION", true));
+            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_POBLACIONTextBox.Location = new System.Drawing.Point(535, 72);
             this.cLIENTE_POBLACIONTextBox.Name = "cLIENTE_POBLACIONTextBox";
             this.cLIENTE_POBLACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -752,7 +752,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_TLFTextBox
             // 
-            this.cLIENTE_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_TLF", true));
+            this.cLIENTE_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_TLFTextBox.Location = new System.Drawing.Point(170, 98);
             this.cLIENTE_TLFTextBox.Name = "cLIENTE_TLFTextBox";
             this.cLIENTE_TLFTextBox.Size = new System.Drawing.Size(195, 20);
@@ -770,7 +770,7 @@ namespace BRINEBEX
             // 
             // rEPRESENTANTETextBox
             // 
-            this.rEPRESENTANTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE", true));
+            this.rEPRESENTANTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEPRESENTANTETextBox.Location = new System.Drawing.Point(535, 98);
             this.rEPRESENTANTETextBox.Name = "rEPRESENTANTETextBox";
             this.rEPRESENTANTETextBox.Size = new System.Drawing.Size(195, 20);
@@ -788,7 +788,7 @@ namespace BRINEBEX
             // 
             // rEPRESENTANTE_DNITextBox
             // 
-            this.rEPRESENTANTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE_DNI", true));
+            this.rEPRESENTANTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEPRESENTANTE_DNITextBox.Location = new System.Drawing.Point(170, 124);
             this.rEPRESENTANTE_DNITextBox.Name = "rEPRESENTANTE_DNITextBox";
             this.rEPRESENTANTE_DNITextBox.Size = new System.Drawing.Size(195, 20);
@@ -806,7 +806,7 @@ namespace BRINEBEX
             // 
             // nOTIF_DOMICILIOTextBox
             // 
-            this.nOTIF_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_DOMICILIO", true));
+            this.nOTIF_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_DOMICILIOTextBox.Location = new System.Drawing.Point(535, 124);
             this.nOTIF_DOMICILIOTextBox.Name = "nOTIF_DOMICILIOTextBox";
             this.nOTIF_DOMICILIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -824,7 +824,7 @@ namespace BRINEBEX
             // 
             // nOTIF_CODPOSTALTextBox
             // 
-            this.nOTIF_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_CODPOSTAL", true));
+            this.nOTIF_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_CODPOSTALTextBox.Location = new System.Drawing.Point(170, 150);
             this.nOTIF_CODPOSTALTextBox.Name = "nOTIF_CODPOSTALTextBox";
             this.nOTIF_CODPOSTALTextBox.Size = new System.Drawing.Size(195, 20);
@@ -842,7 +842,7 @@ namespace BRINEBEX
             // 
             // nOTIF_POBLACIONTextBox
             // 
-            this.nOTIF_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_POBLACION", true));
+            this.nOTIF_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_POBLACIONTextBox.Location = new System.Drawing.Point(535, 150);
             this.nOTIF_POBLACIONTextBox.Name = "nOTIF_POBLACIONTextBox";
             this.nOTIF_POBLACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -860,7 +860,7 @@ namespace BRINEBEX
             // 
             // iNST_DOMICILIOTextBox
             // 
-            this.iNST_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_DOMICILIO", true));
+            this.iNST_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_DOMICILIOTextBox.Location = new System.Drawing.Point(170, 176);
             this.iNST_DOMICILIOTextBox.Name = "iNST_DOMICILIOTextBox";
             this.iNST_DOMICILIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -878,7 +878,7 @@ namespace BRINEBEX
             // 
             // iNST_CODPOSTALTextBox
             // 
-            this.iNST_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_CODPOSTAL", true));
+            this.iNST_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_CODPOSTALTextBox.Location = new System.Drawing.Point(535, 176);
             this.iNST_CODPOSTALTextBox.Name = "iNST_CODPOSTALTextBox";
             this.iNST_CODPOSTALTextBox.Size = new System.Drawing.Size(195, 20);
@@ -896,7 +896,7 @@ namespace BRINEBEX
             // 
             // iNST_POBLACIONTextBox
             // 
-            this.iNST_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_POBLACION", true));
+            this.iNST_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_POBLACIONTextBox.Location = new System.Drawing.Point(170, 202);
             this.iNST_POBLACIONTextBox.Name = "iNST_POBLACIONTextBox";
             this.iNST_POBLACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -916,7 +916,7 @@ namespace BRINEBEX
             // x_NUEVAradioButton
             // 
             this.x_NUEVAradioButton.AutoSize = true;
-            this.x_NUEVAradioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_NUEVA", true));
+            this.x_NUEVAradioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_NUEVAradioButton.Location = new System.Drawing.Point(10, 20);
             this.x_NUEVAradioButton.Name = "x_NUEVAradioButton";
             this.x_NUEVAradioButton.TabIndex = 0;
@@ -929,7 +929,7 @@ namespace BRINEBEX
             // x_MODIFICACIONradioButton
             // 
             this.x_MODIFICACIONradioButton.AutoSize = true;
-            this.x_MODIFICACIONradioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MODIFICACION", true));
+            this.x_MODIFICACIONradioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_MODIFICACIONradioButton.Location = new System.Drawing.Point(375, 20);
             this.x_MODIFICACIONradioButton.Name = "x_MODIFICACIONradioButton";
             this.x_MODIFICACIONradioButton.TabIndex = 1;
@@ -996,7 +996,7 @@ namespace BRINEBEX
             // x_ICG02RadioButton
             // 
             this.x_ICG02RadioButton.AutoSize = true;
-            this.x_ICG02RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG02", true));
+            this.x_ICG02RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG02", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG02RadioButton.Location = new System.Drawing.Point(0, 0);
             this.x_ICG02RadioButton.Name = "x_ICG02RadioButton";
             this.x_ICG02RadioButton.TabIndex = 0;
@@ -1009,7 +1009,7 @@ namespace BRINEBEX
             // x_ICG03_PROYRadioButton
             // 
             this.x_ICG03_PROYRadioButton.AutoSize = true;
-            this.x_ICG03_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG03_PROY", true));
+            this.x_ICG03_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG03_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG03_PROYRadioButton.Location = new System.Drawing.Point(365, 0);
             this.x_ICG03_PROYRadioButton.Name = "x_ICG03_PROYRadioButton";
             this.x_ICG03_PROYRadioButton.TabIndex = 1;
@@ -1022,7 +1022,7 @@ namespace BRINEBEX
             // x_ICG03_SIN_PROYRadioButton
             // 
             this.x_ICG03_SIN_PROYRadioButton.AutoSize = true;
-            this.x_ICG03_SIN_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG03_SIN_PROY", true));
+            this.x_ICG03_SIN_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG03_SIN_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG03_SIN_PROYRadioButton.Location = new System.Drawing.Point(0, 26);
             this.x_ICG03_SIN_PROYRadioButton.Name = "x_ICG03_SIN_PROYRadioButton";
             this.x_ICG03_SIN_PROYRadioButton.TabIndex = 2;
@@ -1035,7 +1035,7 @@ namespace BRINEBEX
             // x_ICG04RadioButton
             // 
             this.x_ICG04RadioButton.AutoSize = true;
-            this.x_ICG04RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG04", true));
+            this.x_ICG04RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG04", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG04RadioButton.Location = new System.Drawing.Point(365, 26);
             this.x_ICG04RadioButton.Name = "x_ICG04RadioButton";
             this.x_ICG04RadioButton.TabIndex = 3;
@@ -1048,7 +1048,7 @@ namespace BRINEBEX
             // x_ICG05RadioButton
             // 
             this.x_ICG05RadioButton.AutoSize = true;
-            this.x_ICG05RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG05", true));
+            this.x_ICG05RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG05", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG05RadioButton.Location = new System.Drawing.Point(0, 52);
             this.x_ICG05RadioButton.Name = "x_ICG05RadioButton";
             this.x_ICG05RadioButton.TabIndex = 4;
@@ -1061,7 +1061,7 @@ namespace BRINEBEX
             // x_ICG07RadioButton
             // 
             this.x_ICG07RadioButton.AutoSize = true;
-            this.x_ICG07RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG07", true));
+            this.x_ICG07RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_ICG07", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG07RadioButton.Location = new System.Drawing.Point(365, 52);
             this.x_ICG07RadioButton.Name = "x_ICG07RadioButton";
             this.x_ICG07RadioButton.TabIndex = 5;
@@ -1082,7 +1082,7 @@ namespace BRINEBEX
             // x_CARP_GAS_COMBCheckBox
             // 
             this.x_CARP_GAS_COMBCheckBox.AutoSize = true;
-            this.x_CARP_GAS_COMBCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CARP_GAS_COMB", true));
+            this.x_CARP_GAS_COMBCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CARP_GAS_COMB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CARP_GAS_COMBCheckBox.Location = new System.Drawing.Point(10, 124);
             this.x_CARP_GAS_COMBCheckBox.Name = "x_CARP_GAS_COMBCheckBox";
             this.x_CARP_GAS_COMBCheckBox.TabIndex = 2;
@@ -1093,7 +1093,7 @@ namespace BRINEBEX
             // x_PROYECTOCheckBox
             // 
             this.x_PROYECTOCheckBox.AutoSize = true;
-            this.x_PROYECTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PROYECTO", true));
+            this.x_PROYECTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PROYECTOCheckBox.Location = new System.Drawing.Point(375, 124);
             this.x_PROYECTOCheckBox.Name = "x_PROYECTOCheckBox";
             this.x_PROYECTOCheckBox.TabIndex = 3;
@@ -1104,7 +1104,7 @@ namespace BRINEBEX
             // x_MEMORIACheckBox
             // 
             this.x_MEMORIACheckBox.AutoSize = true;
-            this.x_MEMORIACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMORIA", true));
+            this.x_MEMORIACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_MEMORIACheckBox.Location = new System.Drawing.Point(10, 150);
             this.x_MEMORIACheckBox.Name = "x_MEMORIACheckBox";
             this.x_MEMORIACheckBox.TabIndex = 4;
@@ -1115,7 +1115,7 @@ namespace BRINEBEX
             // x_CERT_DIR_OBRACheckBox
             // 
             this.x_CERT_DIR_OBRACheckBox.AutoSize = true;
-            this.x_CERT_DIR_OBRACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_DIR_OBRA", true));
+            this.x_CERT_DIR_OBRACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_DIR_OBRA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_DIR_OBRACheckBox.Location = new System.Drawing.Point(375, 150);
             this.x_CERT_DIR_OBRACheckBox.Name = "x_CERT_DIR_OBRACheckBox";
             this.x_CERT_DIR_OBRACheckBox.TabIndex = 5;
@@ -1126,7 +1126,7 @@ namespace BRINEBEX
             // x_CERT_INST_RECEP_INDIVCheckBox
             // 
             this.x_CERT_INST_RECEP_INDIVCheckBox.AutoSize = true;
-            this.x_CERT_INST_RECEP_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST_RECEP_INDIV", true));
+            this.x_CERT_INST_RECEP_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST_RECEP_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_INST_RECEP_INDIVCheckBox.Location = new System.Drawing.Point(10, 176);
             this.x_CERT_INST_RECEP_INDIVCheckBox.Name = "x_CERT_INST_RECEP_INDIVCheckBox";
             this.x_CERT_INST_RECEP_INDIVCheckBox.TabIndex = 6;
@@ -1137,7 +1137,7 @@ namespace BRINEBEX
             // x_CERT_INST_RECEP_COMUNCheckBox
             // 
             this.x_CERT_INST_RECEP_COMUNCheckBox.AutoSize = true;
-            this.x_CERT_INST_RECEP_COMUNCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST_RECEP_COMUN", true));
+            this.x_CERT_INST_RECEP_COMUNCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST_RECEP_COMUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_INST_RECEP_COMUNCheckBox.Location = new System.Drawing.Point(375, 176);
             this.x_CERT_INST_RECEP_COMUNCheckBox.Name = "x_CERT_INST_RECEP_COMUNCheckBox";
             this.x_CERT_INST_RECEP_COMUNCheckBox.TabIndex = 7;
@@ -1148,7 +1148,7 @@ namespace BRINEBEX
             // x_CERT_INST_RECEP_ACOMCheckBox
             // 
             this.x_CERT_INST_RECEP_ACOMCheckBox.AutoSize = true;
-            this.x_CERT_INST_RECEP_ACOMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST_RECEP_ACOM", true));
+            this.x_CERT_INST_RECEP_ACOMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST_RECEP_ACOM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_INST_RECEP_ACOMCheckBox.Location = new System.Drawing.Point(10, 202);
             this.x_CERT_INST_RECEP_ACOMCheckBox.Name = "x_CERT_INST_RECEP_ACOMCheckBox";
             this.x_CERT_INST_RECEP_ACOMCheckBox.TabIndex = 8;
@@ -1159,7 +1159,7 @@ namespace BRINEBEX
             // x_CERT_ALM_GLPCheckBox
             // 
             this.x_CERT_ALM_GLPCheckBox.AutoSize = true;
-            this.x_CERT_ALM_GLPCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_ALM_GLP", true));
+            this.x_CERT_ALM_GLPCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_ALM_GLP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_ALM_GLPCheckBox.Location = new System.Drawing.Point(375, 202);
             this.x_CERT_ALM_GLPCheckBox.Name = "x_CERT_ALM_GLPCheckBox";
             this.x_CERT_ALM_GLPCheckBox.TabIndex = 9;
@@ -1170,7 +1170,7 @@ namespace BRINEBEX
             // x_CERT_EST_SERVCheckBox
             // 
             this.x_CERT_EST_SERVCheckBox.AutoSize = true;
-            this.x_CERT_EST_SERVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_EST_SERV", true));
+            this.x_CERT_EST_SERVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_EST_SERV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_EST_SERVCheckBox.Location = new System.Drawing.Point(10, 228);
             this.x_CERT_EST_SERVCheckBox.Name = "x_CERT_EST_SERVCheckBox";
             this.x_CERT_EST_SERVCheckBox.TabIndex = 10;
@@ -1181,7 +1181,7 @@ namespace BRINEBEX
             // x_CERT_EJEC_CHIMCheckBox
             // 
             this.x_CERT_EJEC_CHIMCheckBox.AutoSize = true;
-            this.x_CERT_EJEC_CHIMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_EJEC_CHIM", true));
+            this.x_CERT_EJEC_CHIMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_EJEC_CHIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_EJEC_CHIMCheckBox.Location = new System.Drawing.Point(375, 228);
             this.x_CERT_EJEC_CHIMCheckBox.Name = "x_CERT_EJEC_CHIMCheckBox";
             this.x_CERT_EJEC_CHIMCheckBox.TabIndex = 11;
@@ -1192,7 +1192,7 @@ namespace BRINEBEX
             // x_CERT_AZOTEACheckBox
             // 
             this.x_CERT_AZOTEACheckBox.AutoSize = true;
-            this.x_CERT_AZOTEACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_AZOTEA", true));
+            this.x_CERT_AZOTEACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_AZOTEA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_AZOTEACheckBox.Location = new System.Drawing.Point(10, 254);
             this.x_CERT_AZOTEACheckBox.Name = "x_CERT_AZOTEACheckBox";
             this.x_CERT_AZOTEACheckBox.TabIndex = 12;
@@ -1203,7 +1203,7 @@ namespace BRINEBEX
             // x_CERT_INSPEC_INIC_OCACheckBox
             // 
             this.x_CERT_INSPEC_INIC_OCACheckBox.AutoSize = true;
-            this.x_CERT_INSPEC_INIC_OCACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INSPEC_INIC_OCA", true));
+            this.x_CERT_INSPEC_INIC_OCACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INSPEC_INIC_OCA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_INSPEC_INIC_OCACheckBox.Location = new System.Drawing.Point(375, 254);
             this.x_CERT_INSPEC_INIC_OCACheckBox.Name = "x_CERT_INSPEC_INIC_OCACheckBox";
             this.x_CERT_INSPEC_INIC_OCACheckBox.TabIndex = 13;
@@ -1214,7 +1214,7 @@ namespace BRINEBEX
             // x_CERT_PRU_PREVCheckBox
             // 
             this.x_CERT_PRU_PREVCheckBox.AutoSize = true;
-            this.x_CERT_PRU_PREVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_PRU_PREV", true));
+            this.x_CERT_PRU_PREVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_PRU_PREV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CERT_PRU_PREVCheckBox.Location = new System.Drawing.Point(10, 280);
             this.x_CERT_PRU_PREVCheckBox.Name = "x_CERT_PRU_PREVCheckBox";
             this.x_CERT_PRU_PREVCheckBox.TabIndex = 14;
@@ -1225,7 +1225,7 @@ namespace BRINEBEX
             // x_CONT_MANTCheckBox
             // 
             this.x_CONT_MANTCheckBox.AutoSize = true;
-            this.x_CONT_MANTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CONT_MANT", true));
+            this.x_CONT_MANTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CONT_MANT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONT_MANTCheckBox.Location = new System.Drawing.Point(375, 280);
             this.x_CONT_MANTCheckBox.Name = "x_CONT_MANTCheckBox";
             this.x_CONT_MANTCheckBox.TabIndex = 15;
@@ -1236,7 +1236,7 @@ namespace BRINEBEX
             // x_LIBRO_MANTCheckBox
             // 
             this.x_LIBRO_MANTCheckBox.AutoSize = true;
-            this.x_LIBRO_MANTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_LIBRO_MANT", true));
+            this.x_LIBRO_MANTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_LIBRO_MANT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_LIBRO_MANTCheckBox.Location = new System.Drawing.Point(10, 306);
             this.x_LIBRO_MANTCheckBox.Name = "x_LIBRO_MANTCheckBox";
             this.x_LIBRO_MANTCheckBox.TabIndex = 16;
@@ -1247,7 +1247,7 @@ namespace BRINEBEX
             // x_AUTOLIQ_TASACheckBox
             // 
             this.x_AUTOLIQ_TASACheckBox.AutoSize = true;
-            this.x_AUTOLIQ_TASACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_AUTOLIQ_TASA", true));
+            this.x_AUTOLIQ_TASACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_AUTOLIQ_TASA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_AUTOLIQ_TASACheckBox.Location = new System.Drawing.Point(375, 306);
             this.x_AUTOLIQ_TASACheckBox.Name = "x_AUTOLIQ_TASACheckBox";
             this.x_AUTOLIQ_TASACheckBox.TabIndex = 17;
@@ -1277,7 +1277,7 @@ namespace BRINEBEX
             // 
             // fIRMA_LOCALIDADcomboBox
             // 
-            this.fIRMA_LOCALIDADcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADcomboBox.Location = new System.Drawing.Point(170, 20);
             this.fIRMA_LOCALIDADcomboBox.Name = "fIRMA_LOCALIDADcomboBox";
             this.fIRMA_LOCALIDADcomboBox.Size = new System.Drawing.Size(195, 20);
@@ -1382,7 +1382,7 @@ namespace BRINEBEX
             // 
             // dELEGACIONTextBox
             // 
-            this.dELEGACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "DELEGACION", true));
+            this.dELEGACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONTextBox.Location = new System.Drawing.Point(170, 20);
             this.dELEGACIONTextBox.Name = "dELEGACIONTextBox";
             this.dELEGACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1400,7 +1400,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_NOMBRETextBox
             // 
-            this.cLIENTE_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBRETextBox.Location = new System.Drawing.Point(535, 20);
             this.cLIENTE_NOMBRETextBox.Name = "cLIENTE_NOMBRETextBox";
             this.cLIENTE_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -1418,7 +1418,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_CIFtextBox
             // 
-            this.cLIENTE_CIFtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_CIF", true));
+            this.cLIENTE_CIFtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_CIF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CIFtextBox.Location = new System.Drawing.Point(170, 46);
             this.cLIENTE_CIFtextBox.Name = "cLIENTE_CIFtextBox";
             this.cLIENTE_CIFtextBox.Size = new System.Drawing.Size(195, 20);
@@ -1436,7 +1436,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_DOMICILIOtextBox1
             // 
-            this.cLIENTE_DOMICILIOtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_DOMICILIO", true));
+            this.cLIENTE_DOMICILIOtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DOMICILIOtextBox1.Location = new System.Drawing.Point(535, 46);
             this.cLIENTE_DOMICILIOtextBox1.Name = "cLIENTE_DOMICILIOtextBox1";
             this.cLIENTE_DOMICILIOtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -1454,7 +1454,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_CODPOSTALtextBox1
             // 
-            this.cLIENTE_CODPOSTALtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_CODPOSTAL", true));
+            this.cLIENTE_CODPOSTALtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CODPOSTALtextBox1.Location = new System.Drawing.Point(170, 72);
             this.cLIENTE_CODPOSTALtextBox1.Name = "cLIENTE_CODPOSTALtextBox1";
             this.cLIENTE_CODPOSTALtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -1472,7 +1472,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_POBLACIONtextBox1
             // 
-            this.cLIENTE_POBLACIONtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_POBLACION", true));
+            this.cLIENTE_POBLACIONtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_POBLACIONtextBox1.Location = new System.Drawing.Point(535, 72);
             this.cLIENTE_POBLACIONtextBox1.Name = "cLIENTE_POBLACIONtextBox1";
             this.cLIENTE_POBLACIONtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -1490,7 +1490,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_TFNOtextBox
             // 
-            this.cLIENTE_TFNOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_TFNO", true));
+            this.cLIENTE_TFNOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_TFNO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_TFNOtextBox.Location = new System.Drawing.Point(170, 98);
             this.cLIENTE_TFNOtextBox.Name = "cLIENTE_TFNOtextBox";
             this.cLIENTE_TFNOtextBox.Size = new System.Drawing.Size(195, 20);
@@ -1508,7 +1508,7 @@ namespace BRINEBEX
             // 
             // iNSTALACION_EMPLAZAMIENTOtextBox
             // 
-            this.iNSTALACION_EMPLAZAMIENTOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "INSTALACION_EMPLAZAMIENTO", true));
+            this.iNSTALACION_EMPLAZAMIENTOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "INSTALACION_EMPLAZAMIENTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALACION_EMPLAZAMIENTOtextBox.Location = new System.Drawing.Point(535, 98);
             this.iNSTALACION_EMPLAZAMIENTOtextBox.Name = "iNSTALACION_EMPLAZAMIENTOtextBox";
             this.iNSTALACION_EMPLAZAMIENTOtextBox.Size = new System.Drawing.Size(195, 20);
@@ -1528,7 +1528,7 @@ namespace BRINEBEX
             // x_NUEVA_INSTradioButton1
             // 
             this.x_NUEVA_INSTradioButton1.AutoSize = true;
-            this.x_NUEVA_INSTradioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_NUEVA_INST", true));
+            this.x_NUEVA_INSTradioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_NUEVA_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_NUEVA_INSTradioButton1.Location = new System.Drawing.Point(10, 20);
             this.x_NUEVA_INSTradioButton1.Name = "x_NUEVA_INSTradioButton1";
             this.x_NUEVA_INSTradioButton1.TabIndex = 0;
@@ -1541,7 +1541,7 @@ namespace BRINEBEX
             // x_MODIF_AMPLradioButton
             // 
             this.x_MODIF_AMPLradioButton.AutoSize = true;
-            this.x_MODIF_AMPLradioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_MODIF_AMPL", true));
+            this.x_MODIF_AMPLradioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_MODIF_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_MODIF_AMPLradioButton.Location = new System.Drawing.Point(375, 20);
             this.x_MODIF_AMPLradioButton.Name = "x_MODIF_AMPLradioButton";
             this.x_MODIF_AMPLradioButton.TabIndex = 1;
@@ -1564,7 +1564,7 @@ namespace BRINEBEX
             // x_ICG02radioButton1
             // 
             this.x_ICG02radioButton1.AutoSize = true;
-            this.x_ICG02radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG02", true));
+            this.x_ICG02radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG02", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG02radioButton1.Location = new System.Drawing.Point(10, 20);
             this.x_ICG02radioButton1.Name = "x_ICG02radioButton1";
             this.x_ICG02radioButton1.TabIndex = 0;
@@ -1577,7 +1577,7 @@ namespace BRINEBEX
             // x_ICG03_PROYradioButton1
             // 
             this.x_ICG03_PROYradioButton1.AutoSize = true;
-            this.x_ICG03_PROYradioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG03_PROY", true));
+            this.x_ICG03_PROYradioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG03_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG03_PROYradioButton1.Location = new System.Drawing.Point(375, 20);
             this.x_ICG03_PROYradioButton1.Name = "x_ICG03_PROYradioButton1";
             this.x_ICG03_PROYradioButton1.TabIndex = 1;
@@ -1590,7 +1590,7 @@ namespace BRINEBEX
             // x_ICG03_SIN_PROYradioButton1
             // 
             this.x_ICG03_SIN_PROYradioButton1.AutoSize = true;
-            this.x_ICG03_SIN_PROYradioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG03_SIN_PROY", true));
+            this.x_ICG03_SIN_PROYradioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG03_SIN_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG03_SIN_PROYradioButton1.Location = new System.Drawing.Point(10, 46);
             this.x_ICG03_SIN_PROYradioButton1.Name = "x_ICG03_SIN_PROYradioButton1";
             this.x_ICG03_SIN_PROYradioButton1.TabIndex = 2;
@@ -1603,7 +1603,7 @@ namespace BRINEBEX
             // x_ICG04radioButton1
             // 
             this.x_ICG04radioButton1.AutoSize = true;
-            this.x_ICG04radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG04", true));
+            this.x_ICG04radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG04", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG04radioButton1.Location = new System.Drawing.Point(375, 46);
             this.x_ICG04radioButton1.Name = "x_ICG04radioButton1";
             this.x_ICG04radioButton1.TabIndex = 3;
@@ -1616,7 +1616,7 @@ namespace BRINEBEX
             // x_ICG05radioButton1
             // 
             this.x_ICG05radioButton1.AutoSize = true;
-            this.x_ICG05radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG05", true));
+            this.x_ICG05radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG05", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG05radioButton1.Location = new System.Drawing.Point(10, 72);
             this.x_ICG05radioButton1.Name = "x_ICG05radioButton1";
             this.x_ICG05radioButton1.TabIndex = 4;
@@ -1629,7 +1629,7 @@ namespace BRINEBEX
             // x_ICG07radioButton1
             // 
             this.x_ICG07radioButton1.AutoSize = true;
-            this.x_ICG07radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG07", true));
+            this.x_ICG07radioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceREGISTRO, "X_ICG07", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ICG07radioButton1.Location = new System.Drawing.Point(375, 72);
             this.x_ICG07radioButton1.Name = "x_ICG07radioButton1";
             this.x_ICG07radioButton1.TabIndex = 5;
@@ -1718,7 +1718,7 @@ namespace BRINEBEX
             // x_COMUNIDAD_VIVIENDASRadioButton
             // 
             this.x_COMUNIDAD_VIVIENDASRadioButton.AutoSize = true;
-            this.x_COMUNIDAD_VIVIENDASRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_COMUNIDAD_VIVIENDAS", true));
+            this.x_COMUNIDAD_VIVIENDASRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_COMUNIDAD_VIVIENDAS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_COMUNIDAD_VIVIENDASRadioButton.Location = new System.Drawing.Point(0, 0);
             this.x_COMUNIDAD_VIVIENDASRadioButton.Name = "x_COMUNIDAD_VIVIENDASRadioButton";
             this.x_COMUNIDAD_VIVIENDASRadioButton.TabIndex = 0;
@@ -1731,7 +1731,7 @@ namespace BRINEBEX
             // x_PUBLIC_CONCURRENCIARadioButton
             // 
             this.x_PUBLIC_CONCURRENCIARadioButton.AutoSize = true;
-            this.x_PUBLIC_CONCURRENCIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PUBLIC_CONCURRENCIA", true));
+            this.x_PUBLIC_CONCURRENCIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PUBLIC_CONCURRENCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PUBLIC_CONCURRENCIARadioButton.Location = new System.Drawing.Point(365, 0);
             this.x_PUBLIC_CONCURRENCIARadioButton.Name = "x_PUBLIC_CONCURRENCIARadioButton";
             this.x_PUBLIC_CONCURRENCIARadioButton.TabIndex = 1;
@@ -1744,7 +1744,7 @@ namespace BRINEBEX
             // x_AGRICOLA_GANADERORadioButton
             // 
             this.x_AGRICOLA_GANADERORadioButton.AutoSize = true;
-            this.x_AGRICOLA_GANADERORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_AGRICOLA_GANADERO", true));
+            this.x_AGRICOLA_GANADERORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_AGRICOLA_GANADERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_AGRICOLA_GANADERORadioButton.Location = new System.Drawing.Point(0, 26);
             this.x_AGRICOLA_GANADERORadioButton.Name = "x_AGRICOLA_GANADERORadioButton";
             this.x_AGRICOLA_GANADERORadioButton.TabIndex = 2;
@@ -1757,7 +1757,7 @@ namespace BRINEBEX
             // x_VIVIENDAS_INDIVIDUALRadioButton
             // 
             this.x_VIVIENDAS_INDIVIDUALRadioButton.AutoSize = true;
-            this.x_VIVIENDAS_INDIVIDUALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_VIVIENDAS_INDIVIDUAL", true));
+            this.x_VIVIENDAS_INDIVIDUALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_VIVIENDAS_INDIVIDUAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_VIVIENDAS_INDIVIDUALRadioButton.Location = new System.Drawing.Point(365, 26);
             this.x_VIVIENDAS_INDIVIDUALRadioButton.Name = "x_VIVIENDAS_INDIVIDUALRadioButton";
             this.x_VIVIENDAS_INDIVIDUALRadioButton.TabIndex = 3;
@@ -1770,7 +1770,7 @@ namespace BRINEBEX
             // x_INDUSTRIALRadioButton
             // 
             this.x_INDUSTRIALRadioButton.AutoSize = true;
-            this.x_INDUSTRIALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INDUSTRIAL", true));
+            this.x_INDUSTRIALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_INDUSTRIALRadioButton.Location = new System.Drawing.Point(0, 52);
             this.x_INDUSTRIALRadioButton.Name = "x_INDUSTRIALRadioButton";
             this.x_INDUSTRIALRadioButton.TabIndex = 4;
@@ -1783,7 +1783,7 @@ namespace BRINEBEX
             // x_OTROSRadioButton
             // 
             this.x_OTROSRadioButton.AutoSize = true;
-            this.x_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_OTROS", true));
+            this.x_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_OTROSRadioButton.Location = new System.Drawing.Point(365, 52);
             this.x_OTROSRadioButton.Name = "x_OTROSRadioButton";
             this.x_OTROSRadioButton.TabIndex = 5;
@@ -1812,7 +1812,7 @@ namespace BRINEBEX
             // 
             // oTROS_DESCTextBox
             // 
-            this.oTROS_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_DESC", true));
+            this.oTROS_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_DESC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oTROS_DESCTextBox.Location = new System.Drawing.Point(170, 98);
             this.oTROS_DESCTextBox.Name = "oTROS_DESCTextBox";
             this.oTROS_DESCTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1830,7 +1830,7 @@ namespace BRINEBEX
             // 
             // iNSTALACION_DESCTextBox
             // 
-            this.iNSTALACION_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALACION_DESC", true));
+            this.iNSTALACION_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALACION_DESC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALACION_DESCTextBox.Location = new System.Drawing.Point(535, 98);
             this.iNSTALACION_DESCTextBox.Name = "iNSTALACION_DESCTextBox";
             this.iNSTALACION_DESCTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1850,7 +1850,7 @@ namespace BRINEBEX
             // x_GAS_NATURALRadioButton
             // 
             this.x_GAS_NATURALRadioButton.AutoSize = true;
-            this.x_GAS_NATURALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GAS_NATURAL", true));
+            this.x_GAS_NATURALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GAS_NATURAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_GAS_NATURALRadioButton.Location = new System.Drawing.Point(10, 20);
             this.x_GAS_NATURALRadioButton.Name = "x_GAS_NATURALRadioButton";
             this.x_GAS_NATURALRadioButton.TabIndex = 0;
@@ -1863,7 +1863,7 @@ namespace BRINEBEX
             // x_GPLRadioButton
             // 
             this.x_GPLRadioButton.AutoSize = true;
-            this.x_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GPL", true));
+            this.x_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_GPLRadioButton.Location = new System.Drawing.Point(375, 20);
             this.x_GPLRadioButton.Name = "x_GPLRadioButton";
             this.x_GPLRadioButton.TabIndex = 1;
@@ -1876,7 +1876,7 @@ namespace BRINEBEX
             // x_TIPO_GAS_OTROSRadioButton
             // 
             this.x_TIPO_GAS_OTROSRadioButton.AutoSize = true;
-            this.x_TIPO_GAS_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_TIPO_GAS_OTROS", true));
+            this.x_TIPO_GAS_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_TIPO_GAS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_TIPO_GAS_OTROSRadioButton.Location = new System.Drawing.Point(10, 46);
             this.x_TIPO_GAS_OTROSRadioButton.Name = "x_TIPO_GAS_OTROSRadioButton";
             this.x_TIPO_GAS_OTROSRadioButton.TabIndex = 2;
@@ -1897,7 +1897,7 @@ namespace BRINEBEX
             // 
             // oTROS_TIPO_GAS_DESCTextBox
             // 
-            this.oTROS_TIPO_GAS_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_TIPO_GAS_DESC", true));
+            this.oTROS_TIPO_GAS_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_TIPO_GAS_DESC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oTROS_TIPO_GAS_DESCTextBox.Location = new System.Drawing.Point(535, 46);
             this.oTROS_TIPO_GAS_DESCTextBox.Name = "oTROS_TIPO_GAS_DESCTextBox";
             this.oTROS_TIPO_GAS_DESCTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1916,7 +1916,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_DISTR_NOMBREComboBox
             // 
-            this.eMPRESA_DISTR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_DISTR_NOMBRE", true));
+            this.eMPRESA_DISTR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_DISTR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_DISTR_NOMBREComboBox.Location = new System.Drawing.Point(170, 72);
             this.eMPRESA_DISTR_NOMBREComboBox.Name = "eMPRESA_DISTR_NOMBREComboBox";
             this.eMPRESA_DISTR_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -1937,7 +1937,7 @@ namespace BRINEBEX
             // x_RED_DISTRIB_CANALRadioButton
             // 
             this.x_RED_DISTRIB_CANALRadioButton.AutoSize = true;
-            this.x_RED_DISTRIB_CANALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_RED_DISTRIB_CANAL", true));
+            this.x_RED_DISTRIB_CANALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_RED_DISTRIB_CANAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_RED_DISTRIB_CANALRadioButton.Location = new System.Drawing.Point(0, 0);
             this.x_RED_DISTRIB_CANALRadioButton.Name = "x_RED_DISTRIB_CANALRadioButton";
             this.x_RED_DISTRIB_CANALRadioButton.TabIndex = 0;
@@ -1950,7 +1950,7 @@ namespace BRINEBEX
             // x_DEP_FIJO_GPLRadioButton
             // 
             this.x_DEP_FIJO_GPLRadioButton.AutoSize = true;
-            this.x_DEP_FIJO_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL", true));
+            this.x_DEP_FIJO_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_FIJO_GPLRadioButton.Location = new System.Drawing.Point(365, 0);
             this.x_DEP_FIJO_GPLRadioButton.Name = "x_DEP_FIJO_GPLRadioButton";
             this.x_DEP_FIJO_GPLRadioButton.TabIndex = 1;
@@ -1963,7 +1963,7 @@ namespace BRINEBEX
             // x_ENV_MOVIL_GPLRadioButton
             // 
             this.x_ENV_MOVIL_GPLRadioButton.AutoSize = true;
-            this.x_ENV_MOVIL_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ENV_MOVIL_GPL", true));
+            this.x_ENV_MOVIL_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ENV_MOVIL_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ENV_MOVIL_GPLRadioButton.Location = new System.Drawing.Point(0, 26);
             this.x_ENV_MOVIL_GPLRadioButton.Name = "x_ENV_MOVIL_GPLRadioButton";
             this.x_ENV_MOVIL_GPLRadioButton.TabIndex = 2;
@@ -1976,7 +1976,7 @@ namespace BRINEBEX
             // x_CENTRO_ALM_ENVASES_GPLRadioButton
             // 
             this.x_CENTRO_ALM_ENVASES_GPLRadioButton.AutoSize = true;
-            this.x_CENTRO_ALM_ENVASES_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CENTRO_ALM_ENVASES_GPL", true));
+            this.x_CENTRO_ALM_ENVASES_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CENTRO_ALM_ENVASES_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CENTRO_ALM_ENVASES_GPLRadioButton.Location = new System.Drawing.Point(365, 26);
             this.x_CENTRO_ALM_ENVASES_GPLRadioButton.Name = "x_CENTRO_ALM_ENVASES_GPLRadioButton";
             this.x_CENTRO_ALM_ENVASES_GPLRadioButton.TabIndex = 3;
@@ -1989,7 +1989,7 @@ namespace BRINEBEX
             // x_ESTACION_SERVICIORadioButton
             // 
             this.x_ESTACION_SERVICIORadioButton.AutoSize = true;
-            this.x_ESTACION_SERVICIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ESTACION_SERVICIO", true));
+            this.x_ESTACION_SERVICIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ESTACION_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ESTACION_SERVICIORadioButton.Location = new System.Drawing.Point(0, 52);
             this.x_ESTACION_SERVICIORadioButton.Name = "x_ESTACION_SERVICIORadioButton";
             this.x_ESTACION_SERVICIORadioButton.TabIndex = 4;
@@ -2002,7 +2002,7 @@ namespace BRINEBEX
             // x_PLANTA_GNLRadioButton
             // 
             this.x_PLANTA_GNLRadioButton.AutoSize = true;
-            this.x_PLANTA_GNLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PLANTA_GNL", true));
+            this.x_PLANTA_GNLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PLANTA_GNL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PLANTA_GNLRadioButton.Location = new System.Drawing.Point(365, 52);
             this.x_PLANTA_GNLRadioButton.Name = "x_PLANTA_GNLRadioButton";
             this.x_PLANTA_GNLRadioButton.TabIndex = 5;
@@ -2031,7 +2031,7 @@ namespace BRINEBEX
             // 
             // pRESION_MAXIMATextBox
             // 
-            this.pRESION_MAXIMATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PRESION_MAXIMA", true));
+            this.pRESION_MAXIMATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PRESION_MAXIMA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pRESION_MAXIMATextBox.Location = new System.Drawing.Point(170, 98);
             this.pRESION_MAXIMATextBox.Name = "pRESION_MAXIMATextBox";
             this.pRESION_MAXIMATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2049,7 +2049,7 @@ namespace BRINEBEX
             // 
             // nUM_DEP_FIJO_GPLTextBox
             // 
-            this.nUM_DEP_FIJO_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_DEP_FIJO_GPL", true));
+            this.nUM_DEP_FIJO_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_DEP_FIJO_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_DEP_FIJO_GPLTextBox.Location = new System.Drawing.Point(535, 98);
             this.nUM_DEP_FIJO_GPLTextBox.Name = "nUM_DEP_FIJO_GPLTextBox";
             this.nUM_DEP_FIJO_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2067,7 +2067,7 @@ namespace BRINEBEX
             // 
             // vOL_TOTAL_DEP_FIJO_GPLTextBox
             // 
-            this.vOL_TOTAL_DEP_FIJO_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "VOL_TOTAL_DEP_FIJO_GPL", true));
+            this.vOL_TOTAL_DEP_FIJO_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "VOL_TOTAL_DEP_FIJO_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.vOL_TOTAL_DEP_FIJO_GPLTextBox.Location = new System.Drawing.Point(170, 124);
             this.vOL_TOTAL_DEP_FIJO_GPLTextBox.Name = "vOL_TOTAL_DEP_FIJO_GPLTextBox";
             this.vOL_TOTAL_DEP_FIJO_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2077,7 +2077,7 @@ namespace BRINEBEX
             // x_DEP_FIJO_GPL_AEREOCheckBox
             // 
             this.x_DEP_FIJO_GPL_AEREOCheckBox.AutoSize = true;
-            this.x_DEP_FIJO_GPL_AEREOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_AEREO", true));
+            this.x_DEP_FIJO_GPL_AEREOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_AEREO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_FIJO_GPL_AEREOCheckBox.Location = new System.Drawing.Point(375, 124);
             this.x_DEP_FIJO_GPL_AEREOCheckBox.Name = "x_DEP_FIJO_GPL_AEREOCheckBox";
             this.x_DEP_FIJO_GPL_AEREOCheckBox.TabIndex = 7;
@@ -2088,7 +2088,7 @@ namespace BRINEBEX
             // x_DEP_FIJO_GPL_ENTERRADOCheckBox
             // 
             this.x_DEP_FIJO_GPL_ENTERRADOCheckBox.AutoSize = true;
-            this.x_DEP_FIJO_GPL_ENTERRADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_ENTERRADO", true));
+            this.x_DEP_FIJO_GPL_ENTERRADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_ENTERRADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_FIJO_GPL_ENTERRADOCheckBox.Location = new System.Drawing.Point(10, 150);
             this.x_DEP_FIJO_GPL_ENTERRADOCheckBox.Name = "x_DEP_FIJO_GPL_ENTERRADOCheckBox";
             this.x_DEP_FIJO_GPL_ENTERRADOCheckBox.TabIndex = 8;
@@ -2099,7 +2099,7 @@ namespace BRINEBEX
             // x_DEP_FIJO_GPL_AZOTEACheckBox
             // 
             this.x_DEP_FIJO_GPL_AZOTEACheckBox.AutoSize = true;
-            this.x_DEP_FIJO_GPL_AZOTEACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_AZOTEA", true));
+            this.x_DEP_FIJO_GPL_AZOTEACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_AZOTEA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_FIJO_GPL_AZOTEACheckBox.Location = new System.Drawing.Point(375, 150);
             this.x_DEP_FIJO_GPL_AZOTEACheckBox.Name = "x_DEP_FIJO_GPL_AZOTEACheckBox";
             this.x_DEP_FIJO_GPL_AZOTEACheckBox.TabIndex = 9;
@@ -2110,7 +2110,7 @@ namespace BRINEBEX
             // x_DEP_FIJO_GPL_PATIOCheckBox
             // 
             this.x_DEP_FIJO_GPL_PATIOCheckBox.AutoSize = true;
-            this.x_DEP_FIJO_GPL_PATIOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_PATIO", true));
+            this.x_DEP_FIJO_GPL_PATIOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_DEP_FIJO_GPL_PATIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_FIJO_GPL_PATIOCheckBox.Location = new System.Drawing.Point(10, 176);
             this.x_DEP_FIJO_GPL_PATIOCheckBox.Name = "x_DEP_FIJO_GPL_PATIOCheckBox";
             this.x_DEP_FIJO_GPL_PATIOCheckBox.TabIndex = 10;
@@ -2129,7 +2129,7 @@ namespace BRINEBEX
             // 
             // dEP_FIJO_GPL_VOL_DEP1TextBox
             // 
-            this.dEP_FIJO_GPL_VOL_DEP1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP1", true));
+            this.dEP_FIJO_GPL_VOL_DEP1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dEP_FIJO_GPL_VOL_DEP1TextBox.Location = new System.Drawing.Point(535, 176);
             this.dEP_FIJO_GPL_VOL_DEP1TextBox.Name = "dEP_FIJO_GPL_VOL_DEP1TextBox";
             this.dEP_FIJO_GPL_VOL_DEP1TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2147,7 +2147,7 @@ namespace BRINEBEX
             // 
             // dEP_FIJO_GPL_VOL_DEP2TextBox
             // 
-            this.dEP_FIJO_GPL_VOL_DEP2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP2", true));
+            this.dEP_FIJO_GPL_VOL_DEP2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dEP_FIJO_GPL_VOL_DEP2TextBox.Location = new System.Drawing.Point(170, 202);
             this.dEP_FIJO_GPL_VOL_DEP2TextBox.Name = "dEP_FIJO_GPL_VOL_DEP2TextBox";
             this.dEP_FIJO_GPL_VOL_DEP2TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2165,7 +2165,7 @@ namespace BRINEBEX
             // 
             // dEP_FIJO_GPL_VOL_DEP3TextBox
             // 
-            this.dEP_FIJO_GPL_VOL_DEP3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP3", true));
+            this.dEP_FIJO_GPL_VOL_DEP3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dEP_FIJO_GPL_VOL_DEP3TextBox.Location = new System.Drawing.Point(535, 202);
             this.dEP_FIJO_GPL_VOL_DEP3TextBox.Name = "dEP_FIJO_GPL_VOL_DEP3TextBox";
             this.dEP_FIJO_GPL_VOL_DEP3TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2183,7 +2183,7 @@ namespace BRINEBEX
             // 
             // dEP_FIJO_GPL_VOL_DEP4TextBox
             // 
-            this.dEP_FIJO_GPL_VOL_DEP4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP4", true));
+            this.dEP_FIJO_GPL_VOL_DEP4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dEP_FIJO_GPL_VOL_DEP4TextBox.Location = new System.Drawing.Point(170, 228);
             this.dEP_FIJO_GPL_VOL_DEP4TextBox.Name = "dEP_FIJO_GPL_VOL_DEP4TextBox";
             this.dEP_FIJO_GPL_VOL_DEP4TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2201,7 +2201,7 @@ namespace BRINEBEX
             // 
             // nUM_ENV_MOVIL_GPLTextBox
             // 
-            this.nUM_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_ENV_MOVIL_GPL", true));
+            this.nUM_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_ENV_MOVIL_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_ENV_MOVIL_GPLTextBox.Location = new System.Drawing.Point(535, 228);
             this.nUM_ENV_MOVIL_GPLTextBox.Name = "nUM_ENV_MOVIL_GPLTextBox";
             this.nUM_ENV_MOVIL_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2219,7 +2219,7 @@ namespace BRINEBEX
             // 
             // cARGA_ENV_MOVIL_GPLTextBox
             // 
-            this.cARGA_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CARGA_ENV_MOVIL_GPL", true));
+            this.cARGA_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CARGA_ENV_MOVIL_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cARGA_ENV_MOVIL_GPLTextBox.Location = new System.Drawing.Point(170, 254);
             this.cARGA_ENV_MOVIL_GPLTextBox.Name = "cARGA_ENV_MOVIL_GPLTextBox";
             this.cARGA_ENV_MOVIL_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2237,7 +2237,7 @@ namespace BRINEBEX
             // 
             // cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox
             // 
-            this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAPACIDAD_TOT_ENV_MOVIL_GPL", true));
+            this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAPACIDAD_TOT_ENV_MOVIL_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.Location = new System.Drawing.Point(535, 254);
             this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.Name = "cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox";
             this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2247,7 +2247,7 @@ namespace BRINEBEX
             // x_ENV_MOVIL_GPL_INTERIORCheckBox
             // 
             this.x_ENV_MOVIL_GPL_INTERIORCheckBox.AutoSize = true;
-            this.x_ENV_MOVIL_GPL_INTERIORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ENV_MOVIL_GPL_INTERIOR", true));
+            this.x_ENV_MOVIL_GPL_INTERIORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ENV_MOVIL_GPL_INTERIOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ENV_MOVIL_GPL_INTERIORCheckBox.Location = new System.Drawing.Point(10, 280);
             this.x_ENV_MOVIL_GPL_INTERIORCheckBox.Name = "x_ENV_MOVIL_GPL_INTERIORCheckBox";
             this.x_ENV_MOVIL_GPL_INTERIORCheckBox.TabIndex = 25;
@@ -2258,7 +2258,7 @@ namespace BRINEBEX
             // x_ENV_MOVIL_GPL_EXTERIORCheckBox
             // 
             this.x_ENV_MOVIL_GPL_EXTERIORCheckBox.AutoSize = true;
-            this.x_ENV_MOVIL_GPL_EXTERIORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ENV_MOVIL_GPL_EXTERIOR", true));
+            this.x_ENV_MOVIL_GPL_EXTERIORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ENV_MOVIL_GPL_EXTERIOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ENV_MOVIL_GPL_EXTERIORCheckBox.Location = new System.Drawing.Point(375, 280);
             this.x_ENV_MOVIL_GPL_EXTERIORCheckBox.Name = "x_ENV_MOVIL_GPL_EXTERIORCheckBox";
             this.x_ENV_MOVIL_GPL_EXTERIORCheckBox.TabIndex = 26;
@@ -2277,7 +2277,7 @@ namespace BRINEBEX
             // 
             // cAPAC_NOM_CENTROTextBox
             // 
-            this.cAPAC_NOM_CENTROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAPAC_NOM_CENTRO", true));
+            this.cAPAC_NOM_CENTROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAPAC_NOM_CENTRO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAPAC_NOM_CENTROTextBox.Location = new System.Drawing.Point(170, 306);
             this.cAPAC_NOM_CENTROTextBox.Name = "cAPAC_NOM_CENTROTextBox";
             this.cAPAC_NOM_CENTROTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2295,7 +2295,7 @@ namespace BRINEBEX
             // 
             // cATEGORIATextBox
             // 
-            this.cATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CATEGORIA", true));
+            this.cATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cATEGORIATextBox.Location = new System.Drawing.Point(535, 306);
             this.cATEGORIATextBox.Name = "cATEGORIATextBox";
             this.cATEGORIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2305,7 +2305,7 @@ namespace BRINEBEX
             // x_ALM_CENTRO_COMCheckBox
             // 
             this.x_ALM_CENTRO_COMCheckBox.AutoSize = true;
-            this.x_ALM_CENTRO_COMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ALM_CENTRO_COM", true));
+            this.x_ALM_CENTRO_COMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ALM_CENTRO_COM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ALM_CENTRO_COMCheckBox.Location = new System.Drawing.Point(10, 332);
             this.x_ALM_CENTRO_COMCheckBox.Name = "x_ALM_CENTRO_COMCheckBox";
             this.x_ALM_CENTRO_COMCheckBox.TabIndex = 31;
@@ -2316,7 +2316,7 @@ namespace BRINEBEX
             // x_PLANO_DESC_DETALLE_INSTCheckBox
             // 
             this.x_PLANO_DESC_DETALLE_INSTCheckBox.AutoSize = true;
-            this.x_PLANO_DESC_DETALLE_INSTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PLANO_DESC_DETALLE_INST", true));
+            this.x_PLANO_DESC_DETALLE_INSTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PLANO_DESC_DETALLE_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PLANO_DESC_DETALLE_INSTCheckBox.Location = new System.Drawing.Point(375, 332);
             this.x_PLANO_DESC_DETALLE_INSTCheckBox.Name = "x_PLANO_DESC_DETALLE_INSTCheckBox";
             this.x_PLANO_DESC_DETALLE_INSTCheckBox.TabIndex = 32;
@@ -2327,7 +2327,7 @@ namespace BRINEBEX
             // x_EST_SERV_GPLCheckBox
             // 
             this.x_EST_SERV_GPLCheckBox.AutoSize = true;
-            this.x_EST_SERV_GPLCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_GPL", true));
+            this.x_EST_SERV_GPLCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_GPLCheckBox.Location = new System.Drawing.Point(10, 358);
             this.x_EST_SERV_GPLCheckBox.Name = "x_EST_SERV_GPLCheckBox";
             this.x_EST_SERV_GPLCheckBox.TabIndex = 33;
@@ -2338,7 +2338,7 @@ namespace BRINEBEX
             // x_EST_SERV_GNCCheckBox
             // 
             this.x_EST_SERV_GNCCheckBox.AutoSize = true;
-            this.x_EST_SERV_GNCCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_GNC", true));
+            this.x_EST_SERV_GNCCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_GNC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_GNCCheckBox.Location = new System.Drawing.Point(375, 358);
             this.x_EST_SERV_GNCCheckBox.Name = "x_EST_SERV_GNCCheckBox";
             this.x_EST_SERV_GNCCheckBox.TabIndex = 34;
@@ -2357,7 +2357,7 @@ namespace BRINEBEX
             // 
             // eST_SERV_CAP_ALMACENTextBox
             // 
-            this.eST_SERV_CAP_ALMACENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_CAP_ALMACEN", true));
+            this.eST_SERV_CAP_ALMACENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_CAP_ALMACEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eST_SERV_CAP_ALMACENTextBox.Location = new System.Drawing.Point(170, 384);
             this.eST_SERV_CAP_ALMACENTextBox.Name = "eST_SERV_CAP_ALMACENTextBox";
             this.eST_SERV_CAP_ALMACENTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2367,7 +2367,7 @@ namespace BRINEBEX
             // x_EST_SERV_AEREOCheckBox
             // 
             this.x_EST_SERV_AEREOCheckBox.AutoSize = true;
-            this.x_EST_SERV_AEREOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_AEREO", true));
+            this.x_EST_SERV_AEREOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_AEREO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_AEREOCheckBox.Location = new System.Drawing.Point(375, 384);
             this.x_EST_SERV_AEREOCheckBox.Name = "x_EST_SERV_AEREOCheckBox";
             this.x_EST_SERV_AEREOCheckBox.TabIndex = 37;
@@ -2378,7 +2378,7 @@ namespace BRINEBEX
             // x_EST_SERV_ENTERRADOCheckBox
             // 
             this.x_EST_SERV_ENTERRADOCheckBox.AutoSize = true;
-            this.x_EST_SERV_ENTERRADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_ENTERRADO", true));
+            this.x_EST_SERV_ENTERRADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EST_SERV_ENTERRADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_ENTERRADOCheckBox.Location = new System.Drawing.Point(10, 410);
             this.x_EST_SERV_ENTERRADOCheckBox.Name = "x_EST_SERV_ENTERRADOCheckBox";
             this.x_EST_SERV_ENTERRADOCheckBox.TabIndex = 38;
@@ -2397,7 +2397,7 @@ namespace BRINEBEX
             // 
             // eST_SERV_VOL_DEP1textBox
             // 
-            this.eST_SERV_VOL_DEP1textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP1", true));
+            this.eST_SERV_VOL_DEP1textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eST_SERV_VOL_DEP1textBox.Location = new System.Drawing.Point(535, 410);
             this.eST_SERV_VOL_DEP1textBox.Name = "eST_SERV_VOL_DEP1textBox";
             this.eST_SERV_VOL_DEP1textBox.Size = new System.Drawing.Size(195, 20);
@@ -2415,7 +2415,7 @@ namespace BRINEBEX
             // 
             // eST_SERV_VOL_DEP2textBox
             // 
-            this.eST_SERV_VOL_DEP2textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP2", true));
+            this.eST_SERV_VOL_DEP2textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eST_SERV_VOL_DEP2textBox.Location = new System.Drawing.Point(170, 436);
             this.eST_SERV_VOL_DEP2textBox.Name = "eST_SERV_VOL_DEP2textBox";
             this.eST_SERV_VOL_DEP2textBox.Size = new System.Drawing.Size(195, 20);
@@ -2433,7 +2433,7 @@ namespace BRINEBEX
             // 
             // eST_SERV_VOL_DEP3textBox
             // 
-            this.eST_SERV_VOL_DEP3textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP3", true));
+            this.eST_SERV_VOL_DEP3textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eST_SERV_VOL_DEP3textBox.Location = new System.Drawing.Point(535, 436);
             this.eST_SERV_VOL_DEP3textBox.Name = "eST_SERV_VOL_DEP3textBox";
             this.eST_SERV_VOL_DEP3textBox.Size = new System.Drawing.Size(195, 20);
@@ -2451,7 +2451,7 @@ namespace BRINEBEX
             // 
             // eST_SERV_VOL_DEP4textBox
             // 
-            this.eST_SERV_VOL_DEP4textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP4", true));
+            this.eST_SERV_VOL_DEP4textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eST_SERV_VOL_DEP4textBox.Location = new System.Drawing.Point(170, 462);
             this.eST_SERV_VOL_DEP4textBox.Name = "eST_SERV_VOL_DEP4textBox";
             this.eST_SERV_VOL_DEP4textBox.Size = new System.Drawing.Size(195, 20);
@@ -2469,7 +2469,7 @@ namespace BRINEBEX
             // 
             // pLANTA_GNL_CAP_ALMACENTextBox
             // 
-            this.pLANTA_GNL_CAP_ALMACENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_CAP_ALMACEN", true));
+            this.pLANTA_GNL_CAP_ALMACENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_CAP_ALMACEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pLANTA_GNL_CAP_ALMACENTextBox.Location = new System.Drawing.Point(535, 462);
             this.pLANTA_GNL_CAP_ALMACENTextBox.Name = "pLANTA_GNL_CAP_ALMACENTextBox";
             this.pLANTA_GNL_CAP_ALMACENTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2487,7 +2487,7 @@ namespace BRINEBEX
             // 
             // pLANTA_GNL_VOL_DEP1textBox
             // 
-            this.pLANTA_GNL_VOL_DEP1textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP1", true));
+            this.pLANTA_GNL_VOL_DEP1textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pLANTA_GNL_VOL_DEP1textBox.Location = new System.Drawing.Point(170, 488);
             this.pLANTA_GNL_VOL_DEP1textBox.Name = "pLANTA_GNL_VOL_DEP1textBox";
             this.pLANTA_GNL_VOL_DEP1textBox.Size = new System.Drawing.Size(195, 20);
@@ -2505,7 +2505,7 @@ namespace BRINEBEX
             // 
             // pLANTA_GNL_VOL_DEP2textBox
             // 
-            this.pLANTA_GNL_VOL_DEP2textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP2", true));
+            this.pLANTA_GNL_VOL_DEP2textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pLANTA_GNL_VOL_DEP2textBox.Location = new System.Drawing.Point(535, 488);
             this.pLANTA_GNL_VOL_DEP2textBox.Name = "pLANTA_GNL_VOL_DEP2textBox";
             this.pLANTA_GNL_VOL_DEP2textBox.Size = new System.Drawing.Size(195, 20);
@@ -2523,7 +2523,7 @@ namespace BRINEBEX
             // 
             // pLANTA_GNL_VOL_DEP3textBox
             // 
-            this.pLANTA_GNL_VOL_DEP3textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP3", true));
+            this.pLANTA_GNL_VOL_DEP3textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pLANTA_GNL_VOL_DEP3textBox.Location = new System.Drawing.Point(170, 514);
             this.pLANTA_GNL_VOL_DEP3textBox.Name = "pLANTA_GNL_VOL_DEP3textBox";
             this.pLANTA_GNL_VOL_DEP3textBox.Size = new System.Drawing.Size(195, 20);
@@ -2541,7 +2541,7 @@ namespace BRINEBEX
             // 
             // pLANTA_GNL_VOL_DEP4textBox
             // 
-            this.pLANTA_GNL_VOL_DEP4textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP4", true));
+            this.pLANTA_GNL_VOL_DEP4textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pLANTA_GNL_VOL_DEP4textBox.Location = new System.Drawing.Point(535, 514);
             this.pLANTA_GNL_VOL_DEP4textBox.Name = "pLANTA_GNL_VOL_DEP4textBox";
             this.pLANTA_GNL_VOL_DEP4textBox.Size = new System.Drawing.Size(195, 20);
@@ -2613,7 +2613,7 @@ namespace BRINEBEX
             // 
             // rED_DISTRIB_MAX_DIMTextBox
             // 
-            this.rED_DISTRIB_MAX_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MAX_DIM", true));
+            this.rED_DISTRIB_MAX_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MAX_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rED_DISTRIB_MAX_DIMTextBox.Location = new System.Drawing.Point(170, 46);
             this.rED_DISTRIB_MAX_DIMTextBox.Name = "rED_DISTRIB_MAX_DIMTextBox";
             this.rED_DISTRIB_MAX_DIMTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2631,7 +2631,7 @@ namespace BRINEBEX
             // 
             // rED_DISTRIB_MIN_DIMTextBox
             // 
-            this.rED_DISTRIB_MIN_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MIN_DIM", true));
+            this.rED_DISTRIB_MIN_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MIN_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rED_DISTRIB_MIN_DIMTextBox.Location = new System.Drawing.Point(535, 46);
             this.rED_DISTRIB_MIN_DIMTextBox.Name = "rED_DISTRIB_MIN_DIMTextBox";
             this.rED_DISTRIB_MIN_DIMTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2659,7 +2659,7 @@ namespace BRINEBEX
             // 
             // rED_DISTRIB_MAX_PRESTextBox
             // 
-            this.rED_DISTRIB_MAX_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MAX_PRES", true));
+            this.rED_DISTRIB_MAX_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MAX_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rED_DISTRIB_MAX_PRESTextBox.Location = new System.Drawing.Point(170, 98);
             this.rED_DISTRIB_MAX_PRESTextBox.Name = "rED_DISTRIB_MAX_PRESTextBox";
             this.rED_DISTRIB_MAX_PRESTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2677,7 +2677,7 @@ namespace BRINEBEX
             // 
             // rED_DISTRIB_MIN_PRESTextBox
             // 
-            this.rED_DISTRIB_MIN_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MIN_PRES", true));
+            this.rED_DISTRIB_MIN_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MIN_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rED_DISTRIB_MIN_PRESTextBox.Location = new System.Drawing.Point(535, 98);
             this.rED_DISTRIB_MIN_PRESTextBox.Name = "rED_DISTRIB_MIN_PRESTextBox";
             this.rED_DISTRIB_MIN_PRESTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2697,7 +2697,7 @@ namespace BRINEBEX
             // x_ACOMETIDA_INDIVRadioButton
             // 
             this.x_ACOMETIDA_INDIVRadioButton.AutoSize = true;
-            this.x_ACOMETIDA_INDIVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ACOMETIDA_INDIV", true));
+            this.x_ACOMETIDA_INDIVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ACOMETIDA_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ACOMETIDA_INDIVRadioButton.Location = new System.Drawing.Point(0, 0);
             this.x_ACOMETIDA_INDIVRadioButton.Name = "x_ACOMETIDA_INDIVRadioButton";
             this.x_ACOMETIDA_INDIVRadioButton.TabIndex = 0;
@@ -2710,7 +2710,7 @@ namespace BRINEBEX
             // x_ACOMETIDA_COLECTRadioButton
             // 
             this.x_ACOMETIDA_COLECTRadioButton.AutoSize = true;
-            this.x_ACOMETIDA_COLECTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ACOMETIDA_COLECT", true));
+            this.x_ACOMETIDA_COLECTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_ACOMETIDA_COLECT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ACOMETIDA_COLECTRadioButton.Location = new System.Drawing.Point(365, 0);
             this.x_ACOMETIDA_COLECTRadioButton.Name = "x_ACOMETIDA_COLECTRadioButton";
             this.x_ACOMETIDA_COLECTRadioButton.TabIndex = 1;
@@ -2749,7 +2749,7 @@ namespace BRINEBEX
             // 
             // textBox2
             // 
-            this.textBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MAX_DIM", true));
+            this.textBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MAX_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBox2.Location = new System.Drawing.Point(170, 202);
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(195, 20);
@@ -2767,7 +2767,7 @@ namespace BRINEBEX
             // 
             // textBox1
             // 
-            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MIN_DIM", true));
+            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MIN_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBox1.Location = new System.Drawing.Point(535, 202);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(195, 20);
@@ -2795,7 +2795,7 @@ namespace BRINEBEX
             // 
             // textBox5
             // 
-            this.textBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MAX_PRES", true));
+            this.textBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MAX_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBox5.Location = new System.Drawing.Point(170, 254);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(195, 20);
@@ -2813,7 +2813,7 @@ namespace BRINEBEX
             // 
             // textBox4
             // 
-            this.textBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MIN_PRES", true));
+            this.textBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MIN_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBox4.Location = new System.Drawing.Point(535, 254);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(195, 20);
@@ -2841,7 +2841,7 @@ namespace BRINEBEX
             // 
             // iNST_COMUN_POTENCIATextBox
             // 
-            this.iNST_COMUN_POTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_COMUN_POTENCIA", true));
+            this.iNST_COMUN_POTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_COMUN_POTENCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_COMUN_POTENCIATextBox.Location = new System.Drawing.Point(170, 306);
             this.iNST_COMUN_POTENCIATextBox.Name = "iNST_COMUN_POTENCIATextBox";
             this.iNST_COMUN_POTENCIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2861,7 +2861,7 @@ namespace BRINEBEX
             // x_INST_RECEP_NUMCheckBox
             // 
             this.x_INST_RECEP_NUMCheckBox.AutoSize = true;
-            this.x_INST_RECEP_NUMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INST_RECEP_NUM", true));
+            this.x_INST_RECEP_NUMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INST_RECEP_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_INST_RECEP_NUMCheckBox.Location = new System.Drawing.Point(10, 358);
             this.x_INST_RECEP_NUMCheckBox.Name = "x_INST_RECEP_NUMCheckBox";
             this.x_INST_RECEP_NUMCheckBox.TabIndex = 26;
@@ -2880,7 +2880,7 @@ namespace BRINEBEX
             // 
             // iNST_RECEP_POTENCIATextBox
             // 
-            this.iNST_RECEP_POTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_RECEP_POTENCIA", true));
+            this.iNST_RECEP_POTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_RECEP_POTENCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_RECEP_POTENCIATextBox.Location = new System.Drawing.Point(535, 358);
             this.iNST_RECEP_POTENCIATextBox.Name = "iNST_RECEP_POTENCIATextBox";
             this.iNST_RECEP_POTENCIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2898,7 +2898,7 @@ namespace BRINEBEX
             // 
             // iNST_RECEP_APARATOSTextBox
             // 
-            this.iNST_RECEP_APARATOSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_RECEP_APARATOS", true));
+            this.iNST_RECEP_APARATOSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_RECEP_APARATOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_RECEP_APARATOSTextBox.Location = new System.Drawing.Point(170, 384);
             this.iNST_RECEP_APARATOSTextBox.Name = "iNST_RECEP_APARATOSTextBox";
             this.iNST_RECEP_APARATOSTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2918,7 +2918,7 @@ namespace BRINEBEX
             // x_CONTADORES_CENTRRadioButton
             // 
             this.x_CONTADORES_CENTRRadioButton.AutoSize = true;
-            this.x_CONTADORES_CENTRRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADORES_CENTR", true));
+            this.x_CONTADORES_CENTRRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADORES_CENTR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONTADORES_CENTRRadioButton.Location = new System.Drawing.Point(0, 0);
             this.x_CONTADORES_CENTRRadioButton.Name = "x_CONTADORES_CENTRRadioButton";
             this.x_CONTADORES_CENTRRadioButton.TabIndex = 0;
@@ -2931,7 +2931,7 @@ namespace BRINEBEX
             // x_CONTADORES_NO_CENTRRadioButton
             // 
             this.x_CONTADORES_NO_CENTRRadioButton.AutoSize = true;
-            this.x_CONTADORES_NO_CENTRRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADORES_NO_CENTR", true));
+            this.x_CONTADORES_NO_CENTRRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADORES_NO_CENTR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONTADORES_NO_CENTRRadioButton.Location = new System.Drawing.Point(365, 0);
             this.x_CONTADORES_NO_CENTRRadioButton.Name = "x_CONTADORES_NO_CENTRRadioButton";
             this.x_CONTADORES_NO_CENTRRadioButton.TabIndex = 1;
@@ -2962,7 +2962,7 @@ namespace BRINEBEX
             // x_CALDERAS_SIRadioButton
             // 
             this.x_CALDERAS_SIRadioButton.AutoSize = true;
-            this.x_CALDERAS_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CALDERAS_SI", true));
+            this.x_CALDERAS_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CALDERAS_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CALDERAS_SIRadioButton.Location = new System.Drawing.Point(0, 0);
             this.x_CALDERAS_SIRadioButton.Name = "x_CALDERAS_SIRadioButton";
             this.x_CALDERAS_SIRadioButton.TabIndex = 0;
@@ -2975,7 +2975,7 @@ namespace BRINEBEX
             // x_CALDERAS_NORadioButton
             // 
             this.x_CALDERAS_NORadioButton.AutoSize = true;
-            this.x_CALDERAS_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CALDERAS_NO", true));
+            this.x_CALDERAS_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CALDERAS_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CALDERAS_NORadioButton.Location = new System.Drawing.Point(365, 0);
             this.x_CALDERAS_NORadioButton.Name = "x_CALDERAS_NORadioButton";
             this.x_CALDERAS_NORadioButton.TabIndex = 1;
@@ -3004,7 +3004,7 @@ namespace BRINEBEX
             // 
             // sITUACION_SALA_MAQTextBox
             // 
-            this.sITUACION_SALA_MAQTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "SITUACION_SALA_MAQ", true));
+            this.sITUACION_SALA_MAQTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "SITUACION_SALA_MAQ", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.sITUACION_SALA_MAQTextBox.Location = new System.Drawing.Point(170, 514);
             this.sITUACION_SALA_MAQTextBox.Name = "sITUACION_SALA_MAQTextBox";
             this.sITUACION_SALA_MAQTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3032,7 +3032,7 @@ namespace BRINEBEX
             // 
             // oTROS_COMENTTextBox
             // 
-            this.oTROS_COMENTTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_COMENT", true));
+            this.oTROS_COMENTTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_COMENT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oTROS_COMENTTextBox.Location = new System.Drawing.Point(170, 566);
             this.oTROS_COMENTTextBox.Name = "oTROS_COMENTTextBox";
             this.oTROS_COMENTTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3061,7 +3061,7 @@ namespace BRINEBEX
             // 
             // aUTOR_NOMBREComboBox
             // 
-            this.aUTOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_NOMBRE", true));
+            this.aUTOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aUTOR_NOMBREComboBox.Location = new System.Drawing.Point(170, 20);
             this.aUTOR_NOMBREComboBox.Name = "aUTOR_NOMBREComboBox";
             this.aUTOR_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -3081,7 +3081,7 @@ namespace BRINEBEX
             // 
             // aUTOR_DNITextBox
             // 
-            this.aUTOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_DNI", true));
+            this.aUTOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aUTOR_DNITextBox.Location = new System.Drawing.Point(535, 20);
             this.aUTOR_DNITextBox.Name = "aUTOR_DNITextBox";
             this.aUTOR_DNITextBox.Size = new System.Drawing.Size(195, 20);
@@ -3099,7 +3099,7 @@ namespace BRINEBEX
             // 
             // aUTOR_COLEGIADO_NUMTextBox
             // 
-            this.aUTOR_COLEGIADO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_COLEGIADO_NUM", true));
+            this.aUTOR_COLEGIADO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aUTOR_COLEGIADO_NUMTextBox.Location = new System.Drawing.Point(170, 46);
             this.aUTOR_COLEGIADO_NUMTextBox.Name = "aUTOR_COLEGIADO_NUMTextBox";
             this.aUTOR_COLEGIADO_NUMTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3117,7 +3117,7 @@ namespace BRINEBEX
             // 
             // aUTOR_COLEGIADO_COLEGIOTextBox
             // 
-            this.aUTOR_COLEGIADO_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_COLEGIADO_COLEGIO", true));
+            this.aUTOR_COLEGIADO_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_COLEGIADO_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aUTOR_COLEGIADO_COLEGIOTextBox.Location = new System.Drawing.Point(535, 46);
             this.aUTOR_COLEGIADO_COLEGIOTextBox.Name = "aUTOR_COLEGIADO_COLEGIOTextBox";
             this.aUTOR_COLEGIADO_COLEGIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3146,7 +3146,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_NOMBREComboBox
             // 
-            this.dIRECTOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_NOMBRE", true));
+            this.dIRECTOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_NOMBREComboBox.Location = new System.Drawing.Point(170, 20);
             this.dIRECTOR_NOMBREComboBox.Name = "dIRECTOR_NOMBREComboBox";
             this.dIRECTOR_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -3166,7 +3166,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_DNItextBox
             // 
-            this.dIRECTOR_DNItextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_DNI", true));
+            this.dIRECTOR_DNItextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_DNItextBox.Location = new System.Drawing.Point(535, 20);
             this.dIRECTOR_DNItextBox.Name = "dIRECTOR_DNItextBox";
             this.dIRECTOR_DNItextBox.Size = new System.Drawing.Size(195, 20);
@@ -3184,7 +3184,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_COLEGIADO_NUMtextBox
             // 
-            this.dIRECTOR_COLEGIADO_NUMtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_COLEGIADO_NUM", true));
+            this.dIRECTOR_COLEGIADO_NUMtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_COLEGIADO_NUMtextBox.Location = new System.Drawing.Point(170, 46);
             this.dIRECTOR_COLEGIADO_NUMtextBox.Name = "dIRECTOR_COLEGIADO_NUMtextBox";
             this.dIRECTOR_COLEGIADO_NUMtextBox.Size = new System.Drawing.Size(195, 20);
@@ -3202,7 +3202,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_COLEGIOtextBox
             // 
-            this.dIRECTOR_COLEGIOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_COLEGIO", true));
+            this.dIRECTOR_COLEGIOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_COLEGIOtextBox.Location = new System.Drawing.Point(535, 46);
             this.dIRECTOR_COLEGIOtextBox.Name = "dIRECTOR_COLEGIOtextBox";
             this.dIRECTOR_COLEGIOtextBox.Size = new System.Drawing.Size(195, 20);
@@ -3231,7 +3231,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_NOMBREComboBox
             // 
-            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NOMBRE", true));
+            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NOMBREComboBox.Location = new System.Drawing.Point(170, 20);
             this.eMPRESA_NOMBREComboBox.Name = "eMPRESA_NOMBREComboBox";
             this.eMPRESA_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -3251,7 +3251,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_NRITextBox
             // 
-            this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NRI", true));
+            this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NRI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NRITextBox.Location = new System.Drawing.Point(535, 20);
             this.eMPRESA_NRITextBox.Name = "eMPRESA_NRITextBox";
             this.eMPRESA_NRITextBox.Size = new System.Drawing.Size(195, 20);
@@ -3269,7 +3269,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_CATEGORIATextBox
             // 
-            this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_CATEGORIA", true));
+            this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_CATEGORIATextBox.Location = new System.Drawing.Point(170, 46);
             this.eMPRESA_CATEGORIATextBox.Name = "eMPRESA_CATEGORIATextBox";
             this.eMPRESA_CATEGORIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -3287,7 +3287,7 @@ namespace BRINEBEX
             // 
             // oRGANISMO_CONTROLTextBox
             // 
-            this.oRGANISMO_CONTROLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ORGANISMO_CONTROL", true));
+            this.oRGANISMO_CONTROLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ORGANISMO_CONTROL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oRGANISMO_CONTROLTextBox.Location = new System.Drawing.Point(535, 46);
             this.oRGANISMO_CONTROLTextBox.Name = "oRGANISMO_CONTROLTextBox";
             this.oRGANISMO_CONTROLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3305,7 +3305,7 @@ namespace BRINEBEX
             // 
             // nUM_CERTIFICADOTextBox
             // 
-            this.nUM_CERTIFICADOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_CERTIFICADO", true));
+            this.nUM_CERTIFICADOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_CERTIFICADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_CERTIFICADOTextBox.Location = new System.Drawing.Point(170, 72);
             this.nUM_CERTIFICADOTextBox.Name = "nUM_CERTIFICADOTextBox";
             this.nUM_CERTIFICADOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3376,7 +3376,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_NOMBRETextBox
             // 
-            this.dIRECTOR_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_NOMBRE", true));
+            this.dIRECTOR_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_NOMBRETextBox.Location = new System.Drawing.Point(170, 20);
             this.dIRECTOR_NOMBRETextBox.Name = "dIRECTOR_NOMBRETextBox";
             this.dIRECTOR_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3394,7 +3394,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_DNItextBox1
             // 
-            this.dIRECTOR_DNItextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_DNI", true));
+            this.dIRECTOR_DNItextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_DNItextBox1.Location = new System.Drawing.Point(535, 20);
             this.dIRECTOR_DNItextBox1.Name = "dIRECTOR_DNItextBox1";
             this.dIRECTOR_DNItextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3412,7 +3412,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_COLEGIADO_NUMtextBox1
             // 
-            this.dIRECTOR_COLEGIADO_NUMtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_COLEGIADO_NUM", true));
+            this.dIRECTOR_COLEGIADO_NUMtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_COLEGIADO_NUMtextBox1.Location = new System.Drawing.Point(170, 46);
             this.dIRECTOR_COLEGIADO_NUMtextBox1.Name = "dIRECTOR_COLEGIADO_NUMtextBox1";
             this.dIRECTOR_COLEGIADO_NUMtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3430,7 +3430,7 @@ namespace BRINEBEX
             // 
             // dIRECTOR_COLEGIOtextBox1
             // 
-            this.dIRECTOR_COLEGIOtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_COLEGIO", true));
+            this.dIRECTOR_COLEGIOtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRECTOR_COLEGIOtextBox1.Location = new System.Drawing.Point(535, 46);
             this.dIRECTOR_COLEGIOtextBox1.Name = "dIRECTOR_COLEGIOtextBox1";
             this.dIRECTOR_COLEGIOtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3448,7 +3448,7 @@ namespace BRINEBEX
             // 
             // tITULO_PROYECTOTextBox
             // 
-            this.tITULO_PROYECTOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "TITULO_PROYECTO", true));
+            this.tITULO_PROYECTOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "TITULO_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITULO_PROYECTOTextBox.Location = new System.Drawing.Point(170, 72);
             this.tITULO_PROYECTOTextBox.Name = "tITULO_PROYECTOTextBox";
             this.tITULO_PROYECTOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3466,7 +3466,7 @@ namespace BRINEBEX
             // 
             // aUTOR_NOMBRETextBox
             // 
-            this.aUTOR_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "AUTOR_NOMBRE", true));
+            this.aUTOR_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "AUTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aUTOR_NOMBRETextBox.Location = new System.Drawing.Point(535, 72);
             this.aUTOR_NOMBRETextBox.Name = "aUTOR_NOMBRETextBox";
             this.aUTOR_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3484,7 +3484,7 @@ namespace BRINEBEX
             // 
             // aUTOR_COLEGIADO_NUMTextBox1
             // 
-            this.aUTOR_COLEGIADO_NUMTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "AUTOR_COLEGIADO_NUM", true));
+            this.aUTOR_COLEGIADO_NUMTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "AUTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aUTOR_COLEGIADO_NUMTextBox1.Location = new System.Drawing.Point(170, 98);
             this.aUTOR_COLEGIADO_NUMTextBox1.Name = "aUTOR_COLEGIADO_NUMTextBox1";
             this.aUTOR_COLEGIADO_NUMTextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3502,7 +3502,7 @@ namespace BRINEBEX
             // 
             // eMPLAZAMIENTO_INSTALACIONTextBox
             // 
-            this.eMPLAZAMIENTO_INSTALACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "EMPLAZAMIENTO_INSTALACION", true));
+            this.eMPLAZAMIENTO_INSTALACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "EMPLAZAMIENTO_INSTALACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPLAZAMIENTO_INSTALACIONTextBox.Location = new System.Drawing.Point(535, 98);
             this.eMPLAZAMIENTO_INSTALACIONTextBox.Name = "eMPLAZAMIENTO_INSTALACIONTextBox";
             this.eMPLAZAMIENTO_INSTALACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3520,7 +3520,7 @@ namespace BRINEBEX
             // 
             // cLIENTETextBox
             // 
-            this.cLIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "CLIENTE", true));
+            this.cLIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "CLIENTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTETextBox.Location = new System.Drawing.Point(170, 124);
             this.cLIENTETextBox.Name = "cLIENTETextBox";
             this.cLIENTETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3538,7 +3538,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_NOMBRETextBox
             // 
-            this.eMPRESA_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "EMPRESA_NOMBRE", true));
+            this.eMPRESA_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NOMBRETextBox.Location = new System.Drawing.Point(535, 124);
             this.eMPRESA_NOMBRETextBox.Name = "eMPRESA_NOMBRETextBox";
             this.eMPRESA_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3566,7 +3566,7 @@ namespace BRINEBEX
             // 
             // cARACT_INSTALACIONTextBox
             // 
-            this.cARACT_INSTALACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "CARACT_INSTALACION", true));
+            this.cARACT_INSTALACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "CARACT_INSTALACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cARACT_INSTALACIONTextBox.Location = new System.Drawing.Point(170, 20);
             this.cARACT_INSTALACIONTextBox.Name = "cARACT_INSTALACIONTextBox";
             this.cARACT_INSTALACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3594,7 +3594,7 @@ namespace BRINEBEX
             // 
             // rEALIZADOR_PROYECTOTextBox
             // 
-            this.rEALIZADOR_PROYECTOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_PROYECTO", true));
+            this.rEALIZADOR_PROYECTOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZADOR_PROYECTOTextBox.Location = new System.Drawing.Point(170, 20);
             this.rEALIZADOR_PROYECTOTextBox.Name = "rEALIZADOR_PROYECTOTextBox";
             this.rEALIZADOR_PROYECTOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3612,7 +3612,7 @@ namespace BRINEBEX
             // 
             // rEALIZADOR_VISADOTextBox
             // 
-            this.rEALIZADOR_VISADOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_VISADO", true));
+            this.rEALIZADOR_VISADOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_VISADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZADOR_VISADOTextBox.Location = new System.Drawing.Point(535, 20);
             this.rEALIZADOR_VISADOTextBox.Name = "rEALIZADOR_VISADOTextBox";
             this.rEALIZADOR_VISADOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3630,7 +3630,7 @@ namespace BRINEBEX
             // 
             // rEALIZADOR_COLEGIOTextBox
             // 
-            this.rEALIZADOR_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_COLEGIO", true));
+            this.rEALIZADOR_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZADOR_COLEGIOTextBox.Location = new System.Drawing.Point(170, 46);
             this.rEALIZADOR_COLEGIOTextBox.Name = "rEALIZADOR_COLEGIOTextBox";
             this.rEALIZADOR_COLEGIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3650,7 +3650,7 @@ namespace BRINEBEX
             // x_CENTRO_ALM_DIST_ENV_GPLRadioButton
             // 
             this.x_CENTRO_ALM_DIST_ENV_GPLRadioButton.AutoSize = true;
-            this.x_CENTRO_ALM_DIST_ENV_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_CENTRO_ALM_DIST_ENV_GPL", true));
+            this.x_CENTRO_ALM_DIST_ENV_GPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_CENTRO_ALM_DIST_ENV_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CENTRO_ALM_DIST_ENV_GPLRadioButton.Location = new System.Drawing.Point(10, 20);
             this.x_CENTRO_ALM_DIST_ENV_GPLRadioButton.Name = "x_CENTRO_ALM_DIST_ENV_GPLRadioButton";
             this.x_CENTRO_ALM_DIST_ENV_GPLRadioButton.TabIndex = 0;
@@ -3663,7 +3663,7 @@ namespace BRINEBEX
             // x_DEP_GPL_FIJORadioButton
             // 
             this.x_DEP_GPL_FIJORadioButton.AutoSize = true;
-            this.x_DEP_GPL_FIJORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO", true));
+            this.x_DEP_GPL_FIJORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_GPL_FIJORadioButton.Location = new System.Drawing.Point(375, 20);
             this.x_DEP_GPL_FIJORadioButton.Name = "x_DEP_GPL_FIJORadioButton";
             this.x_DEP_GPL_FIJORadioButton.TabIndex = 1;
@@ -3676,7 +3676,7 @@ namespace BRINEBEX
             // x_DEP_GPL_FIJO_PROT_CATODICACheckBox
             // 
             this.x_DEP_GPL_FIJO_PROT_CATODICACheckBox.AutoSize = true;
-            this.x_DEP_GPL_FIJO_PROT_CATODICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_PROT_CATODICA", true));
+            this.x_DEP_GPL_FIJO_PROT_CATODICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_PROT_CATODICA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_GPL_FIJO_PROT_CATODICACheckBox.Location = new System.Drawing.Point(10, 46);
             this.x_DEP_GPL_FIJO_PROT_CATODICACheckBox.Name = "x_DEP_GPL_FIJO_PROT_CATODICACheckBox";
             this.x_DEP_GPL_FIJO_PROT_CATODICACheckBox.TabIndex = 2;
@@ -3687,7 +3687,7 @@ namespace BRINEBEX
             // x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox
             // 
             this.x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox.AutoSize = true;
-            this.x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_PRUEBAS_PRES", true));
+            this.x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_PRUEBAS_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox.Location = new System.Drawing.Point(375, 46);
             this.x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox.Name = "x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox";
             this.x_DEP_GPL_FIJO_PRUEBAS_PRESCheckBox.TabIndex = 3;
@@ -3698,7 +3698,7 @@ namespace BRINEBEX
             // x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox
             // 
             this.x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox.AutoSize = true;
-            this.x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_ENSAYO_ESTANQ", true));
+            this.x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_ENSAYO_ESTANQ", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox.Location = new System.Drawing.Point(10, 72);
             this.x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox.Name = "x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox";
             this.x_DEP_GPL_FIJO_ENSAYO_ESTANQCheckBox.TabIndex = 4;
@@ -3709,7 +3709,7 @@ namespace BRINEBEX
             // x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox
             // 
             this.x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox.AutoSize = true;
-            this.x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_VERIF_LLAVES", true));
+            this.x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_DEP_GPL_FIJO_VERIF_LLAVES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox.Location = new System.Drawing.Point(375, 72);
             this.x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox.Name = "x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox";
             this.x_DEP_GPL_FIJO_VERIF_LLAVESCheckBox.TabIndex = 5;
@@ -3720,7 +3720,7 @@ namespace BRINEBEX
             // x_PLANTAS_GNLRadioButton
             // 
             this.x_PLANTAS_GNLRadioButton.AutoSize = true;
-            this.x_PLANTAS_GNLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL", true));
+            this.x_PLANTAS_GNLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PLANTAS_GNLRadioButton.Location = new System.Drawing.Point(10, 98);
             this.x_PLANTAS_GNLRadioButton.Name = "x_PLANTAS_GNLRadioButton";
             this.x_PLANTAS_GNLRadioButton.TabIndex = 6;
@@ -3733,7 +3733,7 @@ namespace BRINEBEX
             // x_PLANTAS_GNL_PRUEBAS_APCheckBox
             // 
             this.x_PLANTAS_GNL_PRUEBAS_APCheckBox.AutoSize = true;
-            this.x_PLANTAS_GNL_PRUEBAS_APCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL_PRUEBAS_AP", true));
+            this.x_PLANTAS_GNL_PRUEBAS_APCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL_PRUEBAS_AP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PLANTAS_GNL_PRUEBAS_APCheckBox.Location = new System.Drawing.Point(375, 98);
             this.x_PLANTAS_GNL_PRUEBAS_APCheckBox.Name = "x_PLANTAS_GNL_PRUEBAS_APCheckBox";
             this.x_PLANTAS_GNL_PRUEBAS_APCheckBox.TabIndex = 7;
@@ -3744,7 +3744,7 @@ namespace BRINEBEX
             // x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox
             // 
             this.x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox.AutoSize = true;
-            this.x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL_PRUEBA_ESTANQ", true));
+            this.x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL_PRUEBA_ESTANQ", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox.Location = new System.Drawing.Point(10, 124);
             this.x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox.Name = "x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox";
             this.x_PLANTAS_GNL_PRUEBA_ESTANQCheckBox.TabIndex = 8;
@@ -3755,7 +3755,7 @@ namespace BRINEBEX
             // x_PLANTAS_GNL_COMPROB_SEGCheckBox
             // 
             this.x_PLANTAS_GNL_COMPROB_SEGCheckBox.AutoSize = true;
-            this.x_PLANTAS_GNL_COMPROB_SEGCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL_COMPROB_SEG", true));
+            this.x_PLANTAS_GNL_COMPROB_SEGCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_PLANTAS_GNL_COMPROB_SEG", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_PLANTAS_GNL_COMPROB_SEGCheckBox.Location = new System.Drawing.Point(375, 124);
             this.x_PLANTAS_GNL_COMPROB_SEGCheckBox.Name = "x_PLANTAS_GNL_COMPROB_SEGCheckBox";
             this.x_PLANTAS_GNL_COMPROB_SEGCheckBox.TabIndex = 9;
@@ -3766,7 +3766,7 @@ namespace BRINEBEX
             // x_EST_SERVRadioButton
             // 
             this.x_EST_SERVRadioButton.AutoSize = true;
-            this.x_EST_SERVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV", true));
+            this.x_EST_SERVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERVRadioButton.Location = new System.Drawing.Point(10, 150);
             this.x_EST_SERVRadioButton.Name = "x_EST_SERVRadioButton";
             this.x_EST_SERVRadioButton.TabIndex = 10;
@@ -3779,7 +3779,7 @@ namespace BRINEBEX
             // x_EST_SERV_PROT_CATCheckBox
             // 
             this.x_EST_SERV_PROT_CATCheckBox.AutoSize = true;
-            this.x_EST_SERV_PROT_CATCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_PROT_CAT", true));
+            this.x_EST_SERV_PROT_CATCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_PROT_CAT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_PROT_CATCheckBox.Location = new System.Drawing.Point(375, 150);
             this.x_EST_SERV_PROT_CATCheckBox.Name = "x_EST_SERV_PROT_CATCheckBox";
             this.x_EST_SERV_PROT_CATCheckBox.TabIndex = 11;
@@ -3790,7 +3790,7 @@ namespace BRINEBEX
             // x_EST_SERV_PRUEBA_PRESCheckBox
             // 
             this.x_EST_SERV_PRUEBA_PRESCheckBox.AutoSize = true;
-            this.x_EST_SERV_PRUEBA_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_PRUEBA_PRES", true));
+            this.x_EST_SERV_PRUEBA_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_PRUEBA_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_PRUEBA_PRESCheckBox.Location = new System.Drawing.Point(10, 176);
             this.x_EST_SERV_PRUEBA_PRESCheckBox.Name = "x_EST_SERV_PRUEBA_PRESCheckBox";
             this.x_EST_SERV_PRUEBA_PRESCheckBox.TabIndex = 12;
@@ -3801,7 +3801,7 @@ namespace BRINEBEX
             // x_EST_SERV_ENSAYO_ESTANQCheckBox
             // 
             this.x_EST_SERV_ENSAYO_ESTANQCheckBox.AutoSize = true;
-            this.x_EST_SERV_ENSAYO_ESTANQCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_ENSAYO_ESTANQ", true));
+            this.x_EST_SERV_ENSAYO_ESTANQCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_ENSAYO_ESTANQ", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_ENSAYO_ESTANQCheckBox.Location = new System.Drawing.Point(375, 176);
             this.x_EST_SERV_ENSAYO_ESTANQCheckBox.Name = "x_EST_SERV_ENSAYO_ESTANQCheckBox";
             this.x_EST_SERV_ENSAYO_ESTANQCheckBox.TabIndex = 13;
@@ -3812,7 +3812,7 @@ namespace BRINEBEX
             // x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox
             // 
             this.x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox.AutoSize = true;
-            this.x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_VERIF_LLAVES_EQUIP", true));
+            this.x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_VERIF_LLAVES_EQUIP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox.Location = new System.Drawing.Point(10, 202);
             this.x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox.Name = "x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox";
             this.x_EST_SERV_VERIF_LLAVES_EQUIPCheckBox.TabIndex = 14;
@@ -3823,7 +3823,7 @@ namespace BRINEBEX
             // x_EST_SERV_PARA_GNC_PRUCheckBox
             // 
             this.x_EST_SERV_PARA_GNC_PRUCheckBox.AutoSize = true;
-            this.x_EST_SERV_PARA_GNC_PRUCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_PARA_GNC_PRU", true));
+            this.x_EST_SERV_PARA_GNC_PRUCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EST_SERV_PARA_GNC_PRU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_EST_SERV_PARA_GNC_PRUCheckBox.Location = new System.Drawing.Point(375, 202);
             this.x_EST_SERV_PARA_GNC_PRUCheckBox.Name = "x_EST_SERV_PARA_GNC_PRUCheckBox";
             this.x_EST_SERV_PARA_GNC_PRUCheckBox.TabIndex = 15;
@@ -3834,7 +3834,7 @@ namespace BRINEBEX
             // x_IST_RECEP_UNERadioButton
             // 
             this.x_IST_RECEP_UNERadioButton.AutoSize = true;
-            this.x_IST_RECEP_UNERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_IST_RECEP_UNE", true));
+            this.x_IST_RECEP_UNERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_IST_RECEP_UNE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_IST_RECEP_UNERadioButton.Location = new System.Drawing.Point(10, 228);
             this.x_IST_RECEP_UNERadioButton.Name = "x_IST_RECEP_UNERadioButton";
             this.x_IST_RECEP_UNERadioButton.TabIndex = 16;
@@ -3891,7 +3891,7 @@ namespace BRINEBEX
             // x_NO_MODIF_PROYRadioButton
             // 
             this.x_NO_MODIF_PROYRadioButton.AutoSize = true;
-            this.x_NO_MODIF_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_NO_MODIF_PROY", true));
+            this.x_NO_MODIF_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_NO_MODIF_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_NO_MODIF_PROYRadioButton.Location = new System.Drawing.Point(10, 20);
             this.x_NO_MODIF_PROYRadioButton.Name = "x_NO_MODIF_PROYRadioButton";
             this.x_NO_MODIF_PROYRadioButton.TabIndex = 0;
@@ -3904,7 +3904,7 @@ namespace BRINEBEX
             // x_MODIF_PRORadioButton
             // 
             this.x_MODIF_PRORadioButton.AutoSize = true;
-            this.x_MODIF_PRORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MODIF_PRO", true));
+            this.x_MODIF_PRORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MODIF_PRO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_MODIF_PRORadioButton.Location = new System.Drawing.Point(375, 20);
             this.x_MODIF_PRORadioButton.Name = "x_MODIF_PRORadioButton";
             this.x_MODIF_PRORadioButton.TabIndex = 1;
@@ -3925,7 +3925,7 @@ namespace BRINEBEX
             // 
             // mODIFICACIONESTextBox
             // 
-            this.mODIFICACIONESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "MODIFICACIONES", true));
+            this.mODIFICACIONESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "MODIFICACIONES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.mODIFICACIONESTextBox.Location = new System.Drawing.Point(170, 46);
             this.mODIFICACIONESTextBox.Name = "mODIFICACIONESTextBox";
             this.mODIFICACIONESTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3935,7 +3935,7 @@ namespace BRINEBEX
             // x_ANEXARCheckBox
             // 
             this.x_ANEXARCheckBox.AutoSize = true;
-            this.x_ANEXARCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_ANEXAR", true));
+            this.x_ANEXARCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_ANEXAR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ANEXARCheckBox.Location = new System.Drawing.Point(375, 46);
             this.x_ANEXARCheckBox.Name = "x_ANEXARCheckBox";
             this.x_ANEXARCheckBox.TabIndex = 4;
@@ -3964,7 +3964,7 @@ namespace BRINEBEX
             // 
             // fIRMA_DIRECTORTextBox
             // 
-            this.fIRMA_DIRECTORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_DIRECTOR", true));
+            this.fIRMA_DIRECTORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_DIRECTOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_DIRECTORTextBox.Location = new System.Drawing.Point(170, 20);
             this.fIRMA_DIRECTORTextBox.Name = "fIRMA_DIRECTORTextBox";
             this.fIRMA_DIRECTORTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3982,7 +3982,7 @@ namespace BRINEBEX
             // 
             // fIRMA_COLEGIOTextBox
             // 
-            this.fIRMA_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_COLEGIO", true));
+            this.fIRMA_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_COLEGIOTextBox.Location = new System.Drawing.Point(535, 20);
             this.fIRMA_COLEGIOTextBox.Name = "fIRMA_COLEGIOTextBox";
             this.fIRMA_COLEGIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -4001,7 +4001,7 @@ namespace BRINEBEX
             // 
             // fIRMA_LOCALIDADComboBox1
             // 
-            this.fIRMA_LOCALIDADComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADComboBox1.Location = new System.Drawing.Point(170, 46);
             this.fIRMA_LOCALIDADComboBox1.Name = "fIRMA_LOCALIDADComboBox1";
             this.fIRMA_LOCALIDADComboBox1.Size = new System.Drawing.Size(195, 20);

@@ -458,7 +458,7 @@ namespace BRINEBEX
       // 
       // fIRMA_FECHADateTimePicker
       // 
-      this.fIRMA_FECHADateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bSourceIRG1, "FIRMA_FECHA", true));
+      this.fIRMA_FECHADateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bSourceIRG1, "FIRMA_FECHA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.fIRMA_FECHADateTimePicker.Location = new System.Drawing.Point(28, 74);
       this.fIRMA_FECHADateTimePicker.Name = "fIRMA_FECHADateTimePicker";
       this.fIRMA_FECHADateTimePicker.Size = new System.Drawing.Size(200, 20);
@@ -466,7 +466,7 @@ namespace BRINEBEX
       // 
       // fIRMA_LOCALIDADComboBox
       // 
-      this.fIRMA_LOCALIDADComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "FIRMA_LOCALIDAD", true));
+      this.fIRMA_LOCALIDADComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.fIRMA_LOCALIDADComboBox.FormattingEnabled = true;
       this.fIRMA_LOCALIDADComboBox.Location = new System.Drawing.Point(28, 32);
       this.fIRMA_LOCALIDADComboBox.MaxLength = 30;
@@ -490,7 +490,7 @@ namespace BRINEBEX
       // x_ACOMPANA_SERVIDUMBRECheckBox
       // 
       this.x_ACOMPANA_SERVIDUMBRECheckBox.AutoSize = true;
-      this.x_ACOMPANA_SERVIDUMBRECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_ACOMPANA_SERVIDUMBRE", true));
+      this.x_ACOMPANA_SERVIDUMBRECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_ACOMPANA_SERVIDUMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.x_ACOMPANA_SERVIDUMBRECheckBox.Location = new System.Drawing.Point(17, 79);
       this.x_ACOMPANA_SERVIDUMBRECheckBox.Name = "x_ACOMPANA_SERVIDUMBRECheckBox";
       this.x_ACOMPANA_SERVIDUMBRECheckBox.Size = new System.Drawing.Size(519, 17);
@@ -500,7 +500,7 @@ namespace BRINEBEX
       // x_ACOMPANA_PLANOCheckBox
       // 
       this.x_ACOMPANA_PLANOCheckBox.AutoSize = true;
-      this.x_ACOMPANA_PLANOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_ACOMPANA_PLANO", true));
+      this.x_ACOMPANA_PLANOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_ACOMPANA_PLANO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.x_ACOMPANA_PLANOCheckBox.Location = new System.Drawing.Point(17, 52);
       this.x_ACOMPANA_PLANOCheckBox.Name = "x_ACOMPANA_PLANOCheckBox";
       this.x_ACOMPANA_PLANOCheckBox.Size = new System.Drawing.Size(380, 17);
@@ -510,7 +510,7 @@ namespace BRINEBEX
       // x_ACOMPANA_CROQUISCheckBox
       // 
       this.x_ACOMPANA_CROQUISCheckBox.AutoSize = true;
-      this.x_ACOMPANA_CROQUISCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_ACOMPANA_CROQUIS", true));
+      this.x_ACOMPANA_CROQUISCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_ACOMPANA_CROQUIS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.x_ACOMPANA_CROQUISCheckBox.Location = new System.Drawing.Point(17, 25);
       this.x_ACOMPANA_CROQUISCheckBox.Name = "x_ACOMPANA_CROQUISCheckBox";
       this.x_ACOMPANA_CROQUISCheckBox.Size = new System.Drawing.Size(139, 17);
@@ -554,7 +554,7 @@ namespace BRINEBEX
       // x_TRAZADO_ENTERRADORadioButton
       // 
       this.x_TRAZADO_ENTERRADORadioButton.AutoSize = true;
-      this.x_TRAZADO_ENTERRADORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_TRAZADO_ENTERRADO", true));
+      this.x_TRAZADO_ENTERRADORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_TRAZADO_ENTERRADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.x_TRAZADO_ENTERRADORadioButton.Location = new System.Drawing.Point(680, 79);
       this.x_TRAZADO_ENTERRADORadioButton.Name = "x_TRAZADO_ENTERRADORadioButton";
       this.x_TRAZADO_ENTERRADORadioButton.Size = new System.Drawing.Size(71, 17);
@@ -565,7 +565,7 @@ namespace BRINEBEX
       // x_TRAZADO_AEREORadioButton
       // 
       this.x_TRAZADO_AEREORadioButton.AutoSize = true;
-      this.x_TRAZADO_AEREORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_TRAZADO_AEREO", true));
+      this.x_TRAZADO_AEREORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG1, "X_TRAZADO_AEREO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.x_TRAZADO_AEREORadioButton.Location = new System.Drawing.Point(529, 79);
       this.x_TRAZADO_AEREORadioButton.Name = "x_TRAZADO_AEREORadioButton";
       this.x_TRAZADO_AEREORadioButton.Size = new System.Drawing.Size(53, 17);
@@ -575,7 +575,7 @@ namespace BRINEBEX
       // 
       // nUM_INSTALACIONES_COMUNESTextBox
       // 
-      this.nUM_INSTALACIONES_COMUNESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "NUM_INSTALACIONES_COMUNES", true));
+      this.nUM_INSTALACIONES_COMUNESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "NUM_INSTALACIONES_COMUNES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.nUM_INSTALACIONES_COMUNESTextBox.Location = new System.Drawing.Point(210, 78);
       this.nUM_INSTALACIONES_COMUNESTextBox.MaxLength = 5;
       this.nUM_INSTALACIONES_COMUNESTextBox.Name = "nUM_INSTALACIONES_COMUNESTextBox";
@@ -584,7 +584,7 @@ namespace BRINEBEX
       // 
       // pOTENCIATextBox
       // 
-      this.pOTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "POTENCIA", true));
+      this.pOTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "POTENCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.pOTENCIATextBox.Location = new System.Drawing.Point(17, 78);
       this.pOTENCIATextBox.MaxLength = 10;
       this.pOTENCIATextBox.Name = "pOTENCIATextBox";
@@ -593,7 +593,7 @@ namespace BRINEBEX
       // 
       // pOBLACIONTextBox
       // 
-      this.pOBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "POBLACION", true));
+      this.pOBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.pOBLACIONTextBox.Location = new System.Drawing.Point(680, 32);
       this.pOBLACIONTextBox.MaxLength = 100;
       this.pOBLACIONTextBox.Name = "pOBLACIONTextBox";
@@ -602,7 +602,7 @@ namespace BRINEBEX
       // 
       // nUMEROTextBox
       // 
-      this.nUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "NUMERO", true));
+      this.nUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.nUMEROTextBox.Location = new System.Drawing.Point(529, 32);
       this.nUMEROTextBox.MaxLength = 10;
       this.nUMEROTextBox.Name = "nUMEROTextBox";
@@ -611,7 +611,7 @@ namespace BRINEBEX
       // 
       // cALLETextBox
       // 
-      this.cALLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "CALLE", true));
+      this.cALLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "CALLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.cALLETextBox.Location = new System.Drawing.Point(207, 32);
       this.cALLETextBox.MaxLength = 50;
       this.cALLETextBox.Name = "cALLETextBox";
@@ -620,7 +620,7 @@ namespace BRINEBEX
       // 
       // tIPO_ACOMETIDAComboBox
       // 
-      this.tIPO_ACOMETIDAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "TIPO_ACOMETIDA", true));
+      this.tIPO_ACOMETIDAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "TIPO_ACOMETIDA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.tIPO_ACOMETIDAComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
       this.tIPO_ACOMETIDAComboBox.FormattingEnabled = true;
       this.tIPO_ACOMETIDAComboBox.Items.AddRange(new object[] {
@@ -657,7 +657,7 @@ namespace BRINEBEX
       // 
       // iNSTALADOR_CARNET_EXPTextBox
       // 
-      this.iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_CARNET_EXP", true));
+      this.iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_CARNET_EXP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.iNSTALADOR_CARNET_EXPTextBox.Location = new System.Drawing.Point(777, 30);
       this.iNSTALADOR_CARNET_EXPTextBox.MaxLength = 50;
       this.iNSTALADOR_CARNET_EXPTextBox.Name = "iNSTALADOR_CARNET_EXPTextBox";
@@ -666,7 +666,7 @@ namespace BRINEBEX
       // 
       // iNSTALADOR_CARNET_NUNTextBox
       // 
-      this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_CARNET_NUN", true));
+      this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_CARNET_NUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.iNSTALADOR_CARNET_NUNTextBox.Location = new System.Drawing.Point(655, 30);
       this.iNSTALADOR_CARNET_NUNTextBox.MaxLength = 20;
       this.iNSTALADOR_CARNET_NUNTextBox.Name = "iNSTALADOR_CARNET_NUNTextBox";
@@ -675,7 +675,7 @@ namespace BRINEBEX
       // 
       // iNSTALADOR_CATEGORIATextBox
       // 
-      this.iNSTALADOR_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_CATEGORIA", true));
+      this.iNSTALADOR_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.iNSTALADOR_CATEGORIATextBox.Location = new System.Drawing.Point(519, 30);
       this.iNSTALADOR_CATEGORIATextBox.MaxLength = 20;
       this.iNSTALADOR_CATEGORIATextBox.Name = "iNSTALADOR_CATEGORIATextBox";
@@ -684,7 +684,7 @@ namespace BRINEBEX
       // 
       // iNSTALADOR_PASAPORTETextBox
       // 
-      this.iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_PASAPORTE", true));
+      this.iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_PASAPORTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.iNSTALADOR_PASAPORTETextBox.Location = new System.Drawing.Point(397, 30);
       this.iNSTALADOR_PASAPORTETextBox.MaxLength = 20;
       this.iNSTALADOR_PASAPORTETextBox.Name = "iNSTALADOR_PASAPORTETextBox";
@@ -693,7 +693,7 @@ namespace BRINEBEX
       // 
       // iNSTALADOR_DNITextBox
       // 
-      this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_DNI", true));
+      this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.iNSTALADOR_DNITextBox.Location = new System.Drawing.Point(275, 30);
       this.iNSTALADOR_DNITextBox.MaxLength = 20;
       this.iNSTALADOR_DNITextBox.Name = "iNSTALADOR_DNITextBox";
@@ -702,7 +702,7 @@ namespace BRINEBEX
       // 
       // iNSTALADOR_NOMBREComboBox
       // 
-      this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_NOMBRE", true));
+      this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "INSTALADOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.iNSTALADOR_NOMBREComboBox.FormattingEnabled = true;
       this.iNSTALADOR_NOMBREComboBox.Location = new System.Drawing.Point(17, 30);
       this.iNSTALADOR_NOMBREComboBox.MaxLength = 100;
@@ -737,7 +737,7 @@ namespace BRINEBEX
       // 
       // eMPRESA_NRI_EXPTextBox
       // 
-      this.eMPRESA_NRI_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_NRI_EXP", true));
+      this.eMPRESA_NRI_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_NRI_EXP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.eMPRESA_NRI_EXPTextBox.Location = new System.Drawing.Point(482, 77);
       this.eMPRESA_NRI_EXPTextBox.MaxLength = 50;
       this.eMPRESA_NRI_EXPTextBox.Name = "eMPRESA_NRI_EXPTextBox";
@@ -746,7 +746,7 @@ namespace BRINEBEX
       // 
       // eMPRESA_CIFTextBox
       // 
-      this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_CIF", true));
+      this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_CIF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.eMPRESA_CIFTextBox.Location = new System.Drawing.Point(304, 32);
       this.eMPRESA_CIFTextBox.MaxLength = 100;
       this.eMPRESA_CIFTextBox.Name = "eMPRESA_CIFTextBox";
@@ -755,7 +755,7 @@ namespace BRINEBEX
       // 
       // eMPRESA_NRITextBox
       // 
-      this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_NRI", true));
+      this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_NRI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.eMPRESA_NRITextBox.Location = new System.Drawing.Point(304, 77);
       this.eMPRESA_NRITextBox.MaxLength = 20;
       this.eMPRESA_NRITextBox.Name = "eMPRESA_NRITextBox";
@@ -764,7 +764,7 @@ namespace BRINEBEX
       // 
       // eMPRESA_NOMBREComboBox
       // 
-      this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_NOMBRE", true));
+      this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.eMPRESA_NOMBREComboBox.FormattingEnabled = true;
       this.eMPRESA_NOMBREComboBox.Location = new System.Drawing.Point(17, 32);
       this.eMPRESA_NOMBREComboBox.MaxLength = 100;
@@ -775,7 +775,7 @@ namespace BRINEBEX
       // 
       // eMPRESA_CATEGORIATextBox
       // 
-      this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_CATEGORIA", true));
+      this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.eMPRESA_CATEGORIATextBox.Location = new System.Drawing.Point(17, 77);
       this.eMPRESA_CATEGORIATextBox.MaxLength = 20;
       this.eMPRESA_CATEGORIATextBox.Name = "eMPRESA_CATEGORIATextBox";
@@ -784,7 +784,7 @@ namespace BRINEBEX
       // 
       // eMPRESA_DIRECCIONTextBox
       // 
-      this.eMPRESA_DIRECCIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_DIRECCION", true));
+      this.eMPRESA_DIRECCIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_DIRECCION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.eMPRESA_DIRECCIONTextBox.Location = new System.Drawing.Point(482, 32);
       this.eMPRESA_DIRECCIONTextBox.MaxLength = 50;
       this.eMPRESA_DIRECCIONTextBox.Name = "eMPRESA_DIRECCIONTextBox";
@@ -793,7 +793,7 @@ namespace BRINEBEX
       // 
       // eMPRESA_TFNTextBox
       // 
-      this.eMPRESA_TFNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_TFN", true));
+      this.eMPRESA_TFNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "EMPRESA_TFN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.eMPRESA_TFNTextBox.Location = new System.Drawing.Point(827, 32);
       this.eMPRESA_TFNTextBox.MaxLength = 20;
       this.eMPRESA_TFNTextBox.Name = "eMPRESA_TFNTextBox";
@@ -944,7 +944,7 @@ namespace BRINEBEX
       // 
       // dELEGACIONComboBox
       // 
-      this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "DELEGACION", true));
+      this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG1, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.dELEGACIONComboBox.Items.AddRange(new object[] {
             "Ávila",
             "Burgos",

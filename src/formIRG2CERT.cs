@@ -689,7 +689,7 @@ namespace BRINEBEX {
             // 
             // fIRMA_LOCALIDADComboBox
             // 
-            fIRMA_LOCALIDADComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "FIRMA_LOCALIDAD", true));
+            fIRMA_LOCALIDADComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "FIRMA_LOCALIDAD", true, DataSourceUpdateMode.OnPropertyChanged));
             fIRMA_LOCALIDADComboBox.FormattingEnabled = true;
             fIRMA_LOCALIDADComboBox.Location = new Point(28, 32);
             fIRMA_LOCALIDADComboBox.MaxLength = 30;
@@ -721,7 +721,7 @@ namespace BRINEBEX {
             // x_OTROSCheckBox
             // 
             x_OTROSCheckBox.AutoSize = true;
-            x_OTROSCheckBox.DataBindings.Add(new Binding("Checked", bSourceIRG2, "X_OTROS", true));
+            x_OTROSCheckBox.DataBindings.Add(new Binding("Checked", bSourceIRG2, "X_OTROS", true, DataSourceUpdateMode.OnPropertyChanged));
             x_OTROSCheckBox.Location = new Point(17, 52);
             x_OTROSCheckBox.Name = "x_OTROSCheckBox";
             x_OTROSCheckBox.Size = new Size(51, 17);
@@ -731,7 +731,7 @@ namespace BRINEBEX {
             // x_ACOMPANA_CROQUISCheckBox
             // 
             x_ACOMPANA_CROQUISCheckBox.AutoSize = true;
-            x_ACOMPANA_CROQUISCheckBox.DataBindings.Add(new Binding("Checked", bSourceIRG2, "X_ACOMPANA_CROQUIS", true));
+            x_ACOMPANA_CROQUISCheckBox.DataBindings.Add(new Binding("Checked", bSourceIRG2, "X_ACOMPANA_CROQUIS", true, DataSourceUpdateMode.OnPropertyChanged));
             x_ACOMPANA_CROQUISCheckBox.Location = new Point(17, 25);
             x_ACOMPANA_CROQUISCheckBox.Name = "x_ACOMPANA_CROQUISCheckBox";
             x_ACOMPANA_CROQUISCheckBox.Size = new Size(139, 17);
@@ -762,7 +762,7 @@ namespace BRINEBEX {
             // 
             // nUM_INSTALACIONES_COMUNESTextBox
             // 
-            nUM_INSTALACIONES_COMUNESTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "NUM_INSTALACIONES_COMUNES", true));
+            nUM_INSTALACIONES_COMUNESTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "NUM_INSTALACIONES_COMUNES", true, DataSourceUpdateMode.OnPropertyChanged));
             nUM_INSTALACIONES_COMUNESTextBox.Location = new Point(210, 78);
             nUM_INSTALACIONES_COMUNESTextBox.MaxLength = 5;
             nUM_INSTALACIONES_COMUNESTextBox.Name = "nUM_INSTALACIONES_COMUNESTextBox";
@@ -771,7 +771,7 @@ namespace BRINEBEX {
             // 
             // pOTENCIATextBox
             // 
-            pOTENCIATextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "POTENCIA", true));
+            pOTENCIATextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "POTENCIA", true, DataSourceUpdateMode.OnPropertyChanged));
             pOTENCIATextBox.Location = new Point(17, 78);
             pOTENCIATextBox.MaxLength = 10;
             pOTENCIATextBox.Name = "pOTENCIATextBox";
@@ -789,7 +789,7 @@ namespace BRINEBEX {
             // 
             // pOBLACIONTextBox
             // 
-            pOBLACIONTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "POBLACION", true));
+            pOBLACIONTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "POBLACION", true, DataSourceUpdateMode.OnPropertyChanged));
             pOBLACIONTextBox.Location = new Point(680, 32);
             pOBLACIONTextBox.MaxLength = 100;
             pOBLACIONTextBox.Name = "pOBLACIONTextBox";
@@ -807,7 +807,7 @@ namespace BRINEBEX {
             // 
             // nUMEROTextBox
             // 
-            nUMEROTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "NUMERO", true));
+            nUMEROTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "NUMERO", true, DataSourceUpdateMode.OnPropertyChanged));
             nUMEROTextBox.Location = new Point(529, 32);
             nUMEROTextBox.MaxLength = 10;
             nUMEROTextBox.Name = "nUMEROTextBox";
@@ -816,7 +816,7 @@ namespace BRINEBEX {
             // 
             // cALLETextBox
             // 
-            cALLETextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "CALLE", true));
+            cALLETextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "CALLE", true, DataSourceUpdateMode.OnPropertyChanged));
             cALLETextBox.Location = new Point(207, 32);
             cALLETextBox.MaxLength = 50;
             cALLETextBox.Name = "cALLETextBox";
@@ -825,7 +825,7 @@ namespace BRINEBEX {
             // 
             // tIPO_ACOMETIDAComboBox
             // 
-            tIPO_ACOMETIDAComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "TIPO_ACOMETIDA", true));
+            tIPO_ACOMETIDAComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "TIPO_ACOMETIDA", true, DataSourceUpdateMode.OnPropertyChanged));
             tIPO_ACOMETIDAComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             tIPO_ACOMETIDAComboBox.FormattingEnabled = true;
             tIPO_ACOMETIDAComboBox.Items.AddRange(new object[] {
@@ -871,7 +871,7 @@ namespace BRINEBEX {
             // 
             // iNSTALADOR_CARNET_EXPTextBox
             // 
-            iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_CARNET_EXP", true));
+            iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_CARNET_EXP", true, DataSourceUpdateMode.OnPropertyChanged));
             iNSTALADOR_CARNET_EXPTextBox.Location = new Point(777, 30);
             iNSTALADOR_CARNET_EXPTextBox.MaxLength = 50;
             iNSTALADOR_CARNET_EXPTextBox.Name = "iNSTALADOR_CARNET_EXPTextBox";
@@ -889,7 +889,7 @@ namespace BRINEBEX {
             // 
             // iNSTALADOR_CARNET_NUNTextBox
             // 
-            iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_CARNET_NUN", true));
+            iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_CARNET_NUN", true, DataSourceUpdateMode.OnPropertyChanged));
             iNSTALADOR_CARNET_NUNTextBox.Location = new Point(655, 30);
             iNSTALADOR_CARNET_NUNTextBox.MaxLength = 20;
             iNSTALADOR_CARNET_NUNTextBox.Name = "iNSTALADOR_CARNET_NUNTextBox";
@@ -907,7 +907,7 @@ namespace BRINEBEX {
             // 
             // iNSTALADOR_CATEGORIATextBox
             // 
-            iNSTALADOR_CATEGORIATextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_CATEGORIA", true));
+            iNSTALADOR_CATEGORIATextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_CATEGORIA", true, DataSourceUpdateMode.OnPropertyChanged));
             iNSTALADOR_CATEGORIATextBox.Location = new Point(519, 30);
             iNSTALADOR_CATEGORIATextBox.MaxLength = 20;
             iNSTALADOR_CATEGORIATextBox.Name = "iNSTALADOR_CATEGORIATextBox";
@@ -925,7 +925,7 @@ namespace BRINEBEX {
             // 
             // iNSTALADOR_PASAPORTETextBox
             // 
-            iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_PASAPORTE", true));
+            iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_PASAPORTE", true, DataSourceUpdateMode.OnPropertyChanged));
             iNSTALADOR_PASAPORTETextBox.Location = new Point(397, 30);
             iNSTALADOR_PASAPORTETextBox.MaxLength = 20;
             iNSTALADOR_PASAPORTETextBox.Name = "iNSTALADOR_PASAPORTETextBox";
@@ -934,7 +934,7 @@ namespace BRINEBEX {
             // 
             // iNSTALADOR_DNITextBox
             // 
-            iNSTALADOR_DNITextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_DNI", true));
+            iNSTALADOR_DNITextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_DNI", true, DataSourceUpdateMode.OnPropertyChanged));
             iNSTALADOR_DNITextBox.Location = new Point(275, 30);
             iNSTALADOR_DNITextBox.MaxLength = 20;
             iNSTALADOR_DNITextBox.Name = "iNSTALADOR_DNITextBox";
@@ -943,7 +943,7 @@ namespace BRINEBEX {
             // 
             // iNSTALADOR_NOMBREComboBox
             // 
-            iNSTALADOR_NOMBREComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_NOMBRE", true));
+            iNSTALADOR_NOMBREComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "INSTALADOR_NOMBRE", true, DataSourceUpdateMode.OnPropertyChanged));
             iNSTALADOR_NOMBREComboBox.FormattingEnabled = true;
             iNSTALADOR_NOMBREComboBox.Location = new Point(17, 30);
             iNSTALADOR_NOMBREComboBox.MaxLength = 100;
@@ -978,7 +978,7 @@ namespace BRINEBEX {
             // 
             // eMPRESA_NRI_EXPTextBox
             // 
-            eMPRESA_NRI_EXPTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_NRI_EXP", true));
+            eMPRESA_NRI_EXPTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_NRI_EXP", true, DataSourceUpdateMode.OnPropertyChanged));
             eMPRESA_NRI_EXPTextBox.Location = new Point(482, 77);
             eMPRESA_NRI_EXPTextBox.MaxLength = 50;
             eMPRESA_NRI_EXPTextBox.Name = "eMPRESA_NRI_EXPTextBox";
@@ -1005,7 +1005,7 @@ namespace BRINEBEX {
             // 
             // eMPRESA_CIFTextBox
             // 
-            eMPRESA_CIFTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_CIF", true));
+            eMPRESA_CIFTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_CIF", true, DataSourceUpdateMode.OnPropertyChanged));
             eMPRESA_CIFTextBox.Location = new Point(304, 32);
             eMPRESA_CIFTextBox.MaxLength = 100;
             eMPRESA_CIFTextBox.Name = "eMPRESA_CIFTextBox";
@@ -1014,7 +1014,7 @@ namespace BRINEBEX {
             // 
             // eMPRESA_NRITextBox
             // 
-            eMPRESA_NRITextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_NRI", true));
+            eMPRESA_NRITextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_NRI", true, DataSourceUpdateMode.OnPropertyChanged));
             eMPRESA_NRITextBox.Location = new Point(304, 77);
             eMPRESA_NRITextBox.MaxLength = 20;
             eMPRESA_NRITextBox.Name = "eMPRESA_NRITextBox";
@@ -1045,7 +1045,7 @@ namespace BRINEBEX {
             // 
             // eMPRESA_NOMBREComboBox
             // 
-            eMPRESA_NOMBREComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_NOMBRE", true));
+            eMPRESA_NOMBREComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_NOMBRE", true, DataSourceUpdateMode.OnPropertyChanged));
             eMPRESA_NOMBREComboBox.FormattingEnabled = true;
             eMPRESA_NOMBREComboBox.Location = new Point(17, 32);
             eMPRESA_NOMBREComboBox.MaxLength = 100;
@@ -1056,7 +1056,7 @@ namespace BRINEBEX {
             // 
             // eMPRESA_CATEGORIATextBox
             // 
-            eMPRESA_CATEGORIATextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_CATEGORIA", true));
+            eMPRESA_CATEGORIATextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_CATEGORIA", true, DataSourceUpdateMode.OnPropertyChanged));
             eMPRESA_CATEGORIATextBox.Location = new Point(17, 77);
             eMPRESA_CATEGORIATextBox.MaxLength = 20;
             eMPRESA_CATEGORIATextBox.Name = "eMPRESA_CATEGORIATextBox";
@@ -1083,7 +1083,7 @@ namespace BRINEBEX {
             // 
             // eMPRESA_DIRECCIONTextBox
             // 
-            eMPRESA_DIRECCIONTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_DIRECCION", true));
+            eMPRESA_DIRECCIONTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_DIRECCION", true, DataSourceUpdateMode.OnPropertyChanged));
             eMPRESA_DIRECCIONTextBox.Location = new Point(482, 32);
             eMPRESA_DIRECCIONTextBox.MaxLength = 50;
             eMPRESA_DIRECCIONTextBox.Name = "eMPRESA_DIRECCIONTextBox";
@@ -1092,7 +1092,7 @@ namespace BRINEBEX {
             // 
             // eMPRESA_TFNTextBox
             // 
-            eMPRESA_TFNTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_TFN", true));
+            eMPRESA_TFNTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "EMPRESA_TFN", true, DataSourceUpdateMode.OnPropertyChanged));
             eMPRESA_TFNTextBox.Location = new Point(827, 32);
             eMPRESA_TFNTextBox.MaxLength = 20;
             eMPRESA_TFNTextBox.Name = "eMPRESA_TFNTextBox";
@@ -1240,7 +1240,7 @@ namespace BRINEBEX {
             // 
             // dELEGACIONComboBox
             // 
-            dELEGACIONComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "DELEGACION", true));
+            dELEGACIONComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "DELEGACION", true, DataSourceUpdateMode.OnPropertyChanged));
             dELEGACIONComboBox.Items.AddRange(new object[] {
             "Ávila",
             "Burgos",

@@ -378,7 +378,7 @@ namespace BRINEBEX
             // x_USO_INDUSTRIALRadioButton
             // 
             this.x_USO_INDUSTRIALRadioButton.AutoSize = true;
-            this.x_USO_INDUSTRIALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_INDUSTRIAL", true));
+            this.x_USO_INDUSTRIALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_USO_INDUSTRIALRadioButton.Location = new System.Drawing.Point(25, 81);
             this.x_USO_INDUSTRIALRadioButton.Name = "x_USO_INDUSTRIALRadioButton";
             this.x_USO_INDUSTRIALRadioButton.Size = new System.Drawing.Size(67, 17);
@@ -389,7 +389,7 @@ namespace BRINEBEX
             // x_USO_COMERCIALRadioButton
             // 
             this.x_USO_COMERCIALRadioButton.AutoSize = true;
-            this.x_USO_COMERCIALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_COMERCIAL", true));
+            this.x_USO_COMERCIALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_COMERCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_USO_COMERCIALRadioButton.Location = new System.Drawing.Point(25, 61);
             this.x_USO_COMERCIALRadioButton.Name = "x_USO_COMERCIALRadioButton";
             this.x_USO_COMERCIALRadioButton.Size = new System.Drawing.Size(71, 17);
@@ -400,7 +400,7 @@ namespace BRINEBEX
             // x_USO_DOMESTICO_COLECRadioButton
             // 
             this.x_USO_DOMESTICO_COLECRadioButton.AutoSize = true;
-            this.x_USO_DOMESTICO_COLECRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_DOMESTICO_COLEC", true));
+            this.x_USO_DOMESTICO_COLECRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_DOMESTICO_COLEC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_USO_DOMESTICO_COLECRadioButton.Location = new System.Drawing.Point(25, 41);
             this.x_USO_DOMESTICO_COLECRadioButton.Name = "x_USO_DOMESTICO_COLECRadioButton";
             this.x_USO_DOMESTICO_COLECRadioButton.Size = new System.Drawing.Size(121, 17);
@@ -411,7 +411,7 @@ namespace BRINEBEX
             // x_USO_DOMESTICO_INDRadioButton
             // 
             this.x_USO_DOMESTICO_INDRadioButton.AutoSize = true;
-            this.x_USO_DOMESTICO_INDRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_DOMESTICO_IND", true));
+            this.x_USO_DOMESTICO_INDRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_USO_DOMESTICO_IND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_USO_DOMESTICO_INDRadioButton.Location = new System.Drawing.Point(25, 21);
             this.x_USO_DOMESTICO_INDRadioButton.Name = "x_USO_DOMESTICO_INDRadioButton";
             this.x_USO_DOMESTICO_INDRadioButton.Size = new System.Drawing.Size(122, 17);
@@ -442,7 +442,7 @@ namespace BRINEBEX
             // 
             // fIRMA_LOCALIDADComboBox
             // 
-            this.fIRMA_LOCALIDADComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADComboBox.FormattingEnabled = true;
             this.fIRMA_LOCALIDADComboBox.Location = new System.Drawing.Point(28, 32);
             this.fIRMA_LOCALIDADComboBox.MaxLength = 30;
@@ -465,7 +465,7 @@ namespace BRINEBEX
             // x_APARATOSCheckBox
             // 
             this.x_APARATOSCheckBox.AutoSize = true;
-            this.x_APARATOSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_APARATOS", true));
+            this.x_APARATOSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_APARATOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_APARATOSCheckBox.Location = new System.Drawing.Point(17, 52);
             this.x_APARATOSCheckBox.Name = "x_APARATOSCheckBox";
             this.x_APARATOSCheckBox.Size = new System.Drawing.Size(231, 17);
@@ -475,7 +475,7 @@ namespace BRINEBEX
             // x_ACOMPANA_CROQUISCheckBox
             // 
             this.x_ACOMPANA_CROQUISCheckBox.AutoSize = true;
-            this.x_ACOMPANA_CROQUISCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_ACOMPANA_CROQUIS", true));
+            this.x_ACOMPANA_CROQUISCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG3, "X_ACOMPANA_CROQUIS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_ACOMPANA_CROQUISCheckBox.Location = new System.Drawing.Point(17, 25);
             this.x_ACOMPANA_CROQUISCheckBox.Name = "x_ACOMPANA_CROQUISCheckBox";
             this.x_ACOMPANA_CROQUISCheckBox.Size = new System.Drawing.Size(187, 17);
@@ -510,7 +510,7 @@ namespace BRINEBEX
             // 
             // pUERTATextBox
             // 
-            this.pUERTATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "PUERTA", true));
+            this.pUERTATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "PUERTA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pUERTATextBox.Location = new System.Drawing.Point(211, 78);
             this.pUERTATextBox.MaxLength = 10;
             this.pUERTATextBox.Name = "pUERTATextBox";
@@ -519,7 +519,7 @@ namespace BRINEBEX
             // 
             // pISOTextBox
             // 
-            this.pISOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "PISO", true));
+            this.pISOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "PISO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pISOTextBox.Location = new System.Drawing.Point(17, 78);
             this.pISOTextBox.MaxLength = 5;
             this.pISOTextBox.Name = "pISOTextBox";
@@ -528,7 +528,7 @@ namespace BRINEBEX
             // 
             // eSCALERATextBox
             // 
-            this.eSCALERATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "ESCALERA", true));
+            this.eSCALERATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "ESCALERA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eSCALERATextBox.Location = new System.Drawing.Point(853, 32);
             this.eSCALERATextBox.MaxLength = 10;
             this.eSCALERATextBox.Name = "eSCALERATextBox";
@@ -537,7 +537,7 @@ namespace BRINEBEX
             // 
             // pOTENCIATextBox
             // 
-            this.pOTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "POTENCIA", true));
+            this.pOTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "POTENCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pOTENCIATextBox.Location = new System.Drawing.Point(798, 78);
             this.pOTENCIATextBox.MaxLength = 10;
             this.pOTENCIATextBox.Name = "pOTENCIATextBox";
@@ -555,7 +555,7 @@ namespace BRINEBEX
             // 
             // pOBLACIONTextBox
             // 
-            this.pOBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "POBLACION", true));
+            this.pOBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pOBLACIONTextBox.Location = new System.Drawing.Point(405, 78);
             this.pOBLACIONTextBox.MaxLength = 100;
             this.pOBLACIONTextBox.Name = "pOBLACIONTextBox";
@@ -573,7 +573,7 @@ namespace BRINEBEX
             // 
             // nUMEROTextBox
             // 
-            this.nUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "NUMERO", true));
+            this.nUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUMEROTextBox.Location = new System.Drawing.Point(663, 32);
             this.nUMEROTextBox.MaxLength = 10;
             this.nUMEROTextBox.Name = "nUMEROTextBox";
@@ -582,7 +582,7 @@ namespace BRINEBEX
             // 
             // cALLETextBox
             // 
-            this.cALLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "CALLE", true));
+            this.cALLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "CALLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cALLETextBox.Location = new System.Drawing.Point(274, 32);
             this.cALLETextBox.MaxLength = 50;
             this.cALLETextBox.Name = "cALLETextBox";
@@ -591,7 +591,7 @@ namespace BRINEBEX
             // 
             // tIPO_ACOMETIDAComboBox
             // 
-            this.tIPO_ACOMETIDAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "TIPO_ACOMETIDA", true));
+            this.tIPO_ACOMETIDAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "TIPO_ACOMETIDA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tIPO_ACOMETIDAComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tIPO_ACOMETIDAComboBox.FormattingEnabled = true;
             this.tIPO_ACOMETIDAComboBox.Items.AddRange(new object[] {
@@ -637,7 +637,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_CARNET_EXPTextBox
             // 
-            this.iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_CARNET_EXP", true));
+            this.iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_CARNET_EXP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_CARNET_EXPTextBox.Location = new System.Drawing.Point(777, 30);
             this.iNSTALADOR_CARNET_EXPTextBox.MaxLength = 50;
             this.iNSTALADOR_CARNET_EXPTextBox.Name = "iNSTALADOR_CARNET_EXPTextBox";
@@ -655,7 +655,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_CARNET_NUNTextBox
             // 
-            this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_CARNET_NUN", true));
+            this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_CARNET_NUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_CARNET_NUNTextBox.Location = new System.Drawing.Point(655, 30);
             this.iNSTALADOR_CARNET_NUNTextBox.MaxLength = 20;
             this.iNSTALADOR_CARNET_NUNTextBox.Name = "iNSTALADOR_CARNET_NUNTextBox";
@@ -673,7 +673,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_CATEGORIATextBox
             // 
-            this.iNSTALADOR_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_CATEGORIA", true));
+            this.iNSTALADOR_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_CATEGORIATextBox.Location = new System.Drawing.Point(519, 30);
             this.iNSTALADOR_CATEGORIATextBox.MaxLength = 20;
             this.iNSTALADOR_CATEGORIATextBox.Name = "iNSTALADOR_CATEGORIATextBox";
@@ -691,7 +691,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_PASAPORTETextBox
             // 
-            this.iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_PASAPORTE", true));
+            this.iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_PASAPORTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_PASAPORTETextBox.Location = new System.Drawing.Point(397, 30);
             this.iNSTALADOR_PASAPORTETextBox.MaxLength = 20;
             this.iNSTALADOR_PASAPORTETextBox.Name = "iNSTALADOR_PASAPORTETextBox";
@@ -700,7 +700,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_DNITextBox
             // 
-            this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_DNI", true));
+            this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_DNITextBox.Location = new System.Drawing.Point(275, 32);
             this.iNSTALADOR_DNITextBox.MaxLength = 20;
             this.iNSTALADOR_DNITextBox.Name = "iNSTALADOR_DNITextBox";
@@ -709,7 +709,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_NOMBREComboBox
             // 
-            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_NOMBRE", true));
+            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "INSTALADOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_NOMBREComboBox.FormattingEnabled = true;
             this.iNSTALADOR_NOMBREComboBox.Location = new System.Drawing.Point(17, 30);
             this.iNSTALADOR_NOMBREComboBox.MaxLength = 100;
@@ -744,7 +744,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_NRI_EXPTextBox
             // 
-            this.eMPRESA_NRI_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_NRI_EXP", true));
+            this.eMPRESA_NRI_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_NRI_EXP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NRI_EXPTextBox.Location = new System.Drawing.Point(482, 77);
             this.eMPRESA_NRI_EXPTextBox.MaxLength = 50;
             this.eMPRESA_NRI_EXPTextBox.Name = "eMPRESA_NRI_EXPTextBox";
@@ -771,7 +771,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_CIFTextBox
             // 
-            this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_CIF", true));
+            this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_CIF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_CIFTextBox.Location = new System.Drawing.Point(304, 32);
             this.eMPRESA_CIFTextBox.MaxLength = 100;
             this.eMPRESA_CIFTextBox.Name = "eMPRESA_CIFTextBox";
@@ -780,7 +780,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_NRITextBox
             // 
-            this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_NRI", true));
+            this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_NRI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NRITextBox.Location = new System.Drawing.Point(304, 77);
             this.eMPRESA_NRITextBox.MaxLength = 20;
             this.eMPRESA_NRITextBox.Name = "eMPRESA_NRITextBox";
@@ -811,7 +811,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_NOMBREComboBox
             // 
-            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_NOMBRE", true));
+            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NOMBREComboBox.FormattingEnabled = true;
             this.eMPRESA_NOMBREComboBox.Location = new System.Drawing.Point(17, 32);
             this.eMPRESA_NOMBREComboBox.MaxLength = 100;
@@ -822,7 +822,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_CATEGORIATextBox
             // 
-            this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_CATEGORIA", true));
+            this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_CATEGORIATextBox.Location = new System.Drawing.Point(17, 77);
             this.eMPRESA_CATEGORIATextBox.MaxLength = 20;
             this.eMPRESA_CATEGORIATextBox.Name = "eMPRESA_CATEGORIATextBox";
@@ -849,7 +849,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_DIRECCIONTextBox
             // 
-            this.eMPRESA_DIRECCIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_DIRECCION", true));
+            this.eMPRESA_DIRECCIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_DIRECCION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_DIRECCIONTextBox.Location = new System.Drawing.Point(482, 32);
             this.eMPRESA_DIRECCIONTextBox.MaxLength = 50;
             this.eMPRESA_DIRECCIONTextBox.Name = "eMPRESA_DIRECCIONTextBox";
@@ -858,7 +858,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_TFNTextBox
             // 
-            this.eMPRESA_TFNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_TFN", true));
+            this.eMPRESA_TFNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "EMPRESA_TFN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_TFNTextBox.Location = new System.Drawing.Point(827, 32);
             this.eMPRESA_TFNTextBox.MaxLength = 20;
             this.eMPRESA_TFNTextBox.Name = "eMPRESA_TFNTextBox";
@@ -1054,7 +1054,6 @@ namespace BRINEBEX
             // 
             this.bSourceAPARATOS.DataMember = "TGAS_IRG3_APARATOS";
             this.bSourceAPARATOS.DataSource = this.ds;
-            this.bSourceAPARATOS.Sort = "APARATO_TIPO";
             // 
             // bindingNavigator
             // 
@@ -1258,7 +1257,7 @@ namespace BRINEBEX
             // 
             // dELEGACIONComboBox
             // 
-            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "DELEGACION", true));
+            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONComboBox.Items.AddRange(new object[] {
             "Ávila",
             "Burgos",
@@ -1291,6 +1290,7 @@ namespace BRINEBEX
             this.bASEDOWNpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bSourceIRG3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ds)).EndInit();
+            this.bSourceAPARATOS.Sort = "APARATO_TIPO";
             this.tabPage1.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.groupBox6.ResumeLayout(false);

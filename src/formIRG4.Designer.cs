@@ -237,7 +237,6 @@ namespace BRINEBEX
             // 
             this.dsGridBindingSource.DataMember = "TGAS_IRG4";
             this.dsGridBindingSource.DataSource = this.dsGrid;
-            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             // 
             // dsGrid
             // 
@@ -348,6 +347,7 @@ namespace BRINEBEX
             this.cOLUMNASGRIDcontextMenuStrip.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             this.dGRIDtoolStrip.ResumeLayout(false);
             this.dGRIDtoolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();

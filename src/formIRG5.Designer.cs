@@ -223,7 +223,6 @@ namespace BRINEBEX
 			// 
 			this.dsGridBindingSource.DataMember = "TGAS_IRG5";
 			this.dsGridBindingSource.DataSource = this.dsGrid;
-			this.dsGridBindingSource.Sort = "NUMCERT DESC";
 			// 
 			// dsGrid
 			// 
@@ -333,6 +332,7 @@ namespace BRINEBEX
 			((System.ComponentModel.ISupportInitialize)(this.dGRID)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+			this.dsGridBindingSource.Sort = "NUMCERT DESC";
 			this.dGRIDtoolStrip.ResumeLayout(false);
 			this.dGRIDtoolStrip.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();

@@ -288,7 +288,7 @@ namespace BRINEBEX
             // 
             // fIRMA_CLIENTETextBox
             // 
-            this.fIRMA_CLIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "FIRMA_CLIENTE", true));
+            this.fIRMA_CLIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "FIRMA_CLIENTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_CLIENTETextBox.Location = new System.Drawing.Point(28, 128);
             this.fIRMA_CLIENTETextBox.MaxLength = 100;
             this.fIRMA_CLIENTETextBox.Name = "fIRMA_CLIENTETextBox";
@@ -313,7 +313,7 @@ namespace BRINEBEX
             // 
             // fIRMA_LOCALIDADComboBox
             // 
-            this.fIRMA_LOCALIDADComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADComboBox.FormattingEnabled = true;
             this.fIRMA_LOCALIDADComboBox.Location = new System.Drawing.Point(28, 32);
             this.fIRMA_LOCALIDADComboBox.MaxLength = 30;
@@ -359,7 +359,7 @@ namespace BRINEBEX
             // x_UNE_60620RadioButton
             // 
             this.x_UNE_60620RadioButton.AutoSize = true;
-            this.x_UNE_60620RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG5, "X_UNE_60620", true));
+            this.x_UNE_60620RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG5, "X_UNE_60620", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_UNE_60620RadioButton.Location = new System.Drawing.Point(41, 84);
             this.x_UNE_60620RadioButton.Name = "x_UNE_60620RadioButton";
             this.x_UNE_60620RadioButton.Size = new System.Drawing.Size(115, 17);
@@ -370,7 +370,7 @@ namespace BRINEBEX
             // x_UNE_60670RadioButton
             // 
             this.x_UNE_60670RadioButton.AutoSize = true;
-            this.x_UNE_60670RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG5, "X_UNE_60670", true));
+            this.x_UNE_60670RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceIRG5, "X_UNE_60670", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_UNE_60670RadioButton.Location = new System.Drawing.Point(41, 56);
             this.x_UNE_60670RadioButton.Name = "x_UNE_60670RadioButton";
             this.x_UNE_60670RadioButton.Size = new System.Drawing.Size(115, 17);
@@ -407,7 +407,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_ACREDITACIONTextBox
             // 
-            this.iNSTALADOR_ACREDITACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_ACREDITACION", true));
+            this.iNSTALADOR_ACREDITACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_ACREDITACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_ACREDITACIONTextBox.Location = new System.Drawing.Point(861, 30);
             this.iNSTALADOR_ACREDITACIONTextBox.MaxLength = 20;
             this.iNSTALADOR_ACREDITACIONTextBox.Name = "iNSTALADOR_ACREDITACIONTextBox";
@@ -425,7 +425,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_PASAPORTETextBox
             // 
-            this.iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_PASAPORTE", true));
+            this.iNSTALADOR_PASAPORTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_PASAPORTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_PASAPORTETextBox.Location = new System.Drawing.Point(582, 30);
             this.iNSTALADOR_PASAPORTETextBox.MaxLength = 20;
             this.iNSTALADOR_PASAPORTETextBox.Name = "iNSTALADOR_PASAPORTETextBox";
@@ -443,7 +443,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_DNITextBox
             // 
-            this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_DNI", true));
+            this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_DNITextBox.Location = new System.Drawing.Point(303, 30);
             this.iNSTALADOR_DNITextBox.MaxLength = 20;
             this.iNSTALADOR_DNITextBox.Name = "iNSTALADOR_DNITextBox";
@@ -465,7 +465,7 @@ namespace BRINEBEX
             // 
             // iNSTALADOR_NOMBREComboBox
             // 
-            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_NOMBRE", true));
+            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "INSTALADOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_NOMBREComboBox.FormattingEnabled = true;
             this.iNSTALADOR_NOMBREComboBox.Location = new System.Drawing.Point(26, 30);
             this.iNSTALADOR_NOMBREComboBox.MaxLength = 100;
@@ -501,7 +501,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_CIFTextBox
             // 
-            this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "EMPRESA_CIF", true));
+            this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "EMPRESA_CIF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_CIFTextBox.Location = new System.Drawing.Point(303, 32);
             this.eMPRESA_CIFTextBox.MaxLength = 100;
             this.eMPRESA_CIFTextBox.Name = "eMPRESA_CIFTextBox";
@@ -523,7 +523,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_NOMBREComboBox
             // 
-            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "EMPRESA_RAZON_SOCIAL", true));
+            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "EMPRESA_RAZON_SOCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NOMBREComboBox.FormattingEnabled = true;
             this.eMPRESA_NOMBREComboBox.Location = new System.Drawing.Point(26, 32);
             this.eMPRESA_NOMBREComboBox.MaxLength = 100;
@@ -534,7 +534,7 @@ namespace BRINEBEX
             // 
             // eMPRESA_CATEGORIATextBox
             // 
-            this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "EMPRESA_CATEGORIA", true));
+            this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "EMPRESA_CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_CATEGORIATextBox.Location = new System.Drawing.Point(582, 32);
             this.eMPRESA_CATEGORIATextBox.MaxLength = 20;
             this.eMPRESA_CATEGORIATextBox.Name = "eMPRESA_CATEGORIATextBox";
@@ -576,7 +576,7 @@ namespace BRINEBEX
             // 
             // sUMINISTRADORTextBox
             // 
-            this.sUMINISTRADORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "SUMINISTRADOR", true));
+            this.sUMINISTRADORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "SUMINISTRADOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.sUMINISTRADORTextBox.Location = new System.Drawing.Point(26, 84);
             this.sUMINISTRADORTextBox.MaxLength = 100;
             this.sUMINISTRADORTextBox.Name = "sUMINISTRADORTextBox";
@@ -585,7 +585,7 @@ namespace BRINEBEX
             // 
             // tIPO_ALIMENTACIONComboBox
             // 
-            this.tIPO_ALIMENTACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "TIPO_ALIMENTACION", true));
+            this.tIPO_ALIMENTACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "TIPO_ALIMENTACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tIPO_ALIMENTACIONComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tIPO_ALIMENTACIONComboBox.FormattingEnabled = true;
             this.tIPO_ALIMENTACIONComboBox.Items.AddRange(new object[] {
@@ -600,7 +600,7 @@ namespace BRINEBEX
             // 
             // tIPO_GASTextBox
             // 
-            this.tIPO_GASTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "TIPO_GAS", true));
+            this.tIPO_GASTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "TIPO_GAS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tIPO_GASTextBox.Location = new System.Drawing.Point(303, 84);
             this.tIPO_GASTextBox.MaxLength = 20;
             this.tIPO_GASTextBox.Name = "tIPO_GASTextBox";
@@ -609,7 +609,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_CODPOSTALTextBox
             // 
-            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_CODPOSTAL", true));
+            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CODPOSTALTextBox.Location = new System.Drawing.Point(861, 33);
             this.cLIENTE_CODPOSTALTextBox.MaxLength = 5;
             this.cLIENTE_CODPOSTALTextBox.Name = "cLIENTE_CODPOSTALTextBox";
@@ -618,7 +618,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_POBLACIONTextBox
             // 
-            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_POBLACION", true));
+            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_POBLACIONTextBox.Location = new System.Drawing.Point(582, 33);
             this.cLIENTE_POBLACIONTextBox.MaxLength = 100;
             this.cLIENTE_POBLACIONTextBox.Name = "cLIENTE_POBLACIONTextBox";
@@ -627,7 +627,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_DOMICILIOTextBox
             // 
-            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_DOMICILIO", true));
+            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DOMICILIOTextBox.Location = new System.Drawing.Point(303, 30);
             this.cLIENTE_DOMICILIOTextBox.MaxLength = 100;
             this.cLIENTE_DOMICILIOTextBox.Name = "cLIENTE_DOMICILIOTextBox";
@@ -636,7 +636,7 @@ namespace BRINEBEX
             // 
             // cLIENTE_NOMBREComboBox
             // 
-            this.cLIENTE_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBREComboBox.FormattingEnabled = true;
             this.cLIENTE_NOMBREComboBox.Location = new System.Drawing.Point(24, 30);
             this.cLIENTE_NOMBREComboBox.MaxLength = 100;
@@ -706,7 +706,7 @@ namespace BRINEBEX
             // 
             // dELEGACIONComboBox
             // 
-            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "DELEGACION", true));
+            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG5, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONComboBox.Items.AddRange(new object[] {
             "Ávila",
             "Burgos",

@@ -76,6 +76,11 @@ namespace BRINEBEX.Tests
             Privado.Campo<TextBox>(form, nombre).Text = texto;
         }
 
+        private static void Avanza(Form cert, int paginas)
+        {
+            for (int i = 0; i < paginas; i++) { Privado.Campo<Button>(cert, "aDELANTEbutton").PerformClick(); Application.DoEvents(); }
+        }
+
         /// <summary>Clicks ">>>" until the button reads "Grabar", then once more to save.</summary>
         private static List<string> Graba(Form cert)
         {
@@ -105,10 +110,12 @@ namespace BRINEBEX.Tests
                 int n = cert.iCertSel;
                 Combo(cert, "cLIENTE_NOMBREcomboBox", "Gas Cliente");
                 Texto(cert, "iNST_DOMICILIOTextBox", "Calle Gas 5");
+                Avanza(cert, 1);
+                Privado.Campo<RadioButton>(cert, "x_ICG04RadioButton").Checked = true;
+                Avanza(cert, 3);
                 Combo(cert, "eMPRESA_NOMBREComboBox", "Gas Empresa");
                 Combo(cert, "dIRECTOR_NOMBREComboBox", "Gas Director");
                 Combo(cert, "aUTOR_NOMBREComboBox", "Gas Director");
-                Privado.Campo<RadioButton>(cert, "x_ICG04RadioButton").Checked = true;
                 List<string> msg = Graba(cert);
                 Assert.Contains("Certificado almacenado correctamente.", msg);
                 Assert.Equal("11111111H", Valor("SELECT CLIENTE_DNI FROM TGAS_SOLICITUD WHERE NUMCERT=@N", n));
