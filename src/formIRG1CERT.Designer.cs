@@ -458,7 +458,6 @@ namespace BRINEBEX
       // 
       // fIRMA_FECHADateTimePicker
       // 
-      this.fIRMA_FECHADateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bSourceIRG1, "FIRMA_FECHA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
       this.fIRMA_FECHADateTimePicker.Location = new System.Drawing.Point(28, 74);
       this.fIRMA_FECHADateTimePicker.Name = "fIRMA_FECHADateTimePicker";
       this.fIRMA_FECHADateTimePicker.Size = new System.Drawing.Size(200, 20);

@@ -1290,7 +1290,6 @@ namespace BRINEBEX
             this.bASEDOWNpanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bSourceIRG3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ds)).EndInit();
-            this.bSourceAPARATOS.Sort = "APARATO_TIPO";
             this.tabPage1.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.groupBox6.ResumeLayout(false);
@@ -1318,6 +1317,7 @@ namespace BRINEBEX
             this.groupBox7.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dGRIDAparatos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bSourceAPARATOS)).EndInit();
+            this.bSourceAPARATOS.Sort = "APARATO_TIPO";
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();
             this.bindingNavigator.ResumeLayout(false);
             this.bindingNavigator.PerformLayout();

@@ -239,12 +239,13 @@ namespace BRINEBEX
 
         private void aGREGARFILAtoolStripButton_Click(object sender, EventArgs e)
         {
-            DataGridViewRow FilaSeleccionada = dGRIDAparatos.CurrentRow;
-
-            // The navigator's own AddNew handler is wired first, so the current row here is the
-            // one just added; its hidden keys are filled at this point.
-            FilaSeleccionada.Cells[ID.Name].Value = bbddSql.dameGENERADOR("ID"); ;
-            FilaSeleccionada.Cells[NUMCERT.Name].Value = iCertSel; 
+            // The navigator's own AddNew handler is wired first, so the last row of the binding
+            // source here is the one just added; it is made current (Grabar's EndEdit commits the
+            // current row) and its hidden keys are filled at this point.
+            bSourceAPARATOS.MoveLast();
+            DataRowView FilaSeleccionada = (DataRowView)bSourceAPARATOS.Current;
+            FilaSeleccionada[ID.DataPropertyName] = bbddSql.dameGENERADOR("ID"); ;
+            FilaSeleccionada[NUMCERT.DataPropertyName] = iCertSel; 
 
         }
 

@@ -24,7 +24,7 @@ namespace BRINEBEX.Tests
                 f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, DNI, NOMBRE, DOMICILIO, POBLACION, TLF, CODPOSTAL) VALUES (GEN_ID(ID,1), '11111111H', 'Gas Cliente', 'Calle Mayor 1', 'Huesca', '974000000', '22001')");
                 f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NRI, NOMBRE, DIRECCION, POBLACION, CODPOSTAL, TLF) VALUES (GEN_ID(ID,1), 'B22000000', 'NRI-7', 'Gas Empresa', 'Av. Pirineos 3', 'Jaca', '22700', '974111111')");
                 f.Exec("INSERT INTO TCOMUN_DIRTECNICO (ID, NOMBRE, DNI, COLEGIADO_NUM, COLEGIADO_COLEGIO) VALUES (GEN_ID(ID,1), 'Gas Director', '22222222J', 'COL-9', 'COITI Huesca')");
-                f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, DNI, CIF_EMPRESA, NOMBRE) VALUES (GEN_ID(ID,1), '33333333P', 'B22000000', 'Gas Instalador')");
+                f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, DNI, CIF_EMPRESA, NOMBRE, CGAS_A, CGAS_A_NUM, CGAS_A_EXP) VALUES (GEN_ID(ID,1), '33333333P', 'B22000000', 'Gas Instalador', 1, 'CARNE-5', 'DGA Huesca')");
                 f.Exec("INSERT INTO TCOMUN_POBLACION (ID, NOMBRE) VALUES (GEN_ID(ID,1), 'Huesca')");
             }
         }
@@ -81,12 +81,18 @@ namespace BRINEBEX.Tests
             for (int i = 0; i < paginas; i++) { Privado.Campo<Button>(cert, "aDELANTEbutton").PerformClick(); Application.DoEvents(); }
         }
 
-        /// <summary>Clicks ">>>" until the button reads "Grabar", then once more to save.</summary>
-        private static List<string> Graba(Form cert)
+        /// <summary>Clicks ">>>" through the pages until the button reads "Grabar" (the last page).</summary>
+        private static Button AlFinal(Form cert)
         {
             Button b = Privado.Campo<Button>(cert, "aDELANTEbutton");
             for (int i = 0; i < 20 && !b.Text.Equals("Grabar"); i++) { b.PerformClick(); Application.DoEvents(); }
-            return Dialogos.Responder(b.PerformClick);
+            return b;
+        }
+
+        /// <summary>Goes to the last page and saves with "Grabar".</summary>
+        private static List<string> Graba(Form cert)
+        {
+            return Dialogos.Responder(AlFinal(cert).PerformClick);
         }
 
         private object Valor(string sql, int n) { return f.Scalar(sql, ("@N", n)); }
@@ -156,6 +162,77 @@ namespace BRINEBEX.Tests
                     Assert.Equal(0, Cuenta(t, copia));
                     Assert.Equal(1, Cuenta(t, n));
                 }
+            }
+        }
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(4)]
+        [InlineData(5)]
+        public void Irg_nuevo_grabar_reabrir_duplicar_imprimir_y_borrar(int irg)
+        {
+            string tabla = "TGAS_IRG" + irg, pestanas = "iRG" + irg + "tabControl";
+            bool cliente = irg >= 4;
+            Form lista = (Form)Activator.CreateInstance(typeof(formGAS).Assembly.GetType("BRINEBEX.formIRG" + irg));
+            using (Abre(lista, "IRG-" + irg))
+            {
+                Pulsa(lista, "nUEVOtoolStripButton");
+                Form cert = Privado.Campo<Form>(lista, "fCert");
+                AlFinal(cert);
+                Combo(cert, "eMPRESA_NOMBREComboBox", "Gas Empresa");
+                Combo(cert, "iNSTALADOR_NOMBREComboBox", "Gas Instalador");
+                if (cliente)
+                    Combo(cert, "cLIENTE_NOMBREComboBox", "Gas Cliente");
+                else
+                {
+                    Texto(cert, "cALLETextBox", "Calle Irg 1");
+                    Privado.Campo<PictureBox>(cert, "cROQUISPictureBox").Image = new System.Drawing.Bitmap(8, 8);
+                }
+                if (irg == 3)
+                {
+                    DataGridView g = Privado.Campo<DataGridView>(cert, "dGRIDAparatos");
+                    BindingSource b = Privado.Campo<BindingSource>(cert, "bSourceAPARATOS");
+                    foreach (string tipo in new[] { "Caldera", "Cocina" })
+                    {
+                        Privado.Campo<ToolStripButton>(cert, "aGREGARFILAtoolStripButton").PerformClick();
+                        ((DataRowView)b[b.Count - 1])["APARATO_TIPO"] = tipo;
+                    }
+                }
+                Assert.Contains("IRG" + irg + " almacenado correctamente.", Graba(cert));
+                int n = Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM " + tabla));
+                Assert.Equal("B22000000", Valor("SELECT EMPRESA_CIF FROM " + tabla + " WHERE NUMCERT=@N", n));
+                Assert.Equal("33333333P", Valor("SELECT INSTALADOR_DNI FROM " + tabla + " WHERE NUMCERT=@N", n));
+                string dato = cliente ? "Calle Mayor 1" : "Calle Irg 1", columna = cliente ? "CLIENTE_DOMICILIO" : "CALLE";
+                Assert.Equal(dato, Valor("SELECT " + columna + " FROM " + tabla + " WHERE NUMCERT=@N", n));
+                if (!cliente)
+                    Assert.NotNull(Valor("SELECT CROQUIS FROM " + tabla + " WHERE NUMCERT=@N", n) as byte[]);
+                if (irg == 3)
+                    Assert.Equal(2, Cuenta("TGAS_IRG3_APARATOS", n));
+
+                Pestana(lista, pestanas, "gRIDtabPage");
+                Elige(lista, n);
+                Pestana(lista, pestanas, "cERTtabPage");
+                Assert.Equal("33333333P", Privado.Campo<TextBox>(cert, "iNSTALADOR_DNITextBox").Text);
+                Texto(cert, "iNSTALADOR_PASAPORTETextBox", "PAS-22");
+                Graba(cert);
+                Assert.Equal("PAS-22", Valor("SELECT INSTALADOR_PASAPORTE FROM " + tabla + " WHERE NUMCERT=@N", n));
+
+                Pestana(lista, pestanas, "rEPORTtabPage");
+                Assert.Contains("PAS-22", Informe(Privado.Campo<Form>(lista, "fReport")));
+
+                Pestana(lista, pestanas, "gRIDtabPage");
+                Elige(lista, n);
+                Pulsa(lista, "dUPLICARtoolStripButton");
+                int copia = Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM " + tabla));
+                Assert.NotEqual(n, copia);
+                Assert.Equal("PAS-22", Valor("SELECT INSTALADOR_PASAPORTE FROM " + tabla + " WHERE NUMCERT=@N", copia));
+
+                Elige(lista, copia);
+                Pulsa(lista, "bORRARtoolStripButton", DialogResult.Yes);
+                Assert.Equal(0, Cuenta(tabla, copia));
+                Assert.Equal(1, Cuenta(tabla, n));
             }
         }
     }
