@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -151,7 +152,7 @@ namespace BRINEBEX.Tests
                 Pestana(gas, "gAStabControl", "gRIDtabPage");
                 Elige(gas, n);
                 Pulsa(gas, "dUPLICARtoolStripButton");
-                int copia = Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM TGAS_SOLICITUD"));
+                int copia = Generador("GGAS");
                 Assert.NotEqual(n, copia);
                 Assert.Equal("Calle Gas 7", Valor("SELECT INST_DOMICILIO FROM VGAS_GRID WHERE NUMCERT=@N", copia));
 
@@ -162,6 +163,175 @@ namespace BRINEBEX.Tests
                     Assert.Equal(0, Cuenta(t, copia));
                     Assert.Equal(1, Cuenta(t, n));
                 }
+            }
+        }
+
+        private int Generador(string g) { return Convert.ToInt32(f.Scalar("SELECT GEN_ID(" + g + ", 0) FROM RDB$DATABASE")); }
+
+        private void CreaGas(int n, string domicilio)
+        {
+            GasInstallationDataSet ds = new GasInstallationDataSet();
+            GasInstallationDataSet.TGAS_SOLICITUDRow s = ds.TGAS_SOLICITUD.NewTGAS_SOLICITUDRow();
+            s.NUMCERT = n; s.INST_DOMICILIO = domicilio; s.FIRMA_FECHA = DateTime.Today;
+            ds.TGAS_SOLICITUD.AddTGAS_SOLICITUDRow(s);
+            GasInstallationDataSet.TGAS_CERTIFICADORow c = ds.TGAS_CERTIFICADO.NewTGAS_CERTIFICADORow();
+            c.NUMCERT = n; c.FIRMA_FECHA = DateTime.Today;
+            ds.TGAS_CERTIFICADO.AddTGAS_CERTIFICADORow(c);
+            GasInstallationDataSet.TGAS_REGISTRORow r = ds.TGAS_REGISTRO.NewTGAS_REGISTRORow();
+            r.NUMCERT = n;
+            ds.TGAS_REGISTRO.AddTGAS_REGISTRORow(r);
+            GasInstallationDataSet.TGAS_INSTRow i = ds.TGAS_INST.NewTGAS_INSTRow();
+            i.NUMCERT = n; i.EMPRESA_NOMBRE = "Gas Empresa";
+            ds.TGAS_INST.AddTGAS_INSTRow(i);
+            new dsGASTableAdapters.TGAS_SOLICITUDTableAdapter().Update(ds.TGAS_SOLICITUD);
+            new dsGASTableAdapters.TGAS_CERTIFICADOTableAdapter().Update(ds.TGAS_CERTIFICADO);
+            new dsGASTableAdapters.TGAS_REGISTROTableAdapter().Update(ds.TGAS_REGISTRO);
+            new dsGASTableAdapters.TGAS_INSTTableAdapter().Update(ds.TGAS_INST);
+        }
+
+        private void CreaIrg3(int n, params string[] aparatos)
+        {
+            GasIrg3DataSet ds = new GasIrg3DataSet();
+            GasIrg3DataSet.TGAS_IRG3Row r = ds.TGAS_IRG3.NewTGAS_IRG3Row();
+            r.NUMCERT = n; r.CALLE = "Calle Aparatos"; r.FIRMA_FECHA = DateTime.Today;
+            ds.TGAS_IRG3.AddTGAS_IRG3Row(r);
+            foreach (string tipo in aparatos)
+                ds.TGAS_IRG3_APARATOS.AddTGAS_IRG3_APARATOSRow(Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 1) FROM RDB$DATABASE")), n, tipo, "24 kW");
+            new dsGAS_IRG3TableAdapters.TGAS_IRG3TableAdapter().Update(ds.TGAS_IRG3);
+            new dsGAS_IRG3TableAdapters.TGAS_IRG3_APARATOSTableAdapter().Update(ds.TGAS_IRG3_APARATOS);
+        }
+
+        private List<int> Aparatos(int n)
+        {
+            List<int> ids = new List<int>();
+            using (FirebirdSql.Data.FirebirdClient.FbConnection c = new FirebirdSql.Data.FirebirdClient.FbConnection(f.ConnectionString))
+            using (FirebirdSql.Data.FirebirdClient.FbCommand cmd = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT ID FROM TGAS_IRG3_APARATOS WHERE NUMCERT=@N ORDER BY ID", c))
+            {
+                cmd.Parameters.AddWithValue("@N", n);
+                c.Open();
+                using (var rd = cmd.ExecuteReader()) while (rd.Read()) ids.Add(rd.GetInt32(0));
+            }
+            return ids;
+        }
+
+        [Fact]
+        public void Las_listas_rellenan_empresa_instalador_y_director()
+        {
+            f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, DNI, CIF_EMPRESA, NOMBRE) VALUES (GEN_ID(ID,1), '44444444A', 'A00000000', 'Otro Instalador')");
+            formIRG1CERT irg = new formIRG1CERT();
+            irg.bCertSelNuevo = true;
+            irg.iCertSel = 950;
+            irg.inicializa();
+            Combo(irg, "eMPRESA_NOMBREComboBox", "Gas Empresa");
+            Assert.Equal(new[] { "B22000000", "NRI-7", "974111111", "Av. Pirineos 3" },
+                new[] { "eMPRESA_CIFTextBox", "eMPRESA_NRITextBox", "eMPRESA_TFNTextBox", "eMPRESA_DIRECCIONTextBox" }.Select(c => Privado.Campo<TextBox>(irg, c).Text));
+            // Only the installers of the chosen company are offered.
+            Assert.Equal(new object[] { "Gas Instalador" }, Privado.Campo<ComboBox>(irg, "iNSTALADOR_NOMBREComboBox").Items.Cast<object>());
+            Combo(irg, "iNSTALADOR_NOMBREComboBox", "Gas Instalador");
+            Assert.Equal(new[] { "33333333P", "CARNE-5", "DGA Huesca", "" },
+                new[] { "iNSTALADOR_DNITextBox", "iNSTALADOR_CARNET_NUNTextBox", "iNSTALADOR_CARNET_EXPTextBox", "iNSTALADOR_CATEGORIATextBox" }.Select(c => Privado.Campo<TextBox>(irg, c).Text));
+
+            formGASCERT gas = new formGASCERT();
+            gas.bCertSelNuevo = true;
+            gas.iCertSel = 951;
+            gas.inicializa(new SqlDatabaseAccess(Database.sConnectionString));
+            Combo(gas, "dIRECTOR_NOMBREComboBox", "Gas Director");
+            Combo(gas, "aUTOR_NOMBREComboBox", "Gas Director");
+            Assert.Equal(new[] { "22222222J", "COL-9", "COITI Huesca", "22222222J", "COL-9", "COITI Huesca" },
+                new[] { "dIRECTOR_DNItextBox", "dIRECTOR_COLEGIADO_NUMtextBox", "dIRECTOR_COLEGIOtextBox", "aUTOR_DNITextBox", "aUTOR_COLEGIADO_NUMTextBox", "aUTOR_COLEGIADO_COLEGIOTextBox" }.Select(c => Privado.Campo<TextBox>(gas, c).Text));
+            Combo(gas, "eMPRESA_NOMBREComboBox", "Gas Empresa");
+            Assert.Equal("NRI-7", Privado.Campo<TextBox>(gas, "eMPRESA_NRITextBox").Text);
+            Assert.Equal("Gas Empresa", Privado.Campo<TextBox>(gas, "eMPRESA_NOMBRETextBox").Text);
+            Combo(gas, "cLIENTE_NOMBREcomboBox", "Gas Cliente");
+            Assert.Equal("11111111H", Privado.Campo<TextBox>(gas, "cLIENTE_CIFtextBox").Text);
+        }
+
+        [Fact]
+        public void El_borrador_de_gas_se_retoma_tras_una_interrupcion()
+        {
+            int n;
+            string fichero;
+            formGAS gas = new formGAS();
+            using (Abre(gas, "Certificados Gas"))
+            {
+                Pulsa(gas, "nUEVOtoolStripButton");
+                formGASCERT cert = Privado.Campo<formGASCERT>(gas, "fCert");
+                n = cert.iCertSel;
+                Texto(cert, "iNST_DOMICILIOTextBox", "Calle Borrador 3");
+                Avanza(cert, 2);
+                fichero = Privado.Campo<string>(cert, "sDSFICHERO");
+                Assert.True(File.Exists(fichero));
+            }
+            Assert.Equal(0, Cuenta("TGAS_SOLICITUD", n));
+
+            formGAS otro = new formGAS();
+            using (Abre(otro, "Certificados Gas"))
+            {
+                List<string> msg = Pulsa(otro, "nUEVOtoolStripButton", DialogResult.Yes);
+                Assert.Contains(msg, m => m.Contains("archivo temporal"));
+                Assert.False(File.Exists(fichero));
+                formGASCERT cert = Privado.Campo<formGASCERT>(otro, "fCert");
+                Assert.Equal(n, cert.iCertSel);
+                Assert.Equal("Calle Borrador 3", Privado.Campo<TextBox>(cert, "iNST_DOMICILIOTextBox").Text);
+                Graba(cert);
+                Assert.Equal("Calle Borrador 3", Valor("SELECT INST_DOMICILIO FROM TGAS_SOLICITUD WHERE NUMCERT=@N", n));
+                Assert.Equal(1, Cuenta("TGAS_INST", n));
+            }
+        }
+
+        [Fact]
+        public void Duplicar_da_numeros_nuevos_y_nuevos_ids_de_aparatos()
+        {
+            CreaGas(960, "Calle Original");
+            new formGASCERT().duplicar(960);
+            int copia = Generador("GGAS");
+            foreach (string t in new[] { "TGAS_SOLICITUD", "TGAS_CERTIFICADO", "TGAS_REGISTRO", "TGAS_INST" })
+                Assert.Equal(1, Cuenta(t, copia));
+            Assert.Equal("Calle Original", Valor("SELECT INST_DOMICILIO FROM TGAS_SOLICITUD WHERE NUMCERT=@N", copia));
+
+            CreaIrg3(961, "Caldera", "Cocina");
+            List<int> originales = Aparatos(961);
+            new formIRG3CERT().duplicar(961);
+            int irg3 = Generador("GIRG3");
+            Assert.Equal("Calle Aparatos", Valor("SELECT CALLE FROM TGAS_IRG3 WHERE NUMCERT=@N", irg3));
+            List<int> copias = Aparatos(irg3);
+            Assert.Equal(2, copias.Count);
+            Assert.Empty(copias.Intersect(originales));
+            Assert.Equal(originales, Aparatos(961));
+        }
+
+        [Fact]
+        public void Borrar_quita_el_certificado_de_todas_sus_tablas()
+        {
+            CreaIrg3(970, "Caldera", "Calentador");
+            CreaIrg3(971, "Caldera");
+            formIRG3 lista = new formIRG3();
+            using (Abre(lista, "IRG-3"))
+            {
+                Elige(lista, 970);
+                Assert.Contains(Pulsa(lista, "bORRARtoolStripButton", DialogResult.No), m => m.Contains("borrar"));
+                Assert.Equal(2, Cuenta("TGAS_IRG3_APARATOS", 970));
+                Pulsa(lista, "bORRARtoolStripButton", DialogResult.Yes);
+            }
+            Assert.Equal(0, Cuenta("TGAS_IRG3", 970));
+            Assert.Equal(0, Cuenta("TGAS_IRG3_APARATOS", 970));
+            Assert.Equal(1, Cuenta("TGAS_IRG3_APARATOS", 971));
+        }
+
+        [Fact]
+        public void Un_certificado_nuevo_sin_grabar_no_se_imprime_ni_se_deja_sin_aviso()
+        {
+            formGAS gas = new formGAS();
+            using (Abre(gas, "Certificados Gas"))
+            {
+                Pulsa(gas, "nUEVOtoolStripButton");
+                TabControl tabs = Privado.Campo<TabControl>(gas, "gAStabControl");
+                Pestana(gas, "gAStabControl", "rEPORTtabPage");
+                Assert.Equal("cERTtabPage", tabs.SelectedTab.Name);
+                Assert.Contains(Pestana(gas, "gAStabControl", "gRIDtabPage", DialogResult.No), m => m.Contains("Se perderán"));
+                Assert.Equal("cERTtabPage", tabs.SelectedTab.Name);
+                Pestana(gas, "gAStabControl", "gRIDtabPage", DialogResult.Yes);
+                Assert.Equal("gRIDtabPage", tabs.SelectedTab.Name);
             }
         }
 
@@ -201,7 +371,7 @@ namespace BRINEBEX.Tests
                     }
                 }
                 Assert.Contains("IRG" + irg + " almacenado correctamente.", Graba(cert));
-                int n = Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM " + tabla));
+                int n = Generador("GIRG" + irg);
                 Assert.Equal("B22000000", Valor("SELECT EMPRESA_CIF FROM " + tabla + " WHERE NUMCERT=@N", n));
                 Assert.Equal("33333333P", Valor("SELECT INSTALADOR_DNI FROM " + tabla + " WHERE NUMCERT=@N", n));
                 string dato = cliente ? "Calle Mayor 1" : "Calle Irg 1", columna = cliente ? "CLIENTE_DOMICILIO" : "CALLE";
@@ -225,7 +395,7 @@ namespace BRINEBEX.Tests
                 Pestana(lista, pestanas, "gRIDtabPage");
                 Elige(lista, n);
                 Pulsa(lista, "dUPLICARtoolStripButton");
-                int copia = Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM " + tabla));
+                int copia = Generador("GIRG" + irg);
                 Assert.NotEqual(n, copia);
                 Assert.Equal("PAS-22", Valor("SELECT INSTALADOR_PASAPORTE FROM " + tabla + " WHERE NUMCERT=@N", copia));
 
