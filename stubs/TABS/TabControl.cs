@@ -76,7 +76,11 @@ namespace TABS
 
         private void Quitar(TabPage pagina)
         {
-            if (pestanas.TabPages.Contains(pagina)) pestanas.TabPages.Remove(pagina);
+            if (!pestanas.TabPages.Contains(pagina)) return;
+            // Another page (or none) is selected first, so removing this one leaves no stale selected index.
+            int i = pestanas.TabPages.IndexOf(pagina);
+            pestanas.SelectedIndex = pestanas.TabPages.Count == 1 ? -1 : (i == 0 ? 1 : i - 1);
+            pestanas.TabPages.Remove(pagina);
         }
     }
 
