@@ -90,6 +90,11 @@ namespace BRINEBEX {
 				dsGAS_ACOMETIDA.TGAS_ACOMETIDARow drNew = this.ds.TGAS_ACOMETIDA.NewTGAS_ACOMETIDARow();
 				drNew.BeginEdit();
 				drNew.NUMCERT = this.iCertSel;
+				// The date pickers are bound to these columns, so the new request starts dated
+				// today rather than with no value for them to show.
+				drNew.FECHA_INICIO_ACOMETIDA = DateTime.Now;
+				drNew.FECHA_FIN_ACOMETIDA = DateTime.Now;
+				drNew.FECHA_SOLICITUD = DateTime.Now;
 				drNew.EndEdit();
 				this.ds.TGAS_ACOMETIDA.AddTGAS_ACOMETIDARow(drNew);
 				cROQUISINSTALACIONPictureBox.Image = Bitmaps.NullBMP;

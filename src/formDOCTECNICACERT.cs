@@ -3940,6 +3940,18 @@ namespace BRINEBEX
 				ArrayList ar = des as ArrayList;
 				foreach (TreeNode tn in ar)
 					tree.Nodes.Add(tn);
+				// Sections the stored tree did not bring back (Mono's TreeNode loses the children
+				// it serialised) are hung again under their PADRE; the rows come parents first.
+				foreach (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rt in ds.TGAS_DOCTECNICA_TRAMOS)
+				{
+					if (rt.RowState == System.Data.DataRowState.Deleted || BuscarNodoTreeView(tree, rt.NOMBRE_TRAMO) != null)
+						continue;
+					TreeNode padre = rt.IsPADRENull() ? null : BuscarNodoTreeView(tree, rt.PADRE);
+					if (padre != null)
+						padre.Nodes.Add(rt.NOMBRE_TRAMO);
+					else
+						tree.Nodes.Add(rt.NOMBRE_TRAMO);
+				}
 				return 0;
 			}
 			return -2;
