@@ -2952,6 +2952,11 @@ namespace BRINEBEX
 			// Converts kW to Nm3/h by dividing by the PCS. Example: 100 kW / 11.04 = 9.06 Nm3/h.
 			nm3 = potencia_irc_total / PCS;
 			pOTENCIA_IRC_NM3HTextBox.Text = nm3.ToString("####0.00");
+			// The powers are written to the row as they are worked out: Mono's binding manager
+			// does not pull control values into the row on EndEdit as .NET's does.
+			foreach (Control c in new Control[] { pOTENCIA_IRI_VIVIENDASTextBox, pOTENCIA_IRI_LOCALESTextBox, pOTENCIA_IRC_KWTextBox, pOTENCIA_IRC_NM3HTextBox })
+				foreach (Binding b in c.DataBindings)
+					b.WriteValue();
 		}
 
 		/// <summary>
