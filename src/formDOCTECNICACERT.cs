@@ -3620,7 +3620,7 @@ namespace BRINEBEX
 			// PEOR_TRAMO flags are rewritten whenever there are sections, so the flag moves to the
 			// lowest P2 even when that is row 0. As in modificarHijos, grid index and DataTable
 			// index must match.
-			if ((dGRID.Rows.Count > 0) && (peorTramo >= 0))
+			if (dGRID.Rows.Count > 0)
 			{
 				for (i = 0; i < dGRID.Rows.Count; i++)
 				{
