@@ -1088,7 +1088,7 @@ namespace BRINEBEX
             this.x_PUESTA_SERVICIO_SOL_RadioButton.AutoSize = true;
             this.x_PUESTA_SERVICIO_SOL_RadioButton.Text = "Puesta servicio";
             this.x_PUESTA_SERVICIO_SOL_RadioButton.UseVisualStyleBackColor = true;
-            this.x_PUESTA_SERVICIO_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PUESTA_SERVICIO", true));
+            this.x_PUESTA_SERVICIO_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PUESTA_SERVICIO_SOL_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MODIFICACION_SOL_RadioButton
@@ -1098,7 +1098,7 @@ namespace BRINEBEX
             this.x_MODIFICACION_SOL_RadioButton.AutoSize = true;
             this.x_MODIFICACION_SOL_RadioButton.Text = "Modificacion";
             this.x_MODIFICACION_SOL_RadioButton.UseVisualStyleBackColor = true;
-            this.x_MODIFICACION_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MODIFICACION", true));
+            this.x_MODIFICACION_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MODIFICACION_SOL_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CAMBIO_TITULARIDAD_SOL_CheckBox
@@ -1108,7 +1108,7 @@ namespace BRINEBEX
             this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.AutoSize = true;
             this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.Text = "Cambio titularidad";
             this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.UseVisualStyleBackColor = true;
-            this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAMBIO_TITULARIDAD", true));
+            this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label55
             // 
@@ -1330,7 +1330,7 @@ namespace BRINEBEX
             this.x_HOJA_SOLICITUDCheckBox.AutoSize = true;
             this.x_HOJA_SOLICITUDCheckBox.Text = "Hoja solicitud";
             this.x_HOJA_SOLICITUDCheckBox.UseVisualStyleBackColor = true;
-            this.x_HOJA_SOLICITUDCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_HOJA_SOLICITUD", true));
+            this.x_HOJA_SOLICITUDCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_HOJA_SOLICITUD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_CERTIFICADO_INSTCheckBox
             // 
@@ -1339,7 +1339,7 @@ namespace BRINEBEX
             this.x_CERTIFICADO_INSTCheckBox.AutoSize = true;
             this.x_CERTIFICADO_INSTCheckBox.Text = "Certificado inst";
             this.x_CERTIFICADO_INSTCheckBox.UseVisualStyleBackColor = true;
-            this.x_CERTIFICADO_INSTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERTIFICADO_INST", true));
+            this.x_CERTIFICADO_INSTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERTIFICADO_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_AUTOLIQUIDACIONCheckBox
             // 
@@ -1348,7 +1348,7 @@ namespace BRINEBEX
             this.x_AUTOLIQUIDACIONCheckBox.AutoSize = true;
             this.x_AUTOLIQUIDACIONCheckBox.Text = "Autoliquidacion";
             this.x_AUTOLIQUIDACIONCheckBox.UseVisualStyleBackColor = true;
-            this.x_AUTOLIQUIDACIONCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_AUTOLIQUIDACION", true));
+            this.x_AUTOLIQUIDACIONCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_AUTOLIQUIDACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_OTROSCheckBox
             // 
@@ -1357,7 +1357,7 @@ namespace BRINEBEX
             this.x_OTROSCheckBox.AutoSize = true;
             this.x_OTROSCheckBox.Text = "Otros";
             this.x_OTROSCheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true));
+            this.x_OTROSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label67
             // 
@@ -1381,7 +1381,7 @@ namespace BRINEBEX
             this.x_MEMORIA_TECNICACheckBox.AutoSize = true;
             this.x_MEMORIA_TECNICACheckBox.Text = "Memoria tecnica";
             this.x_MEMORIA_TECNICACheckBox.UseVisualStyleBackColor = true;
-            this.x_MEMORIA_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMORIA_TECNICA", true));
+            this.x_MEMORIA_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMORIA_TECNICA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_PROYECTO_VISADOCheckBox
             // 
@@ -1390,7 +1390,7 @@ namespace BRINEBEX
             this.x_PROYECTO_VISADOCheckBox.AutoSize = true;
             this.x_PROYECTO_VISADOCheckBox.Text = "Proyecto visado";
             this.x_PROYECTO_VISADOCheckBox.UseVisualStyleBackColor = true;
-            this.x_PROYECTO_VISADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PROYECTO_VISADO", true));
+            this.x_PROYECTO_VISADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PROYECTO_VISADO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_DIRECCION_OBRACheckBox
             // 
@@ -1399,7 +1399,7 @@ namespace BRINEBEX
             this.x_DIRECCION_OBRACheckBox.AutoSize = true;
             this.x_DIRECCION_OBRACheckBox.Text = "Direccion obra";
             this.x_DIRECCION_OBRACheckBox.UseVisualStyleBackColor = true;
-            this.x_DIRECCION_OBRACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_DIRECCION_OBRA", true));
+            this.x_DIRECCION_OBRACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_DIRECCION_OBRA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // fIRMA_LOCALIDADLabel
             // 
@@ -1601,7 +1601,7 @@ namespace BRINEBEX
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.AutoSize = true;
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.Text = "Puesta servicio";
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.UseVisualStyleBackColor = true;
-            this.x_PUESTA_SERVICIO_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PUESTA_SERVICIO", true));
+            this.x_PUESTA_SERVICIO_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MODIFICACION_MEMO_RadioButton
@@ -1611,7 +1611,7 @@ namespace BRINEBEX
             this.x_MODIFICACION_MEMO_RadioButton.AutoSize = true;
             this.x_MODIFICACION_MEMO_RadioButton.Text = "Modificacion";
             this.x_MODIFICACION_MEMO_RadioButton.UseVisualStyleBackColor = true;
-            this.x_MODIFICACION_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_MODIFICACION", true));
+            this.x_MODIFICACION_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MODIFICACION_MEMO_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CAMBIO_TITULARIDAD_MEMO_CheckBox
@@ -1621,7 +1621,7 @@ namespace BRINEBEX
             this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.AutoSize = true;
             this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.Text = "Cambio titularidad";
             this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.UseVisualStyleBackColor = true;
-            this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAMBIO_TITULARIDAD", true));
+            this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label73
             // 
@@ -1765,7 +1765,7 @@ namespace BRINEBEX
             this.x_EDIF_VIVIENDASCheckBox1.AutoSize = true;
             this.x_EDIF_VIVIENDASCheckBox1.Text = "Edif viviendas";
             this.x_EDIF_VIVIENDASCheckBox1.UseVisualStyleBackColor = true;
-            this.x_EDIF_VIVIENDASCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EDIF_VIVIENDAS", true));
+            this.x_EDIF_VIVIENDASCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EDIF_VIVIENDAS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label82
             // 
@@ -1789,7 +1789,7 @@ namespace BRINEBEX
             this.x_LPCCheckBox1.AutoSize = true;
             this.x_LPCCheckBox1.Text = "Lpc";
             this.x_LPCCheckBox1.UseVisualStyleBackColor = true;
-            this.x_LPCCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LPC", true));
+            this.x_LPCCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label81
             // 
@@ -1813,7 +1813,7 @@ namespace BRINEBEX
             this.x_INDUSTRIALCheckBox1.AutoSize = true;
             this.x_INDUSTRIALCheckBox1.Text = "Industrial";
             this.x_INDUSTRIALCheckBox1.UseVisualStyleBackColor = true;
-            this.x_INDUSTRIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INDUSTRIAL", true));
+            this.x_INDUSTRIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label80
             // 
@@ -1852,7 +1852,7 @@ namespace BRINEBEX
             this.x_COMERCIALCheckBox1.AutoSize = true;
             this.x_COMERCIALCheckBox1.Text = "Comercial";
             this.x_COMERCIALCheckBox1.UseVisualStyleBackColor = true;
-            this.x_COMERCIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_COMERCIAL", true));
+            this.x_COMERCIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_COMERCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label77
             // 
@@ -1876,7 +1876,7 @@ namespace BRINEBEX
             this.x_VIV_UNIFAMILIARCheckBox1.AutoSize = true;
             this.x_VIV_UNIFAMILIARCheckBox1.Text = "Viv unifamiliar";
             this.x_VIV_UNIFAMILIARCheckBox1.UseVisualStyleBackColor = true;
-            this.x_VIV_UNIFAMILIARCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VIV_UNIFAMILIAR", true));
+            this.x_VIV_UNIFAMILIARCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VIV_UNIFAMILIAR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label76
             // 
@@ -3893,7 +3893,7 @@ namespace BRINEBEX
             this.x_CONT_GEN_ARM_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_GEN_ARM_DIMENSCheckBox.Text = "Cont gen arm dimens";
             this.x_CONT_GEN_ARM_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_GEN_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_ARM_DIMENS", true));
+            this.x_CONT_GEN_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // cONT_GEN_ARM_DIMENSTextBoxLabel
             // 
@@ -3917,7 +3917,7 @@ namespace BRINEBEX
             this.x_CONT_GEN_CAMARA_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_GEN_CAMARA_DIMENSCheckBox.Text = "Cont gen camara dimens";
             this.x_CONT_GEN_CAMARA_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_GEN_CAMARA_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_CAMARA_DIMENS", true));
+            this.x_CONT_GEN_CAMARA_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_CAMARA_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // cONT_GEN_CAMARA_DIMENSTextBoxLabel
             // 
@@ -3984,7 +3984,7 @@ namespace BRINEBEX
             this.x_CONT_DIV_ARM_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_DIV_ARM_DIMENSCheckBox.Text = "Cont div arm dimens";
             this.x_CONT_DIV_ARM_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_DIV_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARM_DIMENS", true));
+            this.x_CONT_DIV_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // cONT_DIV_ARM_DIMENSTextBoxLabel
             // 
@@ -4008,7 +4008,7 @@ namespace BRINEBEX
             this.x_CONT_DIV_ARQ_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_DIV_ARQ_DIMENSCheckBox.Text = "Cont div arq dimens";
             this.x_CONT_DIV_ARQ_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_DIV_ARQ_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARQ_DIMENS", true));
+            this.x_CONT_DIV_ARQ_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARQ_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // cONT_DIV_ARQ_DIMENSTextBoxLabel
             // 
@@ -4032,7 +4032,7 @@ namespace BRINEBEX
             this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.Text = "Cont div central dimens";
             this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_CENTRAL_DIMENS", true));
+            this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_CENTRAL_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // cONT_DIV_CENTRAL_DIMENSTextBoxLabel
             // 
@@ -4104,7 +4104,7 @@ namespace BRINEBEX
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.AutoSize = true;
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.Text = "Si instalan dispositivos";
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.UseVisualStyleBackColor = true;
-            this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SI_INSTALAN_DISPOSITIVOS", true));
+            this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SI_INSTALAN_DISPOSITIVOS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_NO_INSTALAN_DISPOSITIVOSRadioButton
@@ -4114,7 +4114,7 @@ namespace BRINEBEX
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.AutoSize = true;
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.Text = "No instalan dispositivos";
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.UseVisualStyleBackColor = true;
-            this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_NO_INSTALAN_DISPOSITIVOS", true));
+            this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_NO_INSTALAN_DISPOSITIVOS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tabPage5
@@ -4653,7 +4653,7 @@ namespace BRINEBEX
             this.x_TOMA_AGUA_CAL_SIRadioButton.AutoSize = true;
             this.x_TOMA_AGUA_CAL_SIRadioButton.Text = "Toma agua cal si";
             this.x_TOMA_AGUA_CAL_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_TOMA_AGUA_CAL_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_SI", true));
+            this.x_TOMA_AGUA_CAL_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_TOMA_AGUA_CAL_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_TOMA_AGUA_CAL_NORadioButton
@@ -4663,7 +4663,7 @@ namespace BRINEBEX
             this.x_TOMA_AGUA_CAL_NORadioButton.AutoSize = true;
             this.x_TOMA_AGUA_CAL_NORadioButton.Text = "Toma agua cal no";
             this.x_TOMA_AGUA_CAL_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_TOMA_AGUA_CAL_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_NO", true));
+            this.x_TOMA_AGUA_CAL_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_TOMA_AGUA_CAL_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox2
@@ -4682,7 +4682,7 @@ namespace BRINEBEX
             this.x_LONG_TUB_MAYOR_15RadioButton.AutoSize = true;
             this.x_LONG_TUB_MAYOR_15RadioButton.Text = "Long tub mayor 15";
             this.x_LONG_TUB_MAYOR_15RadioButton.UseVisualStyleBackColor = true;
-            this.x_LONG_TUB_MAYOR_15RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15", true));
+            this.x_LONG_TUB_MAYOR_15RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_LONG_TUB_MAYOR_15RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             this.x_LONG_TUB_MAYOR_15RadioButton.CheckedChanged += new System.EventHandler(this.x_LONG_TUB_MAYOR_15RadioButton_CheckedChanged);
             // 
@@ -4693,7 +4693,7 @@ namespace BRINEBEX
             this.x_LONG_TUB_MAYOR_15_NORadioButton.AutoSize = true;
             this.x_LONG_TUB_MAYOR_15_NORadioButton.Text = "Long tub mayor 15 no";
             this.x_LONG_TUB_MAYOR_15_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_LONG_TUB_MAYOR_15_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15_NO", true));
+            this.x_LONG_TUB_MAYOR_15_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_LONG_TUB_MAYOR_15_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rED_RETORNOComboBoxLabel
@@ -4831,7 +4831,7 @@ namespace BRINEBEX
             this.x_CONT_UNID_CONS_INDIVRadioButton.AutoSize = true;
             this.x_CONT_UNID_CONS_INDIVRadioButton.Text = "Cont unid cons indiv";
             this.x_CONT_UNID_CONS_INDIVRadioButton.UseVisualStyleBackColor = true;
-            this.x_CONT_UNID_CONS_INDIVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV", true));
+            this.x_CONT_UNID_CONS_INDIVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CONT_UNID_CONS_INDIVRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CONT_UNID_CONS_INDIV_NORadioButton
@@ -4841,7 +4841,7 @@ namespace BRINEBEX
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.AutoSize = true;
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.Text = "Cont unid cons indiv no";
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_CONT_UNID_CONS_INDIV_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV_NO", true));
+            this.x_CONT_UNID_CONS_INDIV_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox4
@@ -4860,7 +4860,7 @@ namespace BRINEBEX
             this.x_AISLAMIENTO_RITERadioButton.AutoSize = true;
             this.x_AISLAMIENTO_RITERadioButton.Text = "Aislamiento rite";
             this.x_AISLAMIENTO_RITERadioButton.UseVisualStyleBackColor = true;
-            this.x_AISLAMIENTO_RITERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE", true));
+            this.x_AISLAMIENTO_RITERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_AISLAMIENTO_RITERadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_AISLAMIENTO_RITE_NORadioButton
@@ -4870,7 +4870,7 @@ namespace BRINEBEX
             this.x_AISLAMIENTO_RITE_NORadioButton.AutoSize = true;
             this.x_AISLAMIENTO_RITE_NORadioButton.Text = "Aislamiento rite no";
             this.x_AISLAMIENTO_RITE_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_AISLAMIENTO_RITE_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE_NO", true));
+            this.x_AISLAMIENTO_RITE_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_AISLAMIENTO_RITE_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox1
@@ -4889,7 +4889,7 @@ namespace BRINEBEX
             this.x_SIST_REGUL_CONT_TEMPRadioButton.AutoSize = true;
             this.x_SIST_REGUL_CONT_TEMPRadioButton.Text = "Sist regul cont temp";
             this.x_SIST_REGUL_CONT_TEMPRadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_REGUL_CONT_TEMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP", true));
+            this.x_SIST_REGUL_CONT_TEMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SIST_REGUL_CONT_TEMPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SIST_REGUL_CONT_TEMP_NORadioButton
@@ -4899,7 +4899,7 @@ namespace BRINEBEX
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.AutoSize = true;
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.Text = "Sist regul cont temp no";
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_REGUL_CONT_TEMP_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP_NO", true));
+            this.x_SIST_REGUL_CONT_TEMP_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox5
@@ -4918,7 +4918,7 @@ namespace BRINEBEX
             this.x_SIST_AHORRO_LPCRadioButton.AutoSize = true;
             this.x_SIST_AHORRO_LPCRadioButton.Text = "Sist ahorro lpc";
             this.x_SIST_AHORRO_LPCRadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_AHORRO_LPCRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC", true));
+            this.x_SIST_AHORRO_LPCRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SIST_AHORRO_LPCRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SIST_AHORRO_LPC_NORadioButton
@@ -4928,7 +4928,7 @@ namespace BRINEBEX
             this.x_SIST_AHORRO_LPC_NORadioButton.AutoSize = true;
             this.x_SIST_AHORRO_LPC_NORadioButton.Text = "Sist ahorro lpc no";
             this.x_SIST_AHORRO_LPC_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_AHORRO_LPC_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC_NO", true));
+            this.x_SIST_AHORRO_LPC_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SIST_AHORRO_LPC_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox3
@@ -4947,7 +4947,7 @@ namespace BRINEBEX
             this.x_FILTRO_GEN_INSTRadioButton.AutoSize = true;
             this.x_FILTRO_GEN_INSTRadioButton.Text = "Filtro gen inst";
             this.x_FILTRO_GEN_INSTRadioButton.UseVisualStyleBackColor = true;
-            this.x_FILTRO_GEN_INSTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST", true));
+            this.x_FILTRO_GEN_INSTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FILTRO_GEN_INSTRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_FILTRO_GEN_INST_NORadioButton
@@ -4957,7 +4957,7 @@ namespace BRINEBEX
             this.x_FILTRO_GEN_INST_NORadioButton.AutoSize = true;
             this.x_FILTRO_GEN_INST_NORadioButton.Text = "Filtro gen inst no";
             this.x_FILTRO_GEN_INST_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_FILTRO_GEN_INST_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST_NO", true));
+            this.x_FILTRO_GEN_INST_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FILTRO_GEN_INST_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox7
@@ -4976,7 +4976,7 @@ namespace BRINEBEX
             this.x_PROTECC_ANTIRETRadioButton.AutoSize = true;
             this.x_PROTECC_ANTIRETRadioButton.Text = "Protecc antiret";
             this.x_PROTECC_ANTIRETRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROTECC_ANTIRETRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET", true));
+            this.x_PROTECC_ANTIRETRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROTECC_ANTIRETRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROTECC_ANTIRET_NORadioButton
@@ -4986,7 +4986,7 @@ namespace BRINEBEX
             this.x_PROTECC_ANTIRET_NORadioButton.AutoSize = true;
             this.x_PROTECC_ANTIRET_NORadioButton.Text = "Protecc antiret no";
             this.x_PROTECC_ANTIRET_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_PROTECC_ANTIRET_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET_NO", true));
+            this.x_PROTECC_ANTIRET_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROTECC_ANTIRET_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox6
@@ -5005,7 +5005,7 @@ namespace BRINEBEX
             this.x_VALV_LIM_PRESRadioButton.AutoSize = true;
             this.x_VALV_LIM_PRESRadioButton.Text = "Valv lim pres";
             this.x_VALV_LIM_PRESRadioButton.UseVisualStyleBackColor = true;
-            this.x_VALV_LIM_PRESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES", true));
+            this.x_VALV_LIM_PRESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_VALV_LIM_PRESRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_VALV_LIM_PRES_NORadioButton
@@ -5015,7 +5015,7 @@ namespace BRINEBEX
             this.x_VALV_LIM_PRES_NORadioButton.AutoSize = true;
             this.x_VALV_LIM_PRES_NORadioButton.Text = "Valv lim pres no";
             this.x_VALV_LIM_PRES_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_VALV_LIM_PRES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES_NO", true));
+            this.x_VALV_LIM_PRES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_VALV_LIM_PRES_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox9
@@ -5034,7 +5034,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_SIRadioButton1.AutoSize = true;
             this.x_GRUPO_PRESION_SIRadioButton1.Text = "Grupo pres si";
             this.x_GRUPO_PRESION_SIRadioButton1.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_SI", true));
+            this.x_GRUPO_PRESION_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_GRUPO_PRESION_SIRadioButton1.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton1_CheckedChanged);
             this.x_GRUPO_PRESION_SIRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5045,7 +5045,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_NORadioButton1.AutoSize = true;
             this.x_GRUPO_PRESION_NORadioButton1.Text = "Grupo pres no";
             this.x_GRUPO_PRESION_NORadioButton1.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_NO", true));
+            this.x_GRUPO_PRESION_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_GRUPO_PRESION_NORadioButton1.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton1_CheckedChanged);
             this.x_GRUPO_PRESION_NORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5087,7 +5087,7 @@ namespace BRINEBEX
             this.x_SIN_DEPOSITORadioButton1.AutoSize = true;
             this.x_SIN_DEPOSITORadioButton1.Text = "Sin depos aux";
             this.x_SIN_DEPOSITORadioButton1.UseVisualStyleBackColor = true;
-            this.x_SIN_DEPOSITORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIN_DEPOS_AUX", true));
+            this.x_SIN_DEPOSITORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIN_DEPOS_AUX", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SIN_DEPOSITORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CON_DEPOSITO_PRESIONRadioButton1
@@ -5097,7 +5097,7 @@ namespace BRINEBEX
             this.x_CON_DEPOSITO_PRESIONRadioButton1.AutoSize = true;
             this.x_CON_DEPOSITO_PRESIONRadioButton1.Text = "Con depos aux";
             this.x_CON_DEPOSITO_PRESIONRadioButton1.UseVisualStyleBackColor = true;
-            this.x_CON_DEPOSITO_PRESIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CON_DEPOS_AUX", true));
+            this.x_CON_DEPOSITO_PRESIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CON_DEPOS_AUX", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CON_DEPOSITO_PRESIONRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // dEPOSITO_PRESION_LITROSTextBox1Label
@@ -5260,7 +5260,7 @@ namespace BRINEBEX
             this.x_FLUXORES_SIRadioButton1.AutoSize = true;
             this.x_FLUXORES_SIRadioButton1.Text = "Fluxor si";
             this.x_FLUXORES_SIRadioButton1.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_SI", true));
+            this.x_FLUXORES_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FLUXORES_SIRadioButton1.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton1_CheckedChanged);
             this.x_FLUXORES_SIRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5271,7 +5271,7 @@ namespace BRINEBEX
             this.x_FLUXORES_NORadioButton1.AutoSize = true;
             this.x_FLUXORES_NORadioButton1.Text = "Fluxor no";
             this.x_FLUXORES_NORadioButton1.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_NO", true));
+            this.x_FLUXORES_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FLUXORES_NORadioButton1.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton1_CheckedChanged);
             this.x_FLUXORES_NORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5354,7 +5354,7 @@ namespace BRINEBEX
             this.x_CAUDAL_INFRadioButton.AutoSize = true;
             this.x_CAUDAL_INFRadioButton.Text = "Caudal inf";
             this.x_CAUDAL_INFRadioButton.UseVisualStyleBackColor = true;
-            this.x_CAUDAL_INFRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_INF", true));
+            this.x_CAUDAL_INFRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_INF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CAUDAL_INFRadioButton.CheckedChanged += new System.EventHandler(this.x_CAUDALRadioButton_CheckedChanged);
             this.x_CAUDAL_INFRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5365,7 +5365,7 @@ namespace BRINEBEX
             this.x_CAUDAL_SUPRadioButton.AutoSize = true;
             this.x_CAUDAL_SUPRadioButton.Text = "Caudal sup";
             this.x_CAUDAL_SUPRadioButton.UseVisualStyleBackColor = true;
-            this.x_CAUDAL_SUPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_SUP", true));
+            this.x_CAUDAL_SUPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_SUP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CAUDAL_SUPRadioButton.CheckedChanged += new System.EventHandler(this.x_CAUDALRadioButton_CheckedChanged);
             this.x_CAUDAL_SUPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5376,7 +5376,7 @@ namespace BRINEBEX
             this.x_INST_CENT_FLUXORCheckBox.AutoSize = true;
             this.x_INST_CENT_FLUXORCheckBox.Text = "Inst cent fluxor";
             this.x_INST_CENT_FLUXORCheckBox.UseVisualStyleBackColor = true;
-            this.x_INST_CENT_FLUXORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_CENT_FLUXOR", true));
+            this.x_INST_CENT_FLUXORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_CENT_FLUXOR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_INST_DEP_ACUMCheckBox
             // 
@@ -5385,7 +5385,7 @@ namespace BRINEBEX
             this.x_INST_DEP_ACUMCheckBox.AutoSize = true;
             this.x_INST_DEP_ACUMCheckBox.Text = "Inst dep acum";
             this.x_INST_DEP_ACUMCheckBox.UseVisualStyleBackColor = true;
-            this.x_INST_DEP_ACUMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM", true));
+            this.x_INST_DEP_ACUMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_INST_DEP_ACUM_AIRE_PRESCheckBox
             // 
@@ -5394,7 +5394,7 @@ namespace BRINEBEX
             this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.AutoSize = true;
             this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.Text = "Inst dep acum aire pres";
             this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.UseVisualStyleBackColor = true;
-            this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM_AIRE_PRES", true));
+            this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM_AIRE_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_INT_INDIV_FLUXCheckBox
             // 
@@ -5403,7 +5403,7 @@ namespace BRINEBEX
             this.x_INT_INDIV_FLUXCheckBox.AutoSize = true;
             this.x_INT_INDIV_FLUXCheckBox.Text = "Int indiv flux";
             this.x_INT_INDIV_FLUXCheckBox.UseVisualStyleBackColor = true;
-            this.x_INT_INDIV_FLUXCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INT_INDIV_FLUX", true));
+            this.x_INT_INDIV_FLUXCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INT_INDIV_FLUX", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // groupBox12
             // 
@@ -5421,7 +5421,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.AutoSize = true;
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.Text = "Evac agua separativo";
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_SEPARATIVORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_SEPARATIVO", true));
+            this.x_EVAC_AGUA_SEPARATIVORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_SEPARATIVO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EVAC_AGUA_MIXTORadioButton1
@@ -5431,7 +5431,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_MIXTORadioButton1.AutoSize = true;
             this.x_EVAC_AGUA_MIXTORadioButton1.Text = "Evac agua mixto";
             this.x_EVAC_AGUA_MIXTORadioButton1.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_MIXTORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_MIXTO", true));
+            this.x_EVAC_AGUA_MIXTORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_MIXTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EVAC_AGUA_MIXTORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // mATERIAL_CANALIZComboBoxLabel
@@ -5472,7 +5472,7 @@ namespace BRINEBEX
             this.x_VALV_ANTIRRETORNOCheckBox.AutoSize = true;
             this.x_VALV_ANTIRRETORNOCheckBox.Text = "Valv antirretorno";
             this.x_VALV_ANTIRRETORNOCheckBox.UseVisualStyleBackColor = true;
-            this.x_VALV_ANTIRRETORNOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_ANTIRRETORNO", true));
+            this.x_VALV_ANTIRRETORNOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_ANTIRRETORNO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // groupBox18
             // 
@@ -5492,7 +5492,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.Text = "Sist ventil primaria";
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_PRIMARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_PRIMARIA", true));
+            this.x_SISTEMA_VENT_PRIMARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_PRIMARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_SECUNDARIARadioButton1
@@ -5502,7 +5502,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.Text = "Sist ventil secundaria";
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_SECUNDARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_SECUNDARIA", true));
+            this.x_SISTEMA_VENT_SECUNDARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_SECUNDARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_TERCIARIARadioButton1
@@ -5512,7 +5512,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.Text = "Sist ventil terciaria";
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_TERCIARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_TERCIARIA", true));
+            this.x_SISTEMA_VENT_TERCIARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_TERCIARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_VALV_AIREACIONRadioButton1
@@ -5522,7 +5522,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.Text = "Sist ventil valv aireacion";
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_VALV_AIREACION", true));
+            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_VALV_AIREACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SIST_VENTIL_CIERRE_HIDRAULCheckBox
@@ -5532,7 +5532,7 @@ namespace BRINEBEX
             this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.AutoSize = true;
             this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.Text = "Sist ventil cierre hidraul";
             this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.UseVisualStyleBackColor = true;
-            this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_CIERRE_HIDRAUL", true));
+            this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_CIERRE_HIDRAUL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_SIST_BOMBEO_ELEVCheckBox
             // 
@@ -5541,7 +5541,7 @@ namespace BRINEBEX
             this.x_SIST_BOMBEO_ELEVCheckBox.AutoSize = true;
             this.x_SIST_BOMBEO_ELEVCheckBox.Text = "Sist bombeo elev";
             this.x_SIST_BOMBEO_ELEVCheckBox.UseVisualStyleBackColor = true;
-            this.x_SIST_BOMBEO_ELEVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_BOMBEO_ELEV", true));
+            this.x_SIST_BOMBEO_ELEVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_BOMBEO_ELEV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // nUM_BOMBAS_EVAC_AGUATextBoxLabel
             // 
@@ -5595,7 +5595,7 @@ namespace BRINEBEX
             this.x_GRUPO_ELECTROGENOCheckBox.AutoSize = true;
             this.x_GRUPO_ELECTROGENOCheckBox.Text = "Grupo electrogeno";
             this.x_GRUPO_ELECTROGENOCheckBox.UseVisualStyleBackColor = true;
-            this.x_GRUPO_ELECTROGENOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_ELECTROGENO", true));
+            this.x_GRUPO_ELECTROGENOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_ELECTROGENO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_BATERIASCheckBox
             // 
@@ -5604,7 +5604,7 @@ namespace BRINEBEX
             this.x_BATERIASCheckBox.AutoSize = true;
             this.x_BATERIASCheckBox.Text = "Baterias";
             this.x_BATERIASCheckBox.UseVisualStyleBackColor = true;
-            this.x_BATERIASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_BATERIAS", true));
+            this.x_BATERIASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_BATERIAS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // tabPage8
             // 
@@ -5641,7 +5641,7 @@ namespace BRINEBEX
             this.x_ESQUEMA_INST_GENERALCheckBox.AutoSize = true;
             this.x_ESQUEMA_INST_GENERALCheckBox.Text = "Esquema inst general";
             this.x_ESQUEMA_INST_GENERALCheckBox.UseVisualStyleBackColor = true;
-            this.x_ESQUEMA_INST_GENERALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_GENERAL", true));
+            this.x_ESQUEMA_INST_GENERALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_GENERAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_ESQUEMA_INST_PARTCheckBox
             // 
@@ -5650,7 +5650,7 @@ namespace BRINEBEX
             this.x_ESQUEMA_INST_PARTCheckBox.AutoSize = true;
             this.x_ESQUEMA_INST_PARTCheckBox.Text = "Esquema inst part";
             this.x_ESQUEMA_INST_PARTCheckBox.UseVisualStyleBackColor = true;
-            this.x_ESQUEMA_INST_PARTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_PART", true));
+            this.x_ESQUEMA_INST_PARTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_PART", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_CROQUIS_EMPLAZ_ACOMCheckBox
             // 
@@ -5659,7 +5659,7 @@ namespace BRINEBEX
             this.x_CROQUIS_EMPLAZ_ACOMCheckBox.AutoSize = true;
             this.x_CROQUIS_EMPLAZ_ACOMCheckBox.Text = "Croquis emplaz acom";
             this.x_CROQUIS_EMPLAZ_ACOMCheckBox.UseVisualStyleBackColor = true;
-            this.x_CROQUIS_EMPLAZ_ACOMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CROQUIS_EMPLAZ_ACOM", true));
+            this.x_CROQUIS_EMPLAZ_ACOMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CROQUIS_EMPLAZ_ACOM", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // fIRMA_FECHADateTimePicker2Label
             // 
@@ -5932,7 +5932,7 @@ namespace BRINEBEX
             this.x_PUESTA_SERVICIO_INST_RadioButton.AutoSize = true;
             this.x_PUESTA_SERVICIO_INST_RadioButton.Text = "Puesta servicio";
             this.x_PUESTA_SERVICIO_INST_RadioButton.UseVisualStyleBackColor = true;
-            this.x_PUESTA_SERVICIO_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PUESTA_SERVICIO", true));
+            this.x_PUESTA_SERVICIO_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PUESTA_SERVICIO_INST_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MODIFICACION_INST_RadioButton
@@ -5942,7 +5942,7 @@ namespace BRINEBEX
             this.x_MODIFICACION_INST_RadioButton.AutoSize = true;
             this.x_MODIFICACION_INST_RadioButton.Text = "Modificacion";
             this.x_MODIFICACION_INST_RadioButton.UseVisualStyleBackColor = true;
-            this.x_MODIFICACION_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MODIFICACION", true));
+            this.x_MODIFICACION_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MODIFICACION_INST_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CAMBIO_TITULARIDAD_INST_CheckBox
@@ -5952,7 +5952,7 @@ namespace BRINEBEX
             this.x_CAMBIO_TITULARIDAD_INST_CheckBox.AutoSize = true;
             this.x_CAMBIO_TITULARIDAD_INST_CheckBox.Text = "Cambio titularidad";
             this.x_CAMBIO_TITULARIDAD_INST_CheckBox.UseVisualStyleBackColor = true;
-            this.x_CAMBIO_TITULARIDAD_INST_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CAMBIO_TITULARIDAD", true));
+            this.x_CAMBIO_TITULARIDAD_INST_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // cLIENTE_DNITextBox1Label
             // 
@@ -6126,7 +6126,7 @@ namespace BRINEBEX
             this.x_EDIF_VIVIENDASCheckBox.AutoSize = true;
             this.x_EDIF_VIVIENDASCheckBox.Text = "Edif viviendas";
             this.x_EDIF_VIVIENDASCheckBox.UseVisualStyleBackColor = true;
-            this.x_EDIF_VIVIENDASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EDIF_VIVIENDAS", true));
+            this.x_EDIF_VIVIENDASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EDIF_VIVIENDAS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // eDIF_VIVIENDAS_ALTURATextBoxLabel
             // 
@@ -6150,7 +6150,7 @@ namespace BRINEBEX
             this.x_LPCCheckBox.AutoSize = true;
             this.x_LPCCheckBox.Text = "Lpc";
             this.x_LPCCheckBox.UseVisualStyleBackColor = true;
-            this.x_LPCCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_LPC", true));
+            this.x_LPCCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // lPC_NUMEROTextBoxLabel
             // 
@@ -6174,7 +6174,7 @@ namespace BRINEBEX
             this.x_INDUSTRIALCheckBox.AutoSize = true;
             this.x_INDUSTRIALCheckBox.Text = "Industrial";
             this.x_INDUSTRIALCheckBox.UseVisualStyleBackColor = true;
-            this.x_INDUSTRIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INDUSTRIAL", true));
+            this.x_INDUSTRIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // iNDUSTRIAL_NUMEROTextBoxLabel
             // 
@@ -6213,7 +6213,7 @@ namespace BRINEBEX
             this.x_COMERCIALCheckBox.AutoSize = true;
             this.x_COMERCIALCheckBox.Text = "Comercial";
             this.x_COMERCIALCheckBox.UseVisualStyleBackColor = true;
-            this.x_COMERCIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_COMERCIAL", true));
+            this.x_COMERCIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_COMERCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // cOMERCIAL_NUMEROTextBoxLabel
             // 
@@ -6237,7 +6237,7 @@ namespace BRINEBEX
             this.x_VIV_UNIFAMILIARCheckBox.AutoSize = true;
             this.x_VIV_UNIFAMILIARCheckBox.Text = "Viv unifamiliar";
             this.x_VIV_UNIFAMILIARCheckBox.UseVisualStyleBackColor = true;
-            this.x_VIV_UNIFAMILIARCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_VIV_UNIFAMILIAR", true));
+            this.x_VIV_UNIFAMILIARCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_VIV_UNIFAMILIAR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // vIV_UNIFAMILIAR_NUMEROTextBoxLabel
             // 
@@ -6408,7 +6408,7 @@ namespace BRINEBEX
             this.x_CONTADOR_GENERALRadioButton.AutoSize = true;
             this.x_CONTADOR_GENERALRadioButton.Text = "Contador general";
             this.x_CONTADOR_GENERALRadioButton.UseVisualStyleBackColor = true;
-            this.x_CONTADOR_GENERALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_GENERAL", true));
+            this.x_CONTADOR_GENERALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_GENERAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CONTADOR_GENERALRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             this.x_CONTADOR_GENERALRadioButton.CheckedChanged += new System.EventHandler(this.x_CONTADOR_RadioButton_CheckedChanged);
             // 
@@ -6419,7 +6419,7 @@ namespace BRINEBEX
             this.x_CONTADOR_DIVISIONARIORadioButton.AutoSize = true;
             this.x_CONTADOR_DIVISIONARIORadioButton.Text = "Contador divisionario";
             this.x_CONTADOR_DIVISIONARIORadioButton.UseVisualStyleBackColor = true;
-            this.x_CONTADOR_DIVISIONARIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_DIVISIONARIO", true));
+            this.x_CONTADOR_DIVISIONARIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_DIVISIONARIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CONTADOR_DIVISIONARIORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             this.x_CONTADOR_DIVISIONARIORadioButton.CheckedChanged += new System.EventHandler(this.x_CONTADOR_RadioButton_CheckedChanged);
             // 
@@ -6544,7 +6544,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_SIRadioButton.AutoSize = true;
             this.x_GRUPO_PRESION_SIRadioButton.Text = "Grupo presion si";
             this.x_GRUPO_PRESION_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_SI", true));
+            this.x_GRUPO_PRESION_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_GRUPO_PRESION_SIRadioButton.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton_CheckedChanged);
             this.x_GRUPO_PRESION_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6555,7 +6555,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_NORadioButton.AutoSize = true;
             this.x_GRUPO_PRESION_NORadioButton.Text = "Grupo presion no";
             this.x_GRUPO_PRESION_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_NO", true));
+            this.x_GRUPO_PRESION_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_GRUPO_PRESION_NORadioButton.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton_CheckedChanged);
             this.x_GRUPO_PRESION_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6585,7 +6585,7 @@ namespace BRINEBEX
             this.x_SIN_DEPOSITORadioButton.AutoSize = true;
             this.x_SIN_DEPOSITORadioButton.Text = "Sin deposito";
             this.x_SIN_DEPOSITORadioButton.UseVisualStyleBackColor = true;
-            this.x_SIN_DEPOSITORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SIN_DEPOSITO", true));
+            this.x_SIN_DEPOSITORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SIN_DEPOSITO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SIN_DEPOSITORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CON_DEPOSITO_PRESIONRadioButton
@@ -6595,7 +6595,7 @@ namespace BRINEBEX
             this.x_CON_DEPOSITO_PRESIONRadioButton.AutoSize = true;
             this.x_CON_DEPOSITO_PRESIONRadioButton.Text = "Con deposito presion";
             this.x_CON_DEPOSITO_PRESIONRadioButton.UseVisualStyleBackColor = true;
-            this.x_CON_DEPOSITO_PRESIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CON_DEPOSITO_PRESION", true));
+            this.x_CON_DEPOSITO_PRESIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CON_DEPOSITO_PRESION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CON_DEPOSITO_PRESIONRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // dEPOSITO_PRESION_LITROSTextBoxLabel
@@ -6629,7 +6629,7 @@ namespace BRINEBEX
             this.x_FLUXORES_SIRadioButton.AutoSize = true;
             this.x_FLUXORES_SIRadioButton.Text = "Fluxores si";
             this.x_FLUXORES_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_SI", true));
+            this.x_FLUXORES_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FLUXORES_SIRadioButton.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton_CheckedChanged);
             this.x_FLUXORES_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6640,7 +6640,7 @@ namespace BRINEBEX
             this.x_FLUXORES_NORadioButton.AutoSize = true;
             this.x_FLUXORES_NORadioButton.Text = "Fluxores no";
             this.x_FLUXORES_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_NO", true));
+            this.x_FLUXORES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FLUXORES_NORadioButton.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton_CheckedChanged);
             this.x_FLUXORES_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6718,7 +6718,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_SEPARATIVORadioButton.AutoSize = true;
             this.x_EVAC_AGUA_SEPARATIVORadioButton.Text = "Evac agua separativo";
             this.x_EVAC_AGUA_SEPARATIVORadioButton.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_SEPARATIVORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_SEPARATIVO", true));
+            this.x_EVAC_AGUA_SEPARATIVORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_SEPARATIVO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EVAC_AGUA_SEPARATIVORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EVAC_AGUA_MIXTORadioButton
@@ -6728,7 +6728,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_MIXTORadioButton.AutoSize = true;
             this.x_EVAC_AGUA_MIXTORadioButton.Text = "Evac agua mixto";
             this.x_EVAC_AGUA_MIXTORadioButton.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_MIXTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_MIXTO", true));
+            this.x_EVAC_AGUA_MIXTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_MIXTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EVAC_AGUA_MIXTORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // mATERIAL_CANALIZACIONESComboBox1Label
@@ -6765,7 +6765,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_PRIMARIARadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_PRIMARIARadioButton.Text = "Sistema vent primaria";
             this.x_SISTEMA_VENT_PRIMARIARadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_PRIMARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_PRIMARIA", true));
+            this.x_SISTEMA_VENT_PRIMARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_PRIMARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_PRIMARIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_SECUNDARIARadioButton
@@ -6775,7 +6775,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.Text = "Sistema vent secundaria";
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_SECUNDARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_SECUNDARIA", true));
+            this.x_SISTEMA_VENT_SECUNDARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_SECUNDARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_TERCIARIARadioButton
@@ -6785,7 +6785,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_TERCIARIARadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_TERCIARIARadioButton.Text = "Sistema vent terciaria";
             this.x_SISTEMA_VENT_TERCIARIARadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_TERCIARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_TERCIARIA", true));
+            this.x_SISTEMA_VENT_TERCIARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_TERCIARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_TERCIARIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_VALV_AIREACIONRadioButton
@@ -6795,7 +6795,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.Text = "Sistema vent valv aireacion";
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_VALV_AIREACION", true));
+            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_VALV_AIREACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tabPage11
@@ -6994,7 +6994,7 @@ namespace BRINEBEX
             this.x_PROYECTOCheckBox.AutoSize = true;
             this.x_PROYECTOCheckBox.Text = "Proyecto";
             this.x_PROYECTOCheckBox.UseVisualStyleBackColor = true;
-            this.x_PROYECTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PROYECTO", true));
+            this.x_PROYECTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROYECTOCheckBox.CheckedChanged += new System.EventHandler(this.x_PROYECTOCheckBox_CheckedChanged);
             // 
             // dIRTECNICOlabel
@@ -7055,7 +7055,7 @@ namespace BRINEBEX
             this.x_MEMO_TECNICACheckBox.AutoSize = true;
             this.x_MEMO_TECNICACheckBox.Text = "Memo tecnica";
             this.x_MEMO_TECNICACheckBox.UseVisualStyleBackColor = true;
-            this.x_MEMO_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MEMO_TECNICA", true));
+            this.x_MEMO_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MEMO_TECNICA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // rEALIZ_MEM_TEC_NOMBRETextBoxLabel
             // 

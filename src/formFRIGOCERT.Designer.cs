@@ -1320,7 +1320,7 @@ namespace BRINEBEX
             // 
             // x_CAT_N2RadioButton
             // 
-            this.x_CAT_N2RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_CAT_N2", true));
+            this.x_CAT_N2RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_CAT_N2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CAT_N2RadioButton.Location = new System.Drawing.Point(26, 62);
             this.x_CAT_N2RadioButton.Name = "x_CAT_N2RadioButton";
             this.x_CAT_N2RadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1332,7 +1332,7 @@ namespace BRINEBEX
             // 
             // x_CAT_N1RadioButton
             // 
-            this.x_CAT_N1RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_CAT_N1", true));
+            this.x_CAT_N1RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_CAT_N1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CAT_N1RadioButton.Location = new System.Drawing.Point(26, 21);
             this.x_CAT_N1RadioButton.Name = "x_CAT_N1RadioButton";
             this.x_CAT_N1RadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1360,7 +1360,7 @@ namespace BRINEBEX
             // 
             // x_SYS_INDIRECTO_ABR_VENTRadioButton
             // 
-            this.x_SYS_INDIRECTO_ABR_VENTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_ABR_VENT", true));
+            this.x_SYS_INDIRECTO_ABR_VENTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_ABR_VENT", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SYS_INDIRECTO_ABR_VENTRadioButton.Location = new System.Drawing.Point(39, 212);
             this.x_SYS_INDIRECTO_ABR_VENTRadioButton.Name = "x_SYS_INDIRECTO_ABR_VENTRadioButton";
             this.x_SYS_INDIRECTO_ABR_VENTRadioButton.Size = new System.Drawing.Size(149, 24);
@@ -1372,7 +1372,7 @@ namespace BRINEBEX
             // 
             // x_SYS_INDIRECTO_CER_VENTRadioButton
             // 
-            this.x_SYS_INDIRECTO_CER_VENTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_CER_VENT", true));
+            this.x_SYS_INDIRECTO_CER_VENTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_CER_VENT", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SYS_INDIRECTO_CER_VENTRadioButton.Location = new System.Drawing.Point(39, 175);
             this.x_SYS_INDIRECTO_CER_VENTRadioButton.Name = "x_SYS_INDIRECTO_CER_VENTRadioButton";
             this.x_SYS_INDIRECTO_CER_VENTRadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1384,7 +1384,7 @@ namespace BRINEBEX
             // 
             // x_SYS_DOBLE_INDIRECTORadioButton
             // 
-            this.x_SYS_DOBLE_INDIRECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_DOBLE_INDIRECTO", true));
+            this.x_SYS_DOBLE_INDIRECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_DOBLE_INDIRECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SYS_DOBLE_INDIRECTORadioButton.Location = new System.Drawing.Point(39, 138);
             this.x_SYS_DOBLE_INDIRECTORadioButton.Name = "x_SYS_DOBLE_INDIRECTORadioButton";
             this.x_SYS_DOBLE_INDIRECTORadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1396,7 +1396,7 @@ namespace BRINEBEX
             // 
             // x_SYS_INDIRECTO_ABRRadioButton
             // 
-            this.x_SYS_INDIRECTO_ABRRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_ABR", true));
+            this.x_SYS_INDIRECTO_ABRRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_ABR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SYS_INDIRECTO_ABRRadioButton.Location = new System.Drawing.Point(39, 101);
             this.x_SYS_INDIRECTO_ABRRadioButton.Name = "x_SYS_INDIRECTO_ABRRadioButton";
             this.x_SYS_INDIRECTO_ABRRadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1408,7 +1408,7 @@ namespace BRINEBEX
             // 
             // x_SYS_INDIRECTO_CERRadioButton
             // 
-            this.x_SYS_INDIRECTO_CERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_CER", true));
+            this.x_SYS_INDIRECTO_CERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_INDIRECTO_CER", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SYS_INDIRECTO_CERRadioButton.Location = new System.Drawing.Point(39, 64);
             this.x_SYS_INDIRECTO_CERRadioButton.Name = "x_SYS_INDIRECTO_CERRadioButton";
             this.x_SYS_INDIRECTO_CERRadioButton.Size = new System.Drawing.Size(118, 24);
@@ -1420,7 +1420,7 @@ namespace BRINEBEX
             // 
             // x_SYS_DIRECTORadioButton
             // 
-            this.x_SYS_DIRECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_DIRECTO", true));
+            this.x_SYS_DIRECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_SYS_DIRECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_SYS_DIRECTORadioButton.Location = new System.Drawing.Point(39, 27);
             this.x_SYS_DIRECTORadioButton.Name = "x_SYS_DIRECTORadioButton";
             this.x_SYS_DIRECTORadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1528,7 +1528,7 @@ namespace BRINEBEX
             // 
             // x_FIN_HIELOCheckBox
             // 
-            this.x_FIN_HIELOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_HIELO", true));
+            this.x_FIN_HIELOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_HIELO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FIN_HIELOCheckBox.Location = new System.Drawing.Point(26, 113);
             this.x_FIN_HIELOCheckBox.Name = "x_FIN_HIELOCheckBox";
             this.x_FIN_HIELOCheckBox.Size = new System.Drawing.Size(147, 24);
@@ -1538,7 +1538,7 @@ namespace BRINEBEX
             // 
             // x_FIN_INDUSTRIALCheckBox
             // 
-            this.x_FIN_INDUSTRIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_INDUSTRIAL", true));
+            this.x_FIN_INDUSTRIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FIN_INDUSTRIALCheckBox.Location = new System.Drawing.Point(26, 82);
             this.x_FIN_INDUSTRIALCheckBox.Name = "x_FIN_INDUSTRIALCheckBox";
             this.x_FIN_INDUSTRIALCheckBox.Size = new System.Drawing.Size(142, 24);
@@ -1548,7 +1548,7 @@ namespace BRINEBEX
             // 
             // x_FIN_CLIMACheckBox
             // 
-            this.x_FIN_CLIMACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_CLIMA", true));
+            this.x_FIN_CLIMACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_CLIMA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FIN_CLIMACheckBox.Location = new System.Drawing.Point(26, 51);
             this.x_FIN_CLIMACheckBox.Name = "x_FIN_CLIMACheckBox";
             this.x_FIN_CLIMACheckBox.Size = new System.Drawing.Size(104, 24);
@@ -1558,7 +1558,7 @@ namespace BRINEBEX
             // 
             // x_FIN_PERECECheckBox
             // 
-            this.x_FIN_PERECECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_PERECE", true));
+            this.x_FIN_PERECECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_FIN_PERECE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_FIN_PERECECheckBox.Location = new System.Drawing.Point(26, 20);
             this.x_FIN_PERECECheckBox.Name = "x_FIN_PERECECheckBox";
             this.x_FIN_PERECECheckBox.Size = new System.Drawing.Size(164, 24);
@@ -1581,7 +1581,7 @@ namespace BRINEBEX
             // 
             // x_MAQ_AIRE_LIBRERadioButton
             // 
-            this.x_MAQ_AIRE_LIBRERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MAQ_AIRE_LIBRE", true));
+            this.x_MAQ_AIRE_LIBRERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MAQ_AIRE_LIBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MAQ_AIRE_LIBRERadioButton.Location = new System.Drawing.Point(21, 79);
             this.x_MAQ_AIRE_LIBRERadioButton.Name = "x_MAQ_AIRE_LIBRERadioButton";
             this.x_MAQ_AIRE_LIBRERadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1593,7 +1593,7 @@ namespace BRINEBEX
             // 
             // x_MAQ_SIN_SALARadioButton
             // 
-            this.x_MAQ_SIN_SALARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MAQ_SIN_SALA", true));
+            this.x_MAQ_SIN_SALARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MAQ_SIN_SALA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MAQ_SIN_SALARadioButton.Location = new System.Drawing.Point(21, 49);
             this.x_MAQ_SIN_SALARadioButton.Name = "x_MAQ_SIN_SALARadioButton";
             this.x_MAQ_SIN_SALARadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1605,7 +1605,7 @@ namespace BRINEBEX
             // 
             // x_MAQ_ESPECIFICARadioButton
             // 
-            this.x_MAQ_ESPECIFICARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MAQ_ESPECIFICA", true));
+            this.x_MAQ_ESPECIFICARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_MAQ_ESPECIFICA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MAQ_ESPECIFICARadioButton.Location = new System.Drawing.Point(21, 19);
             this.x_MAQ_ESPECIFICARadioButton.Name = "x_MAQ_ESPECIFICARadioButton";
             this.x_MAQ_ESPECIFICARadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1661,7 +1661,7 @@ namespace BRINEBEX
             // 
             // x_LOC_CAT_DRadioButton
             // 
-            this.x_LOC_CAT_DRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_D", true));
+            this.x_LOC_CAT_DRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_D", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_LOC_CAT_DRadioButton.Location = new System.Drawing.Point(31, 109);
             this.x_LOC_CAT_DRadioButton.Name = "x_LOC_CAT_DRadioButton";
             this.x_LOC_CAT_DRadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1673,7 +1673,7 @@ namespace BRINEBEX
             // 
             // x_LOC_CAT_CRadioButton
             // 
-            this.x_LOC_CAT_CRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_C", true));
+            this.x_LOC_CAT_CRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_C", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_LOC_CAT_CRadioButton.Location = new System.Drawing.Point(31, 79);
             this.x_LOC_CAT_CRadioButton.Name = "x_LOC_CAT_CRadioButton";
             this.x_LOC_CAT_CRadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1685,7 +1685,7 @@ namespace BRINEBEX
             // 
             // x_LOC_CAT_BRadioButton
             // 
-            this.x_LOC_CAT_BRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_B", true));
+            this.x_LOC_CAT_BRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_B", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_LOC_CAT_BRadioButton.Location = new System.Drawing.Point(31, 49);
             this.x_LOC_CAT_BRadioButton.Name = "x_LOC_CAT_BRadioButton";
             this.x_LOC_CAT_BRadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1697,7 +1697,7 @@ namespace BRINEBEX
             // 
             // x_LOC_CAT_ARadioButton
             // 
-            this.x_LOC_CAT_ARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_A", true));
+            this.x_LOC_CAT_ARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_LOC_CAT_A", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_LOC_CAT_ARadioButton.Location = new System.Drawing.Point(31, 19);
             this.x_LOC_CAT_ARadioButton.Name = "x_LOC_CAT_ARadioButton";
             this.x_LOC_CAT_ARadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1722,7 +1722,7 @@ namespace BRINEBEX
             // 
             // x_EMP_TIPO_3RadioButton
             // 
-            this.x_EMP_TIPO_3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EMP_TIPO_3", true));
+            this.x_EMP_TIPO_3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EMP_TIPO_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EMP_TIPO_3RadioButton.Location = new System.Drawing.Point(41, 79);
             this.x_EMP_TIPO_3RadioButton.Name = "x_EMP_TIPO_3RadioButton";
             this.x_EMP_TIPO_3RadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1734,7 +1734,7 @@ namespace BRINEBEX
             // 
             // x_EMP_TIPO_2RadioButton
             // 
-            this.x_EMP_TIPO_2RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EMP_TIPO_2", true));
+            this.x_EMP_TIPO_2RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EMP_TIPO_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EMP_TIPO_2RadioButton.Location = new System.Drawing.Point(41, 49);
             this.x_EMP_TIPO_2RadioButton.Name = "x_EMP_TIPO_2RadioButton";
             this.x_EMP_TIPO_2RadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1746,7 +1746,7 @@ namespace BRINEBEX
             // 
             // x_EMP_TIPO_1RadioButton
             // 
-            this.x_EMP_TIPO_1RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EMP_TIPO_1", true));
+            this.x_EMP_TIPO_1RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceCERTIFICADO, "X_EMP_TIPO_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EMP_TIPO_1RadioButton.Location = new System.Drawing.Point(41, 19);
             this.x_EMP_TIPO_1RadioButton.Name = "x_EMP_TIPO_1RadioButton";
             this.x_EMP_TIPO_1RadioButton.Size = new System.Drawing.Size(104, 24);
@@ -1855,7 +1855,7 @@ namespace BRINEBEX
             // 
             // x_CONTRATO_MANTECheckBox
             // 
-            this.x_CONTRATO_MANTECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CONTRATO_MANTE", true));
+            this.x_CONTRATO_MANTECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CONTRATO_MANTE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CONTRATO_MANTECheckBox.Location = new System.Drawing.Point(12, 342);
             this.x_CONTRATO_MANTECheckBox.Name = "x_CONTRATO_MANTECheckBox";
             this.x_CONTRATO_MANTECheckBox.Size = new System.Drawing.Size(282, 52);
@@ -1865,7 +1865,7 @@ namespace BRINEBEX
             // 
             // x_MANUALCheckBox
             // 
-            this.x_MANUALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MANUAL", true));
+            this.x_MANUALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MANUAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MANUALCheckBox.Location = new System.Drawing.Point(12, 290);
             this.x_MANUALCheckBox.Name = "x_MANUALCheckBox";
             this.x_MANUALCheckBox.Size = new System.Drawing.Size(282, 52);
@@ -1875,7 +1875,7 @@ namespace BRINEBEX
             // 
             // x_COPIA_ACTACheckBox
             // 
-            this.x_COPIA_ACTACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_COPIA_ACTA", true));
+            this.x_COPIA_ACTACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_COPIA_ACTA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_COPIA_ACTACheckBox.Location = new System.Drawing.Point(12, 238);
             this.x_COPIA_ACTACheckBox.Name = "x_COPIA_ACTACheckBox";
             this.x_COPIA_ACTACheckBox.Size = new System.Drawing.Size(282, 52);
@@ -1885,7 +1885,7 @@ namespace BRINEBEX
             // 
             // x_CERT_INTS_ELECTCheckBox
             // 
-            this.x_CERT_INTS_ELECTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INTS_ELECT", true));
+            this.x_CERT_INTS_ELECTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INTS_ELECT", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CERT_INTS_ELECTCheckBox.Location = new System.Drawing.Point(12, 186);
             this.x_CERT_INTS_ELECTCheckBox.Name = "x_CERT_INTS_ELECTCheckBox";
             this.x_CERT_INTS_ELECTCheckBox.Size = new System.Drawing.Size(282, 52);
@@ -1895,7 +1895,7 @@ namespace BRINEBEX
             // 
             // x_MEMO_TECNICACheckBox
             // 
-            this.x_MEMO_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMO_TECNICA", true));
+            this.x_MEMO_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMO_TECNICA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MEMO_TECNICACheckBox.Location = new System.Drawing.Point(12, 134);
             this.x_MEMO_TECNICACheckBox.Name = "x_MEMO_TECNICACheckBox";
             this.x_MEMO_TECNICACheckBox.Size = new System.Drawing.Size(282, 52);
@@ -1905,7 +1905,7 @@ namespace BRINEBEX
             // 
             // x_CERT_CUMPLICheckBox
             // 
-            this.x_CERT_CUMPLICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_CUMPLI", true));
+            this.x_CERT_CUMPLICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_CUMPLI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_CERT_CUMPLICheckBox.Location = new System.Drawing.Point(12, 82);
             this.x_CERT_CUMPLICheckBox.Name = "x_CERT_CUMPLICheckBox";
             this.x_CERT_CUMPLICheckBox.Size = new System.Drawing.Size(282, 52);
@@ -1915,7 +1915,7 @@ namespace BRINEBEX
             // 
             // x_DOCU_ACREDITATIVACheckBox
             // 
-            this.x_DOCU_ACREDITATIVACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_DOCU_ACREDITATIVA", true));
+            this.x_DOCU_ACREDITATIVACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_DOCU_ACREDITATIVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_DOCU_ACREDITATIVACheckBox.Location = new System.Drawing.Point(12, 30);
             this.x_DOCU_ACREDITATIVACheckBox.Name = "x_DOCU_ACREDITATIVACheckBox";
             this.x_DOCU_ACREDITATIVACheckBox.Size = new System.Drawing.Size(282, 52);

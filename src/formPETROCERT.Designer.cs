@@ -611,7 +611,7 @@ namespace BRINEBEX
             this.x_TIPO_IP3radioButton.AutoSize = true;
             this.x_TIPO_IP3radioButton.Text = "Tipo ip3";
             this.x_TIPO_IP3radioButton.UseVisualStyleBackColor = true;
-            this.x_TIPO_IP3radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP3", true));
+            this.x_TIPO_IP3radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_TIPO_IP3radioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_TIPO_IP4radioButton
@@ -621,7 +621,7 @@ namespace BRINEBEX
             this.x_TIPO_IP4radioButton.AutoSize = true;
             this.x_TIPO_IP4radioButton.Text = "Tipo ip4";
             this.x_TIPO_IP4radioButton.UseVisualStyleBackColor = true;
-            this.x_TIPO_IP4radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP4", true));
+            this.x_TIPO_IP4radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_TIPO_IP4radioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // label12
@@ -874,7 +874,7 @@ namespace BRINEBEX
             this.x_CAR_IPcheckBox.AutoSize = true;
             this.x_CAR_IPcheckBox.Text = "Car ip";
             this.x_CAR_IPcheckBox.UseVisualStyleBackColor = true;
-            this.x_CAR_IPcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAR_IP", true));
+            this.x_CAR_IPcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAR_IP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_CERT_INSTcheckBox
             // 
@@ -883,7 +883,7 @@ namespace BRINEBEX
             this.x_CERT_INSTcheckBox.AutoSize = true;
             this.x_CERT_INSTcheckBox.Text = "Cert inst";
             this.x_CERT_INSTcheckBox.UseVisualStyleBackColor = true;
-            this.x_CERT_INSTcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST", true));
+            this.x_CERT_INSTcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_CERT_CONFORMEcheckBox
             // 
@@ -892,7 +892,7 @@ namespace BRINEBEX
             this.x_CERT_CONFORMEcheckBox.AutoSize = true;
             this.x_CERT_CONFORMEcheckBox.Text = "Cert conforme";
             this.x_CERT_CONFORMEcheckBox.UseVisualStyleBackColor = true;
-            this.x_CERT_CONFORMEcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_CONFORME", true));
+            this.x_CERT_CONFORMEcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_CONFORME", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_COPIA_DNIcheckBox
             // 
@@ -901,7 +901,7 @@ namespace BRINEBEX
             this.x_COPIA_DNIcheckBox.AutoSize = true;
             this.x_COPIA_DNIcheckBox.Text = "Copia dni";
             this.x_COPIA_DNIcheckBox.UseVisualStyleBackColor = true;
-            this.x_COPIA_DNIcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_COPIA_DNI", true));
+            this.x_COPIA_DNIcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_COPIA_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_OTROScheckBox
             // 
@@ -910,7 +910,7 @@ namespace BRINEBEX
             this.x_OTROScheckBox.AutoSize = true;
             this.x_OTROScheckBox.Text = "Otros";
             this.x_OTROScheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true));
+            this.x_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_OTROS_PODERcheckBox
             // 
@@ -919,7 +919,7 @@ namespace BRINEBEX
             this.x_OTROS_PODERcheckBox.AutoSize = true;
             this.x_OTROS_PODERcheckBox.Text = "Otros poder";
             this.x_OTROS_PODERcheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROS_PODERcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_PODER", true));
+            this.x_OTROS_PODERcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_PODER", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_OTROS_DOCcheckBox
             // 
@@ -928,7 +928,7 @@ namespace BRINEBEX
             this.x_OTROS_DOCcheckBox.AutoSize = true;
             this.x_OTROS_DOCcheckBox.Text = "Otros doc";
             this.x_OTROS_DOCcheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROS_DOCcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_DOC", true));
+            this.x_OTROS_DOCcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_DOC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_OTROS_OTROScheckBox
             // 
@@ -937,7 +937,7 @@ namespace BRINEBEX
             this.x_OTROS_OTROScheckBox.AutoSize = true;
             this.x_OTROS_OTROScheckBox.Text = "Otros otros";
             this.x_OTROS_OTROScheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROS_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_OTROS", true));
+            this.x_OTROS_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // label27
             // 
@@ -1208,7 +1208,7 @@ namespace BRINEBEX
             this.x_IP3RadioButton.AutoSize = true;
             this.x_IP3RadioButton.Text = "Ip3";
             this.x_IP3RadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3", true));
+            this.x_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VPRadioButton
@@ -1218,7 +1218,7 @@ namespace BRINEBEX
             this.x_IP3VPRadioButton.AutoSize = true;
             this.x_IP3VPRadioButton.Text = "Ip3vp";
             this.x_IP3VPRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP", true));
+            this.x_IP3VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3VPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4RadioButton
@@ -1228,7 +1228,7 @@ namespace BRINEBEX
             this.x_IP4RadioButton.AutoSize = true;
             this.x_IP4RadioButton.Text = "Ip4";
             this.x_IP4RadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4", true));
+            this.x_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VPRadioButton
@@ -1238,7 +1238,7 @@ namespace BRINEBEX
             this.x_IP4VPRadioButton.AutoSize = true;
             this.x_IP4VPRadioButton.Text = "Ip4vp";
             this.x_IP4VPRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP", true));
+            this.x_IP4VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4VPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox5
@@ -1258,7 +1258,7 @@ namespace BRINEBEX
             this.x_IP3CALRadioButton.AutoSize = true;
             this.x_IP3CALRadioButton.Text = "Ip3cal";
             this.x_IP3CALRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3CALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3CAL", true));
+            this.x_IP3CALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3CALRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3INDRadioButton
@@ -1268,7 +1268,7 @@ namespace BRINEBEX
             this.x_IP3INDRadioButton.AutoSize = true;
             this.x_IP3INDRadioButton.Text = "Ip3ind";
             this.x_IP3INDRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3INDRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3IND", true));
+            this.x_IP3INDRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3IND", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3INDRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3OTROSRadioButton
@@ -1278,7 +1278,7 @@ namespace BRINEBEX
             this.x_IP3OTROSRadioButton.AutoSize = true;
             this.x_IP3OTROSRadioButton.Text = "Ip3otros";
             this.x_IP3OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3OTROS", true));
+            this.x_IP3OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // iP3OTROS_OTROSTextBoxLabel
@@ -1312,7 +1312,7 @@ namespace BRINEBEX
             this.x_IP3_MEMORadioButton.AutoSize = true;
             this.x_IP3_MEMORadioButton.Text = "Ip3 memo";
             this.x_IP3_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MEMO", true));
+            this.x_IP3_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_PROYRadioButton
@@ -1322,7 +1322,7 @@ namespace BRINEBEX
             this.x_IP3_PROYRadioButton.AutoSize = true;
             this.x_IP3_PROYRadioButton.Text = "Ip3 proy";
             this.x_IP3_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_PROY", true));
+            this.x_IP3_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tTITULARgroupBox
@@ -1343,7 +1343,7 @@ namespace BRINEBEX
             this.x_IP3_NUEVARadioButton.AutoSize = true;
             this.x_IP3_NUEVARadioButton.Text = "Ip3 nueva";
             this.x_IP3_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_NUEVA", true));
+            this.x_IP3_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_AMPLRadioButton
@@ -1353,7 +1353,7 @@ namespace BRINEBEX
             this.x_IP3_AMPLRadioButton.AutoSize = true;
             this.x_IP3_AMPLRadioButton.Text = "Ip3 ampl";
             this.x_IP3_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_AMPL", true));
+            this.x_IP3_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_MODRadioButton
@@ -1363,7 +1363,7 @@ namespace BRINEBEX
             this.x_IP3_MODRadioButton.AutoSize = true;
             this.x_IP3_MODRadioButton.Text = "Ip3 mod";
             this.x_IP3_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MOD", true));
+            this.x_IP3_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_TITURadioButton
@@ -1373,7 +1373,7 @@ namespace BRINEBEX
             this.x_IP3_TITURadioButton.AutoSize = true;
             this.x_IP3_TITURadioButton.Text = "Ip3 titu";
             this.x_IP3_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_TITU", true));
+            this.x_IP3_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rEDDISTRIgroupBox
@@ -1392,7 +1392,7 @@ namespace BRINEBEX
             this.x_IP3VP_MEMORadioButton.AutoSize = true;
             this.x_IP3VP_MEMORadioButton.Text = "Ip3vp memo";
             this.x_IP3VP_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MEMO", true));
+            this.x_IP3VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3VP_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_PROYRadioButton
@@ -1402,7 +1402,7 @@ namespace BRINEBEX
             this.x_IP3VP_PROYRadioButton.AutoSize = true;
             this.x_IP3VP_PROYRadioButton.Text = "Ip3vp proy";
             this.x_IP3VP_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_PROY", true));
+            this.x_IP3VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3VP_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox1
@@ -1423,7 +1423,7 @@ namespace BRINEBEX
             this.x_IP3VP_NUEVARadioButton.AutoSize = true;
             this.x_IP3VP_NUEVARadioButton.Text = "Ip3vp nueva";
             this.x_IP3VP_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_NUEVA", true));
+            this.x_IP3VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3VP_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_AMPLRadioButton
@@ -1433,7 +1433,7 @@ namespace BRINEBEX
             this.x_IP3VP_AMPLRadioButton.AutoSize = true;
             this.x_IP3VP_AMPLRadioButton.Text = "Ip3vp ampl";
             this.x_IP3VP_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_AMPL", true));
+            this.x_IP3VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3VP_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_MODRadioButton
@@ -1443,7 +1443,7 @@ namespace BRINEBEX
             this.x_IP3VP_MODRadioButton.AutoSize = true;
             this.x_IP3VP_MODRadioButton.Text = "Ip3vp mod";
             this.x_IP3VP_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MOD", true));
+            this.x_IP3VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3VP_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_TITURadioButton
@@ -1453,7 +1453,7 @@ namespace BRINEBEX
             this.x_IP3VP_TITURadioButton.AutoSize = true;
             this.x_IP3VP_TITURadioButton.Text = "Ip3vp titu";
             this.x_IP3VP_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_TITU", true));
+            this.x_IP3VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP3VP_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox3
@@ -1472,7 +1472,7 @@ namespace BRINEBEX
             this.x_IP4_MEMORadioButton.AutoSize = true;
             this.x_IP4_MEMORadioButton.Text = "Ip4 memo";
             this.x_IP4_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MEMO", true));
+            this.x_IP4_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_PROYRadioButton
@@ -1482,7 +1482,7 @@ namespace BRINEBEX
             this.x_IP4_PROYRadioButton.AutoSize = true;
             this.x_IP4_PROYRadioButton.Text = "Ip4 proy";
             this.x_IP4_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_PROY", true));
+            this.x_IP4_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox7
@@ -1503,7 +1503,7 @@ namespace BRINEBEX
             this.x_IP4_NUEVARadioButton.AutoSize = true;
             this.x_IP4_NUEVARadioButton.Text = "Ip4 nueva";
             this.x_IP4_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_NUEVA", true));
+            this.x_IP4_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_AMPLRadioButton
@@ -1513,7 +1513,7 @@ namespace BRINEBEX
             this.x_IP4_AMPLRadioButton.AutoSize = true;
             this.x_IP4_AMPLRadioButton.Text = "Ip4 ampl";
             this.x_IP4_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_AMPL", true));
+            this.x_IP4_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_MODRadioButton
@@ -1523,7 +1523,7 @@ namespace BRINEBEX
             this.x_IP4_MODRadioButton.AutoSize = true;
             this.x_IP4_MODRadioButton.Text = "Ip4 mod";
             this.x_IP4_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MOD", true));
+            this.x_IP4_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_TITURadioButton
@@ -1533,7 +1533,7 @@ namespace BRINEBEX
             this.x_IP4_TITURadioButton.AutoSize = true;
             this.x_IP4_TITURadioButton.Text = "Ip4 titu";
             this.x_IP4_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_TITU", true));
+            this.x_IP4_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox6
@@ -1552,7 +1552,7 @@ namespace BRINEBEX
             this.x_IP4VP_MEMORadioButton.AutoSize = true;
             this.x_IP4VP_MEMORadioButton.Text = "Ip4vp memo";
             this.x_IP4VP_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MEMO", true));
+            this.x_IP4VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4VP_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_PROYRadioButton
@@ -1562,7 +1562,7 @@ namespace BRINEBEX
             this.x_IP4VP_PROYRadioButton.AutoSize = true;
             this.x_IP4VP_PROYRadioButton.Text = "Ip4vp proy";
             this.x_IP4VP_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_PROY", true));
+            this.x_IP4VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4VP_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox8
@@ -1583,7 +1583,7 @@ namespace BRINEBEX
             this.x_IP4VP_NUEVARadioButton.AutoSize = true;
             this.x_IP4VP_NUEVARadioButton.Text = "Ip4vp nueva";
             this.x_IP4VP_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_NUEVA", true));
+            this.x_IP4VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4VP_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_AMPLRadioButton
@@ -1593,7 +1593,7 @@ namespace BRINEBEX
             this.x_IP4VP_AMPLRadioButton.AutoSize = true;
             this.x_IP4VP_AMPLRadioButton.Text = "Ip4vp ampl";
             this.x_IP4VP_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_AMPL", true));
+            this.x_IP4VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4VP_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_MODRadioButton
@@ -1603,7 +1603,7 @@ namespace BRINEBEX
             this.x_IP4VP_MODRadioButton.AutoSize = true;
             this.x_IP4VP_MODRadioButton.Text = "Ip4vp mod";
             this.x_IP4VP_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MOD", true));
+            this.x_IP4VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4VP_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_TITURadioButton
@@ -1613,7 +1613,7 @@ namespace BRINEBEX
             this.x_IP4VP_TITURadioButton.AutoSize = true;
             this.x_IP4VP_TITURadioButton.Text = "Ip4vp titu";
             this.x_IP4VP_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_TITU", true));
+            this.x_IP4VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_IP4VP_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tabPage3
@@ -1691,7 +1691,7 @@ namespace BRINEBEX
             this.x_RED_INVRadioButton.AutoSize = true;
             this.x_RED_INVRadioButton.Text = "Red inv";
             this.x_RED_INVRadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_INVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_INV", true));
+            this.x_RED_INVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_INV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_RED_INVRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_RED_COLRadioButton
@@ -1701,7 +1701,7 @@ namespace BRINEBEX
             this.x_RED_COLRadioButton.AutoSize = true;
             this.x_RED_COLRadioButton.Text = "Red col";
             this.x_RED_COLRadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_COLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_COL", true));
+            this.x_RED_COLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_COL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_RED_COLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rED_COL_NUMTextBoxLabel
@@ -1735,7 +1735,7 @@ namespace BRINEBEX
             this.x_RED_CONT_SIRadioButton.AutoSize = true;
             this.x_RED_CONT_SIRadioButton.Text = "Red cont si";
             this.x_RED_CONT_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_CONT_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_SI", true));
+            this.x_RED_CONT_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_RED_CONT_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_RED_CONT_NORadioButton
@@ -1745,7 +1745,7 @@ namespace BRINEBEX
             this.x_RED_CONT_NORadioButton.AutoSize = true;
             this.x_RED_CONT_NORadioButton.Text = "Red cont no";
             this.x_RED_CONT_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_CONT_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_NO", true));
+            this.x_RED_CONT_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_RED_CONT_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rED_CONT_NO_NUMTextBoxLabel
@@ -1782,7 +1782,7 @@ namespace BRINEBEX
             this.x_PROD_GASOLEORadioButton.AutoSize = true;
             this.x_PROD_GASOLEORadioButton.Text = "Prod gasoleo";
             this.x_PROD_GASOLEORadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_GASOLEORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_GASOLEO", true));
+            this.x_PROD_GASOLEORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_GASOLEO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROD_GASOLEORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_ARadioButton
@@ -1792,7 +1792,7 @@ namespace BRINEBEX
             this.x_PROD_ARadioButton.AutoSize = true;
             this.x_PROD_ARadioButton.Text = "Prod a";
             this.x_PROD_ARadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_ARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_A", true));
+            this.x_PROD_ARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_A", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROD_ARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_BRadioButton
@@ -1802,7 +1802,7 @@ namespace BRINEBEX
             this.x_PROD_BRadioButton.AutoSize = true;
             this.x_PROD_BRadioButton.Text = "Prod b";
             this.x_PROD_BRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_BRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_B", true));
+            this.x_PROD_BRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_B", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROD_BRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_CRadioButton
@@ -1812,7 +1812,7 @@ namespace BRINEBEX
             this.x_PROD_CRadioButton.AutoSize = true;
             this.x_PROD_CRadioButton.Text = "Prod c";
             this.x_PROD_CRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_CRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_C", true));
+            this.x_PROD_CRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_C", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROD_CRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_OTROSRadioButton
@@ -1822,7 +1822,7 @@ namespace BRINEBEX
             this.x_PROD_OTROSRadioButton.AutoSize = true;
             this.x_PROD_OTROSRadioButton.Text = "Prod otros";
             this.x_PROD_OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_OTROS", true));
+            this.x_PROD_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_PROD_OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // pROD_OTROS_OTROSTextBoxLabel
@@ -1856,7 +1856,7 @@ namespace BRINEBEX
             this.x_ALMAC_ENTERRadioButton.AutoSize = true;
             this.x_ALMAC_ENTERRadioButton.Text = "Almac enter";
             this.x_ALMAC_ENTERRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_ENTERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_ENTER", true));
+            this.x_ALMAC_ENTERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_ENTER", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_ALMAC_ENTERRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_ALMAC_SUPERRadioButton
@@ -1866,7 +1866,7 @@ namespace BRINEBEX
             this.x_ALMAC_SUPERRadioButton.AutoSize = true;
             this.x_ALMAC_SUPERRadioButton.Text = "Almac super";
             this.x_ALMAC_SUPERRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_SUPERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_SUPER", true));
+            this.x_ALMAC_SUPERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_SUPER", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_ALMAC_SUPERRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox13
@@ -1886,7 +1886,7 @@ namespace BRINEBEX
             this.x_ALMAC_INTRadioButton.AutoSize = true;
             this.x_ALMAC_INTRadioButton.Text = "Almac int";
             this.x_ALMAC_INTRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_INTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_INT", true));
+            this.x_ALMAC_INTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_INT", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_ALMAC_INTRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_ALMAC_EXTRadioButton
@@ -1896,7 +1896,7 @@ namespace BRINEBEX
             this.x_ALMAC_EXTRadioButton.AutoSize = true;
             this.x_ALMAC_EXTRadioButton.Text = "Almac ext";
             this.x_ALMAC_EXTRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_EXTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_EXT", true));
+            this.x_ALMAC_EXTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_EXT", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_ALMAC_EXTRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_ALMAC_OTROSRadioButton
@@ -1906,7 +1906,7 @@ namespace BRINEBEX
             this.x_ALMAC_OTROSRadioButton.AutoSize = true;
             this.x_ALMAC_OTROSRadioButton.Text = "Almac otros";
             this.x_ALMAC_OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_OTROS", true));
+            this.x_ALMAC_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_ALMAC_OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // aLMAC_OTROS_OTROSTextBoxLabel
@@ -1955,7 +1955,7 @@ namespace BRINEBEX
             this.x_TANQUE_FIJOSRadioButton.AutoSize = true;
             this.x_TANQUE_FIJOSRadioButton.Text = "Tanque fijos";
             this.x_TANQUE_FIJOSRadioButton.UseVisualStyleBackColor = true;
-            this.x_TANQUE_FIJOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_FIJOS", true));
+            this.x_TANQUE_FIJOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_FIJOS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_TANQUE_FIJOSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_TANQUE_MOVILESRadioButton
@@ -1965,7 +1965,7 @@ namespace BRINEBEX
             this.x_TANQUE_MOVILESRadioButton.AutoSize = true;
             this.x_TANQUE_MOVILESRadioButton.Text = "Tanque moviles";
             this.x_TANQUE_MOVILESRadioButton.UseVisualStyleBackColor = true;
-            this.x_TANQUE_MOVILESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_MOVILES", true));
+            this.x_TANQUE_MOVILESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_MOVILES", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_TANQUE_MOVILESRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_DIST_CALDECheckBox
@@ -1975,7 +1975,7 @@ namespace BRINEBEX
             this.x_DIST_CALDECheckBox.AutoSize = true;
             this.x_DIST_CALDECheckBox.Text = "Dist calde";
             this.x_DIST_CALDECheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_CALDECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE", true));
+            this.x_DIST_CALDECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // dIST_CALDE_MTextBoxLabel
             // 
@@ -1999,7 +1999,7 @@ namespace BRINEBEX
             this.x_DIST_CALDE_COEFCheckBox.AutoSize = true;
             this.x_DIST_CALDE_COEFCheckBox.Text = "Dist calde coef";
             this.x_DIST_CALDE_COEFCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_CALDE_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_COEF", true));
+            this.x_DIST_CALDE_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // dIST_CALDE_NUMTextBoxLabel
             // 
@@ -2023,7 +2023,7 @@ namespace BRINEBEX
             this.x_DIST_CALDE_RF120CheckBox.AutoSize = true;
             this.x_DIST_CALDE_RF120CheckBox.Text = "Dist calde rf120";
             this.x_DIST_CALDE_RF120CheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_CALDE_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_RF120", true));
+            this.x_DIST_CALDE_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_DIST_LIMICheckBox
             // 
@@ -2032,7 +2032,7 @@ namespace BRINEBEX
             this.x_DIST_LIMICheckBox.AutoSize = true;
             this.x_DIST_LIMICheckBox.Text = "Dist limi";
             this.x_DIST_LIMICheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LIMICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI", true));
+            this.x_DIST_LIMICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // dIST_LIMI_MTextBoxLabel
             // 
@@ -2056,7 +2056,7 @@ namespace BRINEBEX
             this.x_DIST_LIMI_COEFCheckBox.AutoSize = true;
             this.x_DIST_LIMI_COEFCheckBox.Text = "Dist limi coef";
             this.x_DIST_LIMI_COEFCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LIMI_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_COEF", true));
+            this.x_DIST_LIMI_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // dIST_LIMI_NUMTextBoxLabel
             // 
@@ -2080,7 +2080,7 @@ namespace BRINEBEX
             this.x_DIST_LIMI_RF120CheckBox.AutoSize = true;
             this.x_DIST_LIMI_RF120CheckBox.Text = "Dist limi rf120";
             this.x_DIST_LIMI_RF120CheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LIMI_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_RF120", true));
+            this.x_DIST_LIMI_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // x_DIST_LOCALCheckBox
             // 
@@ -2089,7 +2089,7 @@ namespace BRINEBEX
             this.x_DIST_LOCALCheckBox.AutoSize = true;
             this.x_DIST_LOCALCheckBox.Text = "Dist local";
             this.x_DIST_LOCALCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LOCALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL", true));
+            this.x_DIST_LOCALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // dIST_LOCAL_MTextBoxLabel
             // 
@@ -2113,7 +2113,7 @@ namespace BRINEBEX
             this.x_DIST_LOCAL_COEFCheckBox.AutoSize = true;
             this.x_DIST_LOCAL_COEFCheckBox.Text = "Dist local coef";
             this.x_DIST_LOCAL_COEFCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LOCAL_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_COEF", true));
+            this.x_DIST_LOCAL_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // dIST_LOCAL_NUMTextBoxLabel
             // 
@@ -2137,7 +2137,7 @@ namespace BRINEBEX
             this.x_DIST_LOCAL_RF120CheckBox.AutoSize = true;
             this.x_DIST_LOCAL_RF120CheckBox.Text = "Dist local rf120";
             this.x_DIST_LOCAL_RF120CheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LOCAL_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_RF120", true));
+            this.x_DIST_LOCAL_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // bindingNavigator
             // 
@@ -2297,7 +2297,7 @@ namespace BRINEBEX
             this.x_VENT_AIRERadioButton.AutoSize = true;
             this.x_VENT_AIRERadioButton.Text = "Vent aire";
             this.x_VENT_AIRERadioButton.UseVisualStyleBackColor = true;
-            this.x_VENT_AIRERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_AIRE", true));
+            this.x_VENT_AIRERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_AIRE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_VENT_AIRERadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_VENT_LOCALRadioButton
@@ -2307,7 +2307,7 @@ namespace BRINEBEX
             this.x_VENT_LOCALRadioButton.AutoSize = true;
             this.x_VENT_LOCALRadioButton.Text = "Vent local";
             this.x_VENT_LOCALRadioButton.UseVisualStyleBackColor = true;
-            this.x_VENT_LOCALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_LOCAL", true));
+            this.x_VENT_LOCALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_LOCAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_VENT_LOCALRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_VENT_TUBCheckBox
@@ -2317,7 +2317,7 @@ namespace BRINEBEX
             this.x_VENT_TUBCheckBox.AutoSize = true;
             this.x_VENT_TUBCheckBox.Text = "Vent tub";
             this.x_VENT_TUBCheckBox.UseVisualStyleBackColor = true;
-            this.x_VENT_TUBCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_TUB", true));
+            this.x_VENT_TUBCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_TUB", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             // 
             // vENT_TUB_DIMTextBoxLabel
             // 
@@ -2350,7 +2350,7 @@ namespace BRINEBEX
             this.x_EXTRA_ASPRadioButton.AutoSize = true;
             this.x_EXTRA_ASPRadioButton.Text = "Extra asp";
             this.x_EXTRA_ASPRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_ASPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ASP", true));
+            this.x_EXTRA_ASPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ASP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EXTRA_ASPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EXTRA_IMPRadioButton
@@ -2360,7 +2360,7 @@ namespace BRINEBEX
             this.x_EXTRA_IMPRadioButton.AutoSize = true;
             this.x_EXTRA_IMPRadioButton.Text = "Extra imp";
             this.x_EXTRA_IMPRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_IMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_IMP", true));
+            this.x_EXTRA_IMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_IMP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EXTRA_IMPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EXTRA_GRAVRadioButton
@@ -2370,7 +2370,7 @@ namespace BRINEBEX
             this.x_EXTRA_GRAVRadioButton.AutoSize = true;
             this.x_EXTRA_GRAVRadioButton.Text = "Extra grav";
             this.x_EXTRA_GRAVRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_GRAVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_GRAV", true));
+            this.x_EXTRA_GRAVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_GRAV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EXTRA_GRAVRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tIPOINTSpanel
@@ -2388,7 +2388,7 @@ namespace BRINEBEX
             this.x_EXTRA_ELECRadioButton.AutoSize = true;
             this.x_EXTRA_ELECRadioButton.Text = "Extra elec";
             this.x_EXTRA_ELECRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_ELECRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ELEC", true));
+            this.x_EXTRA_ELECRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ELEC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EXTRA_ELECRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EXTRA_MANURadioButton
@@ -2398,7 +2398,7 @@ namespace BRINEBEX
             this.x_EXTRA_MANURadioButton.AutoSize = true;
             this.x_EXTRA_MANURadioButton.Text = "Extra manu";
             this.x_EXTRA_MANURadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_MANURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_MANU", true));
+            this.x_EXTRA_MANURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_MANU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EXTRA_MANURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // panel6
@@ -2416,7 +2416,7 @@ namespace BRINEBEX
             this.x_EQUIP_MANGUERARadioButton.AutoSize = true;
             this.x_EQUIP_MANGUERARadioButton.Text = "Equip manguera";
             this.x_EQUIP_MANGUERARadioButton.UseVisualStyleBackColor = true;
-            this.x_EQUIP_MANGUERARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MANGUERA", true));
+            this.x_EQUIP_MANGUERARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MANGUERA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EQUIP_MANGUERARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EQUIP_MECARadioButton
@@ -2426,7 +2426,7 @@ namespace BRINEBEX
             this.x_EQUIP_MECARadioButton.AutoSize = true;
             this.x_EQUIP_MECARadioButton.Text = "Equip meca";
             this.x_EQUIP_MECARadioButton.UseVisualStyleBackColor = true;
-            this.x_EQUIP_MECARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MECA", true));
+            this.x_EQUIP_MECARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MECA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_EQUIP_MECARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // eQUIP_MODOTextBoxLabel
@@ -2459,7 +2459,7 @@ namespace BRINEBEX
             this.x_MEDIO_EXTINRadioButton.AutoSize = true;
             this.x_MEDIO_EXTINRadioButton.Text = "Medio extin";
             this.x_MEDIO_EXTINRadioButton.UseVisualStyleBackColor = true;
-            this.x_MEDIO_EXTINRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_EXTIN", true));
+            this.x_MEDIO_EXTINRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_EXTIN", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MEDIO_EXTINRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MEDIO_OTROSRadioButton
@@ -2469,7 +2469,7 @@ namespace BRINEBEX
             this.x_MEDIO_OTROSRadioButton.AutoSize = true;
             this.x_MEDIO_OTROSRadioButton.Text = "Medio otros";
             this.x_MEDIO_OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_MEDIO_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_OTROS", true));
+            this.x_MEDIO_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_MEDIO_OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // mEDIO_EXTIN_NUMTextBoxLabel
@@ -2547,7 +2547,7 @@ namespace BRINEBEX
             this.x_INSTALADORRadioButton.AutoSize = true;
             this.x_INSTALADORRadioButton.Text = "Instalador";
             this.x_INSTALADORRadioButton.UseVisualStyleBackColor = true;
-            this.x_INSTALADORRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_INSTALADOR", true));
+            this.x_INSTALADORRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_INSTALADOR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_INSTALADORRadioButton.CheckedChanged += new System.EventHandler(this.x_INSTALADORRadioButton_CheckedChanged);
             this.x_INSTALADORRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -2558,7 +2558,7 @@ namespace BRINEBEX
             this.x_DIRTECNICORadioButton.AutoSize = true;
             this.x_DIRTECNICORadioButton.Text = "Dirtecnico";
             this.x_DIRTECNICORadioButton.UseVisualStyleBackColor = true;
-            this.x_DIRTECNICORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIRTECNICO", true));
+            this.x_DIRTECNICORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIRTECNICO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_DIRTECNICORadioButton.CheckedChanged += new System.EventHandler(this.x_DIRTECNICORadioButton_CheckedChanged);
             this.x_DIRTECNICORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -2703,7 +2703,7 @@ namespace BRINEBEX
             this.x_AL_PROYECTORadioButton.AutoSize = true;
             this.x_AL_PROYECTORadioButton.Text = "Al proyecto";
             this.x_AL_PROYECTORadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_PROYECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_PROYECTO", true));
+            this.x_AL_PROYECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_AL_PROYECTORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_AL_MEMORIARadioButton
@@ -2713,7 +2713,7 @@ namespace BRINEBEX
             this.x_AL_MEMORIARadioButton.AutoSize = true;
             this.x_AL_MEMORIARadioButton.Text = "Al memoria";
             this.x_AL_MEMORIARadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_MEMORIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_MEMORIA", true));
+            this.x_AL_MEMORIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_MEMORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_AL_MEMORIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // panel10
@@ -2731,7 +2731,7 @@ namespace BRINEBEX
             this.x_AL_IP3RadioButton.AutoSize = true;
             this.x_AL_IP3RadioButton.Text = "Al ip3";
             this.x_AL_IP3RadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP3", true));
+            this.x_AL_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_AL_IP3RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_AL_IP4RadioButton
@@ -2741,7 +2741,7 @@ namespace BRINEBEX
             this.x_AL_IP4RadioButton.AutoSize = true;
             this.x_AL_IP4RadioButton.Text = "Al ip4";
             this.x_AL_IP4RadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP4", true));
+            this.x_AL_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.x_AL_IP4RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // fIRMA_LOCALIDADcomboBox1Label
