@@ -1043,7 +1043,7 @@ namespace BRINEBEX
             this.dELEGACIONComboBox.Location = new System.Drawing.Point(238, 40);
             this.dELEGACIONComboBox.Name = "dELEGACIONComboBox";
             this.dELEGACIONComboBox.Size = new System.Drawing.Size(220, 20);
-            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "DELEGACION", true));
+            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONComboBox.MaxLength = 50;
             this.dELEGACIONComboBox.FormattingEnabled = true;
             this.dELEGACIONComboBox.Items.AddRange(new object[] {
@@ -1069,7 +1069,7 @@ namespace BRINEBEX
             this.nUM_REGISTROTextBox.Location = new System.Drawing.Point(238, 66);
             this.nUM_REGISTROTextBox.Name = "nUM_REGISTROTextBox";
             this.nUM_REGISTROTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nUM_REGISTROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NUM_REGISTRO", true));
+            this.nUM_REGISTROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NUM_REGISTRO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_REGISTROTextBox.MaxLength = 20;
             // 
             // groupBox16
@@ -1088,7 +1088,7 @@ namespace BRINEBEX
             this.x_PUESTA_SERVICIO_SOL_RadioButton.AutoSize = true;
             this.x_PUESTA_SERVICIO_SOL_RadioButton.Text = "Puesta servicio";
             this.x_PUESTA_SERVICIO_SOL_RadioButton.UseVisualStyleBackColor = true;
-            this.x_PUESTA_SERVICIO_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PUESTA_SERVICIO_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PUESTA_SERVICIO_SOL_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MODIFICACION_SOL_RadioButton
@@ -1098,7 +1098,7 @@ namespace BRINEBEX
             this.x_MODIFICACION_SOL_RadioButton.AutoSize = true;
             this.x_MODIFICACION_SOL_RadioButton.Text = "Modificacion";
             this.x_MODIFICACION_SOL_RadioButton.UseVisualStyleBackColor = true;
-            this.x_MODIFICACION_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_MODIFICACION_SOL_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_MODIFICACION_SOL_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CAMBIO_TITULARIDAD_SOL_CheckBox
@@ -1108,7 +1108,7 @@ namespace BRINEBEX
             this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.AutoSize = true;
             this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.Text = "Cambio titularidad";
             this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.UseVisualStyleBackColor = true;
-            this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CAMBIO_TITULARIDAD_SOL_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label55
             // 
@@ -1122,7 +1122,7 @@ namespace BRINEBEX
             this.cLIENTE_DNITextBox.Location = new System.Drawing.Point(238, 164);
             this.cLIENTE_DNITextBox.Name = "cLIENTE_DNITextBox";
             this.cLIENTE_DNITextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DNI", true));
+            this.cLIENTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DNITextBox.MaxLength = 20;
             // 
             // cLIENTE_NOMBRELabel
@@ -1138,7 +1138,7 @@ namespace BRINEBEX
             this.cLIENTE_NOMBREcomboBox.Location = new System.Drawing.Point(238, 190);
             this.cLIENTE_NOMBREcomboBox.Name = "cLIENTE_NOMBREcomboBox";
             this.cLIENTE_NOMBREcomboBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_NOMBREcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBREcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBREcomboBox.MaxLength = 100;
             this.cLIENTE_NOMBREcomboBox.FormattingEnabled = true;
             this.cLIENTE_NOMBREcomboBox.SelectedIndexChanged += new System.EventHandler(this.cLIENTE_NOMBREcomboBox_SelectedIndexChanged);
@@ -1155,7 +1155,7 @@ namespace BRINEBEX
             this.cLIENTE_DOMICILIOTextBox.Location = new System.Drawing.Point(238, 216);
             this.cLIENTE_DOMICILIOTextBox.Name = "cLIENTE_DOMICILIOTextBox";
             this.cLIENTE_DOMICILIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DOMICILIO", true));
+            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DOMICILIOTextBox.MaxLength = 50;
             // 
             // label53
@@ -1170,7 +1170,7 @@ namespace BRINEBEX
             this.cLIENTE_CODPOSTALTextBox.Location = new System.Drawing.Point(238, 242);
             this.cLIENTE_CODPOSTALTextBox.Name = "cLIENTE_CODPOSTALTextBox";
             this.cLIENTE_CODPOSTALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_CODPOSTAL", true));
+            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CODPOSTALTextBox.MaxLength = 5;
             // 
             // label52
@@ -1185,7 +1185,7 @@ namespace BRINEBEX
             this.cLIENTE_POBLACIONTextBox.Location = new System.Drawing.Point(238, 268);
             this.cLIENTE_POBLACIONTextBox.Name = "cLIENTE_POBLACIONTextBox";
             this.cLIENTE_POBLACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_POBLACION", true));
+            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_POBLACIONTextBox.MaxLength = 100;
             // 
             // label51
@@ -1200,7 +1200,7 @@ namespace BRINEBEX
             this.cLIENTE_TLFTextBox.Location = new System.Drawing.Point(238, 294);
             this.cLIENTE_TLFTextBox.Name = "cLIENTE_TLFTextBox";
             this.cLIENTE_TLFTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_TLF", true));
+            this.cLIENTE_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_TLFTextBox.MaxLength = 20;
             // 
             // label50
@@ -1215,7 +1215,7 @@ namespace BRINEBEX
             this.rEPRESENTANTETextBox.Location = new System.Drawing.Point(238, 320);
             this.rEPRESENTANTETextBox.Name = "rEPRESENTANTETextBox";
             this.rEPRESENTANTETextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEPRESENTANTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE", true));
+            this.rEPRESENTANTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEPRESENTANTETextBox.MaxLength = 100;
             // 
             // label49
@@ -1230,7 +1230,7 @@ namespace BRINEBEX
             this.rEPRESENTANTE_DNITextBox.Location = new System.Drawing.Point(238, 346);
             this.rEPRESENTANTE_DNITextBox.Name = "rEPRESENTANTE_DNITextBox";
             this.rEPRESENTANTE_DNITextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEPRESENTANTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE_DNI", true));
+            this.rEPRESENTANTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEPRESENTANTE_DNITextBox.MaxLength = 20;
             // 
             // label24
@@ -1245,7 +1245,7 @@ namespace BRINEBEX
             this.nOTIF_DOMICILIOTextBox.Location = new System.Drawing.Point(238, 372);
             this.nOTIF_DOMICILIOTextBox.Name = "nOTIF_DOMICILIOTextBox";
             this.nOTIF_DOMICILIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_DOMICILIO", true));
+            this.nOTIF_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_DOMICILIOTextBox.MaxLength = 50;
             // 
             // label23
@@ -1260,7 +1260,7 @@ namespace BRINEBEX
             this.nOTIF_CODPOSTALTextBox.Location = new System.Drawing.Point(238, 398);
             this.nOTIF_CODPOSTALTextBox.Name = "nOTIF_CODPOSTALTextBox";
             this.nOTIF_CODPOSTALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_CODPOSTAL", true));
+            this.nOTIF_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_CODPOSTALTextBox.MaxLength = 5;
             // 
             // label62
@@ -1275,7 +1275,7 @@ namespace BRINEBEX
             this.nOTIF_POBLACIONTextBox.Location = new System.Drawing.Point(238, 424);
             this.nOTIF_POBLACIONTextBox.Name = "nOTIF_POBLACIONTextBox";
             this.nOTIF_POBLACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_POBLACION", true));
+            this.nOTIF_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_POBLACIONTextBox.MaxLength = 100;
             // 
             // label64
@@ -1290,7 +1290,7 @@ namespace BRINEBEX
             this.iNST_DOMICILIOTextBox.Location = new System.Drawing.Point(238, 450);
             this.iNST_DOMICILIOTextBox.Name = "iNST_DOMICILIOTextBox";
             this.iNST_DOMICILIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_DOMICILIO", true));
+            this.iNST_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_DOMICILIOTextBox.MaxLength = 50;
             // 
             // label63
@@ -1305,7 +1305,7 @@ namespace BRINEBEX
             this.iNST_CODPOSTALTextBox.Location = new System.Drawing.Point(718, 40);
             this.iNST_CODPOSTALTextBox.Name = "iNST_CODPOSTALTextBox";
             this.iNST_CODPOSTALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_CODPOSTAL", true));
+            this.iNST_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_CODPOSTALTextBox.MaxLength = 5;
             // 
             // label68
@@ -1320,7 +1320,7 @@ namespace BRINEBEX
             this.iNST_POBLACIONTextBox.Location = new System.Drawing.Point(718, 66);
             this.iNST_POBLACIONTextBox.Name = "iNST_POBLACIONTextBox";
             this.iNST_POBLACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_POBLACION", true));
+            this.iNST_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_POBLACIONTextBox.MaxLength = 100;
             // 
             // x_HOJA_SOLICITUDCheckBox
@@ -1330,7 +1330,7 @@ namespace BRINEBEX
             this.x_HOJA_SOLICITUDCheckBox.AutoSize = true;
             this.x_HOJA_SOLICITUDCheckBox.Text = "Hoja solicitud";
             this.x_HOJA_SOLICITUDCheckBox.UseVisualStyleBackColor = true;
-            this.x_HOJA_SOLICITUDCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_HOJA_SOLICITUD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_HOJA_SOLICITUDCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_HOJA_SOLICITUD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_CERTIFICADO_INSTCheckBox
             // 
@@ -1339,7 +1339,7 @@ namespace BRINEBEX
             this.x_CERTIFICADO_INSTCheckBox.AutoSize = true;
             this.x_CERTIFICADO_INSTCheckBox.Text = "Certificado inst";
             this.x_CERTIFICADO_INSTCheckBox.UseVisualStyleBackColor = true;
-            this.x_CERTIFICADO_INSTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERTIFICADO_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CERTIFICADO_INSTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERTIFICADO_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_AUTOLIQUIDACIONCheckBox
             // 
@@ -1348,7 +1348,7 @@ namespace BRINEBEX
             this.x_AUTOLIQUIDACIONCheckBox.AutoSize = true;
             this.x_AUTOLIQUIDACIONCheckBox.Text = "Autoliquidacion";
             this.x_AUTOLIQUIDACIONCheckBox.UseVisualStyleBackColor = true;
-            this.x_AUTOLIQUIDACIONCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_AUTOLIQUIDACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_AUTOLIQUIDACIONCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_AUTOLIQUIDACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_OTROSCheckBox
             // 
@@ -1357,7 +1357,7 @@ namespace BRINEBEX
             this.x_OTROSCheckBox.AutoSize = true;
             this.x_OTROSCheckBox.Text = "Otros";
             this.x_OTROSCheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_OTROSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label67
             // 
@@ -1371,7 +1371,7 @@ namespace BRINEBEX
             this.oTROS_OTROSTextBox.Location = new System.Drawing.Point(718, 196);
             this.oTROS_OTROSTextBox.Name = "oTROS_OTROSTextBox";
             this.oTROS_OTROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.oTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "OTROS_OTROS", true));
+            this.oTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oTROS_OTROSTextBox.MaxLength = 50;
             // 
             // x_MEMORIA_TECNICACheckBox
@@ -1381,7 +1381,7 @@ namespace BRINEBEX
             this.x_MEMORIA_TECNICACheckBox.AutoSize = true;
             this.x_MEMORIA_TECNICACheckBox.Text = "Memoria tecnica";
             this.x_MEMORIA_TECNICACheckBox.UseVisualStyleBackColor = true;
-            this.x_MEMORIA_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMORIA_TECNICA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_MEMORIA_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_MEMORIA_TECNICA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_PROYECTO_VISADOCheckBox
             // 
@@ -1390,7 +1390,7 @@ namespace BRINEBEX
             this.x_PROYECTO_VISADOCheckBox.AutoSize = true;
             this.x_PROYECTO_VISADOCheckBox.Text = "Proyecto visado";
             this.x_PROYECTO_VISADOCheckBox.UseVisualStyleBackColor = true;
-            this.x_PROYECTO_VISADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PROYECTO_VISADO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROYECTO_VISADOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_PROYECTO_VISADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_DIRECCION_OBRACheckBox
             // 
@@ -1399,7 +1399,7 @@ namespace BRINEBEX
             this.x_DIRECCION_OBRACheckBox.AutoSize = true;
             this.x_DIRECCION_OBRACheckBox.Text = "Direccion obra";
             this.x_DIRECCION_OBRACheckBox.UseVisualStyleBackColor = true;
-            this.x_DIRECCION_OBRACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_DIRECCION_OBRA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIRECCION_OBRACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_DIRECCION_OBRA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // fIRMA_LOCALIDADLabel
             // 
@@ -1414,7 +1414,7 @@ namespace BRINEBEX
             this.fIRMA_LOCALIDADcomboBox.Location = new System.Drawing.Point(718, 300);
             this.fIRMA_LOCALIDADcomboBox.Name = "fIRMA_LOCALIDADcomboBox";
             this.fIRMA_LOCALIDADcomboBox.Size = new System.Drawing.Size(220, 20);
-            this.fIRMA_LOCALIDADcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADcomboBox.MaxLength = 100;
             this.fIRMA_LOCALIDADcomboBox.FormattingEnabled = true;
             // 
@@ -1444,7 +1444,7 @@ namespace BRINEBEX
             this.nOTIF_NUMEROTextBox.Location = new System.Drawing.Point(718, 352);
             this.nOTIF_NUMEROTextBox.Name = "nOTIF_NUMEROTextBox";
             this.nOTIF_NUMEROTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_NUMERO", true));
+            this.nOTIF_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_NUMEROTextBox.MaxLength = 10;
             // 
             // label72
@@ -1459,7 +1459,7 @@ namespace BRINEBEX
             this.nOTIF_PISOTextBox.Location = new System.Drawing.Point(718, 378);
             this.nOTIF_PISOTextBox.Name = "nOTIF_PISOTextBox";
             this.nOTIF_PISOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_PISOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_PISO", true));
+            this.nOTIF_PISOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_PISO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_PISOTextBox.MaxLength = 10;
             // 
             // label71
@@ -1474,7 +1474,7 @@ namespace BRINEBEX
             this.iNST_NUMEROTextBox.Location = new System.Drawing.Point(718, 404);
             this.iNST_NUMEROTextBox.Name = "iNST_NUMEROTextBox";
             this.iNST_NUMEROTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_NUMERO", true));
+            this.iNST_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_NUMEROTextBox.MaxLength = 10;
             // 
             // label70
@@ -1489,7 +1489,7 @@ namespace BRINEBEX
             this.iNST_PISOTextBox.Location = new System.Drawing.Point(718, 430);
             this.iNST_PISOTextBox.Name = "iNST_PISOTextBox";
             this.iNST_PISOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_PISOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_PISO", true));
+            this.iNST_PISOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_PISO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_PISOTextBox.MaxLength = 10;
             // 
             // tabPage2
@@ -1567,7 +1567,7 @@ namespace BRINEBEX
             this.dELEGACIONTextBox1.Location = new System.Drawing.Point(238, 40);
             this.dELEGACIONTextBox1.Name = "dELEGACIONTextBox1";
             this.dELEGACIONTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.dELEGACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DELEGACION", true));
+            this.dELEGACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONTextBox1.MaxLength = 50;
             // 
             // label74
@@ -1582,7 +1582,7 @@ namespace BRINEBEX
             this.nUM_REGISTROtextBox2.Location = new System.Drawing.Point(238, 66);
             this.nUM_REGISTROtextBox2.Name = "nUM_REGISTROtextBox2";
             this.nUM_REGISTROtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.nUM_REGISTROtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_REGISTRO", true));
+            this.nUM_REGISTROtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_REGISTRO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_REGISTROtextBox2.MaxLength = 20;
             // 
             // groupBox14
@@ -1601,7 +1601,7 @@ namespace BRINEBEX
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.AutoSize = true;
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.Text = "Puesta servicio";
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.UseVisualStyleBackColor = true;
-            this.x_PUESTA_SERVICIO_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PUESTA_SERVICIO_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PUESTA_SERVICIO_MEMO_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MODIFICACION_MEMO_RadioButton
@@ -1611,7 +1611,7 @@ namespace BRINEBEX
             this.x_MODIFICACION_MEMO_RadioButton.AutoSize = true;
             this.x_MODIFICACION_MEMO_RadioButton.Text = "Modificacion";
             this.x_MODIFICACION_MEMO_RadioButton.UseVisualStyleBackColor = true;
-            this.x_MODIFICACION_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_MODIFICACION_MEMO_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_MODIFICACION_MEMO_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CAMBIO_TITULARIDAD_MEMO_CheckBox
@@ -1621,7 +1621,7 @@ namespace BRINEBEX
             this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.AutoSize = true;
             this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.Text = "Cambio titularidad";
             this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.UseVisualStyleBackColor = true;
-            this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CAMBIO_TITULARIDAD_MEMO_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label73
             // 
@@ -1635,7 +1635,7 @@ namespace BRINEBEX
             this.cLIENTE_DNItextBox2.Location = new System.Drawing.Point(238, 164);
             this.cLIENTE_DNItextBox2.Name = "cLIENTE_DNItextBox2";
             this.cLIENTE_DNItextBox2.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DNItextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_DNI", true));
+            this.cLIENTE_DNItextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DNItextBox2.MaxLength = 20;
             // 
             // label79
@@ -1650,7 +1650,7 @@ namespace BRINEBEX
             this.cLIENTE_NOMBRETextBox2.Location = new System.Drawing.Point(238, 190);
             this.cLIENTE_NOMBRETextBox2.Name = "cLIENTE_NOMBRETextBox2";
             this.cLIENTE_NOMBRETextBox2.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_NOMBRETextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBRETextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBRETextBox2.MaxLength = 100;
             // 
             // label85
@@ -1665,7 +1665,7 @@ namespace BRINEBEX
             this.cLIENTE_DOMICILIOtextBox2.Location = new System.Drawing.Point(238, 216);
             this.cLIENTE_DOMICILIOtextBox2.Name = "cLIENTE_DOMICILIOtextBox2";
             this.cLIENTE_DOMICILIOtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DOMICILIOtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_DOMICILIO", true));
+            this.cLIENTE_DOMICILIOtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DOMICILIOtextBox2.MaxLength = 50;
             // 
             // label87
@@ -1680,7 +1680,7 @@ namespace BRINEBEX
             this.cLIENTE_CODPOSTALtextBox2.Location = new System.Drawing.Point(238, 242);
             this.cLIENTE_CODPOSTALtextBox2.Name = "cLIENTE_CODPOSTALtextBox2";
             this.cLIENTE_CODPOSTALtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_CODPOSTALtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_CODPOSTAL", true));
+            this.cLIENTE_CODPOSTALtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CODPOSTALtextBox2.MaxLength = 5;
             // 
             // label89
@@ -1695,7 +1695,7 @@ namespace BRINEBEX
             this.cLIENTE_POBLACIONtextBox2.Location = new System.Drawing.Point(238, 268);
             this.cLIENTE_POBLACIONtextBox2.Name = "cLIENTE_POBLACIONtextBox2";
             this.cLIENTE_POBLACIONtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_POBLACIONtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_POBLACION", true));
+            this.cLIENTE_POBLACIONtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_POBLACIONtextBox2.MaxLength = 100;
             // 
             // label90
@@ -1710,7 +1710,7 @@ namespace BRINEBEX
             this.cLIENTE_TLFtextBox2.Location = new System.Drawing.Point(238, 294);
             this.cLIENTE_TLFtextBox2.Name = "cLIENTE_TLFtextBox2";
             this.cLIENTE_TLFtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_TLFtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_TLF", true));
+            this.cLIENTE_TLFtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CLIENTE_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_TLFtextBox2.MaxLength = 20;
             // 
             // label91
@@ -1725,7 +1725,7 @@ namespace BRINEBEX
             this.iNST_DOMICILIOtextBox2.Location = new System.Drawing.Point(238, 320);
             this.iNST_DOMICILIOtextBox2.Name = "iNST_DOMICILIOtextBox2";
             this.iNST_DOMICILIOtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.iNST_DOMICILIOtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INST_DOMICILIO", true));
+            this.iNST_DOMICILIOtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_DOMICILIOtextBox2.MaxLength = 100;
             // 
             // label98
@@ -1740,7 +1740,7 @@ namespace BRINEBEX
             this.iNST_CODPOSTALtextBox2.Location = new System.Drawing.Point(238, 346);
             this.iNST_CODPOSTALtextBox2.Name = "iNST_CODPOSTALtextBox2";
             this.iNST_CODPOSTALtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.iNST_CODPOSTALtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INST_CODPOSTAL", true));
+            this.iNST_CODPOSTALtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INST_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_CODPOSTALtextBox2.MaxLength = 5;
             // 
             // label99
@@ -1755,7 +1755,7 @@ namespace BRINEBEX
             this.iNST_POBLACIONtextBox2.Location = new System.Drawing.Point(238, 372);
             this.iNST_POBLACIONtextBox2.Name = "iNST_POBLACIONtextBox2";
             this.iNST_POBLACIONtextBox2.Size = new System.Drawing.Size(220, 20);
-            this.iNST_POBLACIONtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INST_POBLACION", true));
+            this.iNST_POBLACIONtextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INST_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_POBLACIONtextBox2.MaxLength = 100;
             // 
             // x_EDIF_VIVIENDASCheckBox1
@@ -1765,7 +1765,7 @@ namespace BRINEBEX
             this.x_EDIF_VIVIENDASCheckBox1.AutoSize = true;
             this.x_EDIF_VIVIENDASCheckBox1.Text = "Edif viviendas";
             this.x_EDIF_VIVIENDASCheckBox1.UseVisualStyleBackColor = true;
-            this.x_EDIF_VIVIENDASCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EDIF_VIVIENDAS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EDIF_VIVIENDASCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EDIF_VIVIENDAS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label82
             // 
@@ -1779,7 +1779,7 @@ namespace BRINEBEX
             this.eDIF_VIVIENDAS_ALTURAtextBox1.Location = new System.Drawing.Point(718, 66);
             this.eDIF_VIVIENDAS_ALTURAtextBox1.Name = "eDIF_VIVIENDAS_ALTURAtextBox1";
             this.eDIF_VIVIENDAS_ALTURAtextBox1.Size = new System.Drawing.Size(220, 20);
-            this.eDIF_VIVIENDAS_ALTURAtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "EDIF_VIVIENDAS_ALTURA", true));
+            this.eDIF_VIVIENDAS_ALTURAtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "EDIF_VIVIENDAS_ALTURA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eDIF_VIVIENDAS_ALTURAtextBox1.MaxLength = 3;
             // 
             // x_LPCCheckBox1
@@ -1789,7 +1789,7 @@ namespace BRINEBEX
             this.x_LPCCheckBox1.AutoSize = true;
             this.x_LPCCheckBox1.Text = "Lpc";
             this.x_LPCCheckBox1.UseVisualStyleBackColor = true;
-            this.x_LPCCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_LPCCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label81
             // 
@@ -1803,7 +1803,7 @@ namespace BRINEBEX
             this.lPC_NUMEROTextBox1.Location = new System.Drawing.Point(718, 118);
             this.lPC_NUMEROTextBox1.Name = "lPC_NUMEROTextBox1";
             this.lPC_NUMEROTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.lPC_NUMEROTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "LPC_NUMERO", true));
+            this.lPC_NUMEROTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "LPC_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.lPC_NUMEROTextBox1.MaxLength = 50;
             // 
             // x_INDUSTRIALCheckBox1
@@ -1813,7 +1813,7 @@ namespace BRINEBEX
             this.x_INDUSTRIALCheckBox1.AutoSize = true;
             this.x_INDUSTRIALCheckBox1.Text = "Industrial";
             this.x_INDUSTRIALCheckBox1.UseVisualStyleBackColor = true;
-            this.x_INDUSTRIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_INDUSTRIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label80
             // 
@@ -1827,7 +1827,7 @@ namespace BRINEBEX
             this.iNDUSTRIAL_NUMEROtextBox1.Location = new System.Drawing.Point(718, 170);
             this.iNDUSTRIAL_NUMEROtextBox1.Name = "iNDUSTRIAL_NUMEROtextBox1";
             this.iNDUSTRIAL_NUMEROtextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNDUSTRIAL_NUMEROtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INDUSTRIAL_NUMERO", true));
+            this.iNDUSTRIAL_NUMEROtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INDUSTRIAL_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNDUSTRIAL_NUMEROtextBox1.MaxLength = 50;
             // 
             // label78
@@ -1842,7 +1842,7 @@ namespace BRINEBEX
             this.nUM_INST_TOTALtextBox1.Location = new System.Drawing.Point(718, 196);
             this.nUM_INST_TOTALtextBox1.Name = "nUM_INST_TOTALtextBox1";
             this.nUM_INST_TOTALtextBox1.Size = new System.Drawing.Size(220, 20);
-            this.nUM_INST_TOTALtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_INST_TOTAL", true));
+            this.nUM_INST_TOTALtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_INST_TOTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_INST_TOTALtextBox1.MaxLength = 5;
             // 
             // x_COMERCIALCheckBox1
@@ -1852,7 +1852,7 @@ namespace BRINEBEX
             this.x_COMERCIALCheckBox1.AutoSize = true;
             this.x_COMERCIALCheckBox1.Text = "Comercial";
             this.x_COMERCIALCheckBox1.UseVisualStyleBackColor = true;
-            this.x_COMERCIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_COMERCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_COMERCIALCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_COMERCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label77
             // 
@@ -1866,7 +1866,7 @@ namespace BRINEBEX
             this.cOMERCIAL_NUMEROtextBox1.Location = new System.Drawing.Point(718, 248);
             this.cOMERCIAL_NUMEROtextBox1.Name = "cOMERCIAL_NUMEROtextBox1";
             this.cOMERCIAL_NUMEROtextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cOMERCIAL_NUMEROtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "COMERCIAL_NUMERO", true));
+            this.cOMERCIAL_NUMEROtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "COMERCIAL_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cOMERCIAL_NUMEROtextBox1.MaxLength = 50;
             // 
             // x_VIV_UNIFAMILIARCheckBox1
@@ -1876,7 +1876,7 @@ namespace BRINEBEX
             this.x_VIV_UNIFAMILIARCheckBox1.AutoSize = true;
             this.x_VIV_UNIFAMILIARCheckBox1.Text = "Viv unifamiliar";
             this.x_VIV_UNIFAMILIARCheckBox1.UseVisualStyleBackColor = true;
-            this.x_VIV_UNIFAMILIARCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VIV_UNIFAMILIAR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VIV_UNIFAMILIARCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VIV_UNIFAMILIAR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label76
             // 
@@ -1890,7 +1890,7 @@ namespace BRINEBEX
             this.vIV_UNIFAMILIAR_NUMEROtextBox1.Location = new System.Drawing.Point(718, 300);
             this.vIV_UNIFAMILIAR_NUMEROtextBox1.Name = "vIV_UNIFAMILIAR_NUMEROtextBox1";
             this.vIV_UNIFAMILIAR_NUMEROtextBox1.Size = new System.Drawing.Size(220, 20);
-            this.vIV_UNIFAMILIAR_NUMEROtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "VIV_UNIFAMILIAR_NUMERO", true));
+            this.vIV_UNIFAMILIAR_NUMEROtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "VIV_UNIFAMILIAR_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.vIV_UNIFAMILIAR_NUMEROtextBox1.MaxLength = 50;
             // 
             // label36
@@ -1905,7 +1905,7 @@ namespace BRINEBEX
             this.edificacionComboBox.Location = new System.Drawing.Point(718, 326);
             this.edificacionComboBox.Name = "edificacionComboBox";
             this.edificacionComboBox.Size = new System.Drawing.Size(220, 20);
-            this.edificacionComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TIPO_EDIFICACION", true));
+            this.edificacionComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TIPO_EDIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.edificacionComboBox.MaxLength = 100;
             this.edificacionComboBox.FormattingEnabled = true;
             this.edificacionComboBox.Items.AddRange(new object[] {
@@ -2126,7 +2126,7 @@ namespace BRINEBEX
             this.aPARATO_1ComboBox.Location = new System.Drawing.Point(8, 60);
             this.aPARATO_1ComboBox.Name = "aPARATO_1ComboBox";
             this.aPARATO_1ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_1ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_1", true));
+            this.aPARATO_1ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_1ComboBox.MaxLength = 50;
             this.aPARATO_1ComboBox.FormattingEnabled = true;
             this.aPARATO_1ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2136,7 +2136,7 @@ namespace BRINEBEX
             this.aP_1_CANTIDADTextBox.Location = new System.Drawing.Point(210, 60);
             this.aP_1_CANTIDADTextBox.Name = "aP_1_CANTIDADTextBox";
             this.aP_1_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_1_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_CANTIDAD", true));
+            this.aP_1_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_1_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2145,7 +2145,7 @@ namespace BRINEBEX
             this.aP_1_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 60);
             this.aP_1_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_1_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_1_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_1_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_1_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_1_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2154,7 +2154,7 @@ namespace BRINEBEX
             this.aP_1_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 60);
             this.aP_1_GASTO_UNIT_ACSTextBox.Name = "aP_1_GASTO_UNIT_ACSTextBox";
             this.aP_1_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_1_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_GASTO_UNIT_ACS", true));
+            this.aP_1_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_1_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2163,7 +2163,7 @@ namespace BRINEBEX
             this.aP_1_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 60);
             this.aP_1_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_1_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_1_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_1_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_1_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_1_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2172,7 +2172,7 @@ namespace BRINEBEX
             this.aP_1_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 60);
             this.aP_1_CAUDAL_INST_ACSTextBox.Name = "aP_1_CAUDAL_INST_ACSTextBox";
             this.aP_1_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_1_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_CAUDAL_INST_ACS", true));
+            this.aP_1_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_1_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2181,7 +2181,7 @@ namespace BRINEBEX
             this.aP_1_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 60);
             this.aP_1_DIAMETRO_AGUA_FRIATextBox.Name = "aP_1_DIAMETRO_AGUA_FRIATextBox";
             this.aP_1_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_1_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_DIAMETRO_AGUA_FRIA", true));
+            this.aP_1_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_1_DIAMETRO_ACSTextBox
@@ -2189,7 +2189,7 @@ namespace BRINEBEX
             this.aP_1_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 60);
             this.aP_1_DIAMETRO_ACSTextBox.Name = "aP_1_DIAMETRO_ACSTextBox";
             this.aP_1_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_1_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_DIAMETRO_ACS", true));
+            this.aP_1_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_1_MATERIALES_AGUA_FRIAComboBox
@@ -2197,7 +2197,7 @@ namespace BRINEBEX
             this.aP_1_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 60);
             this.aP_1_MATERIALES_AGUA_FRIAComboBox.Name = "aP_1_MATERIALES_AGUA_FRIAComboBox";
             this.aP_1_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_1_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_MATERIALES_AGUA_FRIA", true));
+            this.aP_1_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_1_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_1_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -2219,7 +2219,7 @@ namespace BRINEBEX
             this.aP_1_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 60);
             this.aP_1_MATERIALES_ACSComboBox.Name = "aP_1_MATERIALES_ACSComboBox";
             this.aP_1_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_1_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_MATERIALES_ACS", true));
+            this.aP_1_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_1_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_1_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_1_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_1_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -2241,7 +2241,7 @@ namespace BRINEBEX
             this.aPARATO_2ComboBox.Location = new System.Drawing.Point(8, 86);
             this.aPARATO_2ComboBox.Name = "aPARATO_2ComboBox";
             this.aPARATO_2ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_2ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_2", true));
+            this.aPARATO_2ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_2ComboBox.MaxLength = 50;
             this.aPARATO_2ComboBox.FormattingEnabled = true;
             this.aPARATO_2ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2251,7 +2251,7 @@ namespace BRINEBEX
             this.aP_2_CANTIDADTextBox.Location = new System.Drawing.Point(210, 86);
             this.aP_2_CANTIDADTextBox.Name = "aP_2_CANTIDADTextBox";
             this.aP_2_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_2_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_CANTIDAD", true));
+            this.aP_2_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_2_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2260,7 +2260,7 @@ namespace BRINEBEX
             this.aP_2_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 86);
             this.aP_2_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_2_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_2_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_2_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_2_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_2_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2269,7 +2269,7 @@ namespace BRINEBEX
             this.aP_2_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 86);
             this.aP_2_GASTO_UNIT_ACSTextBox.Name = "aP_2_GASTO_UNIT_ACSTextBox";
             this.aP_2_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_2_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_GASTO_UNIT_ACS", true));
+            this.aP_2_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_2_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2278,7 +2278,7 @@ namespace BRINEBEX
             this.aP_2_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 86);
             this.aP_2_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_2_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_2_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_2_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_2_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_2_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2287,7 +2287,7 @@ namespace BRINEBEX
             this.aP_2_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 86);
             this.aP_2_CAUDAL_INST_ACSTextBox.Name = "aP_2_CAUDAL_INST_ACSTextBox";
             this.aP_2_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_2_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_CAUDAL_INST_ACS", true));
+            this.aP_2_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_2_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2296,7 +2296,7 @@ namespace BRINEBEX
             this.aP_2_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 86);
             this.aP_2_DIAMETRO_AGUA_FRIATextBox.Name = "aP_2_DIAMETRO_AGUA_FRIATextBox";
             this.aP_2_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_2_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_DIAMETRO_AGUA_FRIA", true));
+            this.aP_2_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_2_DIAMETRO_ACSTextBox
@@ -2304,7 +2304,7 @@ namespace BRINEBEX
             this.aP_2_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 86);
             this.aP_2_DIAMETRO_ACSTextBox.Name = "aP_2_DIAMETRO_ACSTextBox";
             this.aP_2_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_2_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_DIAMETRO_ACS", true));
+            this.aP_2_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_2_MATERIALES_AGUA_FRIAComboBox
@@ -2312,7 +2312,7 @@ namespace BRINEBEX
             this.aP_2_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 86);
             this.aP_2_MATERIALES_AGUA_FRIAComboBox.Name = "aP_2_MATERIALES_AGUA_FRIAComboBox";
             this.aP_2_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_2_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_MATERIALES_AGUA_FRIA", true));
+            this.aP_2_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_2_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_2_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -2334,7 +2334,7 @@ namespace BRINEBEX
             this.aP_2_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 86);
             this.aP_2_MATERIALES_ACSComboBox.Name = "aP_2_MATERIALES_ACSComboBox";
             this.aP_2_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_2_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_MATERIALES_ACS", true));
+            this.aP_2_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_2_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_2_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_2_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_2_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -2356,7 +2356,7 @@ namespace BRINEBEX
             this.aPARATO_3ComboBox.Location = new System.Drawing.Point(8, 112);
             this.aPARATO_3ComboBox.Name = "aPARATO_3ComboBox";
             this.aPARATO_3ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_3ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_3", true));
+            this.aPARATO_3ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_3ComboBox.MaxLength = 50;
             this.aPARATO_3ComboBox.FormattingEnabled = true;
             this.aPARATO_3ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2366,7 +2366,7 @@ namespace BRINEBEX
             this.aP_3_CANTIDADTextBox.Location = new System.Drawing.Point(210, 112);
             this.aP_3_CANTIDADTextBox.Name = "aP_3_CANTIDADTextBox";
             this.aP_3_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_3_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_CANTIDAD", true));
+            this.aP_3_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_3_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2375,7 +2375,7 @@ namespace BRINEBEX
             this.aP_3_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 112);
             this.aP_3_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_3_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_3_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_3_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_3_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_3_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2384,7 +2384,7 @@ namespace BRINEBEX
             this.aP_3_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 112);
             this.aP_3_GASTO_UNIT_ACSTextBox.Name = "aP_3_GASTO_UNIT_ACSTextBox";
             this.aP_3_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_3_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_GASTO_UNIT_ACS", true));
+            this.aP_3_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_3_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2393,7 +2393,7 @@ namespace BRINEBEX
             this.aP_3_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 112);
             this.aP_3_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_3_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_3_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_3_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_3_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_3_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2402,7 +2402,7 @@ namespace BRINEBEX
             this.aP_3_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 112);
             this.aP_3_CAUDAL_INST_ACSTextBox.Name = "aP_3_CAUDAL_INST_ACSTextBox";
             this.aP_3_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_3_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_CAUDAL_INST_ACS", true));
+            this.aP_3_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_3_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2411,7 +2411,7 @@ namespace BRINEBEX
             this.aP_3_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 112);
             this.aP_3_DIAMETRO_AGUA_FRIATextBox.Name = "aP_3_DIAMETRO_AGUA_FRIATextBox";
             this.aP_3_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_3_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_DIAMETRO_AGUA_FRIA", true));
+            this.aP_3_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_3_DIAMETRO_ACSTextBox
@@ -2419,7 +2419,7 @@ namespace BRINEBEX
             this.aP_3_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 112);
             this.aP_3_DIAMETRO_ACSTextBox.Name = "aP_3_DIAMETRO_ACSTextBox";
             this.aP_3_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_3_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_DIAMETRO_ACS", true));
+            this.aP_3_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_3_MATERIALES_AGUA_FRIAComboBox
@@ -2427,7 +2427,7 @@ namespace BRINEBEX
             this.aP_3_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 112);
             this.aP_3_MATERIALES_AGUA_FRIAComboBox.Name = "aP_3_MATERIALES_AGUA_FRIAComboBox";
             this.aP_3_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_3_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_MATERIALES_AGUA_FRIA", true));
+            this.aP_3_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_3_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_3_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -2449,7 +2449,7 @@ namespace BRINEBEX
             this.aP_3_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 112);
             this.aP_3_MATERIALES_ACSComboBox.Name = "aP_3_MATERIALES_ACSComboBox";
             this.aP_3_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_3_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_MATERIALES_ACS", true));
+            this.aP_3_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_3_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_3_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_3_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_3_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -2471,7 +2471,7 @@ namespace BRINEBEX
             this.aPARATO_4ComboBox.Location = new System.Drawing.Point(8, 138);
             this.aPARATO_4ComboBox.Name = "aPARATO_4ComboBox";
             this.aPARATO_4ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_4ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_4", true));
+            this.aPARATO_4ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_4ComboBox.MaxLength = 50;
             this.aPARATO_4ComboBox.FormattingEnabled = true;
             this.aPARATO_4ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2481,7 +2481,7 @@ namespace BRINEBEX
             this.aP_4_CANTIDADTextBox.Location = new System.Drawing.Point(210, 138);
             this.aP_4_CANTIDADTextBox.Name = "aP_4_CANTIDADTextBox";
             this.aP_4_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_4_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_CANTIDAD", true));
+            this.aP_4_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_4_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2490,7 +2490,7 @@ namespace BRINEBEX
             this.aP_4_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 138);
             this.aP_4_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_4_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_4_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_4_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_4_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_4_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2499,7 +2499,7 @@ namespace BRINEBEX
             this.aP_4_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 138);
             this.aP_4_GASTO_UNIT_ACSTextBox.Name = "aP_4_GASTO_UNIT_ACSTextBox";
             this.aP_4_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_4_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_GASTO_UNIT_ACS", true));
+            this.aP_4_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_4_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2508,7 +2508,7 @@ namespace BRINEBEX
             this.aP_4_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 138);
             this.aP_4_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_4_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_4_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_4_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_4_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_4_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2517,7 +2517,7 @@ namespace BRINEBEX
             this.aP_4_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 138);
             this.aP_4_CAUDAL_INST_ACSTextBox.Name = "aP_4_CAUDAL_INST_ACSTextBox";
             this.aP_4_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_4_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_CAUDAL_INST_ACS", true));
+            this.aP_4_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_4_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2526,7 +2526,7 @@ namespace BRINEBEX
             this.aP_4_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 138);
             this.aP_4_DIAMETRO_AGUA_FRIATextBox.Name = "aP_4_DIAMETRO_AGUA_FRIATextBox";
             this.aP_4_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_4_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_DIAMETRO_AGUA_FRIA", true));
+            this.aP_4_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_4_DIAMETRO_ACSTextBox
@@ -2534,7 +2534,7 @@ namespace BRINEBEX
             this.aP_4_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 138);
             this.aP_4_DIAMETRO_ACSTextBox.Name = "aP_4_DIAMETRO_ACSTextBox";
             this.aP_4_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_4_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_DIAMETRO_ACS", true));
+            this.aP_4_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_4_MATERIALES_AGUA_FRIAComboBox
@@ -2542,7 +2542,7 @@ namespace BRINEBEX
             this.aP_4_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 138);
             this.aP_4_MATERIALES_AGUA_FRIAComboBox.Name = "aP_4_MATERIALES_AGUA_FRIAComboBox";
             this.aP_4_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_4_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_MATERIALES_AGUA_FRIA", true));
+            this.aP_4_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_4_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_4_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -2564,7 +2564,7 @@ namespace BRINEBEX
             this.aP_4_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 138);
             this.aP_4_MATERIALES_ACSComboBox.Name = "aP_4_MATERIALES_ACSComboBox";
             this.aP_4_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_4_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_MATERIALES_ACS", true));
+            this.aP_4_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_4_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_4_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_4_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_4_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -2586,7 +2586,7 @@ namespace BRINEBEX
             this.aPARATO_5ComboBox.Location = new System.Drawing.Point(8, 164);
             this.aPARATO_5ComboBox.Name = "aPARATO_5ComboBox";
             this.aPARATO_5ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_5ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_5", true));
+            this.aPARATO_5ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_5", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_5ComboBox.MaxLength = 50;
             this.aPARATO_5ComboBox.FormattingEnabled = true;
             this.aPARATO_5ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2596,7 +2596,7 @@ namespace BRINEBEX
             this.aP_5_CANTIDADTextBox.Location = new System.Drawing.Point(210, 164);
             this.aP_5_CANTIDADTextBox.Name = "aP_5_CANTIDADTextBox";
             this.aP_5_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_5_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_CANTIDAD", true));
+            this.aP_5_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_5_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2605,7 +2605,7 @@ namespace BRINEBEX
             this.aP_5_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 164);
             this.aP_5_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_5_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_5_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_5_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_5_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_5_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2614,7 +2614,7 @@ namespace BRINEBEX
             this.aP_5_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 164);
             this.aP_5_GASTO_UNIT_ACSTextBox.Name = "aP_5_GASTO_UNIT_ACSTextBox";
             this.aP_5_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_5_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_GASTO_UNIT_ACS", true));
+            this.aP_5_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_5_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2623,7 +2623,7 @@ namespace BRINEBEX
             this.aP_5_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 164);
             this.aP_5_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_5_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_5_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_5_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_5_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_5_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2632,7 +2632,7 @@ namespace BRINEBEX
             this.aP_5_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 164);
             this.aP_5_CAUDAL_INST_ACSTextBox.Name = "aP_5_CAUDAL_INST_ACSTextBox";
             this.aP_5_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_5_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_CAUDAL_INST_ACS", true));
+            this.aP_5_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_5_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2641,7 +2641,7 @@ namespace BRINEBEX
             this.aP_5_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 164);
             this.aP_5_DIAMETRO_AGUA_FRIATextBox.Name = "aP_5_DIAMETRO_AGUA_FRIATextBox";
             this.aP_5_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_5_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_DIAMETRO_AGUA_FRIA", true));
+            this.aP_5_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_5_DIAMETRO_ACSTextBox
@@ -2649,7 +2649,7 @@ namespace BRINEBEX
             this.aP_5_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 164);
             this.aP_5_DIAMETRO_ACSTextBox.Name = "aP_5_DIAMETRO_ACSTextBox";
             this.aP_5_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_5_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_DIAMETRO_ACS", true));
+            this.aP_5_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_5_MATERIALES_AGUA_FRIAComboBox
@@ -2657,7 +2657,7 @@ namespace BRINEBEX
             this.aP_5_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 164);
             this.aP_5_MATERIALES_AGUA_FRIAComboBox.Name = "aP_5_MATERIALES_AGUA_FRIAComboBox";
             this.aP_5_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_5_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_MATERIALES_AGUA_FRIA", true));
+            this.aP_5_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_5_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_5_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -2679,7 +2679,7 @@ namespace BRINEBEX
             this.aP_5_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 164);
             this.aP_5_MATERIALES_ACSComboBox.Name = "aP_5_MATERIALES_ACSComboBox";
             this.aP_5_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_5_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_MATERIALES_ACS", true));
+            this.aP_5_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_5_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_5_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_5_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_5_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -2701,7 +2701,7 @@ namespace BRINEBEX
             this.aPARATO_6ComboBox.Location = new System.Drawing.Point(8, 190);
             this.aPARATO_6ComboBox.Name = "aPARATO_6ComboBox";
             this.aPARATO_6ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_6ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_6", true));
+            this.aPARATO_6ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_6", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_6ComboBox.MaxLength = 50;
             this.aPARATO_6ComboBox.FormattingEnabled = true;
             this.aPARATO_6ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2711,7 +2711,7 @@ namespace BRINEBEX
             this.aP_6_CANTIDADTextBox.Location = new System.Drawing.Point(210, 190);
             this.aP_6_CANTIDADTextBox.Name = "aP_6_CANTIDADTextBox";
             this.aP_6_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_6_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_CANTIDAD", true));
+            this.aP_6_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_6_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2720,7 +2720,7 @@ namespace BRINEBEX
             this.aP_6_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 190);
             this.aP_6_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_6_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_6_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_6_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_6_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_6_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2729,7 +2729,7 @@ namespace BRINEBEX
             this.aP_6_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 190);
             this.aP_6_GASTO_UNIT_ACSTextBox.Name = "aP_6_GASTO_UNIT_ACSTextBox";
             this.aP_6_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_6_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_GASTO_UNIT_ACS", true));
+            this.aP_6_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_6_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2738,7 +2738,7 @@ namespace BRINEBEX
             this.aP_6_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 190);
             this.aP_6_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_6_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_6_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_6_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_6_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_6_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2747,7 +2747,7 @@ namespace BRINEBEX
             this.aP_6_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 190);
             this.aP_6_CAUDAL_INST_ACSTextBox.Name = "aP_6_CAUDAL_INST_ACSTextBox";
             this.aP_6_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_6_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_CAUDAL_INST_ACS", true));
+            this.aP_6_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_6_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2756,7 +2756,7 @@ namespace BRINEBEX
             this.aP_6_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 190);
             this.aP_6_DIAMETRO_AGUA_FRIATextBox.Name = "aP_6_DIAMETRO_AGUA_FRIATextBox";
             this.aP_6_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_6_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_DIAMETRO_AGUA_FRIA", true));
+            this.aP_6_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_6_DIAMETRO_ACSTextBox
@@ -2764,7 +2764,7 @@ namespace BRINEBEX
             this.aP_6_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 190);
             this.aP_6_DIAMETRO_ACSTextBox.Name = "aP_6_DIAMETRO_ACSTextBox";
             this.aP_6_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_6_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_DIAMETRO_ACS", true));
+            this.aP_6_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_6_MATERIALES_AGUA_FRIAComboBox
@@ -2772,7 +2772,7 @@ namespace BRINEBEX
             this.aP_6_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 190);
             this.aP_6_MATERIALES_AGUA_FRIAComboBox.Name = "aP_6_MATERIALES_AGUA_FRIAComboBox";
             this.aP_6_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_6_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_MATERIALES_AGUA_FRIA", true));
+            this.aP_6_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_6_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_6_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -2794,7 +2794,7 @@ namespace BRINEBEX
             this.aP_6_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 190);
             this.aP_6_MATERIALES_ACSComboBox.Name = "aP_6_MATERIALES_ACSComboBox";
             this.aP_6_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_6_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_MATERIALES_ACS", true));
+            this.aP_6_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_6_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_6_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_6_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_6_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -2816,7 +2816,7 @@ namespace BRINEBEX
             this.aPARATO_7ComboBox.Location = new System.Drawing.Point(8, 216);
             this.aPARATO_7ComboBox.Name = "aPARATO_7ComboBox";
             this.aPARATO_7ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_7ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_7", true));
+            this.aPARATO_7ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_7", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_7ComboBox.MaxLength = 50;
             this.aPARATO_7ComboBox.FormattingEnabled = true;
             this.aPARATO_7ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2826,7 +2826,7 @@ namespace BRINEBEX
             this.aP_7_CANTIDADTextBox.Location = new System.Drawing.Point(210, 216);
             this.aP_7_CANTIDADTextBox.Name = "aP_7_CANTIDADTextBox";
             this.aP_7_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_7_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_CANTIDAD", true));
+            this.aP_7_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_7_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2835,7 +2835,7 @@ namespace BRINEBEX
             this.aP_7_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 216);
             this.aP_7_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_7_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_7_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_7_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_7_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_7_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2844,7 +2844,7 @@ namespace BRINEBEX
             this.aP_7_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 216);
             this.aP_7_GASTO_UNIT_ACSTextBox.Name = "aP_7_GASTO_UNIT_ACSTextBox";
             this.aP_7_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_7_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_GASTO_UNIT_ACS", true));
+            this.aP_7_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_7_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2853,7 +2853,7 @@ namespace BRINEBEX
             this.aP_7_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 216);
             this.aP_7_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_7_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_7_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_7_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_7_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_7_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2862,7 +2862,7 @@ namespace BRINEBEX
             this.aP_7_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 216);
             this.aP_7_CAUDAL_INST_ACSTextBox.Name = "aP_7_CAUDAL_INST_ACSTextBox";
             this.aP_7_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_7_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_CAUDAL_INST_ACS", true));
+            this.aP_7_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_7_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2871,7 +2871,7 @@ namespace BRINEBEX
             this.aP_7_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 216);
             this.aP_7_DIAMETRO_AGUA_FRIATextBox.Name = "aP_7_DIAMETRO_AGUA_FRIATextBox";
             this.aP_7_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_7_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_DIAMETRO_AGUA_FRIA", true));
+            this.aP_7_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_7_DIAMETRO_ACSTextBox
@@ -2879,7 +2879,7 @@ namespace BRINEBEX
             this.aP_7_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 216);
             this.aP_7_DIAMETRO_ACSTextBox.Name = "aP_7_DIAMETRO_ACSTextBox";
             this.aP_7_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_7_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_DIAMETRO_ACS", true));
+            this.aP_7_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_7_MATERIALES_AGUA_FRIAComboBox
@@ -2887,7 +2887,7 @@ namespace BRINEBEX
             this.aP_7_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 216);
             this.aP_7_MATERIALES_AGUA_FRIAComboBox.Name = "aP_7_MATERIALES_AGUA_FRIAComboBox";
             this.aP_7_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_7_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_MATERIALES_AGUA_FRIA", true));
+            this.aP_7_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_7_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_7_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -2909,7 +2909,7 @@ namespace BRINEBEX
             this.aP_7_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 216);
             this.aP_7_MATERIALES_ACSComboBox.Name = "aP_7_MATERIALES_ACSComboBox";
             this.aP_7_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_7_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_MATERIALES_ACS", true));
+            this.aP_7_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_7_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_7_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_7_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_7_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -2931,7 +2931,7 @@ namespace BRINEBEX
             this.aPARATO_8ComboBox.Location = new System.Drawing.Point(8, 242);
             this.aPARATO_8ComboBox.Name = "aPARATO_8ComboBox";
             this.aPARATO_8ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_8ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_8", true));
+            this.aPARATO_8ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_8", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_8ComboBox.MaxLength = 50;
             this.aPARATO_8ComboBox.FormattingEnabled = true;
             this.aPARATO_8ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -2941,7 +2941,7 @@ namespace BRINEBEX
             this.aP_8_CANTIDADTextBox.Location = new System.Drawing.Point(210, 242);
             this.aP_8_CANTIDADTextBox.Name = "aP_8_CANTIDADTextBox";
             this.aP_8_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_8_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_CANTIDAD", true));
+            this.aP_8_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_8_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2950,7 +2950,7 @@ namespace BRINEBEX
             this.aP_8_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 242);
             this.aP_8_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_8_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_8_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_8_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_8_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_8_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2959,7 +2959,7 @@ namespace BRINEBEX
             this.aP_8_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 242);
             this.aP_8_GASTO_UNIT_ACSTextBox.Name = "aP_8_GASTO_UNIT_ACSTextBox";
             this.aP_8_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_8_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_GASTO_UNIT_ACS", true));
+            this.aP_8_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_8_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2968,7 +2968,7 @@ namespace BRINEBEX
             this.aP_8_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 242);
             this.aP_8_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_8_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_8_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_8_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_8_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_8_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2977,7 +2977,7 @@ namespace BRINEBEX
             this.aP_8_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 242);
             this.aP_8_CAUDAL_INST_ACSTextBox.Name = "aP_8_CAUDAL_INST_ACSTextBox";
             this.aP_8_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_8_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_CAUDAL_INST_ACS", true));
+            this.aP_8_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_8_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -2986,7 +2986,7 @@ namespace BRINEBEX
             this.aP_8_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 242);
             this.aP_8_DIAMETRO_AGUA_FRIATextBox.Name = "aP_8_DIAMETRO_AGUA_FRIATextBox";
             this.aP_8_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_8_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_DIAMETRO_AGUA_FRIA", true));
+            this.aP_8_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_8_DIAMETRO_ACSTextBox
@@ -2994,7 +2994,7 @@ namespace BRINEBEX
             this.aP_8_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 242);
             this.aP_8_DIAMETRO_ACSTextBox.Name = "aP_8_DIAMETRO_ACSTextBox";
             this.aP_8_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_8_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_DIAMETRO_ACS", true));
+            this.aP_8_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_8_MATERIALES_AGUA_FRIAComboBox
@@ -3002,7 +3002,7 @@ namespace BRINEBEX
             this.aP_8_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 242);
             this.aP_8_MATERIALES_AGUA_FRIAComboBox.Name = "aP_8_MATERIALES_AGUA_FRIAComboBox";
             this.aP_8_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_8_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_MATERIALES_AGUA_FRIA", true));
+            this.aP_8_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_8_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_8_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3024,7 +3024,7 @@ namespace BRINEBEX
             this.aP_8_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 242);
             this.aP_8_MATERIALES_ACSComboBox.Name = "aP_8_MATERIALES_ACSComboBox";
             this.aP_8_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_8_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_MATERIALES_ACS", true));
+            this.aP_8_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_8_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_8_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_8_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_8_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -3046,7 +3046,7 @@ namespace BRINEBEX
             this.aPARATO_9ComboBox.Location = new System.Drawing.Point(8, 268);
             this.aPARATO_9ComboBox.Name = "aPARATO_9ComboBox";
             this.aPARATO_9ComboBox.Size = new System.Drawing.Size(198, 20);
-            this.aPARATO_9ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_9", true));
+            this.aPARATO_9ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "APARATO_9", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aPARATO_9ComboBox.MaxLength = 50;
             this.aPARATO_9ComboBox.FormattingEnabled = true;
             this.aPARATO_9ComboBox.SelectedIndexChanged += new System.EventHandler(this.aPARATOComboBox_SelectedIndexChanged);
@@ -3056,7 +3056,7 @@ namespace BRINEBEX
             this.aP_9_CANTIDADTextBox.Location = new System.Drawing.Point(210, 268);
             this.aP_9_CANTIDADTextBox.Name = "aP_9_CANTIDADTextBox";
             this.aP_9_CANTIDADTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_9_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_CANTIDAD", true));
+            this.aP_9_CANTIDADTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_CANTIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_CANTIDADTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_9_CANTIDADTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -3065,7 +3065,7 @@ namespace BRINEBEX
             this.aP_9_GASTO_UNIT_AGUA_FRIATextBox.Location = new System.Drawing.Point(270, 268);
             this.aP_9_GASTO_UNIT_AGUA_FRIATextBox.Name = "aP_9_GASTO_UNIT_AGUA_FRIATextBox";
             this.aP_9_GASTO_UNIT_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_9_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_GASTO_UNIT_AGUA_FRIA", true));
+            this.aP_9_GASTO_UNIT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_GASTO_UNIT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_GASTO_UNIT_AGUA_FRIATextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_9_GASTO_UNIT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -3074,7 +3074,7 @@ namespace BRINEBEX
             this.aP_9_GASTO_UNIT_ACSTextBox.Location = new System.Drawing.Point(340, 268);
             this.aP_9_GASTO_UNIT_ACSTextBox.Name = "aP_9_GASTO_UNIT_ACSTextBox";
             this.aP_9_GASTO_UNIT_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_9_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_GASTO_UNIT_ACS", true));
+            this.aP_9_GASTO_UNIT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_GASTO_UNIT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_GASTO_UNIT_ACSTextBox.Leave += new System.EventHandler(this.aP_FocusLeave);
             this.aP_9_GASTO_UNIT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -3083,7 +3083,7 @@ namespace BRINEBEX
             this.aP_9_CAUDAL_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(410, 268);
             this.aP_9_CAUDAL_INST_AGUA_FRIATextBox.Name = "aP_9_CAUDAL_INST_AGUA_FRIATextBox";
             this.aP_9_CAUDAL_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_9_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_CAUDAL_INST_AGUA_FRIA", true));
+            this.aP_9_CAUDAL_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_CAUDAL_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_CAUDAL_INST_AGUA_FRIATextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_9_CAUDAL_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -3092,7 +3092,7 @@ namespace BRINEBEX
             this.aP_9_CAUDAL_INST_ACSTextBox.Location = new System.Drawing.Point(480, 268);
             this.aP_9_CAUDAL_INST_ACSTextBox.Name = "aP_9_CAUDAL_INST_ACSTextBox";
             this.aP_9_CAUDAL_INST_ACSTextBox.Size = new System.Drawing.Size(66, 20);
-            this.aP_9_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_CAUDAL_INST_ACS", true));
+            this.aP_9_CAUDAL_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_CAUDAL_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_CAUDAL_INST_ACSTextBox.Leave += new System.EventHandler(this.cAUDAL_TOTALTextBox_FocusLeave);
             this.aP_9_CAUDAL_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
@@ -3101,7 +3101,7 @@ namespace BRINEBEX
             this.aP_9_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(550, 268);
             this.aP_9_DIAMETRO_AGUA_FRIATextBox.Name = "aP_9_DIAMETRO_AGUA_FRIATextBox";
             this.aP_9_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_9_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_DIAMETRO_AGUA_FRIA", true));
+            this.aP_9_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_9_DIAMETRO_ACSTextBox
@@ -3109,7 +3109,7 @@ namespace BRINEBEX
             this.aP_9_DIAMETRO_ACSTextBox.Location = new System.Drawing.Point(610, 268);
             this.aP_9_DIAMETRO_ACSTextBox.Name = "aP_9_DIAMETRO_ACSTextBox";
             this.aP_9_DIAMETRO_ACSTextBox.Size = new System.Drawing.Size(56, 20);
-            this.aP_9_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_DIAMETRO_ACS", true));
+            this.aP_9_DIAMETRO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_DIAMETRO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_DIAMETRO_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aP_9_MATERIALES_AGUA_FRIAComboBox
@@ -3117,7 +3117,7 @@ namespace BRINEBEX
             this.aP_9_MATERIALES_AGUA_FRIAComboBox.Location = new System.Drawing.Point(670, 268);
             this.aP_9_MATERIALES_AGUA_FRIAComboBox.Name = "aP_9_MATERIALES_AGUA_FRIAComboBox";
             this.aP_9_MATERIALES_AGUA_FRIAComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_9_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_MATERIALES_AGUA_FRIA", true));
+            this.aP_9_MATERIALES_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_MATERIALES_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_MATERIALES_AGUA_FRIAComboBox.MaxLength = 50;
             this.aP_9_MATERIALES_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aP_9_MATERIALES_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3139,7 +3139,7 @@ namespace BRINEBEX
             this.aP_9_MATERIALES_ACSComboBox.Location = new System.Drawing.Point(830, 268);
             this.aP_9_MATERIALES_ACSComboBox.Name = "aP_9_MATERIALES_ACSComboBox";
             this.aP_9_MATERIALES_ACSComboBox.Size = new System.Drawing.Size(156, 20);
-            this.aP_9_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_MATERIALES_ACS", true));
+            this.aP_9_MATERIALES_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "AP_9_MATERIALES_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aP_9_MATERIALES_ACSComboBox.MaxLength = 50;
             this.aP_9_MATERIALES_ACSComboBox.FormattingEnabled = true;
             this.aP_9_MATERIALES_ACSComboBox.Items.AddRange(new object[] {
@@ -3168,7 +3168,7 @@ namespace BRINEBEX
             this.cAUDAL_TOTAL_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 306);
             this.cAUDAL_TOTAL_AGUA_FRIATextBox.Name = "cAUDAL_TOTAL_AGUA_FRIATextBox";
             this.cAUDAL_TOTAL_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_TOTAL_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_TOTAL_AGUA_FRIA", true));
+            this.cAUDAL_TOTAL_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_TOTAL_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_TOTAL_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label88
@@ -3183,7 +3183,7 @@ namespace BRINEBEX
             this.cOEF_SIMULT_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 332);
             this.cOEF_SIMULT_AGUA_FRIATextBox.Name = "cOEF_SIMULT_AGUA_FRIATextBox";
             this.cOEF_SIMULT_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.cOEF_SIMULT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "COEF_SIMULT_AGUA_FRIA", true));
+            this.cOEF_SIMULT_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "COEF_SIMULT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cOEF_SIMULT_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label86
@@ -3198,7 +3198,7 @@ namespace BRINEBEX
             this.cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 358);
             this.cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox.Name = "cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox";
             this.cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_NOM_MAX_INST_AGUA_FRIA", true));
+            this.cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_NOM_MAX_INST_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label84
@@ -3213,7 +3213,7 @@ namespace BRINEBEX
             this.cAUDAL_TOTAL_ACSTextBox.Location = new System.Drawing.Point(238, 384);
             this.cAUDAL_TOTAL_ACSTextBox.Name = "cAUDAL_TOTAL_ACSTextBox";
             this.cAUDAL_TOTAL_ACSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_TOTAL_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_TOTAL_ACS", true));
+            this.cAUDAL_TOTAL_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_TOTAL_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_TOTAL_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label94
@@ -3228,7 +3228,7 @@ namespace BRINEBEX
             this.cOEF_SIMULT_ACSTextBox.Location = new System.Drawing.Point(718, 306);
             this.cOEF_SIMULT_ACSTextBox.Name = "cOEF_SIMULT_ACSTextBox";
             this.cOEF_SIMULT_ACSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cOEF_SIMULT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "COEF_SIMULT_ACS", true));
+            this.cOEF_SIMULT_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "COEF_SIMULT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cOEF_SIMULT_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label95
@@ -3243,7 +3243,7 @@ namespace BRINEBEX
             this.cAUDAL_NOM_MAX_INST_ACSTextBox.Location = new System.Drawing.Point(718, 332);
             this.cAUDAL_NOM_MAX_INST_ACSTextBox.Name = "cAUDAL_NOM_MAX_INST_ACSTextBox";
             this.cAUDAL_NOM_MAX_INST_ACSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_NOM_MAX_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_NOM_MAX_INST_ACS", true));
+            this.cAUDAL_NOM_MAX_INST_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_NOM_MAX_INST_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_NOM_MAX_INST_ACSTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label96
@@ -3258,7 +3258,7 @@ namespace BRINEBEX
             this.aLTURA_MAS_ELEVADATextBox.Location = new System.Drawing.Point(718, 358);
             this.aLTURA_MAS_ELEVADATextBox.Name = "aLTURA_MAS_ELEVADATextBox";
             this.aLTURA_MAS_ELEVADATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLTURA_MAS_ELEVADATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALTURA_MAS_ELEVADA", true));
+            this.aLTURA_MAS_ELEVADATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALTURA_MAS_ELEVADA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLTURA_MAS_ELEVADATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // tabPage4
@@ -3373,7 +3373,7 @@ namespace BRINEBEX
             this.aCOMETIDA_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 40);
             this.aCOMETIDA_DIAMETRO_AGUA_FRIATextBox.Name = "aCOMETIDA_DIAMETRO_AGUA_FRIATextBox";
             this.aCOMETIDA_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aCOMETIDA_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_DIAMETRO_AGUA_FRIA", true));
+            this.aCOMETIDA_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aCOMETIDA_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label100
@@ -3388,7 +3388,7 @@ namespace BRINEBEX
             this.aCOMETIDA_LONGITUD_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 66);
             this.aCOMETIDA_LONGITUD_AGUA_FRIATextBox.Name = "aCOMETIDA_LONGITUD_AGUA_FRIATextBox";
             this.aCOMETIDA_LONGITUD_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aCOMETIDA_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_LONGITUD_AGUA_FRIA", true));
+            this.aCOMETIDA_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_LONGITUD_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aCOMETIDA_LONGITUD_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label103
@@ -3403,7 +3403,7 @@ namespace BRINEBEX
             this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.Location = new System.Drawing.Point(238, 92);
             this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.Name = "aCOMETIDA_MATERIAL_AGUA_FRIAComboBox";
             this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_MATERIAL_AGUA_FRIA", true));
+            this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_MATERIAL_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.MaxLength = 50;
             this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aCOMETIDA_MATERIAL_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3433,7 +3433,7 @@ namespace BRINEBEX
             this.aCOMETIDA_NORMA_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 118);
             this.aCOMETIDA_NORMA_AGUA_FRIATextBox.Name = "aCOMETIDA_NORMA_AGUA_FRIATextBox";
             this.aCOMETIDA_NORMA_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aCOMETIDA_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_NORMA_AGUA_FRIA", true));
+            this.aCOMETIDA_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACOMETIDA_NORMA_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aCOMETIDA_NORMA_AGUA_FRIATextBox.MaxLength = 50;
             // 
             // label105
@@ -3448,7 +3448,7 @@ namespace BRINEBEX
             this.tUBO_ALIM_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 144);
             this.tUBO_ALIM_DIAMETRO_AGUA_FRIATextBox.Name = "tUBO_ALIM_DIAMETRO_AGUA_FRIATextBox";
             this.tUBO_ALIM_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.tUBO_ALIM_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_DIAMETRO_AGUA_FRIA", true));
+            this.tUBO_ALIM_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tUBO_ALIM_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label106
@@ -3463,7 +3463,7 @@ namespace BRINEBEX
             this.tUBO_ALIM_LONGITUD_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 170);
             this.tUBO_ALIM_LONGITUD_AGUA_FRIATextBox.Name = "tUBO_ALIM_LONGITUD_AGUA_FRIATextBox";
             this.tUBO_ALIM_LONGITUD_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.tUBO_ALIM_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_LONGITUD_AGUA_FRIA", true));
+            this.tUBO_ALIM_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_LONGITUD_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tUBO_ALIM_LONGITUD_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label107
@@ -3478,7 +3478,7 @@ namespace BRINEBEX
             this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.Location = new System.Drawing.Point(238, 196);
             this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.Name = "tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox";
             this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_MATERIAL_AGUA_FRIA", true));
+            this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_MATERIAL_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.MaxLength = 50;
             this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.tUBO_ALIM_MATERIAL_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3508,7 +3508,7 @@ namespace BRINEBEX
             this.tUBO_ALIM_NORMA_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 222);
             this.tUBO_ALIM_NORMA_AGUA_FRIATextBox.Name = "tUBO_ALIM_NORMA_AGUA_FRIATextBox";
             this.tUBO_ALIM_NORMA_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.tUBO_ALIM_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_NORMA_AGUA_FRIA", true));
+            this.tUBO_ALIM_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "TUBO_ALIM_NORMA_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tUBO_ALIM_NORMA_AGUA_FRIATextBox.MaxLength = 50;
             // 
             // label109
@@ -3523,7 +3523,7 @@ namespace BRINEBEX
             this.aSC_MONT_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 248);
             this.aSC_MONT_DIAMETRO_AGUA_FRIATextBox.Name = "aSC_MONT_DIAMETRO_AGUA_FRIATextBox";
             this.aSC_MONT_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_DIAMETRO_AGUA_FRIA", true));
+            this.aSC_MONT_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label101
@@ -3538,7 +3538,7 @@ namespace BRINEBEX
             this.aSC_MONT_LONGITUD_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 274);
             this.aSC_MONT_LONGITUD_AGUA_FRIATextBox.Name = "aSC_MONT_LONGITUD_AGUA_FRIATextBox";
             this.aSC_MONT_LONGITUD_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_LONGITUD_AGUA_FRIA", true));
+            this.aSC_MONT_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_LONGITUD_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_LONGITUD_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label83
@@ -3553,7 +3553,7 @@ namespace BRINEBEX
             this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.Location = new System.Drawing.Point(238, 300);
             this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.Name = "aSC_MONT_MATERIAL_AGUA_FRIAComboBox";
             this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_MATERIAL_AGUA_FRIA", true));
+            this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_MATERIAL_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.MaxLength = 50;
             this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aSC_MONT_MATERIAL_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3583,7 +3583,7 @@ namespace BRINEBEX
             this.aSC_MONT_NORMA_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 326);
             this.aSC_MONT_NORMA_AGUA_FRIATextBox.Name = "aSC_MONT_NORMA_AGUA_FRIATextBox";
             this.aSC_MONT_NORMA_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_NORMA_AGUA_FRIA", true));
+            this.aSC_MONT_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_NORMA_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_NORMA_AGUA_FRIATextBox.MaxLength = 50;
             // 
             // label110
@@ -3598,7 +3598,7 @@ namespace BRINEBEX
             this.dERIV_PART_DIAMETRO_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 352);
             this.dERIV_PART_DIAMETRO_AGUA_FRIATextBox.Name = "dERIV_PART_DIAMETRO_AGUA_FRIATextBox";
             this.dERIV_PART_DIAMETRO_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_DIAMETRO_AGUA_FRIA", true));
+            this.dERIV_PART_DIAMETRO_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_DIAMETRO_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_DIAMETRO_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label111
@@ -3613,7 +3613,7 @@ namespace BRINEBEX
             this.dERIV_PART_LONGITUD_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 378);
             this.dERIV_PART_LONGITUD_AGUA_FRIATextBox.Name = "dERIV_PART_LONGITUD_AGUA_FRIATextBox";
             this.dERIV_PART_LONGITUD_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_LONGITUD_AGUA_FRIA", true));
+            this.dERIV_PART_LONGITUD_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_LONGITUD_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_LONGITUD_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // label112
@@ -3628,7 +3628,7 @@ namespace BRINEBEX
             this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.Location = new System.Drawing.Point(238, 404);
             this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.Name = "dERIV_PART_MATERIAL_AGUA_FRIAComboBox";
             this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_MATERIAL_AGUA_FRIA", true));
+            this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_MATERIAL_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.MaxLength = 50;
             this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.dERIV_PART_MATERIAL_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3658,7 +3658,7 @@ namespace BRINEBEX
             this.dERIV_PART_NORMA_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 430);
             this.dERIV_PART_NORMA_AGUA_FRIATextBox.Name = "dERIV_PART_NORMA_AGUA_FRIATextBox";
             this.dERIV_PART_NORMA_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_NORMA_AGUA_FRIA", true));
+            this.dERIV_PART_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_NORMA_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_NORMA_AGUA_FRIATextBox.MaxLength = 50;
             // 
             // label35
@@ -3673,7 +3673,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_DIAM_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 456);
             this.aLIM_C_HUM_1_DIAM_AGUA_FRIATextBox.Name = "aLIM_C_HUM_1_DIAM_AGUA_FRIATextBox";
             this.aLIM_C_HUM_1_DIAM_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_DIAM_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_DIAM_AGUA_FRIA", true));
+            this.aLIM_C_HUM_1_DIAM_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_DIAM_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_DIAM_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_1_LONG_AGUA_FRIATextBoxLabel
@@ -3688,7 +3688,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_LONG_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 482);
             this.aLIM_C_HUM_1_LONG_AGUA_FRIATextBox.Name = "aLIM_C_HUM_1_LONG_AGUA_FRIATextBox";
             this.aLIM_C_HUM_1_LONG_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_LONG_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_LONG_AGUA_FRIA", true));
+            this.aLIM_C_HUM_1_LONG_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_LONG_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_LONG_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_1_MAT_AGUA_FRIAComboBoxLabel
@@ -3703,7 +3703,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.Location = new System.Drawing.Point(238, 508);
             this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.Name = "aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox";
             this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_MAT_AGUA_FRIA", true));
+            this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_MAT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.MaxLength = 50;
             this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aLIM_C_HUM_1_MAT_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3733,7 +3733,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_NORMA_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 534);
             this.aLIM_C_HUM_1_NORMA_AGUA_FRIATextBox.Name = "aLIM_C_HUM_1_NORMA_AGUA_FRIATextBox";
             this.aLIM_C_HUM_1_NORMA_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_NORMA_AGUA_FRIA", true));
+            this.aLIM_C_HUM_1_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_NORMA_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_NORMA_AGUA_FRIATextBox.MaxLength = 50;
             // 
             // aLIM_C_HUM_2_DIAM_AGUA_FRIATextBoxLabel
@@ -3748,7 +3748,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_DIAM_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 560);
             this.aLIM_C_HUM_2_DIAM_AGUA_FRIATextBox.Name = "aLIM_C_HUM_2_DIAM_AGUA_FRIATextBox";
             this.aLIM_C_HUM_2_DIAM_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_DIAM_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_DIAM_AGUA_FRIA", true));
+            this.aLIM_C_HUM_2_DIAM_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_DIAM_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_DIAM_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_2_LONG_AGUA_FRIATextBoxLabel
@@ -3763,7 +3763,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_LONG_AGUA_FRIATextBox.Location = new System.Drawing.Point(238, 586);
             this.aLIM_C_HUM_2_LONG_AGUA_FRIATextBox.Name = "aLIM_C_HUM_2_LONG_AGUA_FRIATextBox";
             this.aLIM_C_HUM_2_LONG_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_LONG_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_LONG_AGUA_FRIA", true));
+            this.aLIM_C_HUM_2_LONG_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_LONG_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_LONG_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_2_MAT_AGUA_FRIAComboBoxLabel
@@ -3778,7 +3778,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.Location = new System.Drawing.Point(718, 40);
             this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.Name = "aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox";
             this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_MAT_AGUA_FRIA", true));
+            this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_MAT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.MaxLength = 50;
             this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aLIM_C_HUM_2_MAT_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3808,7 +3808,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_NORMA_AGUA_FRIATextBox.Location = new System.Drawing.Point(718, 66);
             this.aLIM_C_HUM_2_NORMA_AGUA_FRIATextBox.Name = "aLIM_C_HUM_2_NORMA_AGUA_FRIATextBox";
             this.aLIM_C_HUM_2_NORMA_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_NORMA_AGUA_FRIA", true));
+            this.aLIM_C_HUM_2_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_NORMA_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_NORMA_AGUA_FRIATextBox.MaxLength = 50;
             // 
             // aLIM_C_HUM_3_DIAM_AGUA_FRIATextBoxLabel
@@ -3823,7 +3823,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_DIAM_AGUA_FRIATextBox.Location = new System.Drawing.Point(718, 92);
             this.aLIM_C_HUM_3_DIAM_AGUA_FRIATextBox.Name = "aLIM_C_HUM_3_DIAM_AGUA_FRIATextBox";
             this.aLIM_C_HUM_3_DIAM_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_DIAM_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_DIAM_AGUA_FRIA", true));
+            this.aLIM_C_HUM_3_DIAM_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_DIAM_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_DIAM_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_3_LONG_AGUA_FRIATextBoxLabel
@@ -3838,7 +3838,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_LONG_AGUA_FRIATextBox.Location = new System.Drawing.Point(718, 118);
             this.aLIM_C_HUM_3_LONG_AGUA_FRIATextBox.Name = "aLIM_C_HUM_3_LONG_AGUA_FRIATextBox";
             this.aLIM_C_HUM_3_LONG_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_LONG_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_LONG_AGUA_FRIA", true));
+            this.aLIM_C_HUM_3_LONG_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_LONG_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_LONG_AGUA_FRIATextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_3_MAT_AGUA_FRIAComboBoxLabel
@@ -3853,7 +3853,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.Location = new System.Drawing.Point(718, 144);
             this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.Name = "aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox";
             this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_MAT_AGUA_FRIA", true));
+            this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_MAT_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.MaxLength = 50;
             this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.FormattingEnabled = true;
             this.aLIM_C_HUM_3_MAT_AGUA_FRIAComboBox.Items.AddRange(new object[] {
@@ -3883,7 +3883,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_NORMA_AGUA_FRIATextBox.Location = new System.Drawing.Point(718, 170);
             this.aLIM_C_HUM_3_NORMA_AGUA_FRIATextBox.Name = "aLIM_C_HUM_3_NORMA_AGUA_FRIATextBox";
             this.aLIM_C_HUM_3_NORMA_AGUA_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_NORMA_AGUA_FRIA", true));
+            this.aLIM_C_HUM_3_NORMA_AGUA_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_NORMA_AGUA_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_NORMA_AGUA_FRIATextBox.MaxLength = 50;
             // 
             // x_CONT_GEN_ARM_DIMENSCheckBox
@@ -3893,7 +3893,7 @@ namespace BRINEBEX
             this.x_CONT_GEN_ARM_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_GEN_ARM_DIMENSCheckBox.Text = "Cont gen arm dimens";
             this.x_CONT_GEN_ARM_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_GEN_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONT_GEN_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // cONT_GEN_ARM_DIMENSTextBoxLabel
             // 
@@ -3907,7 +3907,7 @@ namespace BRINEBEX
             this.cONT_GEN_ARM_DIMENSTextBox.Location = new System.Drawing.Point(718, 222);
             this.cONT_GEN_ARM_DIMENSTextBox.Name = "cONT_GEN_ARM_DIMENSTextBox";
             this.cONT_GEN_ARM_DIMENSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_GEN_ARM_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_ARM_DIMENS", true));
+            this.cONT_GEN_ARM_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_GEN_ARM_DIMENSTextBox.MaxLength = 20;
             // 
             // x_CONT_GEN_CAMARA_DIMENSCheckBox
@@ -3917,7 +3917,7 @@ namespace BRINEBEX
             this.x_CONT_GEN_CAMARA_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_GEN_CAMARA_DIMENSCheckBox.Text = "Cont gen camara dimens";
             this.x_CONT_GEN_CAMARA_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_GEN_CAMARA_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_CAMARA_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONT_GEN_CAMARA_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_GEN_CAMARA_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // cONT_GEN_CAMARA_DIMENSTextBoxLabel
             // 
@@ -3931,7 +3931,7 @@ namespace BRINEBEX
             this.cONT_GEN_CAMARA_DIMENSTextBox.Location = new System.Drawing.Point(718, 274);
             this.cONT_GEN_CAMARA_DIMENSTextBox.Name = "cONT_GEN_CAMARA_DIMENSTextBox";
             this.cONT_GEN_CAMARA_DIMENSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_GEN_CAMARA_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_CAMARA_DIMENS", true));
+            this.cONT_GEN_CAMARA_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_CAMARA_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_GEN_CAMARA_DIMENSTextBox.MaxLength = 20;
             // 
             // cONT_GEN_CALIBRE_NOMINALComboBoxLabel
@@ -3946,7 +3946,7 @@ namespace BRINEBEX
             this.cONT_GEN_CALIBRE_NOMINALComboBox.Location = new System.Drawing.Point(718, 300);
             this.cONT_GEN_CALIBRE_NOMINALComboBox.Name = "cONT_GEN_CALIBRE_NOMINALComboBox";
             this.cONT_GEN_CALIBRE_NOMINALComboBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_GEN_CALIBRE_NOMINALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_CALIBRE_NOMINAL", true));
+            this.cONT_GEN_CALIBRE_NOMINALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_CALIBRE_NOMINAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_GEN_CALIBRE_NOMINALComboBox.MaxLength = 10;
             this.cONT_GEN_CALIBRE_NOMINALComboBox.FormattingEnabled = true;
             this.cONT_GEN_CALIBRE_NOMINALComboBox.Items.AddRange(new object[] {
@@ -3974,7 +3974,7 @@ namespace BRINEBEX
             this.cONT_GEN_UBICACIONTextBox.Location = new System.Drawing.Point(718, 326);
             this.cONT_GEN_UBICACIONTextBox.Name = "cONT_GEN_UBICACIONTextBox";
             this.cONT_GEN_UBICACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_GEN_UBICACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_UBICACION", true));
+            this.cONT_GEN_UBICACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_GEN_UBICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_GEN_UBICACIONTextBox.MaxLength = 50;
             // 
             // x_CONT_DIV_ARM_DIMENSCheckBox
@@ -3984,7 +3984,7 @@ namespace BRINEBEX
             this.x_CONT_DIV_ARM_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_DIV_ARM_DIMENSCheckBox.Text = "Cont div arm dimens";
             this.x_CONT_DIV_ARM_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_DIV_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONT_DIV_ARM_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // cONT_DIV_ARM_DIMENSTextBoxLabel
             // 
@@ -3998,7 +3998,7 @@ namespace BRINEBEX
             this.cONT_DIV_ARM_DIMENSTextBox.Location = new System.Drawing.Point(718, 378);
             this.cONT_DIV_ARM_DIMENSTextBox.Name = "cONT_DIV_ARM_DIMENSTextBox";
             this.cONT_DIV_ARM_DIMENSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_DIV_ARM_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_ARM_DIMENS", true));
+            this.cONT_DIV_ARM_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_ARM_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_DIV_ARM_DIMENSTextBox.MaxLength = 20;
             // 
             // x_CONT_DIV_ARQ_DIMENSCheckBox
@@ -4008,7 +4008,7 @@ namespace BRINEBEX
             this.x_CONT_DIV_ARQ_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_DIV_ARQ_DIMENSCheckBox.Text = "Cont div arq dimens";
             this.x_CONT_DIV_ARQ_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_DIV_ARQ_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARQ_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONT_DIV_ARQ_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_ARQ_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // cONT_DIV_ARQ_DIMENSTextBoxLabel
             // 
@@ -4022,7 +4022,7 @@ namespace BRINEBEX
             this.cONT_DIV_ARQ_DIMENSTextBox.Location = new System.Drawing.Point(718, 430);
             this.cONT_DIV_ARQ_DIMENSTextBox.Name = "cONT_DIV_ARQ_DIMENSTextBox";
             this.cONT_DIV_ARQ_DIMENSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_DIV_ARQ_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_ARQ_DIMENS", true));
+            this.cONT_DIV_ARQ_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_ARQ_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_DIV_ARQ_DIMENSTextBox.MaxLength = 20;
             // 
             // x_CONT_DIV_CENTRAL_DIMENSCheckBox
@@ -4032,7 +4032,7 @@ namespace BRINEBEX
             this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.AutoSize = true;
             this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.Text = "Cont div central dimens";
             this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.UseVisualStyleBackColor = true;
-            this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_CENTRAL_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONT_DIV_CENTRAL_DIMENSCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_DIV_CENTRAL_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // cONT_DIV_CENTRAL_DIMENSTextBoxLabel
             // 
@@ -4046,7 +4046,7 @@ namespace BRINEBEX
             this.cONT_DIV_CENTRAL_DIMENSTextBox.Location = new System.Drawing.Point(718, 482);
             this.cONT_DIV_CENTRAL_DIMENSTextBox.Name = "cONT_DIV_CENTRAL_DIMENSTextBox";
             this.cONT_DIV_CENTRAL_DIMENSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_DIV_CENTRAL_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_CENTRAL_DIMENS", true));
+            this.cONT_DIV_CENTRAL_DIMENSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_CENTRAL_DIMENS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_DIV_CENTRAL_DIMENSTextBox.MaxLength = 20;
             // 
             // cONT_DIV_CALIBRE_NOMINALComboBoxLabel
@@ -4061,7 +4061,7 @@ namespace BRINEBEX
             this.cONT_DIV_CALIBRE_NOMINALComboBox.Location = new System.Drawing.Point(718, 508);
             this.cONT_DIV_CALIBRE_NOMINALComboBox.Name = "cONT_DIV_CALIBRE_NOMINALComboBox";
             this.cONT_DIV_CALIBRE_NOMINALComboBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_DIV_CALIBRE_NOMINALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_CALIBRE_NOMINAL", true));
+            this.cONT_DIV_CALIBRE_NOMINALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_CALIBRE_NOMINAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_DIV_CALIBRE_NOMINALComboBox.MaxLength = 10;
             this.cONT_DIV_CALIBRE_NOMINALComboBox.FormattingEnabled = true;
             this.cONT_DIV_CALIBRE_NOMINALComboBox.Items.AddRange(new object[] {
@@ -4085,7 +4085,7 @@ namespace BRINEBEX
             this.cONT_DIV_UBICACIONTextBox.Location = new System.Drawing.Point(718, 534);
             this.cONT_DIV_UBICACIONTextBox.Name = "cONT_DIV_UBICACIONTextBox";
             this.cONT_DIV_UBICACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cONT_DIV_UBICACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_UBICACION", true));
+            this.cONT_DIV_UBICACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONT_DIV_UBICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONT_DIV_UBICACIONTextBox.MaxLength = 50;
             // 
             // groupBox15
@@ -4104,7 +4104,7 @@ namespace BRINEBEX
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.AutoSize = true;
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.Text = "Si instalan dispositivos";
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.UseVisualStyleBackColor = true;
-            this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SI_INSTALAN_DISPOSITIVOS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SI_INSTALAN_DISPOSITIVOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SI_INSTALAN_DISPOSITIVOSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_NO_INSTALAN_DISPOSITIVOSRadioButton
@@ -4114,7 +4114,7 @@ namespace BRINEBEX
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.AutoSize = true;
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.Text = "No instalan dispositivos";
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.UseVisualStyleBackColor = true;
-            this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_NO_INSTALAN_DISPOSITIVOS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_NO_INSTALAN_DISPOSITIVOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_NO_INSTALAN_DISPOSITIVOSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tabPage5
@@ -4209,7 +4209,7 @@ namespace BRINEBEX
             this.aSC_MONT_DIAMETRO_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 40);
             this.aSC_MONT_DIAMETRO_AGUA_CALTextBox.Name = "aSC_MONT_DIAMETRO_AGUA_CALTextBox";
             this.aSC_MONT_DIAMETRO_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_DIAMETRO_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_DIAMETRO_AGUA_CAL", true));
+            this.aSC_MONT_DIAMETRO_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_DIAMETRO_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_DIAMETRO_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aSC_MONT_LONGITUD_AGUA_CALTextBoxLabel
@@ -4224,7 +4224,7 @@ namespace BRINEBEX
             this.aSC_MONT_LONGITUD_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 66);
             this.aSC_MONT_LONGITUD_AGUA_CALTextBox.Name = "aSC_MONT_LONGITUD_AGUA_CALTextBox";
             this.aSC_MONT_LONGITUD_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_LONGITUD_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_LONGITUD_AGUA_CAL", true));
+            this.aSC_MONT_LONGITUD_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_LONGITUD_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_LONGITUD_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aSC_MONT_MATERIAL_AGUA_CALComboBoxLabel
@@ -4239,7 +4239,7 @@ namespace BRINEBEX
             this.aSC_MONT_MATERIAL_AGUA_CALComboBox.Location = new System.Drawing.Point(238, 92);
             this.aSC_MONT_MATERIAL_AGUA_CALComboBox.Name = "aSC_MONT_MATERIAL_AGUA_CALComboBox";
             this.aSC_MONT_MATERIAL_AGUA_CALComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_MATERIAL_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_MATERIAL_AGUA_CAL", true));
+            this.aSC_MONT_MATERIAL_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_MATERIAL_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_MATERIAL_AGUA_CALComboBox.MaxLength = 50;
             this.aSC_MONT_MATERIAL_AGUA_CALComboBox.FormattingEnabled = true;
             this.aSC_MONT_MATERIAL_AGUA_CALComboBox.Items.AddRange(new object[] {
@@ -4269,7 +4269,7 @@ namespace BRINEBEX
             this.aSC_MONT_NORMA_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 118);
             this.aSC_MONT_NORMA_AGUA_CALTextBox.Name = "aSC_MONT_NORMA_AGUA_CALTextBox";
             this.aSC_MONT_NORMA_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aSC_MONT_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_NORMA_AGUA_CAL", true));
+            this.aSC_MONT_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ASC_MONT_NORMA_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aSC_MONT_NORMA_AGUA_CALTextBox.MaxLength = 50;
             // 
             // dERIV_PART_DIAMETRO_AGUA_CALTextBoxLabel
@@ -4284,7 +4284,7 @@ namespace BRINEBEX
             this.dERIV_PART_DIAMETRO_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 144);
             this.dERIV_PART_DIAMETRO_AGUA_CALTextBox.Name = "dERIV_PART_DIAMETRO_AGUA_CALTextBox";
             this.dERIV_PART_DIAMETRO_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_DIAMETRO_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_DIAMETRO_AGUA_CAL", true));
+            this.dERIV_PART_DIAMETRO_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_DIAMETRO_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_DIAMETRO_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // dERIV_PART_LONGITUD_AGUA_CALTextBoxLabel
@@ -4299,7 +4299,7 @@ namespace BRINEBEX
             this.dERIV_PART_LONGITUD_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 170);
             this.dERIV_PART_LONGITUD_AGUA_CALTextBox.Name = "dERIV_PART_LONGITUD_AGUA_CALTextBox";
             this.dERIV_PART_LONGITUD_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_LONGITUD_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_LONGITUD_AGUA_CAL", true));
+            this.dERIV_PART_LONGITUD_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_LONGITUD_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_LONGITUD_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // dERIV_PART_MATERIAL_AGUA_CALComboBoxLabel
@@ -4314,7 +4314,7 @@ namespace BRINEBEX
             this.dERIV_PART_MATERIAL_AGUA_CALComboBox.Location = new System.Drawing.Point(238, 196);
             this.dERIV_PART_MATERIAL_AGUA_CALComboBox.Name = "dERIV_PART_MATERIAL_AGUA_CALComboBox";
             this.dERIV_PART_MATERIAL_AGUA_CALComboBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_MATERIAL_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_MATERIAL_AGUA_CAL", true));
+            this.dERIV_PART_MATERIAL_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_MATERIAL_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_MATERIAL_AGUA_CALComboBox.MaxLength = 50;
             this.dERIV_PART_MATERIAL_AGUA_CALComboBox.FormattingEnabled = true;
             this.dERIV_PART_MATERIAL_AGUA_CALComboBox.Items.AddRange(new object[] {
@@ -4344,7 +4344,7 @@ namespace BRINEBEX
             this.dERIV_PART_NORMA_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 222);
             this.dERIV_PART_NORMA_AGUA_CALTextBox.Name = "dERIV_PART_NORMA_AGUA_CALTextBox";
             this.dERIV_PART_NORMA_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dERIV_PART_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_NORMA_AGUA_CAL", true));
+            this.dERIV_PART_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DERIV_PART_NORMA_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dERIV_PART_NORMA_AGUA_CALTextBox.MaxLength = 50;
             // 
             // aLIM_C_HUM_1_DIAM_AGUA_CALTextBoxLabel
@@ -4359,7 +4359,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_DIAM_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 248);
             this.aLIM_C_HUM_1_DIAM_AGUA_CALTextBox.Name = "aLIM_C_HUM_1_DIAM_AGUA_CALTextBox";
             this.aLIM_C_HUM_1_DIAM_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_DIAM_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_DIAM_AGUA_CAL", true));
+            this.aLIM_C_HUM_1_DIAM_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_DIAM_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_DIAM_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_1_LONG_AGUA_CALTextBoxLabel
@@ -4374,7 +4374,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_LONG_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 274);
             this.aLIM_C_HUM_1_LONG_AGUA_CALTextBox.Name = "aLIM_C_HUM_1_LONG_AGUA_CALTextBox";
             this.aLIM_C_HUM_1_LONG_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_LONG_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_LONG_AGUA_CAL", true));
+            this.aLIM_C_HUM_1_LONG_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_LONG_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_LONG_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_1_MAT_AGUA_CALComboBoxLabel
@@ -4389,7 +4389,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.Location = new System.Drawing.Point(238, 300);
             this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.Name = "aLIM_C_HUM_1_MAT_AGUA_CALComboBox";
             this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_MAT_AGUA_CAL", true));
+            this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_MAT_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.MaxLength = 50;
             this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.FormattingEnabled = true;
             this.aLIM_C_HUM_1_MAT_AGUA_CALComboBox.Items.AddRange(new object[] {
@@ -4419,7 +4419,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_1_NORMA_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 326);
             this.aLIM_C_HUM_1_NORMA_AGUA_CALTextBox.Name = "aLIM_C_HUM_1_NORMA_AGUA_CALTextBox";
             this.aLIM_C_HUM_1_NORMA_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_1_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_NORMA_AGUA_CAL", true));
+            this.aLIM_C_HUM_1_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_1_NORMA_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_1_NORMA_AGUA_CALTextBox.MaxLength = 50;
             // 
             // aLIM_C_HUM_2_DIAM_AGUA_CALTextBoxLabel
@@ -4434,7 +4434,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_DIAM_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 352);
             this.aLIM_C_HUM_2_DIAM_AGUA_CALTextBox.Name = "aLIM_C_HUM_2_DIAM_AGUA_CALTextBox";
             this.aLIM_C_HUM_2_DIAM_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_DIAM_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_DIAM_AGUA_CAL", true));
+            this.aLIM_C_HUM_2_DIAM_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_DIAM_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_DIAM_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_2_LONG_AGUA_CALTextBoxLabel
@@ -4449,7 +4449,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_LONG_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 378);
             this.aLIM_C_HUM_2_LONG_AGUA_CALTextBox.Name = "aLIM_C_HUM_2_LONG_AGUA_CALTextBox";
             this.aLIM_C_HUM_2_LONG_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_LONG_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_LONG_AGUA_CAL", true));
+            this.aLIM_C_HUM_2_LONG_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_LONG_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_LONG_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_2_MAT_AGUA_CALComboBoxLabel
@@ -4464,7 +4464,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.Location = new System.Drawing.Point(238, 404);
             this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.Name = "aLIM_C_HUM_2_MAT_AGUA_CALComboBox";
             this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_MAT_AGUA_CAL", true));
+            this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_MAT_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.MaxLength = 50;
             this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.FormattingEnabled = true;
             this.aLIM_C_HUM_2_MAT_AGUA_CALComboBox.Items.AddRange(new object[] {
@@ -4494,7 +4494,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_2_NORMA_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 430);
             this.aLIM_C_HUM_2_NORMA_AGUA_CALTextBox.Name = "aLIM_C_HUM_2_NORMA_AGUA_CALTextBox";
             this.aLIM_C_HUM_2_NORMA_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_2_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_NORMA_AGUA_CAL", true));
+            this.aLIM_C_HUM_2_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_2_NORMA_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_2_NORMA_AGUA_CALTextBox.MaxLength = 50;
             // 
             // aLIM_C_HUM_3_DIAM_AGUA_CALTextBoxLabel
@@ -4509,7 +4509,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_DIAM_AGUA_CALTextBox.Location = new System.Drawing.Point(238, 456);
             this.aLIM_C_HUM_3_DIAM_AGUA_CALTextBox.Name = "aLIM_C_HUM_3_DIAM_AGUA_CALTextBox";
             this.aLIM_C_HUM_3_DIAM_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_DIAM_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_DIAM_AGUA_CAL", true));
+            this.aLIM_C_HUM_3_DIAM_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_DIAM_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_DIAM_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_3_LONG_AGUA_CALTextBoxLabel
@@ -4524,7 +4524,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_LONG_AGUA_CALTextBox.Location = new System.Drawing.Point(718, 40);
             this.aLIM_C_HUM_3_LONG_AGUA_CALTextBox.Name = "aLIM_C_HUM_3_LONG_AGUA_CALTextBox";
             this.aLIM_C_HUM_3_LONG_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_LONG_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_LONG_AGUA_CAL", true));
+            this.aLIM_C_HUM_3_LONG_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_LONG_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_LONG_AGUA_CALTextBox.TextChanged += new System.EventHandler(this.textBoxEsFloat_TextChanged);
             // 
             // aLIM_C_HUM_3_MAT_AGUA_CALComboBoxLabel
@@ -4539,7 +4539,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.Location = new System.Drawing.Point(718, 66);
             this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.Name = "aLIM_C_HUM_3_MAT_AGUA_CALComboBox";
             this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_MAT_AGUA_CAL", true));
+            this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_MAT_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.MaxLength = 50;
             this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.FormattingEnabled = true;
             this.aLIM_C_HUM_3_MAT_AGUA_CALComboBox.Items.AddRange(new object[] {
@@ -4569,7 +4569,7 @@ namespace BRINEBEX
             this.aLIM_C_HUM_3_NORMA_AGUA_CALTextBox.Location = new System.Drawing.Point(718, 92);
             this.aLIM_C_HUM_3_NORMA_AGUA_CALTextBox.Name = "aLIM_C_HUM_3_NORMA_AGUA_CALTextBox";
             this.aLIM_C_HUM_3_NORMA_AGUA_CALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLIM_C_HUM_3_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_NORMA_AGUA_CAL", true));
+            this.aLIM_C_HUM_3_NORMA_AGUA_CALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ALIM_C_HUM_3_NORMA_AGUA_CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLIM_C_HUM_3_NORMA_AGUA_CALTextBox.MaxLength = 50;
             // 
             // fUENTE_ENERGIATextBoxLabel
@@ -4584,7 +4584,7 @@ namespace BRINEBEX
             this.fUENTE_ENERGIATextBox.Location = new System.Drawing.Point(718, 118);
             this.fUENTE_ENERGIATextBox.Name = "fUENTE_ENERGIATextBox";
             this.fUENTE_ENERGIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.fUENTE_ENERGIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FUENTE_ENERGIA", true));
+            this.fUENTE_ENERGIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FUENTE_ENERGIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fUENTE_ENERGIATextBox.MaxLength = 50;
             // 
             // pRODUCCION_ACSTextBoxLabel
@@ -4599,7 +4599,7 @@ namespace BRINEBEX
             this.pRODUCCION_ACSTextBox.Location = new System.Drawing.Point(718, 144);
             this.pRODUCCION_ACSTextBox.Name = "pRODUCCION_ACSTextBox";
             this.pRODUCCION_ACSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.pRODUCCION_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "PRODUCCION_ACS", true));
+            this.pRODUCCION_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "PRODUCCION_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pRODUCCION_ACSTextBox.MaxLength = 50;
             // 
             // aCUMULACION_ACSTextBoxLabel
@@ -4614,7 +4614,7 @@ namespace BRINEBEX
             this.aCUMULACION_ACSTextBox.Location = new System.Drawing.Point(718, 170);
             this.aCUMULACION_ACSTextBox.Name = "aCUMULACION_ACSTextBox";
             this.aCUMULACION_ACSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aCUMULACION_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACUMULACION_ACS", true));
+            this.aCUMULACION_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "ACUMULACION_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aCUMULACION_ACSTextBox.MaxLength = 50;
             // 
             // cONTRIB_SOLAR_OBLIGComboBoxLabel
@@ -4629,7 +4629,7 @@ namespace BRINEBEX
             this.cONTRIB_SOLAR_OBLIGComboBox.Location = new System.Drawing.Point(718, 196);
             this.cONTRIB_SOLAR_OBLIGComboBox.Name = "cONTRIB_SOLAR_OBLIGComboBox";
             this.cONTRIB_SOLAR_OBLIGComboBox.Size = new System.Drawing.Size(220, 20);
-            this.cONTRIB_SOLAR_OBLIGComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONTRIB_SOLAR_OBLIG", true));
+            this.cONTRIB_SOLAR_OBLIGComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CONTRIB_SOLAR_OBLIG", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cONTRIB_SOLAR_OBLIGComboBox.MaxLength = 20;
             this.cONTRIB_SOLAR_OBLIGComboBox.FormattingEnabled = true;
             this.cONTRIB_SOLAR_OBLIGComboBox.Items.AddRange(new object[] {
@@ -4653,7 +4653,7 @@ namespace BRINEBEX
             this.x_TOMA_AGUA_CAL_SIRadioButton.AutoSize = true;
             this.x_TOMA_AGUA_CAL_SIRadioButton.Text = "Toma agua cal si";
             this.x_TOMA_AGUA_CAL_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_TOMA_AGUA_CAL_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_TOMA_AGUA_CAL_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_TOMA_AGUA_CAL_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_TOMA_AGUA_CAL_NORadioButton
@@ -4663,7 +4663,7 @@ namespace BRINEBEX
             this.x_TOMA_AGUA_CAL_NORadioButton.AutoSize = true;
             this.x_TOMA_AGUA_CAL_NORadioButton.Text = "Toma agua cal no";
             this.x_TOMA_AGUA_CAL_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_TOMA_AGUA_CAL_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_TOMA_AGUA_CAL_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_TOMA_AGUA_CAL_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_TOMA_AGUA_CAL_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox2
@@ -4682,7 +4682,7 @@ namespace BRINEBEX
             this.x_LONG_TUB_MAYOR_15RadioButton.AutoSize = true;
             this.x_LONG_TUB_MAYOR_15RadioButton.Text = "Long tub mayor 15";
             this.x_LONG_TUB_MAYOR_15RadioButton.UseVisualStyleBackColor = true;
-            this.x_LONG_TUB_MAYOR_15RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_LONG_TUB_MAYOR_15RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_LONG_TUB_MAYOR_15RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             this.x_LONG_TUB_MAYOR_15RadioButton.CheckedChanged += new System.EventHandler(this.x_LONG_TUB_MAYOR_15RadioButton_CheckedChanged);
             // 
@@ -4693,7 +4693,7 @@ namespace BRINEBEX
             this.x_LONG_TUB_MAYOR_15_NORadioButton.AutoSize = true;
             this.x_LONG_TUB_MAYOR_15_NORadioButton.Text = "Long tub mayor 15 no";
             this.x_LONG_TUB_MAYOR_15_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_LONG_TUB_MAYOR_15_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_LONG_TUB_MAYOR_15_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_LONG_TUB_MAYOR_15_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_LONG_TUB_MAYOR_15_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rED_RETORNOComboBoxLabel
@@ -4708,7 +4708,7 @@ namespace BRINEBEX
             this.rED_RETORNOComboBox.Location = new System.Drawing.Point(718, 314);
             this.rED_RETORNOComboBox.Name = "rED_RETORNOComboBox";
             this.rED_RETORNOComboBox.Size = new System.Drawing.Size(220, 20);
-            this.rED_RETORNOComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "RED_RETORNO", true));
+            this.rED_RETORNOComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "RED_RETORNO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rED_RETORNOComboBox.MaxLength = 50;
             this.rED_RETORNOComboBox.FormattingEnabled = true;
             this.rED_RETORNOComboBox.Items.AddRange(new object[] {
@@ -4727,7 +4727,7 @@ namespace BRINEBEX
             this.cAUDAL_RECIRCULANDO_ACSTextBox.Location = new System.Drawing.Point(718, 340);
             this.cAUDAL_RECIRCULANDO_ACSTextBox.Name = "cAUDAL_RECIRCULANDO_ACSTextBox";
             this.cAUDAL_RECIRCULANDO_ACSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_RECIRCULANDO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_RECIRCULANDO_ACS", true));
+            this.cAUDAL_RECIRCULANDO_ACSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_RECIRCULANDO_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_RECIRCULANDO_ACSTextBox.MaxLength = 10;
             this.cAUDAL_RECIRCULANDO_ACSTextBox.TextChanged += new System.EventHandler(this.cAUDAL_RECIRCULANDO_ACSTextBox_TextChanged);
             // 
@@ -4743,7 +4743,7 @@ namespace BRINEBEX
             this.dIAMETRO_TUBERIAComboBox.Location = new System.Drawing.Point(718, 366);
             this.dIAMETRO_TUBERIAComboBox.Name = "dIAMETRO_TUBERIAComboBox";
             this.dIAMETRO_TUBERIAComboBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_TUBERIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DIAMETRO_TUBERIA", true));
+            this.dIAMETRO_TUBERIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DIAMETRO_TUBERIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_TUBERIAComboBox.MaxLength = 10;
             this.dIAMETRO_TUBERIAComboBox.FormattingEnabled = true;
             this.dIAMETRO_TUBERIAComboBox.Items.AddRange(new object[] {
@@ -4766,7 +4766,7 @@ namespace BRINEBEX
             this.iNSTALACION_INDIV_ACSComBox.Location = new System.Drawing.Point(718, 392);
             this.iNSTALACION_INDIV_ACSComBox.Name = "iNSTALACION_INDIV_ACSComBox";
             this.iNSTALACION_INDIV_ACSComBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALACION_INDIV_ACSComBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INSTALACION_INDIV_ACS", true));
+            this.iNSTALACION_INDIV_ACSComBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INSTALACION_INDIV_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALACION_INDIV_ACSComBox.MaxLength = 20;
             this.iNSTALACION_INDIV_ACSComBox.FormattingEnabled = true;
             // 
@@ -4782,7 +4782,7 @@ namespace BRINEBEX
             this.iNSTALACION_CENT_ACSComboBox.Location = new System.Drawing.Point(718, 418);
             this.iNSTALACION_CENT_ACSComboBox.Name = "iNSTALACION_CENT_ACSComboBox";
             this.iNSTALACION_CENT_ACSComboBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALACION_CENT_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INSTALACION_CENT_ACS", true));
+            this.iNSTALACION_CENT_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INSTALACION_CENT_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALACION_CENT_ACSComboBox.MaxLength = 20;
             this.iNSTALACION_CENT_ACSComboBox.FormattingEnabled = true;
             // 
@@ -4831,7 +4831,7 @@ namespace BRINEBEX
             this.x_CONT_UNID_CONS_INDIVRadioButton.AutoSize = true;
             this.x_CONT_UNID_CONS_INDIVRadioButton.Text = "Cont unid cons indiv";
             this.x_CONT_UNID_CONS_INDIVRadioButton.UseVisualStyleBackColor = true;
-            this.x_CONT_UNID_CONS_INDIVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONT_UNID_CONS_INDIVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CONT_UNID_CONS_INDIVRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CONT_UNID_CONS_INDIV_NORadioButton
@@ -4841,7 +4841,7 @@ namespace BRINEBEX
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.AutoSize = true;
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.Text = "Cont unid cons indiv no";
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_CONT_UNID_CONS_INDIV_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONT_UNID_CONS_INDIV_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CONT_UNID_CONS_INDIV_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CONT_UNID_CONS_INDIV_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox4
@@ -4860,7 +4860,7 @@ namespace BRINEBEX
             this.x_AISLAMIENTO_RITERadioButton.AutoSize = true;
             this.x_AISLAMIENTO_RITERadioButton.Text = "Aislamiento rite";
             this.x_AISLAMIENTO_RITERadioButton.UseVisualStyleBackColor = true;
-            this.x_AISLAMIENTO_RITERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_AISLAMIENTO_RITERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_AISLAMIENTO_RITERadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_AISLAMIENTO_RITE_NORadioButton
@@ -4870,7 +4870,7 @@ namespace BRINEBEX
             this.x_AISLAMIENTO_RITE_NORadioButton.AutoSize = true;
             this.x_AISLAMIENTO_RITE_NORadioButton.Text = "Aislamiento rite no";
             this.x_AISLAMIENTO_RITE_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_AISLAMIENTO_RITE_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_AISLAMIENTO_RITE_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_AISLAMIENTO_RITE_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_AISLAMIENTO_RITE_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox1
@@ -4889,7 +4889,7 @@ namespace BRINEBEX
             this.x_SIST_REGUL_CONT_TEMPRadioButton.AutoSize = true;
             this.x_SIST_REGUL_CONT_TEMPRadioButton.Text = "Sist regul cont temp";
             this.x_SIST_REGUL_CONT_TEMPRadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_REGUL_CONT_TEMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIST_REGUL_CONT_TEMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SIST_REGUL_CONT_TEMPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SIST_REGUL_CONT_TEMP_NORadioButton
@@ -4899,7 +4899,7 @@ namespace BRINEBEX
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.AutoSize = true;
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.Text = "Sist regul cont temp no";
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_REGUL_CONT_TEMP_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIST_REGUL_CONT_TEMP_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_REGUL_CONT_TEMP_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SIST_REGUL_CONT_TEMP_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox5
@@ -4918,7 +4918,7 @@ namespace BRINEBEX
             this.x_SIST_AHORRO_LPCRadioButton.AutoSize = true;
             this.x_SIST_AHORRO_LPCRadioButton.Text = "Sist ahorro lpc";
             this.x_SIST_AHORRO_LPCRadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_AHORRO_LPCRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIST_AHORRO_LPCRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SIST_AHORRO_LPCRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SIST_AHORRO_LPC_NORadioButton
@@ -4928,7 +4928,7 @@ namespace BRINEBEX
             this.x_SIST_AHORRO_LPC_NORadioButton.AutoSize = true;
             this.x_SIST_AHORRO_LPC_NORadioButton.Text = "Sist ahorro lpc no";
             this.x_SIST_AHORRO_LPC_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_SIST_AHORRO_LPC_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIST_AHORRO_LPC_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_AHORRO_LPC_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SIST_AHORRO_LPC_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox3
@@ -4947,7 +4947,7 @@ namespace BRINEBEX
             this.x_FILTRO_GEN_INSTRadioButton.AutoSize = true;
             this.x_FILTRO_GEN_INSTRadioButton.Text = "Filtro gen inst";
             this.x_FILTRO_GEN_INSTRadioButton.UseVisualStyleBackColor = true;
-            this.x_FILTRO_GEN_INSTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_FILTRO_GEN_INSTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_FILTRO_GEN_INSTRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_FILTRO_GEN_INST_NORadioButton
@@ -4957,7 +4957,7 @@ namespace BRINEBEX
             this.x_FILTRO_GEN_INST_NORadioButton.AutoSize = true;
             this.x_FILTRO_GEN_INST_NORadioButton.Text = "Filtro gen inst no";
             this.x_FILTRO_GEN_INST_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_FILTRO_GEN_INST_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_FILTRO_GEN_INST_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FILTRO_GEN_INST_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_FILTRO_GEN_INST_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox7
@@ -4976,7 +4976,7 @@ namespace BRINEBEX
             this.x_PROTECC_ANTIRETRadioButton.AutoSize = true;
             this.x_PROTECC_ANTIRETRadioButton.Text = "Protecc antiret";
             this.x_PROTECC_ANTIRETRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROTECC_ANTIRETRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROTECC_ANTIRETRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROTECC_ANTIRETRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROTECC_ANTIRET_NORadioButton
@@ -4986,7 +4986,7 @@ namespace BRINEBEX
             this.x_PROTECC_ANTIRET_NORadioButton.AutoSize = true;
             this.x_PROTECC_ANTIRET_NORadioButton.Text = "Protecc antiret no";
             this.x_PROTECC_ANTIRET_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_PROTECC_ANTIRET_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROTECC_ANTIRET_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_PROTECC_ANTIRET_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROTECC_ANTIRET_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox6
@@ -5005,7 +5005,7 @@ namespace BRINEBEX
             this.x_VALV_LIM_PRESRadioButton.AutoSize = true;
             this.x_VALV_LIM_PRESRadioButton.Text = "Valv lim pres";
             this.x_VALV_LIM_PRESRadioButton.UseVisualStyleBackColor = true;
-            this.x_VALV_LIM_PRESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VALV_LIM_PRESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_VALV_LIM_PRESRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_VALV_LIM_PRES_NORadioButton
@@ -5015,7 +5015,7 @@ namespace BRINEBEX
             this.x_VALV_LIM_PRES_NORadioButton.AutoSize = true;
             this.x_VALV_LIM_PRES_NORadioButton.Text = "Valv lim pres no";
             this.x_VALV_LIM_PRES_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_VALV_LIM_PRES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VALV_LIM_PRES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_LIM_PRES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_VALV_LIM_PRES_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox9
@@ -5034,7 +5034,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_SIRadioButton1.AutoSize = true;
             this.x_GRUPO_PRESION_SIRadioButton1.Text = "Grupo pres si";
             this.x_GRUPO_PRESION_SIRadioButton1.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_GRUPO_PRESION_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_GRUPO_PRESION_SIRadioButton1.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton1_CheckedChanged);
             this.x_GRUPO_PRESION_SIRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5045,7 +5045,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_NORadioButton1.AutoSize = true;
             this.x_GRUPO_PRESION_NORadioButton1.Text = "Grupo pres no";
             this.x_GRUPO_PRESION_NORadioButton1.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_GRUPO_PRESION_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_PRES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_GRUPO_PRESION_NORadioButton1.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton1_CheckedChanged);
             this.x_GRUPO_PRESION_NORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5087,7 +5087,7 @@ namespace BRINEBEX
             this.x_SIN_DEPOSITORadioButton1.AutoSize = true;
             this.x_SIN_DEPOSITORadioButton1.Text = "Sin depos aux";
             this.x_SIN_DEPOSITORadioButton1.UseVisualStyleBackColor = true;
-            this.x_SIN_DEPOSITORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIN_DEPOS_AUX", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIN_DEPOSITORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIN_DEPOS_AUX", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SIN_DEPOSITORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CON_DEPOSITO_PRESIONRadioButton1
@@ -5097,7 +5097,7 @@ namespace BRINEBEX
             this.x_CON_DEPOSITO_PRESIONRadioButton1.AutoSize = true;
             this.x_CON_DEPOSITO_PRESIONRadioButton1.Text = "Con depos aux";
             this.x_CON_DEPOSITO_PRESIONRadioButton1.UseVisualStyleBackColor = true;
-            this.x_CON_DEPOSITO_PRESIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CON_DEPOS_AUX", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CON_DEPOSITO_PRESIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CON_DEPOS_AUX", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CON_DEPOSITO_PRESIONRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // dEPOSITO_PRESION_LITROSTextBox1Label
@@ -5112,7 +5112,7 @@ namespace BRINEBEX
             this.dEPOSITO_PRESION_LITROSTextBox1.Location = new System.Drawing.Point(230, 50);
             this.dEPOSITO_PRESION_LITROSTextBox1.Name = "dEPOSITO_PRESION_LITROSTextBox1";
             this.dEPOSITO_PRESION_LITROSTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.dEPOSITO_PRESION_LITROSTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "LITROS_DEPOS", true));
+            this.dEPOSITO_PRESION_LITROSTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "LITROS_DEPOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dEPOSITO_PRESION_LITROSTextBox1.MaxLength = 10;
             // 
             // pRESION_INSTTextBoxLabel
@@ -5127,7 +5127,7 @@ namespace BRINEBEX
             this.pRESION_INSTTextBox.Location = new System.Drawing.Point(230, 76);
             this.pRESION_INSTTextBox.Name = "pRESION_INSTTextBox";
             this.pRESION_INSTTextBox.Size = new System.Drawing.Size(220, 20);
-            this.pRESION_INSTTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "PRESION_INST", true));
+            this.pRESION_INSTTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "PRESION_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pRESION_INSTTextBox.MaxLength = 10;
             // 
             // cAUDAL_NECESARIOTextBoxLabel
@@ -5142,7 +5142,7 @@ namespace BRINEBEX
             this.cAUDAL_NECESARIOTextBox.Location = new System.Drawing.Point(230, 102);
             this.cAUDAL_NECESARIOTextBox.Name = "cAUDAL_NECESARIOTextBox";
             this.cAUDAL_NECESARIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_NECESARIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_NECESARIO", true));
+            this.cAUDAL_NECESARIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_NECESARIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_NECESARIOTextBox.MaxLength = 10;
             // 
             // nUM_BOMBAS_GRUP_PRESTextBoxLabel
@@ -5157,7 +5157,7 @@ namespace BRINEBEX
             this.nUM_BOMBAS_GRUP_PRESTextBox.Location = new System.Drawing.Point(230, 128);
             this.nUM_BOMBAS_GRUP_PRESTextBox.Name = "nUM_BOMBAS_GRUP_PRESTextBox";
             this.nUM_BOMBAS_GRUP_PRESTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nUM_BOMBAS_GRUP_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_BOMBAS_GRUP_PRES", true));
+            this.nUM_BOMBAS_GRUP_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_BOMBAS_GRUP_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_BOMBAS_GRUP_PRESTextBox.MaxLength = 10;
             // 
             // pOTENCIA_BOMBAS_GRUP_PRESTextBoxLabel
@@ -5172,7 +5172,7 @@ namespace BRINEBEX
             this.pOTENCIA_BOMBAS_GRUP_PRESTextBox.Location = new System.Drawing.Point(230, 154);
             this.pOTENCIA_BOMBAS_GRUP_PRESTextBox.Name = "pOTENCIA_BOMBAS_GRUP_PRESTextBox";
             this.pOTENCIA_BOMBAS_GRUP_PRESTextBox.Size = new System.Drawing.Size(220, 20);
-            this.pOTENCIA_BOMBAS_GRUP_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "POTENCIA_BOMBAS_GRUP_PRES", true));
+            this.pOTENCIA_BOMBAS_GRUP_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "POTENCIA_BOMBAS_GRUP_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pOTENCIA_BOMBAS_GRUP_PRESTextBox.MaxLength = 10;
             // 
             // cAUDAL_BOMBAS_GRUP_PRESTextBoxLabel
@@ -5187,7 +5187,7 @@ namespace BRINEBEX
             this.cAUDAL_BOMBAS_GRUP_PRESTextBox.Location = new System.Drawing.Point(230, 180);
             this.cAUDAL_BOMBAS_GRUP_PRESTextBox.Name = "cAUDAL_BOMBAS_GRUP_PRESTextBox";
             this.cAUDAL_BOMBAS_GRUP_PRESTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_BOMBAS_GRUP_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_BOMBAS_GRUP_PRES", true));
+            this.cAUDAL_BOMBAS_GRUP_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_BOMBAS_GRUP_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_BOMBAS_GRUP_PRESTextBox.MaxLength = 10;
             // 
             // dEPOS_AUX_ALIMTextBoxLabel
@@ -5202,7 +5202,7 @@ namespace BRINEBEX
             this.dEPOS_AUX_ALIMTextBox.Location = new System.Drawing.Point(230, 206);
             this.dEPOS_AUX_ALIMTextBox.Name = "dEPOS_AUX_ALIMTextBox";
             this.dEPOS_AUX_ALIMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dEPOS_AUX_ALIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DEPOS_AUX_ALIM", true));
+            this.dEPOS_AUX_ALIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "DEPOS_AUX_ALIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dEPOS_AUX_ALIMTextBox.MaxLength = 10;
             // 
             // tabPage7
@@ -5260,7 +5260,7 @@ namespace BRINEBEX
             this.x_FLUXORES_SIRadioButton1.AutoSize = true;
             this.x_FLUXORES_SIRadioButton1.Text = "Fluxor si";
             this.x_FLUXORES_SIRadioButton1.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_FLUXORES_SIRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_FLUXORES_SIRadioButton1.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton1_CheckedChanged);
             this.x_FLUXORES_SIRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5271,7 +5271,7 @@ namespace BRINEBEX
             this.x_FLUXORES_NORadioButton1.AutoSize = true;
             this.x_FLUXORES_NORadioButton1.Text = "Fluxor no";
             this.x_FLUXORES_NORadioButton1.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_FLUXORES_NORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_FLUXOR_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_FLUXORES_NORadioButton1.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton1_CheckedChanged);
             this.x_FLUXORES_NORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5305,7 +5305,7 @@ namespace BRINEBEX
             this.nUM_FLUXORESTextBox1.Location = new System.Drawing.Point(230, 4);
             this.nUM_FLUXORESTextBox1.Name = "nUM_FLUXORESTextBox1";
             this.nUM_FLUXORESTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.nUM_FLUXORESTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_FLUXOR", true));
+            this.nUM_FLUXORESTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_FLUXOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_FLUXORESTextBox1.MaxLength = 10;
             // 
             // cAUDAL_UNITARIO_LITROSTextBox1Label
@@ -5320,7 +5320,7 @@ namespace BRINEBEX
             this.cAUDAL_UNITARIO_LITROSTextBox1.Location = new System.Drawing.Point(230, 30);
             this.cAUDAL_UNITARIO_LITROSTextBox1.Name = "cAUDAL_UNITARIO_LITROSTextBox1";
             this.cAUDAL_UNITARIO_LITROSTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_UNITARIO_LITROSTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FLUXOR_CAUDAL_UNIT", true));
+            this.cAUDAL_UNITARIO_LITROSTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FLUXOR_CAUDAL_UNIT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_UNITARIO_LITROSTextBox1.MaxLength = 10;
             // 
             // pRESION_SERVICIOTextBox1Label
@@ -5335,7 +5335,7 @@ namespace BRINEBEX
             this.pRESION_SERVICIOTextBox1.Location = new System.Drawing.Point(230, 56);
             this.pRESION_SERVICIOTextBox1.Name = "pRESION_SERVICIOTextBox1";
             this.pRESION_SERVICIOTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.pRESION_SERVICIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FLUXOR_PRES_SERV", true));
+            this.pRESION_SERVICIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FLUXOR_PRES_SERV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pRESION_SERVICIOTextBox1.MaxLength = 10;
             // 
             // groupBox11
@@ -5354,7 +5354,7 @@ namespace BRINEBEX
             this.x_CAUDAL_INFRadioButton.AutoSize = true;
             this.x_CAUDAL_INFRadioButton.Text = "Caudal inf";
             this.x_CAUDAL_INFRadioButton.UseVisualStyleBackColor = true;
-            this.x_CAUDAL_INFRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_INF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CAUDAL_INFRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_INF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CAUDAL_INFRadioButton.CheckedChanged += new System.EventHandler(this.x_CAUDALRadioButton_CheckedChanged);
             this.x_CAUDAL_INFRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5365,7 +5365,7 @@ namespace BRINEBEX
             this.x_CAUDAL_SUPRadioButton.AutoSize = true;
             this.x_CAUDAL_SUPRadioButton.Text = "Caudal sup";
             this.x_CAUDAL_SUPRadioButton.UseVisualStyleBackColor = true;
-            this.x_CAUDAL_SUPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_SUP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CAUDAL_SUPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CAUDAL_SUP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CAUDAL_SUPRadioButton.CheckedChanged += new System.EventHandler(this.x_CAUDALRadioButton_CheckedChanged);
             this.x_CAUDAL_SUPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -5376,7 +5376,7 @@ namespace BRINEBEX
             this.x_INST_CENT_FLUXORCheckBox.AutoSize = true;
             this.x_INST_CENT_FLUXORCheckBox.Text = "Inst cent fluxor";
             this.x_INST_CENT_FLUXORCheckBox.UseVisualStyleBackColor = true;
-            this.x_INST_CENT_FLUXORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_CENT_FLUXOR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_INST_CENT_FLUXORCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_CENT_FLUXOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_INST_DEP_ACUMCheckBox
             // 
@@ -5385,7 +5385,7 @@ namespace BRINEBEX
             this.x_INST_DEP_ACUMCheckBox.AutoSize = true;
             this.x_INST_DEP_ACUMCheckBox.Text = "Inst dep acum";
             this.x_INST_DEP_ACUMCheckBox.UseVisualStyleBackColor = true;
-            this.x_INST_DEP_ACUMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_INST_DEP_ACUMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_INST_DEP_ACUM_AIRE_PRESCheckBox
             // 
@@ -5394,7 +5394,7 @@ namespace BRINEBEX
             this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.AutoSize = true;
             this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.Text = "Inst dep acum aire pres";
             this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.UseVisualStyleBackColor = true;
-            this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM_AIRE_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_INST_DEP_ACUM_AIRE_PRESCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INST_DEP_ACUM_AIRE_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_INT_INDIV_FLUXCheckBox
             // 
@@ -5403,7 +5403,7 @@ namespace BRINEBEX
             this.x_INT_INDIV_FLUXCheckBox.AutoSize = true;
             this.x_INT_INDIV_FLUXCheckBox.Text = "Int indiv flux";
             this.x_INT_INDIV_FLUXCheckBox.UseVisualStyleBackColor = true;
-            this.x_INT_INDIV_FLUXCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INT_INDIV_FLUX", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_INT_INDIV_FLUXCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_INT_INDIV_FLUX", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // groupBox12
             // 
@@ -5421,7 +5421,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.AutoSize = true;
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.Text = "Evac agua separativo";
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_SEPARATIVORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_SEPARATIVO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EVAC_AGUA_SEPARATIVORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_SEPARATIVO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EVAC_AGUA_SEPARATIVORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EVAC_AGUA_MIXTORadioButton1
@@ -5431,7 +5431,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_MIXTORadioButton1.AutoSize = true;
             this.x_EVAC_AGUA_MIXTORadioButton1.Text = "Evac agua mixto";
             this.x_EVAC_AGUA_MIXTORadioButton1.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_MIXTORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_MIXTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EVAC_AGUA_MIXTORadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_EVAC_AGUA_MIXTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EVAC_AGUA_MIXTORadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // mATERIAL_CANALIZComboBoxLabel
@@ -5446,7 +5446,7 @@ namespace BRINEBEX
             this.mATERIAL_CANALIZComboBox.Location = new System.Drawing.Point(718, 40);
             this.mATERIAL_CANALIZComboBox.Name = "mATERIAL_CANALIZComboBox";
             this.mATERIAL_CANALIZComboBox.Size = new System.Drawing.Size(220, 20);
-            this.mATERIAL_CANALIZComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "MATERIAL_CANALIZ", true));
+            this.mATERIAL_CANALIZComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "MATERIAL_CANALIZ", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.mATERIAL_CANALIZComboBox.MaxLength = 50;
             this.mATERIAL_CANALIZComboBox.FormattingEnabled = true;
             // 
@@ -5462,7 +5462,7 @@ namespace BRINEBEX
             this.sEPARADOR_GRASAS_HIDROCABTextBox.Location = new System.Drawing.Point(718, 66);
             this.sEPARADOR_GRASAS_HIDROCABTextBox.Name = "sEPARADOR_GRASAS_HIDROCABTextBox";
             this.sEPARADOR_GRASAS_HIDROCABTextBox.Size = new System.Drawing.Size(220, 20);
-            this.sEPARADOR_GRASAS_HIDROCABTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "SEPARADOR_GRASAS_HIDROCAB", true));
+            this.sEPARADOR_GRASAS_HIDROCABTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "SEPARADOR_GRASAS_HIDROCAB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.sEPARADOR_GRASAS_HIDROCABTextBox.MaxLength = 20;
             // 
             // x_VALV_ANTIRRETORNOCheckBox
@@ -5472,7 +5472,7 @@ namespace BRINEBEX
             this.x_VALV_ANTIRRETORNOCheckBox.AutoSize = true;
             this.x_VALV_ANTIRRETORNOCheckBox.Text = "Valv antirretorno";
             this.x_VALV_ANTIRRETORNOCheckBox.UseVisualStyleBackColor = true;
-            this.x_VALV_ANTIRRETORNOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_ANTIRRETORNO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VALV_ANTIRRETORNOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_VALV_ANTIRRETORNO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // groupBox18
             // 
@@ -5492,7 +5492,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.Text = "Sist ventil primaria";
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_PRIMARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_PRIMARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_PRIMARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_PRIMARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_PRIMARIARadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_SECUNDARIARadioButton1
@@ -5502,7 +5502,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.Text = "Sist ventil secundaria";
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_SECUNDARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_SECUNDARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_SECUNDARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_SECUNDARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_SECUNDARIARadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_TERCIARIARadioButton1
@@ -5512,7 +5512,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.Text = "Sist ventil terciaria";
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_TERCIARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_TERCIARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_TERCIARIARadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_TERCIARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_TERCIARIARadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_VALV_AIREACIONRadioButton1
@@ -5522,7 +5522,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.AutoSize = true;
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.Text = "Sist ventil valv aireacion";
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_VALV_AIREACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_VALV_AIREACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SIST_VENTIL_CIERRE_HIDRAULCheckBox
@@ -5532,7 +5532,7 @@ namespace BRINEBEX
             this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.AutoSize = true;
             this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.Text = "Sist ventil cierre hidraul";
             this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.UseVisualStyleBackColor = true;
-            this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_CIERRE_HIDRAUL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIST_VENTIL_CIERRE_HIDRAULCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_VENTIL_CIERRE_HIDRAUL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_SIST_BOMBEO_ELEVCheckBox
             // 
@@ -5541,7 +5541,7 @@ namespace BRINEBEX
             this.x_SIST_BOMBEO_ELEVCheckBox.AutoSize = true;
             this.x_SIST_BOMBEO_ELEVCheckBox.Text = "Sist bombeo elev";
             this.x_SIST_BOMBEO_ELEVCheckBox.UseVisualStyleBackColor = true;
-            this.x_SIST_BOMBEO_ELEVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_BOMBEO_ELEV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIST_BOMBEO_ELEVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_SIST_BOMBEO_ELEV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // nUM_BOMBAS_EVAC_AGUATextBoxLabel
             // 
@@ -5555,7 +5555,7 @@ namespace BRINEBEX
             this.nUM_BOMBAS_EVAC_AGUATextBox.Location = new System.Drawing.Point(718, 216);
             this.nUM_BOMBAS_EVAC_AGUATextBox.Name = "nUM_BOMBAS_EVAC_AGUATextBox";
             this.nUM_BOMBAS_EVAC_AGUATextBox.Size = new System.Drawing.Size(220, 20);
-            this.nUM_BOMBAS_EVAC_AGUATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_BOMBAS_EVAC_AGUA", true));
+            this.nUM_BOMBAS_EVAC_AGUATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "NUM_BOMBAS_EVAC_AGUA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_BOMBAS_EVAC_AGUATextBox.MaxLength = 20;
             // 
             // cAUDAL_BOMBAS_EVAC_AGUATextBoxLabel
@@ -5570,7 +5570,7 @@ namespace BRINEBEX
             this.cAUDAL_BOMBAS_EVAC_AGUATextBox.Location = new System.Drawing.Point(718, 242);
             this.cAUDAL_BOMBAS_EVAC_AGUATextBox.Name = "cAUDAL_BOMBAS_EVAC_AGUATextBox";
             this.cAUDAL_BOMBAS_EVAC_AGUATextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_BOMBAS_EVAC_AGUATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_BOMBAS_EVAC_AGUA", true));
+            this.cAUDAL_BOMBAS_EVAC_AGUATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "CAUDAL_BOMBAS_EVAC_AGUA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_BOMBAS_EVAC_AGUATextBox.MaxLength = 20;
             // 
             // pOTENCIA_BOMBAS_EVAC_AGUATextBoxLabel
@@ -5585,7 +5585,7 @@ namespace BRINEBEX
             this.pOTENCIA_BOMBAS_EVAC_AGUATextBox.Location = new System.Drawing.Point(718, 268);
             this.pOTENCIA_BOMBAS_EVAC_AGUATextBox.Name = "pOTENCIA_BOMBAS_EVAC_AGUATextBox";
             this.pOTENCIA_BOMBAS_EVAC_AGUATextBox.Size = new System.Drawing.Size(220, 20);
-            this.pOTENCIA_BOMBAS_EVAC_AGUATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "POTENCIA_BOMBAS_EVAC_AGUA", true));
+            this.pOTENCIA_BOMBAS_EVAC_AGUATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "POTENCIA_BOMBAS_EVAC_AGUA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pOTENCIA_BOMBAS_EVAC_AGUATextBox.MaxLength = 20;
             // 
             // x_GRUPO_ELECTROGENOCheckBox
@@ -5595,7 +5595,7 @@ namespace BRINEBEX
             this.x_GRUPO_ELECTROGENOCheckBox.AutoSize = true;
             this.x_GRUPO_ELECTROGENOCheckBox.Text = "Grupo electrogeno";
             this.x_GRUPO_ELECTROGENOCheckBox.UseVisualStyleBackColor = true;
-            this.x_GRUPO_ELECTROGENOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_ELECTROGENO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_GRUPO_ELECTROGENOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_GRUPO_ELECTROGENO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_BATERIASCheckBox
             // 
@@ -5604,7 +5604,7 @@ namespace BRINEBEX
             this.x_BATERIASCheckBox.AutoSize = true;
             this.x_BATERIASCheckBox.Text = "Baterias";
             this.x_BATERIASCheckBox.UseVisualStyleBackColor = true;
-            this.x_BATERIASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_BATERIAS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_BATERIASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_BATERIAS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // tabPage8
             // 
@@ -5641,7 +5641,7 @@ namespace BRINEBEX
             this.x_ESQUEMA_INST_GENERALCheckBox.AutoSize = true;
             this.x_ESQUEMA_INST_GENERALCheckBox.Text = "Esquema inst general";
             this.x_ESQUEMA_INST_GENERALCheckBox.UseVisualStyleBackColor = true;
-            this.x_ESQUEMA_INST_GENERALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_GENERAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_ESQUEMA_INST_GENERALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_GENERAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_ESQUEMA_INST_PARTCheckBox
             // 
@@ -5650,7 +5650,7 @@ namespace BRINEBEX
             this.x_ESQUEMA_INST_PARTCheckBox.AutoSize = true;
             this.x_ESQUEMA_INST_PARTCheckBox.Text = "Esquema inst part";
             this.x_ESQUEMA_INST_PARTCheckBox.UseVisualStyleBackColor = true;
-            this.x_ESQUEMA_INST_PARTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_PART", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_ESQUEMA_INST_PARTCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_ESQUEMA_INST_PART", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_CROQUIS_EMPLAZ_ACOMCheckBox
             // 
@@ -5659,7 +5659,7 @@ namespace BRINEBEX
             this.x_CROQUIS_EMPLAZ_ACOMCheckBox.AutoSize = true;
             this.x_CROQUIS_EMPLAZ_ACOMCheckBox.Text = "Croquis emplaz acom";
             this.x_CROQUIS_EMPLAZ_ACOMCheckBox.UseVisualStyleBackColor = true;
-            this.x_CROQUIS_EMPLAZ_ACOMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CROQUIS_EMPLAZ_ACOM", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CROQUIS_EMPLAZ_ACOMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceMEMORIA, "X_CROQUIS_EMPLAZ_ACOM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // fIRMA_FECHADateTimePicker2Label
             // 
@@ -5688,7 +5688,7 @@ namespace BRINEBEX
             this.fIRMA_LOCALIDADcomboBox2.Location = new System.Drawing.Point(718, 66);
             this.fIRMA_LOCALIDADcomboBox2.Name = "fIRMA_LOCALIDADcomboBox2";
             this.fIRMA_LOCALIDADcomboBox2.Size = new System.Drawing.Size(220, 20);
-            this.fIRMA_LOCALIDADcomboBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADcomboBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADcomboBox2.MaxLength = 100;
             this.fIRMA_LOCALIDADcomboBox2.FormattingEnabled = true;
             // 
@@ -5898,7 +5898,7 @@ namespace BRINEBEX
             this.dELEGACIONTextBox.Location = new System.Drawing.Point(238, 40);
             this.dELEGACIONTextBox.Name = "dELEGACIONTextBox";
             this.dELEGACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dELEGACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DELEGACION", true));
+            this.dELEGACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONTextBox.MaxLength = 50;
             // 
             // nUM_REGISTROTextBox1Label
@@ -5913,7 +5913,7 @@ namespace BRINEBEX
             this.nUM_REGISTROTextBox1.Location = new System.Drawing.Point(238, 66);
             this.nUM_REGISTROTextBox1.Name = "nUM_REGISTROTextBox1";
             this.nUM_REGISTROTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.nUM_REGISTROTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_REGISTRO", true));
+            this.nUM_REGISTROTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_REGISTRO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_REGISTROTextBox1.MaxLength = 20;
             // 
             // groupBox17
@@ -5932,7 +5932,7 @@ namespace BRINEBEX
             this.x_PUESTA_SERVICIO_INST_RadioButton.AutoSize = true;
             this.x_PUESTA_SERVICIO_INST_RadioButton.Text = "Puesta servicio";
             this.x_PUESTA_SERVICIO_INST_RadioButton.UseVisualStyleBackColor = true;
-            this.x_PUESTA_SERVICIO_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PUESTA_SERVICIO_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PUESTA_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PUESTA_SERVICIO_INST_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MODIFICACION_INST_RadioButton
@@ -5942,7 +5942,7 @@ namespace BRINEBEX
             this.x_MODIFICACION_INST_RadioButton.AutoSize = true;
             this.x_MODIFICACION_INST_RadioButton.Text = "Modificacion";
             this.x_MODIFICACION_INST_RadioButton.UseVisualStyleBackColor = true;
-            this.x_MODIFICACION_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_MODIFICACION_INST_RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MODIFICACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_MODIFICACION_INST_RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CAMBIO_TITULARIDAD_INST_CheckBox
@@ -5952,7 +5952,7 @@ namespace BRINEBEX
             this.x_CAMBIO_TITULARIDAD_INST_CheckBox.AutoSize = true;
             this.x_CAMBIO_TITULARIDAD_INST_CheckBox.Text = "Cambio titularidad";
             this.x_CAMBIO_TITULARIDAD_INST_CheckBox.UseVisualStyleBackColor = true;
-            this.x_CAMBIO_TITULARIDAD_INST_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CAMBIO_TITULARIDAD_INST_CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CAMBIO_TITULARIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // cLIENTE_DNITextBox1Label
             // 
@@ -5966,7 +5966,7 @@ namespace BRINEBEX
             this.cLIENTE_DNITextBox1.Location = new System.Drawing.Point(238, 164);
             this.cLIENTE_DNITextBox1.Name = "cLIENTE_DNITextBox1";
             this.cLIENTE_DNITextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DNITextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_DNI", true));
+            this.cLIENTE_DNITextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DNITextBox1.MaxLength = 20;
             // 
             // cLIENTE_NOMBRETextBox1Label
@@ -5981,7 +5981,7 @@ namespace BRINEBEX
             this.cLIENTE_NOMBRETextBox1.Location = new System.Drawing.Point(238, 190);
             this.cLIENTE_NOMBRETextBox1.Name = "cLIENTE_NOMBRETextBox1";
             this.cLIENTE_NOMBRETextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_NOMBRETextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBRETextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBRETextBox1.MaxLength = 100;
             // 
             // cLIENTE_DOMICILIOTextBox1Label
@@ -5996,7 +5996,7 @@ namespace BRINEBEX
             this.cLIENTE_DOMICILIOTextBox1.Location = new System.Drawing.Point(238, 216);
             this.cLIENTE_DOMICILIOTextBox1.Name = "cLIENTE_DOMICILIOTextBox1";
             this.cLIENTE_DOMICILIOTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DOMICILIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_DOMICILIO", true));
+            this.cLIENTE_DOMICILIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DOMICILIOTextBox1.MaxLength = 50;
             // 
             // cLIENTE_CODPOSTALTextBox1Label
@@ -6011,7 +6011,7 @@ namespace BRINEBEX
             this.cLIENTE_CODPOSTALTextBox1.Location = new System.Drawing.Point(238, 242);
             this.cLIENTE_CODPOSTALTextBox1.Name = "cLIENTE_CODPOSTALTextBox1";
             this.cLIENTE_CODPOSTALTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_CODPOSTALTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_CODPOSTAL", true));
+            this.cLIENTE_CODPOSTALTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CODPOSTALTextBox1.MaxLength = 5;
             // 
             // cLIENTE_POBLACIONTextBox1Label
@@ -6026,7 +6026,7 @@ namespace BRINEBEX
             this.cLIENTE_POBLACIONTextBox1.Location = new System.Drawing.Point(238, 268);
             this.cLIENTE_POBLACIONTextBox1.Name = "cLIENTE_POBLACIONTextBox1";
             this.cLIENTE_POBLACIONTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_POBLACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_POBLACION", true));
+            this.cLIENTE_POBLACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_POBLACIONTextBox1.MaxLength = 100;
             // 
             // cLIENTE_TLFTextBox1Label
@@ -6041,7 +6041,7 @@ namespace BRINEBEX
             this.cLIENTE_TLFTextBox1.Location = new System.Drawing.Point(238, 294);
             this.cLIENTE_TLFTextBox1.Name = "cLIENTE_TLFTextBox1";
             this.cLIENTE_TLFTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_TLFTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_TLF", true));
+            this.cLIENTE_TLFTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CLIENTE_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_TLFTextBox1.MaxLength = 20;
             // 
             // iNST_DOMICILIOTextBox1Label
@@ -6056,7 +6056,7 @@ namespace BRINEBEX
             this.iNST_DOMICILIOTextBox1.Location = new System.Drawing.Point(238, 320);
             this.iNST_DOMICILIOTextBox1.Name = "iNST_DOMICILIOTextBox1";
             this.iNST_DOMICILIOTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_DOMICILIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_DOMICILIO", true));
+            this.iNST_DOMICILIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_DOMICILIOTextBox1.MaxLength = 50;
             // 
             // iNST_NUMEROTextBox1Label
@@ -6071,7 +6071,7 @@ namespace BRINEBEX
             this.iNST_NUMEROTextBox1.Location = new System.Drawing.Point(238, 346);
             this.iNST_NUMEROTextBox1.Name = "iNST_NUMEROTextBox1";
             this.iNST_NUMEROTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_NUMEROTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_NUMERO", true));
+            this.iNST_NUMEROTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_NUMEROTextBox1.MaxLength = 10;
             // 
             // iNST_PISOTextBox1Label
@@ -6086,7 +6086,7 @@ namespace BRINEBEX
             this.iNST_PISOTextBox1.Location = new System.Drawing.Point(238, 372);
             this.iNST_PISOTextBox1.Name = "iNST_PISOTextBox1";
             this.iNST_PISOTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_PISOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_PISO", true));
+            this.iNST_PISOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_PISO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_PISOTextBox1.MaxLength = 10;
             // 
             // iNST_CODPOSTALTextBox1Label
@@ -6101,7 +6101,7 @@ namespace BRINEBEX
             this.iNST_CODPOSTALTextBox1.Location = new System.Drawing.Point(238, 398);
             this.iNST_CODPOSTALTextBox1.Name = "iNST_CODPOSTALTextBox1";
             this.iNST_CODPOSTALTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_CODPOSTALTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_CODPOSTAL", true));
+            this.iNST_CODPOSTALTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_CODPOSTALTextBox1.MaxLength = 5;
             // 
             // iNST_POBLACIONTextBox1Label
@@ -6116,7 +6116,7 @@ namespace BRINEBEX
             this.iNST_POBLACIONTextBox1.Location = new System.Drawing.Point(718, 40);
             this.iNST_POBLACIONTextBox1.Name = "iNST_POBLACIONTextBox1";
             this.iNST_POBLACIONTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_POBLACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_POBLACION", true));
+            this.iNST_POBLACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_POBLACIONTextBox1.MaxLength = 100;
             // 
             // x_EDIF_VIVIENDASCheckBox
@@ -6126,7 +6126,7 @@ namespace BRINEBEX
             this.x_EDIF_VIVIENDASCheckBox.AutoSize = true;
             this.x_EDIF_VIVIENDASCheckBox.Text = "Edif viviendas";
             this.x_EDIF_VIVIENDASCheckBox.UseVisualStyleBackColor = true;
-            this.x_EDIF_VIVIENDASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EDIF_VIVIENDAS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EDIF_VIVIENDASCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EDIF_VIVIENDAS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // eDIF_VIVIENDAS_ALTURATextBoxLabel
             // 
@@ -6140,7 +6140,7 @@ namespace BRINEBEX
             this.eDIF_VIVIENDAS_ALTURATextBox.Location = new System.Drawing.Point(718, 92);
             this.eDIF_VIVIENDAS_ALTURATextBox.Name = "eDIF_VIVIENDAS_ALTURATextBox";
             this.eDIF_VIVIENDAS_ALTURATextBox.Size = new System.Drawing.Size(220, 20);
-            this.eDIF_VIVIENDAS_ALTURATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EDIF_VIVIENDAS_ALTURA", true));
+            this.eDIF_VIVIENDAS_ALTURATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EDIF_VIVIENDAS_ALTURA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eDIF_VIVIENDAS_ALTURATextBox.MaxLength = 3;
             // 
             // x_LPCCheckBox
@@ -6150,7 +6150,7 @@ namespace BRINEBEX
             this.x_LPCCheckBox.AutoSize = true;
             this.x_LPCCheckBox.Text = "Lpc";
             this.x_LPCCheckBox.UseVisualStyleBackColor = true;
-            this.x_LPCCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_LPCCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_LPC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // lPC_NUMEROTextBoxLabel
             // 
@@ -6164,7 +6164,7 @@ namespace BRINEBEX
             this.lPC_NUMEROTextBox.Location = new System.Drawing.Point(718, 144);
             this.lPC_NUMEROTextBox.Name = "lPC_NUMEROTextBox";
             this.lPC_NUMEROTextBox.Size = new System.Drawing.Size(220, 20);
-            this.lPC_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "LPC_NUMERO", true));
+            this.lPC_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "LPC_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.lPC_NUMEROTextBox.MaxLength = 50;
             // 
             // x_INDUSTRIALCheckBox
@@ -6174,7 +6174,7 @@ namespace BRINEBEX
             this.x_INDUSTRIALCheckBox.AutoSize = true;
             this.x_INDUSTRIALCheckBox.Text = "Industrial";
             this.x_INDUSTRIALCheckBox.UseVisualStyleBackColor = true;
-            this.x_INDUSTRIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_INDUSTRIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_INDUSTRIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // iNDUSTRIAL_NUMEROTextBoxLabel
             // 
@@ -6188,7 +6188,7 @@ namespace BRINEBEX
             this.iNDUSTRIAL_NUMEROTextBox.Location = new System.Drawing.Point(718, 196);
             this.iNDUSTRIAL_NUMEROTextBox.Name = "iNDUSTRIAL_NUMEROTextBox";
             this.iNDUSTRIAL_NUMEROTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNDUSTRIAL_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INDUSTRIAL_NUMERO", true));
+            this.iNDUSTRIAL_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INDUSTRIAL_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNDUSTRIAL_NUMEROTextBox.MaxLength = 50;
             // 
             // nUM_INST_TOTALTextBoxLabel
@@ -6203,7 +6203,7 @@ namespace BRINEBEX
             this.nUM_INST_TOTALTextBox.Location = new System.Drawing.Point(718, 222);
             this.nUM_INST_TOTALTextBox.Name = "nUM_INST_TOTALTextBox";
             this.nUM_INST_TOTALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nUM_INST_TOTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_INST_TOTAL", true));
+            this.nUM_INST_TOTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_INST_TOTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_INST_TOTALTextBox.MaxLength = 5;
             // 
             // x_COMERCIALCheckBox
@@ -6213,7 +6213,7 @@ namespace BRINEBEX
             this.x_COMERCIALCheckBox.AutoSize = true;
             this.x_COMERCIALCheckBox.Text = "Comercial";
             this.x_COMERCIALCheckBox.UseVisualStyleBackColor = true;
-            this.x_COMERCIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_COMERCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_COMERCIALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_COMERCIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // cOMERCIAL_NUMEROTextBoxLabel
             // 
@@ -6227,7 +6227,7 @@ namespace BRINEBEX
             this.cOMERCIAL_NUMEROTextBox.Location = new System.Drawing.Point(718, 274);
             this.cOMERCIAL_NUMEROTextBox.Name = "cOMERCIAL_NUMEROTextBox";
             this.cOMERCIAL_NUMEROTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cOMERCIAL_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "COMERCIAL_NUMERO", true));
+            this.cOMERCIAL_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "COMERCIAL_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cOMERCIAL_NUMEROTextBox.MaxLength = 50;
             // 
             // x_VIV_UNIFAMILIARCheckBox
@@ -6237,7 +6237,7 @@ namespace BRINEBEX
             this.x_VIV_UNIFAMILIARCheckBox.AutoSize = true;
             this.x_VIV_UNIFAMILIARCheckBox.Text = "Viv unifamiliar";
             this.x_VIV_UNIFAMILIARCheckBox.UseVisualStyleBackColor = true;
-            this.x_VIV_UNIFAMILIARCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_VIV_UNIFAMILIAR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VIV_UNIFAMILIARCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_VIV_UNIFAMILIAR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // vIV_UNIFAMILIAR_NUMEROTextBoxLabel
             // 
@@ -6251,7 +6251,7 @@ namespace BRINEBEX
             this.vIV_UNIFAMILIAR_NUMEROTextBox.Location = new System.Drawing.Point(718, 326);
             this.vIV_UNIFAMILIAR_NUMEROTextBox.Name = "vIV_UNIFAMILIAR_NUMEROTextBox";
             this.vIV_UNIFAMILIAR_NUMEROTextBox.Size = new System.Drawing.Size(220, 20);
-            this.vIV_UNIFAMILIAR_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "VIV_UNIFAMILIAR_NUMERO", true));
+            this.vIV_UNIFAMILIAR_NUMEROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "VIV_UNIFAMILIAR_NUMERO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.vIV_UNIFAMILIAR_NUMEROTextBox.MaxLength = 50;
             // 
             // iNST_TLFTextBox1Label
@@ -6330,7 +6330,7 @@ namespace BRINEBEX
             this.cAUDALTextBox.Location = new System.Drawing.Point(238, 40);
             this.cAUDALTextBox.Name = "cAUDALTextBox";
             this.cAUDALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAUDAL", true));
+            this.cAUDALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAUDAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDALTextBox.MaxLength = 20;
             // 
             // pRESIONTextBoxLabel
@@ -6345,7 +6345,7 @@ namespace BRINEBEX
             this.pRESIONTextBox.Location = new System.Drawing.Point(238, 66);
             this.pRESIONTextBox.Name = "pRESIONTextBox";
             this.pRESIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.pRESIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PRESION", true));
+            this.pRESIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PRESION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pRESIONTextBox.MaxLength = 5;
             // 
             // aLTURA_DEV_PARTIC_MAS_ELEVTextBoxLabel
@@ -6360,7 +6360,7 @@ namespace BRINEBEX
             this.aLTURA_DEV_PARTIC_MAS_ELEVTextBox.Location = new System.Drawing.Point(238, 92);
             this.aLTURA_DEV_PARTIC_MAS_ELEVTextBox.Name = "aLTURA_DEV_PARTIC_MAS_ELEVTextBox";
             this.aLTURA_DEV_PARTIC_MAS_ELEVTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLTURA_DEV_PARTIC_MAS_ELEVTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ALTURA_DEV_PARTIC_MAS_ELEV", true));
+            this.aLTURA_DEV_PARTIC_MAS_ELEVTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ALTURA_DEV_PARTIC_MAS_ELEV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLTURA_DEV_PARTIC_MAS_ELEVTextBox.MaxLength = 5;
             // 
             // mATERIAL_TUBERIASComboBoxLabel
@@ -6375,7 +6375,7 @@ namespace BRINEBEX
             this.mATERIAL_TUBERIASComboBox.Location = new System.Drawing.Point(238, 118);
             this.mATERIAL_TUBERIASComboBox.Name = "mATERIAL_TUBERIASComboBox";
             this.mATERIAL_TUBERIASComboBox.Size = new System.Drawing.Size(220, 20);
-            this.mATERIAL_TUBERIASComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "MATERIAL_TUBERIAS", true));
+            this.mATERIAL_TUBERIASComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "MATERIAL_TUBERIAS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.mATERIAL_TUBERIASComboBox.MaxLength = 50;
             this.mATERIAL_TUBERIASComboBox.FormattingEnabled = true;
             this.mATERIAL_TUBERIASComboBox.Items.AddRange(new object[] {
@@ -6408,7 +6408,7 @@ namespace BRINEBEX
             this.x_CONTADOR_GENERALRadioButton.AutoSize = true;
             this.x_CONTADOR_GENERALRadioButton.Text = "Contador general";
             this.x_CONTADOR_GENERALRadioButton.UseVisualStyleBackColor = true;
-            this.x_CONTADOR_GENERALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_GENERAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONTADOR_GENERALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_GENERAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CONTADOR_GENERALRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             this.x_CONTADOR_GENERALRadioButton.CheckedChanged += new System.EventHandler(this.x_CONTADOR_RadioButton_CheckedChanged);
             // 
@@ -6419,7 +6419,7 @@ namespace BRINEBEX
             this.x_CONTADOR_DIVISIONARIORadioButton.AutoSize = true;
             this.x_CONTADOR_DIVISIONARIORadioButton.Text = "Contador divisionario";
             this.x_CONTADOR_DIVISIONARIORadioButton.UseVisualStyleBackColor = true;
-            this.x_CONTADOR_DIVISIONARIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_DIVISIONARIO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CONTADOR_DIVISIONARIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CONTADOR_DIVISIONARIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CONTADOR_DIVISIONARIORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             this.x_CONTADOR_DIVISIONARIORadioButton.CheckedChanged += new System.EventHandler(this.x_CONTADOR_RadioButton_CheckedChanged);
             // 
@@ -6435,7 +6435,7 @@ namespace BRINEBEX
             this.dIAMETRO_CONTADORTextBox.Location = new System.Drawing.Point(238, 190);
             this.dIAMETRO_CONTADORTextBox.Name = "dIAMETRO_CONTADORTextBox";
             this.dIAMETRO_CONTADORTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_CONTADORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_CONTADOR", true));
+            this.dIAMETRO_CONTADORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_CONTADOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_CONTADORTextBox.MaxLength = 5;
             // 
             // dIAMETRO_ACOMETIDATextBoxLabel
@@ -6450,7 +6450,7 @@ namespace BRINEBEX
             this.dIAMETRO_ACOMETIDATextBox.Location = new System.Drawing.Point(238, 216);
             this.dIAMETRO_ACOMETIDATextBox.Name = "dIAMETRO_ACOMETIDATextBox";
             this.dIAMETRO_ACOMETIDATextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_ACOMETIDATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_ACOMETIDA", true));
+            this.dIAMETRO_ACOMETIDATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_ACOMETIDA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_ACOMETIDATextBox.MaxLength = 5;
             // 
             // dIAMETRO_TUBO_ALIMTextBoxLabel
@@ -6465,7 +6465,7 @@ namespace BRINEBEX
             this.dIAMETRO_TUBO_ALIMTextBox.Location = new System.Drawing.Point(238, 242);
             this.dIAMETRO_TUBO_ALIMTextBox.Name = "dIAMETRO_TUBO_ALIMTextBox";
             this.dIAMETRO_TUBO_ALIMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_TUBO_ALIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_TUBO_ALIM", true));
+            this.dIAMETRO_TUBO_ALIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_TUBO_ALIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_TUBO_ALIMTextBox.MaxLength = 5;
             // 
             // dIAMETRO_ASCENDENTE_FRIATextBoxLabel
@@ -6480,7 +6480,7 @@ namespace BRINEBEX
             this.dIAMETRO_ASCENDENTE_FRIATextBox.Location = new System.Drawing.Point(238, 268);
             this.dIAMETRO_ASCENDENTE_FRIATextBox.Name = "dIAMETRO_ASCENDENTE_FRIATextBox";
             this.dIAMETRO_ASCENDENTE_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_ASCENDENTE_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_ASCENDENTE_FRIA", true));
+            this.dIAMETRO_ASCENDENTE_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_ASCENDENTE_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_ASCENDENTE_FRIATextBox.MaxLength = 5;
             // 
             // dIAMETRO_ASCENDENTE_CALIENTETextBoxLabel
@@ -6495,7 +6495,7 @@ namespace BRINEBEX
             this.dIAMETRO_ASCENDENTE_CALIENTETextBox.Location = new System.Drawing.Point(238, 294);
             this.dIAMETRO_ASCENDENTE_CALIENTETextBox.Name = "dIAMETRO_ASCENDENTE_CALIENTETextBox";
             this.dIAMETRO_ASCENDENTE_CALIENTETextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_ASCENDENTE_CALIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_ASCENDENTE_CALIENTE", true));
+            this.dIAMETRO_ASCENDENTE_CALIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_ASCENDENTE_CALIENTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_ASCENDENTE_CALIENTETextBox.MaxLength = 5;
             // 
             // dIAMETRO_DERIV_PART_FRIATextBoxLabel
@@ -6510,7 +6510,7 @@ namespace BRINEBEX
             this.dIAMETRO_DERIV_PART_FRIATextBox.Location = new System.Drawing.Point(238, 320);
             this.dIAMETRO_DERIV_PART_FRIATextBox.Name = "dIAMETRO_DERIV_PART_FRIATextBox";
             this.dIAMETRO_DERIV_PART_FRIATextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_DERIV_PART_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_DERIV_PART_FRIA", true));
+            this.dIAMETRO_DERIV_PART_FRIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_DERIV_PART_FRIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_DERIV_PART_FRIATextBox.MaxLength = 5;
             // 
             // dIAMETRO_DERIV_PART_CALIENTETextBoxLabel
@@ -6525,7 +6525,7 @@ namespace BRINEBEX
             this.dIAMETRO_DERIV_PART_CALIENTETextBox.Location = new System.Drawing.Point(238, 346);
             this.dIAMETRO_DERIV_PART_CALIENTETextBox.Name = "dIAMETRO_DERIV_PART_CALIENTETextBox";
             this.dIAMETRO_DERIV_PART_CALIENTETextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIAMETRO_DERIV_PART_CALIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_DERIV_PART_CALIENTE", true));
+            this.dIAMETRO_DERIV_PART_CALIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIAMETRO_DERIV_PART_CALIENTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIAMETRO_DERIV_PART_CALIENTETextBox.MaxLength = 5;
             // 
             // groupBox20
@@ -6544,7 +6544,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_SIRadioButton.AutoSize = true;
             this.x_GRUPO_PRESION_SIRadioButton.Text = "Grupo presion si";
             this.x_GRUPO_PRESION_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_GRUPO_PRESION_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_GRUPO_PRESION_SIRadioButton.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton_CheckedChanged);
             this.x_GRUPO_PRESION_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6555,7 +6555,7 @@ namespace BRINEBEX
             this.x_GRUPO_PRESION_NORadioButton.AutoSize = true;
             this.x_GRUPO_PRESION_NORadioButton.Text = "Grupo presion no";
             this.x_GRUPO_PRESION_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_GRUPO_PRESION_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_GRUPO_PRESION_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_GRUPO_PRESION_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_GRUPO_PRESION_NORadioButton.CheckedChanged += new System.EventHandler(this.x_GRUPO_PRESION_RadioButton_CheckedChanged);
             this.x_GRUPO_PRESION_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6585,7 +6585,7 @@ namespace BRINEBEX
             this.x_SIN_DEPOSITORadioButton.AutoSize = true;
             this.x_SIN_DEPOSITORadioButton.Text = "Sin deposito";
             this.x_SIN_DEPOSITORadioButton.UseVisualStyleBackColor = true;
-            this.x_SIN_DEPOSITORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SIN_DEPOSITO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SIN_DEPOSITORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SIN_DEPOSITO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SIN_DEPOSITORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_CON_DEPOSITO_PRESIONRadioButton
@@ -6595,7 +6595,7 @@ namespace BRINEBEX
             this.x_CON_DEPOSITO_PRESIONRadioButton.AutoSize = true;
             this.x_CON_DEPOSITO_PRESIONRadioButton.Text = "Con deposito presion";
             this.x_CON_DEPOSITO_PRESIONRadioButton.UseVisualStyleBackColor = true;
-            this.x_CON_DEPOSITO_PRESIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CON_DEPOSITO_PRESION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CON_DEPOSITO_PRESIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_CON_DEPOSITO_PRESION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_CON_DEPOSITO_PRESIONRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // dEPOSITO_PRESION_LITROSTextBoxLabel
@@ -6610,7 +6610,7 @@ namespace BRINEBEX
             this.dEPOSITO_PRESION_LITROSTextBox.Location = new System.Drawing.Point(230, 50);
             this.dEPOSITO_PRESION_LITROSTextBox.Name = "dEPOSITO_PRESION_LITROSTextBox";
             this.dEPOSITO_PRESION_LITROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dEPOSITO_PRESION_LITROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEPOSITO_PRESION_LITROS", true));
+            this.dEPOSITO_PRESION_LITROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEPOSITO_PRESION_LITROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dEPOSITO_PRESION_LITROSTextBox.MaxLength = 5;
             // 
             // groupBox23
@@ -6629,7 +6629,7 @@ namespace BRINEBEX
             this.x_FLUXORES_SIRadioButton.AutoSize = true;
             this.x_FLUXORES_SIRadioButton.Text = "Fluxores si";
             this.x_FLUXORES_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_FLUXORES_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_FLUXORES_SIRadioButton.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton_CheckedChanged);
             this.x_FLUXORES_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6640,7 +6640,7 @@ namespace BRINEBEX
             this.x_FLUXORES_NORadioButton.AutoSize = true;
             this.x_FLUXORES_NORadioButton.Text = "Fluxores no";
             this.x_FLUXORES_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_FLUXORES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_FLUXORES_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_FLUXORES_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_FLUXORES_NORadioButton.CheckedChanged += new System.EventHandler(this.x_FLUXORES_RadioButton_CheckedChanged);
             this.x_FLUXORES_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -6669,7 +6669,7 @@ namespace BRINEBEX
             this.nUM_FLUXORESTextBox.Location = new System.Drawing.Point(230, 4);
             this.nUM_FLUXORESTextBox.Name = "nUM_FLUXORESTextBox";
             this.nUM_FLUXORESTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nUM_FLUXORESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_FLUXORES", true));
+            this.nUM_FLUXORESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_FLUXORES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUM_FLUXORESTextBox.MaxLength = 5;
             // 
             // cAUDAL_UNITARIO_LITROSTextBoxLabel
@@ -6684,7 +6684,7 @@ namespace BRINEBEX
             this.cAUDAL_UNITARIO_LITROSTextBox.Location = new System.Drawing.Point(230, 30);
             this.cAUDAL_UNITARIO_LITROSTextBox.Name = "cAUDAL_UNITARIO_LITROSTextBox";
             this.cAUDAL_UNITARIO_LITROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cAUDAL_UNITARIO_LITROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAUDAL_UNITARIO_LITROS", true));
+            this.cAUDAL_UNITARIO_LITROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAUDAL_UNITARIO_LITROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cAUDAL_UNITARIO_LITROSTextBox.MaxLength = 5;
             // 
             // pRESION_SERVICIOTextBoxLabel
@@ -6699,7 +6699,7 @@ namespace BRINEBEX
             this.pRESION_SERVICIOTextBox.Location = new System.Drawing.Point(230, 56);
             this.pRESION_SERVICIOTextBox.Name = "pRESION_SERVICIOTextBox";
             this.pRESION_SERVICIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.pRESION_SERVICIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PRESION_SERVICIO", true));
+            this.pRESION_SERVICIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PRESION_SERVICIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pRESION_SERVICIOTextBox.MaxLength = 5;
             // 
             // groupBox22
@@ -6718,7 +6718,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_SEPARATIVORadioButton.AutoSize = true;
             this.x_EVAC_AGUA_SEPARATIVORadioButton.Text = "Evac agua separativo";
             this.x_EVAC_AGUA_SEPARATIVORadioButton.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_SEPARATIVORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_SEPARATIVO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EVAC_AGUA_SEPARATIVORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_SEPARATIVO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EVAC_AGUA_SEPARATIVORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EVAC_AGUA_MIXTORadioButton
@@ -6728,7 +6728,7 @@ namespace BRINEBEX
             this.x_EVAC_AGUA_MIXTORadioButton.AutoSize = true;
             this.x_EVAC_AGUA_MIXTORadioButton.Text = "Evac agua mixto";
             this.x_EVAC_AGUA_MIXTORadioButton.UseVisualStyleBackColor = true;
-            this.x_EVAC_AGUA_MIXTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_MIXTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EVAC_AGUA_MIXTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_EVAC_AGUA_MIXTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EVAC_AGUA_MIXTORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // mATERIAL_CANALIZACIONESComboBox1Label
@@ -6743,7 +6743,7 @@ namespace BRINEBEX
             this.mATERIAL_CANALIZACIONESComboBox1.Location = new System.Drawing.Point(718, 298);
             this.mATERIAL_CANALIZACIONESComboBox1.Name = "mATERIAL_CANALIZACIONESComboBox1";
             this.mATERIAL_CANALIZACIONESComboBox1.Size = new System.Drawing.Size(220, 20);
-            this.mATERIAL_CANALIZACIONESComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "MATERIAL_CANALIZACIONES", true));
+            this.mATERIAL_CANALIZACIONESComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "MATERIAL_CANALIZACIONES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.mATERIAL_CANALIZACIONESComboBox1.MaxLength = 50;
             this.mATERIAL_CANALIZACIONESComboBox1.FormattingEnabled = true;
             // 
@@ -6765,7 +6765,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_PRIMARIARadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_PRIMARIARadioButton.Text = "Sistema vent primaria";
             this.x_SISTEMA_VENT_PRIMARIARadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_PRIMARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_PRIMARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_PRIMARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_PRIMARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_PRIMARIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_SECUNDARIARadioButton
@@ -6775,7 +6775,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.Text = "Sistema vent secundaria";
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_SECUNDARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_SECUNDARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_SECUNDARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_SECUNDARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_SECUNDARIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_TERCIARIARadioButton
@@ -6785,7 +6785,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_TERCIARIARadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_TERCIARIARadioButton.Text = "Sistema vent terciaria";
             this.x_SISTEMA_VENT_TERCIARIARadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_TERCIARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_TERCIARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_TERCIARIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_TERCIARIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_TERCIARIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_SISTEMA_VENT_VALV_AIREACIONRadioButton
@@ -6795,7 +6795,7 @@ namespace BRINEBEX
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.AutoSize = true;
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.Text = "Sistema vent valv aireacion";
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.UseVisualStyleBackColor = true;
-            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_VALV_AIREACION", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_SISTEMA_VENT_VALV_AIREACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_SISTEMA_VENT_VALV_AIREACIONRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tabPage11
@@ -6918,7 +6918,7 @@ namespace BRINEBEX
             this.iNSTALADOR_NOMBREComboBox.Location = new System.Drawing.Point(238, 40);
             this.iNSTALADOR_NOMBREComboBox.Name = "iNSTALADOR_NOMBREComboBox";
             this.iNSTALADOR_NOMBREComboBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALADOR_NOMBRE", true));
+            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALADOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_NOMBREComboBox.MaxLength = 100;
             this.iNSTALADOR_NOMBREComboBox.FormattingEnabled = true;
             this.iNSTALADOR_NOMBREComboBox.SelectedIndexChanged += new System.EventHandler(this.iNSTALADOR_NOMBREComboBox_SelectedIndexChanged);
@@ -6935,7 +6935,7 @@ namespace BRINEBEX
             this.iNSTALADOR_CARNET_NUNTextBox.Location = new System.Drawing.Point(238, 66);
             this.iNSTALADOR_CARNET_NUNTextBox.Name = "iNSTALADOR_CARNET_NUNTextBox";
             this.iNSTALADOR_CARNET_NUNTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALADOR_CARNET_NUN", true));
+            this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALADOR_CARNET_NUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_CARNET_NUNTextBox.MaxLength = 20;
             // 
             // iNSTALADOR_INSCRIPCIONComboBoxLabel
@@ -6950,7 +6950,7 @@ namespace BRINEBEX
             this.iNSTALADOR_INSCRIPCIONComboBox.Location = new System.Drawing.Point(238, 92);
             this.iNSTALADOR_INSCRIPCIONComboBox.Name = "iNSTALADOR_INSCRIPCIONComboBox";
             this.iNSTALADOR_INSCRIPCIONComboBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALADOR_INSCRIPCIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALADOR_INSCRIPCION", true));
+            this.iNSTALADOR_INSCRIPCIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALADOR_INSCRIPCION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_INSCRIPCIONComboBox.MaxLength = 100;
             this.iNSTALADOR_INSCRIPCIONComboBox.FormattingEnabled = true;
             // 
@@ -6967,7 +6967,7 @@ namespace BRINEBEX
             this.eMPRESA_NOMBREComboBox.Location = new System.Drawing.Point(238, 118);
             this.eMPRESA_NOMBREComboBox.Name = "eMPRESA_NOMBREComboBox";
             this.eMPRESA_NOMBREComboBox.Size = new System.Drawing.Size(220, 20);
-            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NOMBRE", true));
+            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NOMBREComboBox.MaxLength = 100;
             this.eMPRESA_NOMBREComboBox.FormattingEnabled = true;
             this.eMPRESA_NOMBREComboBox.SelectedIndexChanged += new System.EventHandler(this.eMPRESA_NOMBREComboBox_SelectedIndexChanged);
@@ -6984,7 +6984,7 @@ namespace BRINEBEX
             this.eMPRESA_CARNET_NUNTextBox.Location = new System.Drawing.Point(238, 144);
             this.eMPRESA_CARNET_NUNTextBox.Name = "eMPRESA_CARNET_NUNTextBox";
             this.eMPRESA_CARNET_NUNTextBox.Size = new System.Drawing.Size(220, 20);
-            this.eMPRESA_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_CARNET_NUN", true));
+            this.eMPRESA_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_CARNET_NUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_CARNET_NUNTextBox.MaxLength = 20;
             // 
             // x_PROYECTOCheckBox
@@ -6994,7 +6994,7 @@ namespace BRINEBEX
             this.x_PROYECTOCheckBox.AutoSize = true;
             this.x_PROYECTOCheckBox.Text = "Proyecto";
             this.x_PROYECTOCheckBox.UseVisualStyleBackColor = true;
-            this.x_PROYECTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROYECTOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROYECTOCheckBox.CheckedChanged += new System.EventHandler(this.x_PROYECTOCheckBox_CheckedChanged);
             // 
             // dIRTECNICOlabel
@@ -7010,7 +7010,7 @@ namespace BRINEBEX
             this.nOMBRE_REALIZ_PROYECTOComboBox.Location = new System.Drawing.Point(238, 196);
             this.nOMBRE_REALIZ_PROYECTOComboBox.Name = "nOMBRE_REALIZ_PROYECTOComboBox";
             this.nOMBRE_REALIZ_PROYECTOComboBox.Size = new System.Drawing.Size(220, 20);
-            this.nOMBRE_REALIZ_PROYECTOComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_PROYECTO", true));
+            this.nOMBRE_REALIZ_PROYECTOComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOMBRE_REALIZ_PROYECTOComboBox.MaxLength = 100;
             this.nOMBRE_REALIZ_PROYECTOComboBox.FormattingEnabled = true;
             this.nOMBRE_REALIZ_PROYECTOComboBox.SelectedIndexChanged += new System.EventHandler(this.nOMBRE_REALIZ_PROYECTOComboBox_SelectedIndexChanged);
@@ -7027,7 +7027,7 @@ namespace BRINEBEX
             this.nOMBRE_REALIZ_COLEGIOTextBox.Location = new System.Drawing.Point(238, 222);
             this.nOMBRE_REALIZ_COLEGIOTextBox.Name = "nOMBRE_REALIZ_COLEGIOTextBox";
             this.nOMBRE_REALIZ_COLEGIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOMBRE_REALIZ_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_COLEGIO", true));
+            this.nOMBRE_REALIZ_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOMBRE_REALIZ_COLEGIOTextBox.MaxLength = 100;
             // 
             // dIRTECNICO2label
@@ -7043,7 +7043,7 @@ namespace BRINEBEX
             this.nOMBRE_REALIZ_DIRECCIONComboBox.Location = new System.Drawing.Point(238, 248);
             this.nOMBRE_REALIZ_DIRECCIONComboBox.Name = "nOMBRE_REALIZ_DIRECCIONComboBox";
             this.nOMBRE_REALIZ_DIRECCIONComboBox.Size = new System.Drawing.Size(220, 20);
-            this.nOMBRE_REALIZ_DIRECCIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_DIRECCION", true));
+            this.nOMBRE_REALIZ_DIRECCIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_DIRECCION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOMBRE_REALIZ_DIRECCIONComboBox.MaxLength = 100;
             this.nOMBRE_REALIZ_DIRECCIONComboBox.FormattingEnabled = true;
             this.nOMBRE_REALIZ_DIRECCIONComboBox.SelectedIndexChanged += new System.EventHandler(this.nOMBRE_REALIZ_DIRECCIONComboBox_SelectedIndexChanged);
@@ -7055,7 +7055,7 @@ namespace BRINEBEX
             this.x_MEMO_TECNICACheckBox.AutoSize = true;
             this.x_MEMO_TECNICACheckBox.Text = "Memo tecnica";
             this.x_MEMO_TECNICACheckBox.UseVisualStyleBackColor = true;
-            this.x_MEMO_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MEMO_TECNICA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_MEMO_TECNICACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINST, "X_MEMO_TECNICA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // rEALIZ_MEM_TEC_NOMBRETextBoxLabel
             // 
@@ -7069,7 +7069,7 @@ namespace BRINEBEX
             this.rEALIZ_MEM_TEC_NOMBRETextBox.Location = new System.Drawing.Point(238, 300);
             this.rEALIZ_MEM_TEC_NOMBRETextBox.Name = "rEALIZ_MEM_TEC_NOMBRETextBox";
             this.rEALIZ_MEM_TEC_NOMBRETextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEALIZ_MEM_TEC_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_NOMBRE", true));
+            this.rEALIZ_MEM_TEC_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZ_MEM_TEC_NOMBRETextBox.MaxLength = 100;
             // 
             // rEALIZ_MEM_TEC_CARNET_NUNTextBoxLabel
@@ -7084,7 +7084,7 @@ namespace BRINEBEX
             this.rEALIZ_MEM_TEC_CARNET_NUNTextBox.Location = new System.Drawing.Point(238, 326);
             this.rEALIZ_MEM_TEC_CARNET_NUNTextBox.Name = "rEALIZ_MEM_TEC_CARNET_NUNTextBox";
             this.rEALIZ_MEM_TEC_CARNET_NUNTextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEALIZ_MEM_TEC_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_CARNET_NUN", true));
+            this.rEALIZ_MEM_TEC_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_CARNET_NUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZ_MEM_TEC_CARNET_NUNTextBox.MaxLength = 20;
             // 
             // rEALIZ_MEM_TEC_INSCRIPCIONTextBoxLabel
@@ -7099,7 +7099,7 @@ namespace BRINEBEX
             this.rEALIZ_MEM_TEC_INSCRIPCIONTextBox.Location = new System.Drawing.Point(718, 40);
             this.rEALIZ_MEM_TEC_INSCRIPCIONTextBox.Name = "rEALIZ_MEM_TEC_INSCRIPCIONTextBox";
             this.rEALIZ_MEM_TEC_INSCRIPCIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEALIZ_MEM_TEC_INSCRIPCIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_INSCRIPCION", true));
+            this.rEALIZ_MEM_TEC_INSCRIPCIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_INSCRIPCION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZ_MEM_TEC_INSCRIPCIONTextBox.MaxLength = 100;
             // 
             // rEALIZ_MEM_TEC_EMPRESATextBoxLabel
@@ -7114,7 +7114,7 @@ namespace BRINEBEX
             this.rEALIZ_MEM_TEC_EMPRESATextBox.Location = new System.Drawing.Point(718, 66);
             this.rEALIZ_MEM_TEC_EMPRESATextBox.Name = "rEALIZ_MEM_TEC_EMPRESATextBox";
             this.rEALIZ_MEM_TEC_EMPRESATextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEALIZ_MEM_TEC_EMPRESATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_EMPRESA", true));
+            this.rEALIZ_MEM_TEC_EMPRESATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_EMPRESA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZ_MEM_TEC_EMPRESATextBox.MaxLength = 100;
             // 
             // rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBoxLabel
@@ -7129,7 +7129,7 @@ namespace BRINEBEX
             this.rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox.Location = new System.Drawing.Point(718, 92);
             this.rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox.Name = "rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox";
             this.rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_EMP_CARNET_NUN", true));
+            this.rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_EMP_CARNET_NUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox.MaxLength = 20;
             // 
             // rEALIZ_MEM_TEC_EMP_INSCRIPTextBoxLabel
@@ -7144,7 +7144,7 @@ namespace BRINEBEX
             this.rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.Location = new System.Drawing.Point(718, 118);
             this.rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.Name = "rEALIZ_MEM_TEC_EMP_INSCRIPTextBox";
             this.rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_EMP_INSCRIP", true));
+            this.rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "REALIZ_MEM_TEC_EMP_INSCRIP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.MaxLength = 100;
             // 
             // fIRMA_FECHADateTimePicker1Label
@@ -7174,7 +7174,7 @@ namespace BRINEBEX
             this.fIRMA_LOCALIDADcomboBox1.Location = new System.Drawing.Point(718, 170);
             this.fIRMA_LOCALIDADcomboBox1.Name = "fIRMA_LOCALIDADcomboBox1";
             this.fIRMA_LOCALIDADcomboBox1.Size = new System.Drawing.Size(220, 20);
-            this.fIRMA_LOCALIDADcomboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADcomboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADcomboBox1.MaxLength = 100;
             this.fIRMA_LOCALIDADcomboBox1.FormattingEnabled = true;
             // 
@@ -7190,7 +7190,7 @@ namespace BRINEBEX
             this.fIRMA_INSTALADORTextBox.Location = new System.Drawing.Point(718, 196);
             this.fIRMA_INSTALADORTextBox.Name = "fIRMA_INSTALADORTextBox";
             this.fIRMA_INSTALADORTextBox.Size = new System.Drawing.Size(220, 20);
-            this.fIRMA_INSTALADORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "FIRMA_INSTALADOR", true));
+            this.fIRMA_INSTALADORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "FIRMA_INSTALADOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_INSTALADORTextBox.MaxLength = 100;
             // 
             // nOMBRE_REALIZ_DIR_COLEGTextBoxLabel
@@ -7205,7 +7205,7 @@ namespace BRINEBEX
             this.nOMBRE_REALIZ_DIR_COLEGTextBox.Location = new System.Drawing.Point(718, 222);
             this.nOMBRE_REALIZ_DIR_COLEGTextBox.Name = "nOMBRE_REALIZ_DIR_COLEGTextBox";
             this.nOMBRE_REALIZ_DIR_COLEGTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOMBRE_REALIZ_DIR_COLEGTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_DIR_COLEG", true));
+            this.nOMBRE_REALIZ_DIR_COLEGTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NOMBRE_REALIZ_DIR_COLEG", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOMBRE_REALIZ_DIR_COLEGTextBox.MaxLength = 100;
             // 
             // eMPRESA_TLFTextBoxLabel

@@ -1820,7 +1820,7 @@ namespace BRINEBEX
             // 
             // fIRMA_FECHADateTimePicker1
             // 
-            this.fIRMA_FECHADateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bSourceSOLICITUD, "FIRMA_FECHA", true));
+            this.fIRMA_FECHADateTimePicker1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bSourceSOLICITUD, "FIRMA_FECHA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Now));
             this.fIRMA_FECHADateTimePicker1.Location = new System.Drawing.Point(380, 29);
             this.fIRMA_FECHADateTimePicker1.Name = "fIRMA_FECHADateTimePicker1";
             this.fIRMA_FECHADateTimePicker1.Size = new System.Drawing.Size(200, 20);

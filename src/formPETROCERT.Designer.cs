@@ -581,7 +581,7 @@ namespace BRINEBEX
             this.dELEGACIONComboBox.Location = new System.Drawing.Point(238, 40);
             this.dELEGACIONComboBox.Name = "dELEGACIONComboBox";
             this.dELEGACIONComboBox.Size = new System.Drawing.Size(220, 20);
-            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "DELEGACION", true));
+            this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dELEGACIONComboBox.MaxLength = 50;
             this.dELEGACIONComboBox.FormattingEnabled = true;
             this.dELEGACIONComboBox.Items.AddRange(new object[] {
@@ -611,7 +611,7 @@ namespace BRINEBEX
             this.x_TIPO_IP3radioButton.AutoSize = true;
             this.x_TIPO_IP3radioButton.Text = "Tipo ip3";
             this.x_TIPO_IP3radioButton.UseVisualStyleBackColor = true;
-            this.x_TIPO_IP3radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_TIPO_IP3radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_TIPO_IP3radioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_TIPO_IP4radioButton
@@ -621,7 +621,7 @@ namespace BRINEBEX
             this.x_TIPO_IP4radioButton.AutoSize = true;
             this.x_TIPO_IP4radioButton.Text = "Tipo ip4";
             this.x_TIPO_IP4radioButton.UseVisualStyleBackColor = true;
-            this.x_TIPO_IP4radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_TIPO_IP4radioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_TIPO_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_TIPO_IP4radioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // label12
@@ -636,7 +636,7 @@ namespace BRINEBEX
             this.cLIENTE_DNITextBox.Location = new System.Drawing.Point(238, 112);
             this.cLIENTE_DNITextBox.Name = "cLIENTE_DNITextBox";
             this.cLIENTE_DNITextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DNI", true));
+            this.cLIENTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DNITextBox.MaxLength = 20;
             // 
             // cLIENTE_NOMBRELabel
@@ -652,7 +652,7 @@ namespace BRINEBEX
             this.cLIENTE_NOMBREcomboBox.Location = new System.Drawing.Point(238, 138);
             this.cLIENTE_NOMBREcomboBox.Name = "cLIENTE_NOMBREcomboBox";
             this.cLIENTE_NOMBREcomboBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_NOMBREcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBREcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBREcomboBox.MaxLength = 100;
             this.cLIENTE_NOMBREcomboBox.FormattingEnabled = true;
             this.cLIENTE_NOMBREcomboBox.SelectedIndexChanged += new System.EventHandler(this.cLIENTE_NOMBREcomboBox_SelectedIndexChanged);
@@ -669,7 +669,7 @@ namespace BRINEBEX
             this.cLIENTE_DOMICILIOTextBox.Location = new System.Drawing.Point(238, 164);
             this.cLIENTE_DOMICILIOTextBox.Name = "cLIENTE_DOMICILIOTextBox";
             this.cLIENTE_DOMICILIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DOMICILIO", true));
+            this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DOMICILIOTextBox.MaxLength = 50;
             // 
             // label10
@@ -684,7 +684,7 @@ namespace BRINEBEX
             this.cLIENTE_CODPOSTALTextBox.Location = new System.Drawing.Point(238, 190);
             this.cLIENTE_CODPOSTALTextBox.Name = "cLIENTE_CODPOSTALTextBox";
             this.cLIENTE_CODPOSTALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_CODPOSTAL", true));
+            this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_CODPOSTALTextBox.MaxLength = 5;
             // 
             // label13
@@ -699,7 +699,7 @@ namespace BRINEBEX
             this.cLIENTE_POBLACIONTextBox.Location = new System.Drawing.Point(238, 216);
             this.cLIENTE_POBLACIONTextBox.Name = "cLIENTE_POBLACIONTextBox";
             this.cLIENTE_POBLACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_POBLACION", true));
+            this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_POBLACIONTextBox.MaxLength = 100;
             // 
             // label16
@@ -714,7 +714,7 @@ namespace BRINEBEX
             this.cLIENTE_TLFTextBox.Location = new System.Drawing.Point(238, 242);
             this.cLIENTE_TLFTextBox.Name = "cLIENTE_TLFTextBox";
             this.cLIENTE_TLFTextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_TLF", true));
+            this.cLIENTE_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_TLFTextBox.MaxLength = 20;
             // 
             // label17
@@ -729,7 +729,7 @@ namespace BRINEBEX
             this.rEPRESENTANTETextBox.Location = new System.Drawing.Point(238, 268);
             this.rEPRESENTANTETextBox.Name = "rEPRESENTANTETextBox";
             this.rEPRESENTANTETextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEPRESENTANTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE", true));
+            this.rEPRESENTANTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEPRESENTANTETextBox.MaxLength = 100;
             // 
             // label19
@@ -744,7 +744,7 @@ namespace BRINEBEX
             this.rEPRESENTANTE_DNITextBox.Location = new System.Drawing.Point(238, 294);
             this.rEPRESENTANTE_DNITextBox.Name = "rEPRESENTANTE_DNITextBox";
             this.rEPRESENTANTE_DNITextBox.Size = new System.Drawing.Size(220, 20);
-            this.rEPRESENTANTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE_DNI", true));
+            this.rEPRESENTANTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rEPRESENTANTE_DNITextBox.MaxLength = 20;
             // 
             // label18
@@ -759,7 +759,7 @@ namespace BRINEBEX
             this.nOTIF_DOMICILIOTextBox.Location = new System.Drawing.Point(238, 320);
             this.nOTIF_DOMICILIOTextBox.Name = "nOTIF_DOMICILIOTextBox";
             this.nOTIF_DOMICILIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_DOMICILIO", true));
+            this.nOTIF_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_DOMICILIOTextBox.MaxLength = 50;
             // 
             // label21
@@ -774,7 +774,7 @@ namespace BRINEBEX
             this.nOTIF_CODPOSTALTextBox.Location = new System.Drawing.Point(238, 346);
             this.nOTIF_CODPOSTALTextBox.Name = "nOTIF_CODPOSTALTextBox";
             this.nOTIF_CODPOSTALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_CODPOSTAL", true));
+            this.nOTIF_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_CODPOSTALTextBox.MaxLength = 5;
             // 
             // label22
@@ -789,7 +789,7 @@ namespace BRINEBEX
             this.nOTIF_POBLACIONTextBox.Location = new System.Drawing.Point(238, 372);
             this.nOTIF_POBLACIONTextBox.Name = "nOTIF_POBLACIONTextBox";
             this.nOTIF_POBLACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_POBLACION", true));
+            this.nOTIF_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_POBLACIONTextBox.MaxLength = 100;
             // 
             // label24
@@ -804,7 +804,7 @@ namespace BRINEBEX
             this.nOTIF_TLFTextBox.Location = new System.Drawing.Point(238, 398);
             this.nOTIF_TLFTextBox.Name = "nOTIF_TLFTextBox";
             this.nOTIF_TLFTextBox.Size = new System.Drawing.Size(220, 20);
-            this.nOTIF_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_TLF", true));
+            this.nOTIF_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTIF_TLFTextBox.MaxLength = 20;
             // 
             // label23
@@ -819,7 +819,7 @@ namespace BRINEBEX
             this.iNST_DOMICILIOTextBox.Location = new System.Drawing.Point(238, 424);
             this.iNST_DOMICILIOTextBox.Name = "iNST_DOMICILIOTextBox";
             this.iNST_DOMICILIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_DOMICILIO", true));
+            this.iNST_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_DOMICILIOTextBox.MaxLength = 50;
             // 
             // label26
@@ -834,7 +834,7 @@ namespace BRINEBEX
             this.iNST_CODPOSTALTextBox.Location = new System.Drawing.Point(718, 40);
             this.iNST_CODPOSTALTextBox.Name = "iNST_CODPOSTALTextBox";
             this.iNST_CODPOSTALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_CODPOSTAL", true));
+            this.iNST_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_CODPOSTALTextBox.MaxLength = 5;
             // 
             // label29
@@ -849,7 +849,7 @@ namespace BRINEBEX
             this.iNST_POBLACIONTextBox.Location = new System.Drawing.Point(718, 66);
             this.iNST_POBLACIONTextBox.Name = "iNST_POBLACIONTextBox";
             this.iNST_POBLACIONTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_POBLACION", true));
+            this.iNST_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_POBLACIONTextBox.MaxLength = 100;
             // 
             // label28
@@ -864,7 +864,7 @@ namespace BRINEBEX
             this.iNST_TLFTextBox.Location = new System.Drawing.Point(718, 92);
             this.iNST_TLFTextBox.Name = "iNST_TLFTextBox";
             this.iNST_TLFTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNST_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_TLF", true));
+            this.iNST_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_TLFTextBox.MaxLength = 20;
             // 
             // x_CAR_IPcheckBox
@@ -874,7 +874,7 @@ namespace BRINEBEX
             this.x_CAR_IPcheckBox.AutoSize = true;
             this.x_CAR_IPcheckBox.Text = "Car ip";
             this.x_CAR_IPcheckBox.UseVisualStyleBackColor = true;
-            this.x_CAR_IPcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAR_IP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CAR_IPcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CAR_IP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_CERT_INSTcheckBox
             // 
@@ -883,7 +883,7 @@ namespace BRINEBEX
             this.x_CERT_INSTcheckBox.AutoSize = true;
             this.x_CERT_INSTcheckBox.Text = "Cert inst";
             this.x_CERT_INSTcheckBox.UseVisualStyleBackColor = true;
-            this.x_CERT_INSTcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CERT_INSTcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_INST", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_CERT_CONFORMEcheckBox
             // 
@@ -892,7 +892,7 @@ namespace BRINEBEX
             this.x_CERT_CONFORMEcheckBox.AutoSize = true;
             this.x_CERT_CONFORMEcheckBox.Text = "Cert conforme";
             this.x_CERT_CONFORMEcheckBox.UseVisualStyleBackColor = true;
-            this.x_CERT_CONFORMEcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_CONFORME", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_CERT_CONFORMEcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_CERT_CONFORME", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_COPIA_DNIcheckBox
             // 
@@ -901,7 +901,7 @@ namespace BRINEBEX
             this.x_COPIA_DNIcheckBox.AutoSize = true;
             this.x_COPIA_DNIcheckBox.Text = "Copia dni";
             this.x_COPIA_DNIcheckBox.UseVisualStyleBackColor = true;
-            this.x_COPIA_DNIcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_COPIA_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_COPIA_DNIcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_COPIA_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_OTROScheckBox
             // 
@@ -910,7 +910,7 @@ namespace BRINEBEX
             this.x_OTROScheckBox.AutoSize = true;
             this.x_OTROScheckBox.Text = "Otros";
             this.x_OTROScheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_OTROS_PODERcheckBox
             // 
@@ -919,7 +919,7 @@ namespace BRINEBEX
             this.x_OTROS_PODERcheckBox.AutoSize = true;
             this.x_OTROS_PODERcheckBox.Text = "Otros poder";
             this.x_OTROS_PODERcheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROS_PODERcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_PODER", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_OTROS_PODERcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_PODER", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_OTROS_DOCcheckBox
             // 
@@ -928,7 +928,7 @@ namespace BRINEBEX
             this.x_OTROS_DOCcheckBox.AutoSize = true;
             this.x_OTROS_DOCcheckBox.Text = "Otros doc";
             this.x_OTROS_DOCcheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROS_DOCcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_DOC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_OTROS_DOCcheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_DOC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_OTROS_OTROScheckBox
             // 
@@ -937,7 +937,7 @@ namespace BRINEBEX
             this.x_OTROS_OTROScheckBox.AutoSize = true;
             this.x_OTROS_OTROScheckBox.Text = "Otros otros";
             this.x_OTROS_OTROScheckBox.UseVisualStyleBackColor = true;
-            this.x_OTROS_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_OTROS_OTROScheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceSOLICITUD, "X_OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // label27
             // 
@@ -951,7 +951,7 @@ namespace BRINEBEX
             this.oTROS_OTROSTextBox.Location = new System.Drawing.Point(718, 326);
             this.oTROS_OTROSTextBox.Name = "oTROS_OTROSTextBox";
             this.oTROS_OTROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.oTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "OTROS_OTROS", true));
+            this.oTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oTROS_OTROSTextBox.MaxLength = 50;
             // 
             // fIRMA_LOCALIDADLabel
@@ -967,7 +967,7 @@ namespace BRINEBEX
             this.fIRMA_LOCALIDADcomboBox.Location = new System.Drawing.Point(718, 352);
             this.fIRMA_LOCALIDADcomboBox.Name = "fIRMA_LOCALIDADcomboBox";
             this.fIRMA_LOCALIDADcomboBox.Size = new System.Drawing.Size(220, 20);
-            this.fIRMA_LOCALIDADcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADcomboBox.MaxLength = 50;
             this.fIRMA_LOCALIDADcomboBox.FormattingEnabled = true;
             // 
@@ -1049,7 +1049,7 @@ namespace BRINEBEX
             this.cLIENTE_DNITextBox1.Location = new System.Drawing.Point(238, 40);
             this.cLIENTE_DNITextBox1.Name = "cLIENTE_DNITextBox1";
             this.cLIENTE_DNITextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_DNITextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "CLIENTE_DNI", true));
+            this.cLIENTE_DNITextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "CLIENTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_DNITextBox1.MaxLength = 20;
             // 
             // cLIENTE_NOMBRETextBoxLabel
@@ -1064,7 +1064,7 @@ namespace BRINEBEX
             this.cLIENTE_NOMBRETextBox.Location = new System.Drawing.Point(238, 66);
             this.cLIENTE_NOMBRETextBox.Name = "cLIENTE_NOMBRETextBox";
             this.cLIENTE_NOMBRETextBox.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBRETextBox.MaxLength = 100;
             // 
             // iNST_DOMICILIOTextBox1Label
@@ -1079,7 +1079,7 @@ namespace BRINEBEX
             this.iNST_DOMICILIOTextBox1.Location = new System.Drawing.Point(238, 92);
             this.iNST_DOMICILIOTextBox1.Name = "iNST_DOMICILIOTextBox1";
             this.iNST_DOMICILIOTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_DOMICILIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_DOMICILIO", true));
+            this.iNST_DOMICILIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_DOMICILIOTextBox1.MaxLength = 50;
             // 
             // iNST_CODPOSTALTextBox1Label
@@ -1094,7 +1094,7 @@ namespace BRINEBEX
             this.iNST_CODPOSTALTextBox1.Location = new System.Drawing.Point(238, 118);
             this.iNST_CODPOSTALTextBox1.Name = "iNST_CODPOSTALTextBox1";
             this.iNST_CODPOSTALTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_CODPOSTALTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_CODPOSTAL", true));
+            this.iNST_CODPOSTALTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_CODPOSTALTextBox1.MaxLength = 5;
             // 
             // iNST_POBLACIONTextBox1Label
@@ -1109,7 +1109,7 @@ namespace BRINEBEX
             this.iNST_POBLACIONTextBox1.Location = new System.Drawing.Point(238, 144);
             this.iNST_POBLACIONTextBox1.Name = "iNST_POBLACIONTextBox1";
             this.iNST_POBLACIONTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_POBLACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_POBLACION", true));
+            this.iNST_POBLACIONTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_POBLACIONTextBox1.MaxLength = 100;
             // 
             // iNST_TLFTextBox1Label
@@ -1124,7 +1124,7 @@ namespace BRINEBEX
             this.iNST_TLFTextBox1.Location = new System.Drawing.Point(238, 170);
             this.iNST_TLFTextBox1.Name = "iNST_TLFTextBox1";
             this.iNST_TLFTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.iNST_TLFTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_TLF", true));
+            this.iNST_TLFTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INST_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_TLFTextBox1.MaxLength = 20;
             // 
             // eMPRESA_NOMBRELabel
@@ -1140,7 +1140,7 @@ namespace BRINEBEX
             this.eMPRESA_NOMBREComboBox.Location = new System.Drawing.Point(238, 196);
             this.eMPRESA_NOMBREComboBox.Name = "eMPRESA_NOMBREComboBox";
             this.eMPRESA_NOMBREComboBox.Size = new System.Drawing.Size(220, 20);
-            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_NOMBRE", true));
+            this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NOMBREComboBox.MaxLength = 100;
             this.eMPRESA_NOMBREComboBox.FormattingEnabled = true;
             this.eMPRESA_NOMBREComboBox.SelectedIndexChanged += new System.EventHandler(this.eMPRESA_NOMBREComboBox_SelectedIndexChanged);
@@ -1157,7 +1157,7 @@ namespace BRINEBEX
             this.eMPRESA_NRITextBox.Location = new System.Drawing.Point(238, 222);
             this.eMPRESA_NRITextBox.Name = "eMPRESA_NRITextBox";
             this.eMPRESA_NRITextBox.Size = new System.Drawing.Size(220, 20);
-            this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_NRI", true));
+            this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_NRI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NRITextBox.MaxLength = 20;
             // 
             // eMPRESA_CIFTextBoxLabel
@@ -1172,7 +1172,7 @@ namespace BRINEBEX
             this.eMPRESA_CIFTextBox.Location = new System.Drawing.Point(238, 248);
             this.eMPRESA_CIFTextBox.Name = "eMPRESA_CIFTextBox";
             this.eMPRESA_CIFTextBox.Size = new System.Drawing.Size(220, 20);
-            this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_CIF", true));
+            this.eMPRESA_CIFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_CIF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_CIFTextBox.MaxLength = 100;
             // 
             // eMPRESA_TLFTextBoxLabel
@@ -1187,7 +1187,7 @@ namespace BRINEBEX
             this.eMPRESA_TLFTextBox.Location = new System.Drawing.Point(238, 274);
             this.eMPRESA_TLFTextBox.Name = "eMPRESA_TLFTextBox";
             this.eMPRESA_TLFTextBox.Size = new System.Drawing.Size(220, 20);
-            this.eMPRESA_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_TLF", true));
+            this.eMPRESA_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EMPRESA_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_TLFTextBox.MaxLength = 10;
             // 
             // groupBox2
@@ -1208,7 +1208,7 @@ namespace BRINEBEX
             this.x_IP3RadioButton.AutoSize = true;
             this.x_IP3RadioButton.Text = "Ip3";
             this.x_IP3RadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VPRadioButton
@@ -1218,7 +1218,7 @@ namespace BRINEBEX
             this.x_IP3VPRadioButton.AutoSize = true;
             this.x_IP3VPRadioButton.Text = "Ip3vp";
             this.x_IP3VPRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3VPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4RadioButton
@@ -1228,7 +1228,7 @@ namespace BRINEBEX
             this.x_IP4RadioButton.AutoSize = true;
             this.x_IP4RadioButton.Text = "Ip4";
             this.x_IP4RadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VPRadioButton
@@ -1238,7 +1238,7 @@ namespace BRINEBEX
             this.x_IP4VPRadioButton.AutoSize = true;
             this.x_IP4VPRadioButton.Text = "Ip4vp";
             this.x_IP4VPRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4VPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4VPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox5
@@ -1258,7 +1258,7 @@ namespace BRINEBEX
             this.x_IP3CALRadioButton.AutoSize = true;
             this.x_IP3CALRadioButton.Text = "Ip3cal";
             this.x_IP3CALRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3CALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3CALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3CAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3CALRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3INDRadioButton
@@ -1268,7 +1268,7 @@ namespace BRINEBEX
             this.x_IP3INDRadioButton.AutoSize = true;
             this.x_IP3INDRadioButton.Text = "Ip3ind";
             this.x_IP3INDRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3INDRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3IND", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3INDRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3IND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3INDRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3OTROSRadioButton
@@ -1278,7 +1278,7 @@ namespace BRINEBEX
             this.x_IP3OTROSRadioButton.AutoSize = true;
             this.x_IP3OTROSRadioButton.Text = "Ip3otros";
             this.x_IP3OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // iP3OTROS_OTROSTextBoxLabel
@@ -1293,7 +1293,7 @@ namespace BRINEBEX
             this.iP3OTROS_OTROSTextBox.Location = new System.Drawing.Point(238, 392);
             this.iP3OTROS_OTROSTextBox.Name = "iP3OTROS_OTROSTextBox";
             this.iP3OTROS_OTROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iP3OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "IP3OTROS_OTROS", true));
+            this.iP3OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "IP3OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iP3OTROS_OTROSTextBox.MaxLength = 50;
             // 
             // groupBox4
@@ -1312,7 +1312,7 @@ namespace BRINEBEX
             this.x_IP3_MEMORadioButton.AutoSize = true;
             this.x_IP3_MEMORadioButton.Text = "Ip3 memo";
             this.x_IP3_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_PROYRadioButton
@@ -1322,7 +1322,7 @@ namespace BRINEBEX
             this.x_IP3_PROYRadioButton.AutoSize = true;
             this.x_IP3_PROYRadioButton.Text = "Ip3 proy";
             this.x_IP3_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tTITULARgroupBox
@@ -1343,7 +1343,7 @@ namespace BRINEBEX
             this.x_IP3_NUEVARadioButton.AutoSize = true;
             this.x_IP3_NUEVARadioButton.Text = "Ip3 nueva";
             this.x_IP3_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_AMPLRadioButton
@@ -1353,7 +1353,7 @@ namespace BRINEBEX
             this.x_IP3_AMPLRadioButton.AutoSize = true;
             this.x_IP3_AMPLRadioButton.Text = "Ip3 ampl";
             this.x_IP3_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_MODRadioButton
@@ -1363,7 +1363,7 @@ namespace BRINEBEX
             this.x_IP3_MODRadioButton.AutoSize = true;
             this.x_IP3_MODRadioButton.Text = "Ip3 mod";
             this.x_IP3_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3_TITURadioButton
@@ -1373,7 +1373,7 @@ namespace BRINEBEX
             this.x_IP3_TITURadioButton.AutoSize = true;
             this.x_IP3_TITURadioButton.Text = "Ip3 titu";
             this.x_IP3_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rEDDISTRIgroupBox
@@ -1392,7 +1392,7 @@ namespace BRINEBEX
             this.x_IP3VP_MEMORadioButton.AutoSize = true;
             this.x_IP3VP_MEMORadioButton.Text = "Ip3vp memo";
             this.x_IP3VP_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3VP_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_PROYRadioButton
@@ -1402,7 +1402,7 @@ namespace BRINEBEX
             this.x_IP3VP_PROYRadioButton.AutoSize = true;
             this.x_IP3VP_PROYRadioButton.Text = "Ip3vp proy";
             this.x_IP3VP_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3VP_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox1
@@ -1423,7 +1423,7 @@ namespace BRINEBEX
             this.x_IP3VP_NUEVARadioButton.AutoSize = true;
             this.x_IP3VP_NUEVARadioButton.Text = "Ip3vp nueva";
             this.x_IP3VP_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3VP_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_AMPLRadioButton
@@ -1433,7 +1433,7 @@ namespace BRINEBEX
             this.x_IP3VP_AMPLRadioButton.AutoSize = true;
             this.x_IP3VP_AMPLRadioButton.Text = "Ip3vp ampl";
             this.x_IP3VP_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3VP_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_MODRadioButton
@@ -1443,7 +1443,7 @@ namespace BRINEBEX
             this.x_IP3VP_MODRadioButton.AutoSize = true;
             this.x_IP3VP_MODRadioButton.Text = "Ip3vp mod";
             this.x_IP3VP_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3VP_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP3VP_TITURadioButton
@@ -1453,7 +1453,7 @@ namespace BRINEBEX
             this.x_IP3VP_TITURadioButton.AutoSize = true;
             this.x_IP3VP_TITURadioButton.Text = "Ip3vp titu";
             this.x_IP3VP_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP3VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP3VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP3VP_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP3VP_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox3
@@ -1472,7 +1472,7 @@ namespace BRINEBEX
             this.x_IP4_MEMORadioButton.AutoSize = true;
             this.x_IP4_MEMORadioButton.Text = "Ip4 memo";
             this.x_IP4_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_PROYRadioButton
@@ -1482,7 +1482,7 @@ namespace BRINEBEX
             this.x_IP4_PROYRadioButton.AutoSize = true;
             this.x_IP4_PROYRadioButton.Text = "Ip4 proy";
             this.x_IP4_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox7
@@ -1503,7 +1503,7 @@ namespace BRINEBEX
             this.x_IP4_NUEVARadioButton.AutoSize = true;
             this.x_IP4_NUEVARadioButton.Text = "Ip4 nueva";
             this.x_IP4_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_AMPLRadioButton
@@ -1513,7 +1513,7 @@ namespace BRINEBEX
             this.x_IP4_AMPLRadioButton.AutoSize = true;
             this.x_IP4_AMPLRadioButton.Text = "Ip4 ampl";
             this.x_IP4_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_MODRadioButton
@@ -1523,7 +1523,7 @@ namespace BRINEBEX
             this.x_IP4_MODRadioButton.AutoSize = true;
             this.x_IP4_MODRadioButton.Text = "Ip4 mod";
             this.x_IP4_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4_TITURadioButton
@@ -1533,7 +1533,7 @@ namespace BRINEBEX
             this.x_IP4_TITURadioButton.AutoSize = true;
             this.x_IP4_TITURadioButton.Text = "Ip4 titu";
             this.x_IP4_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox6
@@ -1552,7 +1552,7 @@ namespace BRINEBEX
             this.x_IP4VP_MEMORadioButton.AutoSize = true;
             this.x_IP4VP_MEMORadioButton.Text = "Ip4vp memo";
             this.x_IP4VP_MEMORadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4VP_MEMORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MEMO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4VP_MEMORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_PROYRadioButton
@@ -1562,7 +1562,7 @@ namespace BRINEBEX
             this.x_IP4VP_PROYRadioButton.AutoSize = true;
             this.x_IP4VP_PROYRadioButton.Text = "Ip4vp proy";
             this.x_IP4VP_PROYRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4VP_PROYRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_PROY", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4VP_PROYRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox8
@@ -1583,7 +1583,7 @@ namespace BRINEBEX
             this.x_IP4VP_NUEVARadioButton.AutoSize = true;
             this.x_IP4VP_NUEVARadioButton.Text = "Ip4vp nueva";
             this.x_IP4VP_NUEVARadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4VP_NUEVARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_NUEVA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4VP_NUEVARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_AMPLRadioButton
@@ -1593,7 +1593,7 @@ namespace BRINEBEX
             this.x_IP4VP_AMPLRadioButton.AutoSize = true;
             this.x_IP4VP_AMPLRadioButton.Text = "Ip4vp ampl";
             this.x_IP4VP_AMPLRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4VP_AMPLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_AMPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4VP_AMPLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_MODRadioButton
@@ -1603,7 +1603,7 @@ namespace BRINEBEX
             this.x_IP4VP_MODRadioButton.AutoSize = true;
             this.x_IP4VP_MODRadioButton.Text = "Ip4vp mod";
             this.x_IP4VP_MODRadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4VP_MODRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_MOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4VP_MODRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_IP4VP_TITURadioButton
@@ -1613,7 +1613,7 @@ namespace BRINEBEX
             this.x_IP4VP_TITURadioButton.AutoSize = true;
             this.x_IP4VP_TITURadioButton.Text = "Ip4vp titu";
             this.x_IP4VP_TITURadioButton.UseVisualStyleBackColor = true;
-            this.x_IP4VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_IP4VP_TITURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_IP4VP_TITU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_IP4VP_TITURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tabPage3
@@ -1691,7 +1691,7 @@ namespace BRINEBEX
             this.x_RED_INVRadioButton.AutoSize = true;
             this.x_RED_INVRadioButton.Text = "Red inv";
             this.x_RED_INVRadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_INVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_INV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_RED_INVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_INV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_RED_INVRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_RED_COLRadioButton
@@ -1701,7 +1701,7 @@ namespace BRINEBEX
             this.x_RED_COLRadioButton.AutoSize = true;
             this.x_RED_COLRadioButton.Text = "Red col";
             this.x_RED_COLRadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_COLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_COL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_RED_COLRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_COL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_RED_COLRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rED_COL_NUMTextBoxLabel
@@ -1716,7 +1716,7 @@ namespace BRINEBEX
             this.rED_COL_NUMTextBox.Location = new System.Drawing.Point(238, 86);
             this.rED_COL_NUMTextBox.Name = "rED_COL_NUMTextBox";
             this.rED_COL_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.rED_COL_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "RED_COL_NUM", true));
+            this.rED_COL_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "RED_COL_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rED_COL_NUMTextBox.MaxLength = 10;
             // 
             // groupBox10
@@ -1735,7 +1735,7 @@ namespace BRINEBEX
             this.x_RED_CONT_SIRadioButton.AutoSize = true;
             this.x_RED_CONT_SIRadioButton.Text = "Red cont si";
             this.x_RED_CONT_SIRadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_CONT_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_RED_CONT_SIRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_SI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_RED_CONT_SIRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_RED_CONT_NORadioButton
@@ -1745,7 +1745,7 @@ namespace BRINEBEX
             this.x_RED_CONT_NORadioButton.AutoSize = true;
             this.x_RED_CONT_NORadioButton.Text = "Red cont no";
             this.x_RED_CONT_NORadioButton.UseVisualStyleBackColor = true;
-            this.x_RED_CONT_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_RED_CONT_NORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_RED_CONT_NO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_RED_CONT_NORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // rED_CONT_NO_NUMTextBoxLabel
@@ -1760,7 +1760,7 @@ namespace BRINEBEX
             this.rED_CONT_NO_NUMTextBox.Location = new System.Drawing.Point(238, 158);
             this.rED_CONT_NO_NUMTextBox.Name = "rED_CONT_NO_NUMTextBox";
             this.rED_CONT_NO_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.rED_CONT_NO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "RED_CONT_NO_NUM", true));
+            this.rED_CONT_NO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "RED_CONT_NO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.rED_CONT_NO_NUMTextBox.MaxLength = 10;
             // 
             // groupBox9
@@ -1782,7 +1782,7 @@ namespace BRINEBEX
             this.x_PROD_GASOLEORadioButton.AutoSize = true;
             this.x_PROD_GASOLEORadioButton.Text = "Prod gasoleo";
             this.x_PROD_GASOLEORadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_GASOLEORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_GASOLEO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROD_GASOLEORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_GASOLEO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROD_GASOLEORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_ARadioButton
@@ -1792,7 +1792,7 @@ namespace BRINEBEX
             this.x_PROD_ARadioButton.AutoSize = true;
             this.x_PROD_ARadioButton.Text = "Prod a";
             this.x_PROD_ARadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_ARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_A", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROD_ARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_A", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROD_ARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_BRadioButton
@@ -1802,7 +1802,7 @@ namespace BRINEBEX
             this.x_PROD_BRadioButton.AutoSize = true;
             this.x_PROD_BRadioButton.Text = "Prod b";
             this.x_PROD_BRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_BRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_B", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROD_BRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_B", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROD_BRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_CRadioButton
@@ -1812,7 +1812,7 @@ namespace BRINEBEX
             this.x_PROD_CRadioButton.AutoSize = true;
             this.x_PROD_CRadioButton.Text = "Prod c";
             this.x_PROD_CRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_CRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_C", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROD_CRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_C", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROD_CRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_PROD_OTROSRadioButton
@@ -1822,7 +1822,7 @@ namespace BRINEBEX
             this.x_PROD_OTROSRadioButton.AutoSize = true;
             this.x_PROD_OTROSRadioButton.Text = "Prod otros";
             this.x_PROD_OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_PROD_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_PROD_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_PROD_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_PROD_OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // pROD_OTROS_OTROSTextBoxLabel
@@ -1837,7 +1837,7 @@ namespace BRINEBEX
             this.pROD_OTROS_OTROSTextBox.Location = new System.Drawing.Point(238, 230);
             this.pROD_OTROS_OTROSTextBox.Name = "pROD_OTROS_OTROSTextBox";
             this.pROD_OTROS_OTROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.pROD_OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "PROD_OTROS_OTROS", true));
+            this.pROD_OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "PROD_OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pROD_OTROS_OTROSTextBox.MaxLength = 20;
             // 
             // groupBox12
@@ -1856,7 +1856,7 @@ namespace BRINEBEX
             this.x_ALMAC_ENTERRadioButton.AutoSize = true;
             this.x_ALMAC_ENTERRadioButton.Text = "Almac enter";
             this.x_ALMAC_ENTERRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_ENTERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_ENTER", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_ALMAC_ENTERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_ENTER", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_ALMAC_ENTERRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_ALMAC_SUPERRadioButton
@@ -1866,7 +1866,7 @@ namespace BRINEBEX
             this.x_ALMAC_SUPERRadioButton.AutoSize = true;
             this.x_ALMAC_SUPERRadioButton.Text = "Almac super";
             this.x_ALMAC_SUPERRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_SUPERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_SUPER", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_ALMAC_SUPERRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_SUPER", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_ALMAC_SUPERRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // groupBox13
@@ -1886,7 +1886,7 @@ namespace BRINEBEX
             this.x_ALMAC_INTRadioButton.AutoSize = true;
             this.x_ALMAC_INTRadioButton.Text = "Almac int";
             this.x_ALMAC_INTRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_INTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_INT", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_ALMAC_INTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_INT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_ALMAC_INTRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_ALMAC_EXTRadioButton
@@ -1896,7 +1896,7 @@ namespace BRINEBEX
             this.x_ALMAC_EXTRadioButton.AutoSize = true;
             this.x_ALMAC_EXTRadioButton.Text = "Almac ext";
             this.x_ALMAC_EXTRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_EXTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_EXT", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_ALMAC_EXTRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_EXT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_ALMAC_EXTRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_ALMAC_OTROSRadioButton
@@ -1906,7 +1906,7 @@ namespace BRINEBEX
             this.x_ALMAC_OTROSRadioButton.AutoSize = true;
             this.x_ALMAC_OTROSRadioButton.Text = "Almac otros";
             this.x_ALMAC_OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_ALMAC_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_ALMAC_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_ALMAC_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_ALMAC_OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // aLMAC_OTROS_OTROSTextBoxLabel
@@ -1921,7 +1921,7 @@ namespace BRINEBEX
             this.aLMAC_OTROS_OTROSTextBox.Location = new System.Drawing.Point(238, 348);
             this.aLMAC_OTROS_OTROSTextBox.Name = "aLMAC_OTROS_OTROSTextBox";
             this.aLMAC_OTROS_OTROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.aLMAC_OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "ALMAC_OTROS_OTROS", true));
+            this.aLMAC_OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "ALMAC_OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aLMAC_OTROS_OTROSTextBox.MaxLength = 50;
             // 
             // tANQUE_VOLUMENTextBoxLabel
@@ -1936,7 +1936,7 @@ namespace BRINEBEX
             this.tANQUE_VOLUMENTextBox.Location = new System.Drawing.Point(238, 374);
             this.tANQUE_VOLUMENTextBox.Name = "tANQUE_VOLUMENTextBox";
             this.tANQUE_VOLUMENTextBox.Size = new System.Drawing.Size(220, 20);
-            this.tANQUE_VOLUMENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "TANQUE_VOLUMEN", true));
+            this.tANQUE_VOLUMENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "TANQUE_VOLUMEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tANQUE_VOLUMENTextBox.MaxLength = 20;
             // 
             // groupBox14
@@ -1955,7 +1955,7 @@ namespace BRINEBEX
             this.x_TANQUE_FIJOSRadioButton.AutoSize = true;
             this.x_TANQUE_FIJOSRadioButton.Text = "Tanque fijos";
             this.x_TANQUE_FIJOSRadioButton.UseVisualStyleBackColor = true;
-            this.x_TANQUE_FIJOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_FIJOS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_TANQUE_FIJOSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_FIJOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_TANQUE_FIJOSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_TANQUE_MOVILESRadioButton
@@ -1965,7 +1965,7 @@ namespace BRINEBEX
             this.x_TANQUE_MOVILESRadioButton.AutoSize = true;
             this.x_TANQUE_MOVILESRadioButton.Text = "Tanque moviles";
             this.x_TANQUE_MOVILESRadioButton.UseVisualStyleBackColor = true;
-            this.x_TANQUE_MOVILESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_MOVILES", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_TANQUE_MOVILESRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_TANQUE_MOVILES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_TANQUE_MOVILESRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_DIST_CALDECheckBox
@@ -1975,7 +1975,7 @@ namespace BRINEBEX
             this.x_DIST_CALDECheckBox.AutoSize = true;
             this.x_DIST_CALDECheckBox.Text = "Dist calde";
             this.x_DIST_CALDECheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_CALDECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_CALDECheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // dIST_CALDE_MTextBoxLabel
             // 
@@ -1989,7 +1989,7 @@ namespace BRINEBEX
             this.dIST_CALDE_MTextBox.Location = new System.Drawing.Point(718, 66);
             this.dIST_CALDE_MTextBox.Name = "dIST_CALDE_MTextBox";
             this.dIST_CALDE_MTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIST_CALDE_MTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_CALDE_M", true));
+            this.dIST_CALDE_MTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_CALDE_M", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIST_CALDE_MTextBox.MaxLength = 10;
             // 
             // x_DIST_CALDE_COEFCheckBox
@@ -1999,7 +1999,7 @@ namespace BRINEBEX
             this.x_DIST_CALDE_COEFCheckBox.AutoSize = true;
             this.x_DIST_CALDE_COEFCheckBox.Text = "Dist calde coef";
             this.x_DIST_CALDE_COEFCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_CALDE_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_CALDE_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // dIST_CALDE_NUMTextBoxLabel
             // 
@@ -2013,7 +2013,7 @@ namespace BRINEBEX
             this.dIST_CALDE_NUMTextBox.Location = new System.Drawing.Point(718, 118);
             this.dIST_CALDE_NUMTextBox.Name = "dIST_CALDE_NUMTextBox";
             this.dIST_CALDE_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIST_CALDE_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_CALDE_NUM", true));
+            this.dIST_CALDE_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_CALDE_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIST_CALDE_NUMTextBox.MaxLength = 10;
             // 
             // x_DIST_CALDE_RF120CheckBox
@@ -2023,7 +2023,7 @@ namespace BRINEBEX
             this.x_DIST_CALDE_RF120CheckBox.AutoSize = true;
             this.x_DIST_CALDE_RF120CheckBox.Text = "Dist calde rf120";
             this.x_DIST_CALDE_RF120CheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_CALDE_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_CALDE_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_CALDE_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_DIST_LIMICheckBox
             // 
@@ -2032,7 +2032,7 @@ namespace BRINEBEX
             this.x_DIST_LIMICheckBox.AutoSize = true;
             this.x_DIST_LIMICheckBox.Text = "Dist limi";
             this.x_DIST_LIMICheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LIMICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_LIMICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // dIST_LIMI_MTextBoxLabel
             // 
@@ -2046,7 +2046,7 @@ namespace BRINEBEX
             this.dIST_LIMI_MTextBox.Location = new System.Drawing.Point(718, 196);
             this.dIST_LIMI_MTextBox.Name = "dIST_LIMI_MTextBox";
             this.dIST_LIMI_MTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIST_LIMI_MTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LIMI_M", true));
+            this.dIST_LIMI_MTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LIMI_M", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIST_LIMI_MTextBox.MaxLength = 10;
             // 
             // x_DIST_LIMI_COEFCheckBox
@@ -2056,7 +2056,7 @@ namespace BRINEBEX
             this.x_DIST_LIMI_COEFCheckBox.AutoSize = true;
             this.x_DIST_LIMI_COEFCheckBox.Text = "Dist limi coef";
             this.x_DIST_LIMI_COEFCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LIMI_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_LIMI_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // dIST_LIMI_NUMTextBoxLabel
             // 
@@ -2070,7 +2070,7 @@ namespace BRINEBEX
             this.dIST_LIMI_NUMTextBox.Location = new System.Drawing.Point(718, 248);
             this.dIST_LIMI_NUMTextBox.Name = "dIST_LIMI_NUMTextBox";
             this.dIST_LIMI_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIST_LIMI_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LIMI_NUM", true));
+            this.dIST_LIMI_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LIMI_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIST_LIMI_NUMTextBox.MaxLength = 10;
             // 
             // x_DIST_LIMI_RF120CheckBox
@@ -2080,7 +2080,7 @@ namespace BRINEBEX
             this.x_DIST_LIMI_RF120CheckBox.AutoSize = true;
             this.x_DIST_LIMI_RF120CheckBox.Text = "Dist limi rf120";
             this.x_DIST_LIMI_RF120CheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LIMI_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_LIMI_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LIMI_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // x_DIST_LOCALCheckBox
             // 
@@ -2089,7 +2089,7 @@ namespace BRINEBEX
             this.x_DIST_LOCALCheckBox.AutoSize = true;
             this.x_DIST_LOCALCheckBox.Text = "Dist local";
             this.x_DIST_LOCALCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LOCALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_LOCALCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // dIST_LOCAL_MTextBoxLabel
             // 
@@ -2103,7 +2103,7 @@ namespace BRINEBEX
             this.dIST_LOCAL_MTextBox.Location = new System.Drawing.Point(718, 326);
             this.dIST_LOCAL_MTextBox.Name = "dIST_LOCAL_MTextBox";
             this.dIST_LOCAL_MTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIST_LOCAL_MTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LOCAL_M", true));
+            this.dIST_LOCAL_MTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LOCAL_M", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIST_LOCAL_MTextBox.MaxLength = 10;
             // 
             // x_DIST_LOCAL_COEFCheckBox
@@ -2113,7 +2113,7 @@ namespace BRINEBEX
             this.x_DIST_LOCAL_COEFCheckBox.AutoSize = true;
             this.x_DIST_LOCAL_COEFCheckBox.Text = "Dist local coef";
             this.x_DIST_LOCAL_COEFCheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LOCAL_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_LOCAL_COEFCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_COEF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // dIST_LOCAL_NUMTextBoxLabel
             // 
@@ -2127,7 +2127,7 @@ namespace BRINEBEX
             this.dIST_LOCAL_NUMTextBox.Location = new System.Drawing.Point(718, 378);
             this.dIST_LOCAL_NUMTextBox.Name = "dIST_LOCAL_NUMTextBox";
             this.dIST_LOCAL_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIST_LOCAL_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LOCAL_NUM", true));
+            this.dIST_LOCAL_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIST_LOCAL_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIST_LOCAL_NUMTextBox.MaxLength = 10;
             // 
             // x_DIST_LOCAL_RF120CheckBox
@@ -2137,7 +2137,7 @@ namespace BRINEBEX
             this.x_DIST_LOCAL_RF120CheckBox.AutoSize = true;
             this.x_DIST_LOCAL_RF120CheckBox.Text = "Dist local rf120";
             this.x_DIST_LOCAL_RF120CheckBox.UseVisualStyleBackColor = true;
-            this.x_DIST_LOCAL_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIST_LOCAL_RF120CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIST_LOCAL_RF120", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // bindingNavigator
             // 
@@ -2172,15 +2172,16 @@ namespace BRINEBEX
             // 
             // dGRIDTanques
             // 
+            this.dGRIDTanques.AllowUserToAddRows = false;
             this.dGRIDTanques.AutoGenerateColumns = false;
             this.dGRIDTanques.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.IdColumn,
-            this.NUMCERT,
             this.fABRICANTEDataGridViewTextBoxColumn,
             this.nUMSERIEDataGridViewTextBoxColumn,
             this.lITROSDataGridViewTextBoxColumn,
             this.mATERIALDataGridViewTextBoxColumn,
-            this.nORMASDataGridViewTextBoxColumn});
+            this.nORMASDataGridViewTextBoxColumn,
+            this.IdColumn,
+            this.NUMCERT});
             this.dGRIDTanques.DataSource = this.bSourceINSTPETROTANQUE;
             this.dGRIDTanques.Location = new System.Drawing.Point(8, 482);
             this.dGRIDTanques.Name = "dGRIDTanques";
@@ -2263,7 +2264,7 @@ namespace BRINEBEX
             this.tUB_MATERIALTextBox.Location = new System.Drawing.Point(238, 40);
             this.tUB_MATERIALTextBox.Name = "tUB_MATERIALTextBox";
             this.tUB_MATERIALTextBox.Size = new System.Drawing.Size(220, 20);
-            this.tUB_MATERIALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "TUB_MATERIAL", true));
+            this.tUB_MATERIALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "TUB_MATERIAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tUB_MATERIALTextBox.MaxLength = 50;
             // 
             // tUB_NORMATextBoxLabel
@@ -2278,7 +2279,7 @@ namespace BRINEBEX
             this.tUB_NORMATextBox.Location = new System.Drawing.Point(238, 66);
             this.tUB_NORMATextBox.Name = "tUB_NORMATextBox";
             this.tUB_NORMATextBox.Size = new System.Drawing.Size(220, 20);
-            this.tUB_NORMATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "TUB_NORMA", true));
+            this.tUB_NORMATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "TUB_NORMA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tUB_NORMATextBox.MaxLength = 50;
             // 
             // groupBox15
@@ -2297,7 +2298,7 @@ namespace BRINEBEX
             this.x_VENT_AIRERadioButton.AutoSize = true;
             this.x_VENT_AIRERadioButton.Text = "Vent aire";
             this.x_VENT_AIRERadioButton.UseVisualStyleBackColor = true;
-            this.x_VENT_AIRERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_AIRE", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VENT_AIRERadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_AIRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_VENT_AIRERadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_VENT_LOCALRadioButton
@@ -2307,7 +2308,7 @@ namespace BRINEBEX
             this.x_VENT_LOCALRadioButton.AutoSize = true;
             this.x_VENT_LOCALRadioButton.Text = "Vent local";
             this.x_VENT_LOCALRadioButton.UseVisualStyleBackColor = true;
-            this.x_VENT_LOCALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_LOCAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VENT_LOCALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_LOCAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_VENT_LOCALRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_VENT_TUBCheckBox
@@ -2317,7 +2318,7 @@ namespace BRINEBEX
             this.x_VENT_TUBCheckBox.AutoSize = true;
             this.x_VENT_TUBCheckBox.Text = "Vent tub";
             this.x_VENT_TUBCheckBox.UseVisualStyleBackColor = true;
-            this.x_VENT_TUBCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_TUB", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_VENT_TUBCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_VENT_TUB", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             // 
             // vENT_TUB_DIMTextBoxLabel
             // 
@@ -2331,7 +2332,7 @@ namespace BRINEBEX
             this.vENT_TUB_DIMTextBox.Location = new System.Drawing.Point(238, 164);
             this.vENT_TUB_DIMTextBox.Name = "vENT_TUB_DIMTextBox";
             this.vENT_TUB_DIMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.vENT_TUB_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "VENT_TUB_DIM", true));
+            this.vENT_TUB_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "VENT_TUB_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.vENT_TUB_DIMTextBox.MaxLength = 10;
             // 
             // panel5
@@ -2350,7 +2351,7 @@ namespace BRINEBEX
             this.x_EXTRA_ASPRadioButton.AutoSize = true;
             this.x_EXTRA_ASPRadioButton.Text = "Extra asp";
             this.x_EXTRA_ASPRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_ASPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ASP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EXTRA_ASPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ASP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EXTRA_ASPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EXTRA_IMPRadioButton
@@ -2360,7 +2361,7 @@ namespace BRINEBEX
             this.x_EXTRA_IMPRadioButton.AutoSize = true;
             this.x_EXTRA_IMPRadioButton.Text = "Extra imp";
             this.x_EXTRA_IMPRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_IMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_IMP", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EXTRA_IMPRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_IMP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EXTRA_IMPRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EXTRA_GRAVRadioButton
@@ -2370,7 +2371,7 @@ namespace BRINEBEX
             this.x_EXTRA_GRAVRadioButton.AutoSize = true;
             this.x_EXTRA_GRAVRadioButton.Text = "Extra grav";
             this.x_EXTRA_GRAVRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_GRAVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_GRAV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EXTRA_GRAVRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_GRAV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EXTRA_GRAVRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // tIPOINTSpanel
@@ -2388,7 +2389,7 @@ namespace BRINEBEX
             this.x_EXTRA_ELECRadioButton.AutoSize = true;
             this.x_EXTRA_ELECRadioButton.Text = "Extra elec";
             this.x_EXTRA_ELECRadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_ELECRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ELEC", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EXTRA_ELECRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_ELEC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EXTRA_ELECRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EXTRA_MANURadioButton
@@ -2398,7 +2399,7 @@ namespace BRINEBEX
             this.x_EXTRA_MANURadioButton.AutoSize = true;
             this.x_EXTRA_MANURadioButton.Text = "Extra manu";
             this.x_EXTRA_MANURadioButton.UseVisualStyleBackColor = true;
-            this.x_EXTRA_MANURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_MANU", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EXTRA_MANURadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EXTRA_MANU", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EXTRA_MANURadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // panel6
@@ -2416,7 +2417,7 @@ namespace BRINEBEX
             this.x_EQUIP_MANGUERARadioButton.AutoSize = true;
             this.x_EQUIP_MANGUERARadioButton.Text = "Equip manguera";
             this.x_EQUIP_MANGUERARadioButton.UseVisualStyleBackColor = true;
-            this.x_EQUIP_MANGUERARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MANGUERA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EQUIP_MANGUERARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MANGUERA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EQUIP_MANGUERARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_EQUIP_MECARadioButton
@@ -2426,7 +2427,7 @@ namespace BRINEBEX
             this.x_EQUIP_MECARadioButton.AutoSize = true;
             this.x_EQUIP_MECARadioButton.Text = "Equip meca";
             this.x_EQUIP_MECARadioButton.UseVisualStyleBackColor = true;
-            this.x_EQUIP_MECARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MECA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_EQUIP_MECARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_EQUIP_MECA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_EQUIP_MECARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // eQUIP_MODOTextBoxLabel
@@ -2441,7 +2442,7 @@ namespace BRINEBEX
             this.eQUIP_MODOTextBox.Location = new System.Drawing.Point(238, 328);
             this.eQUIP_MODOTextBox.Name = "eQUIP_MODOTextBox";
             this.eQUIP_MODOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.eQUIP_MODOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EQUIP_MODO", true));
+            this.eQUIP_MODOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "EQUIP_MODO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eQUIP_MODOTextBox.MaxLength = 20;
             // 
             // panel7
@@ -2459,7 +2460,7 @@ namespace BRINEBEX
             this.x_MEDIO_EXTINRadioButton.AutoSize = true;
             this.x_MEDIO_EXTINRadioButton.Text = "Medio extin";
             this.x_MEDIO_EXTINRadioButton.UseVisualStyleBackColor = true;
-            this.x_MEDIO_EXTINRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_EXTIN", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_MEDIO_EXTINRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_EXTIN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_MEDIO_EXTINRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_MEDIO_OTROSRadioButton
@@ -2469,7 +2470,7 @@ namespace BRINEBEX
             this.x_MEDIO_OTROSRadioButton.AutoSize = true;
             this.x_MEDIO_OTROSRadioButton.Text = "Medio otros";
             this.x_MEDIO_OTROSRadioButton.UseVisualStyleBackColor = true;
-            this.x_MEDIO_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_MEDIO_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_MEDIO_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_MEDIO_OTROSRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // mEDIO_EXTIN_NUMTextBoxLabel
@@ -2484,7 +2485,7 @@ namespace BRINEBEX
             this.mEDIO_EXTIN_NUMTextBox.Location = new System.Drawing.Point(238, 400);
             this.mEDIO_EXTIN_NUMTextBox.Name = "mEDIO_EXTIN_NUMTextBox";
             this.mEDIO_EXTIN_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.mEDIO_EXTIN_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "MEDIO_EXTIN_NUM", true));
+            this.mEDIO_EXTIN_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "MEDIO_EXTIN_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.mEDIO_EXTIN_NUMTextBox.MaxLength = 10;
             // 
             // mEDIO_EXTIN_EFICTextBoxLabel
@@ -2499,7 +2500,7 @@ namespace BRINEBEX
             this.mEDIO_EXTIN_EFICTextBox.Location = new System.Drawing.Point(238, 426);
             this.mEDIO_EXTIN_EFICTextBox.Name = "mEDIO_EXTIN_EFICTextBox";
             this.mEDIO_EXTIN_EFICTextBox.Size = new System.Drawing.Size(220, 20);
-            this.mEDIO_EXTIN_EFICTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "MEDIO_EXTIN_EFIC", true));
+            this.mEDIO_EXTIN_EFICTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "MEDIO_EXTIN_EFIC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.mEDIO_EXTIN_EFICTextBox.MaxLength = 50;
             // 
             // mEDIO_OTROS_OTROSTextBoxLabel
@@ -2514,7 +2515,7 @@ namespace BRINEBEX
             this.mEDIO_OTROS_OTROSTextBox.Location = new System.Drawing.Point(238, 452);
             this.mEDIO_OTROS_OTROSTextBox.Name = "mEDIO_OTROS_OTROSTextBox";
             this.mEDIO_OTROS_OTROSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.mEDIO_OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "MEDIO_OTROS_OTROS", true));
+            this.mEDIO_OTROS_OTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "MEDIO_OTROS_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.mEDIO_OTROS_OTROSTextBox.MaxLength = 50;
             // 
             // oTROS_DATOSTextBoxLabel
@@ -2529,7 +2530,7 @@ namespace BRINEBEX
             this.oTROS_DATOSTextBox.Location = new System.Drawing.Point(718, 40);
             this.oTROS_DATOSTextBox.Name = "oTROS_DATOSTextBox";
             this.oTROS_DATOSTextBox.Size = new System.Drawing.Size(220, 20);
-            this.oTROS_DATOSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "OTROS_DATOS", true));
+            this.oTROS_DATOSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "OTROS_DATOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oTROS_DATOSTextBox.MaxLength = 500;
             // 
             // panel12
@@ -2547,7 +2548,7 @@ namespace BRINEBEX
             this.x_INSTALADORRadioButton.AutoSize = true;
             this.x_INSTALADORRadioButton.Text = "Instalador";
             this.x_INSTALADORRadioButton.UseVisualStyleBackColor = true;
-            this.x_INSTALADORRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_INSTALADOR", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_INSTALADORRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_INSTALADOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_INSTALADORRadioButton.CheckedChanged += new System.EventHandler(this.x_INSTALADORRadioButton_CheckedChanged);
             this.x_INSTALADORRadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -2558,7 +2559,7 @@ namespace BRINEBEX
             this.x_DIRTECNICORadioButton.AutoSize = true;
             this.x_DIRTECNICORadioButton.Text = "Dirtecnico";
             this.x_DIRTECNICORadioButton.UseVisualStyleBackColor = true;
-            this.x_DIRTECNICORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIRTECNICO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_DIRTECNICORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_DIRTECNICO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_DIRTECNICORadioButton.CheckedChanged += new System.EventHandler(this.x_DIRTECNICORadioButton_CheckedChanged);
             this.x_DIRTECNICORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
@@ -2575,7 +2576,7 @@ namespace BRINEBEX
             this.iNSTALADOR_NOMBREComboBox.Location = new System.Drawing.Point(718, 112);
             this.iNSTALADOR_NOMBREComboBox.Name = "iNSTALADOR_NOMBREComboBox";
             this.iNSTALADOR_NOMBREComboBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_NOMBRE", true));
+            this.iNSTALADOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_NOMBREComboBox.MaxLength = 100;
             this.iNSTALADOR_NOMBREComboBox.FormattingEnabled = true;
             this.iNSTALADOR_NOMBREComboBox.SelectedIndexChanged += new System.EventHandler(this.iNSTALADOR_NOMBREComboBox_SelectedIndexChanged);
@@ -2592,7 +2593,7 @@ namespace BRINEBEX
             this.iNSTALADOR_DNITextBox.Location = new System.Drawing.Point(718, 138);
             this.iNSTALADOR_DNITextBox.Name = "iNSTALADOR_DNITextBox";
             this.iNSTALADOR_DNITextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_DNI", true));
+            this.iNSTALADOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_DNITextBox.MaxLength = 20;
             // 
             // iNSTALADOR_CARNET_NUNTextBoxLabel
@@ -2607,7 +2608,7 @@ namespace BRINEBEX
             this.iNSTALADOR_CARNET_NUNTextBox.Location = new System.Drawing.Point(718, 164);
             this.iNSTALADOR_CARNET_NUNTextBox.Name = "iNSTALADOR_CARNET_NUNTextBox";
             this.iNSTALADOR_CARNET_NUNTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_CARNET_NUN", true));
+            this.iNSTALADOR_CARNET_NUNTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_CARNET_NUN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_CARNET_NUNTextBox.MaxLength = 20;
             // 
             // iNSTALADOR_CARNET_EXPTextBoxLabel
@@ -2622,7 +2623,7 @@ namespace BRINEBEX
             this.iNSTALADOR_CARNET_EXPTextBox.Location = new System.Drawing.Point(718, 190);
             this.iNSTALADOR_CARNET_EXPTextBox.Name = "iNSTALADOR_CARNET_EXPTextBox";
             this.iNSTALADOR_CARNET_EXPTextBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_CARNET_EXP", true));
+            this.iNSTALADOR_CARNET_EXPTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "INSTALADOR_CARNET_EXP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNSTALADOR_CARNET_EXPTextBox.MaxLength = 50;
             // 
             // dIRTECNICO_NOMBRE1
@@ -2638,7 +2639,7 @@ namespace BRINEBEX
             this.dIRTECNICO_NOMBREComboBox.Location = new System.Drawing.Point(718, 216);
             this.dIRTECNICO_NOMBREComboBox.Name = "dIRTECNICO_NOMBREComboBox";
             this.dIRTECNICO_NOMBREComboBox.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_NOMBRE", true));
+            this.dIRTECNICO_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_NOMBREComboBox.MaxLength = 50;
             this.dIRTECNICO_NOMBREComboBox.FormattingEnabled = true;
             this.dIRTECNICO_NOMBREComboBox.SelectedIndexChanged += new System.EventHandler(this.dIRTECNICO_NOMBREComboBox_SelectedIndexChanged);
@@ -2655,7 +2656,7 @@ namespace BRINEBEX
             this.dIRTECNICO_DNITextBox.Location = new System.Drawing.Point(718, 242);
             this.dIRTECNICO_DNITextBox.Name = "dIRTECNICO_DNITextBox";
             this.dIRTECNICO_DNITextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_DNI", true));
+            this.dIRTECNICO_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_DNITextBox.MaxLength = 20;
             // 
             // dIRTECNICO_NUMTextBoxLabel
@@ -2670,7 +2671,7 @@ namespace BRINEBEX
             this.dIRTECNICO_NUMTextBox.Location = new System.Drawing.Point(718, 268);
             this.dIRTECNICO_NUMTextBox.Name = "dIRTECNICO_NUMTextBox";
             this.dIRTECNICO_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_NUM", true));
+            this.dIRTECNICO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_NUMTextBox.MaxLength = 50;
             // 
             // dIRTECNICO_COLEGIOTextBoxLabel
@@ -2685,7 +2686,7 @@ namespace BRINEBEX
             this.dIRTECNICO_COLEGIOTextBox.Location = new System.Drawing.Point(718, 294);
             this.dIRTECNICO_COLEGIOTextBox.Name = "dIRTECNICO_COLEGIOTextBox";
             this.dIRTECNICO_COLEGIOTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_COLEGIO", true));
+            this.dIRTECNICO_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "DIRTECNICO_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_COLEGIOTextBox.MaxLength = 100;
             // 
             // panel11
@@ -2703,7 +2704,7 @@ namespace BRINEBEX
             this.x_AL_PROYECTORadioButton.AutoSize = true;
             this.x_AL_PROYECTORadioButton.Text = "Al proyecto";
             this.x_AL_PROYECTORadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_PROYECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_AL_PROYECTORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_AL_PROYECTORadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_AL_MEMORIARadioButton
@@ -2713,7 +2714,7 @@ namespace BRINEBEX
             this.x_AL_MEMORIARadioButton.AutoSize = true;
             this.x_AL_MEMORIARadioButton.Text = "Al memoria";
             this.x_AL_MEMORIARadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_MEMORIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_MEMORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_AL_MEMORIARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_MEMORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_AL_MEMORIARadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // panel10
@@ -2731,7 +2732,7 @@ namespace BRINEBEX
             this.x_AL_IP3RadioButton.AutoSize = true;
             this.x_AL_IP3RadioButton.Text = "Al ip3";
             this.x_AL_IP3RadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_AL_IP3RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_AL_IP3RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // x_AL_IP4RadioButton
@@ -2741,7 +2742,7 @@ namespace BRINEBEX
             this.x_AL_IP4RadioButton.AutoSize = true;
             this.x_AL_IP4RadioButton.Text = "Al ip4";
             this.x_AL_IP4RadioButton.UseVisualStyleBackColor = true;
-            this.x_AL_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
+            this.x_AL_IP4RadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceINSTPETRO, "X_AL_IP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, false));
             this.x_AL_IP4RadioButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.radioButtonGenerico_KeyUp);
             // 
             // fIRMA_LOCALIDADcomboBox1Label
@@ -2756,7 +2757,7 @@ namespace BRINEBEX
             this.fIRMA_LOCALIDADcomboBox1.Location = new System.Drawing.Point(718, 412);
             this.fIRMA_LOCALIDADcomboBox1.Name = "fIRMA_LOCALIDADcomboBox1";
             this.fIRMA_LOCALIDADcomboBox1.Size = new System.Drawing.Size(220, 20);
-            this.fIRMA_LOCALIDADcomboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "FIRMA_LOCALIDAD", true));
+            this.fIRMA_LOCALIDADcomboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTPETRO, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.fIRMA_LOCALIDADcomboBox1.MaxLength = 50;
             this.fIRMA_LOCALIDADcomboBox1.FormattingEnabled = true;
             // 
@@ -2820,7 +2821,7 @@ namespace BRINEBEX
             this.dIRTECNICO_DNITextBox1.Location = new System.Drawing.Point(238, 40);
             this.dIRTECNICO_DNITextBox1.Name = "dIRTECNICO_DNITextBox1";
             this.dIRTECNICO_DNITextBox1.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_DNITextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_DNI", true));
+            this.dIRTECNICO_DNITextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_DNITextBox1.MaxLength = 20;
             // 
             // dIRTECNICO_NOMBRETextBoxLabel
@@ -2835,7 +2836,7 @@ namespace BRINEBEX
             this.dIRTECNICO_NOMBRETextBox.Location = new System.Drawing.Point(238, 66);
             this.dIRTECNICO_NOMBRETextBox.Name = "dIRTECNICO_NOMBRETextBox";
             this.dIRTECNICO_NOMBRETextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_NOMBRE", true));
+            this.dIRTECNICO_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_NOMBRETextBox.MaxLength = 100;
             // 
             // dIRTECNICO_COLEGIADO_NUMTextBoxLabel
@@ -2850,7 +2851,7 @@ namespace BRINEBEX
             this.dIRTECNICO_COLEGIADO_NUMTextBox.Location = new System.Drawing.Point(238, 92);
             this.dIRTECNICO_COLEGIADO_NUMTextBox.Name = "dIRTECNICO_COLEGIADO_NUMTextBox";
             this.dIRTECNICO_COLEGIADO_NUMTextBox.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_COLEGIADO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_COLEGIADO_NUM", true));
+            this.dIRTECNICO_COLEGIADO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_COLEGIADO_NUMTextBox.MaxLength = 50;
             // 
             // dIRTECNICO_COLEGIOTextBox1Label
@@ -2865,7 +2866,7 @@ namespace BRINEBEX
             this.dIRTECNICO_COLEGIOTextBox1.Location = new System.Drawing.Point(238, 118);
             this.dIRTECNICO_COLEGIOTextBox1.Name = "dIRTECNICO_COLEGIOTextBox1";
             this.dIRTECNICO_COLEGIOTextBox1.Size = new System.Drawing.Size(220, 20);
-            this.dIRTECNICO_COLEGIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_COLEGIO", true));
+            this.dIRTECNICO_COLEGIOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "DIRTECNICO_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dIRTECNICO_COLEGIOTextBox1.MaxLength = 100;
             // 
             // iNST_DOMICILIOTextBox2Label
@@ -2880,7 +2881,7 @@ namespace BRINEBEX
             this.iNST_DOMICILIOTextBox2.Location = new System.Drawing.Point(718, 40);
             this.iNST_DOMICILIOTextBox2.Name = "iNST_DOMICILIOTextBox2";
             this.iNST_DOMICILIOTextBox2.Size = new System.Drawing.Size(220, 20);
-            this.iNST_DOMICILIOTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "INST_DOMICILIO", true));
+            this.iNST_DOMICILIOTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iNST_DOMICILIOTextBox2.MaxLength = 100;
             // 
             // cLIENTE_NOMBRETextBox1Label
@@ -2895,7 +2896,7 @@ namespace BRINEBEX
             this.cLIENTE_NOMBRETextBox1.Location = new System.Drawing.Point(718, 66);
             this.cLIENTE_NOMBRETextBox1.Name = "cLIENTE_NOMBRETextBox1";
             this.cLIENTE_NOMBRETextBox1.Size = new System.Drawing.Size(220, 20);
-            this.cLIENTE_NOMBRETextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "CLIENTE_NOMBRE", true));
+            this.cLIENTE_NOMBRETextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cLIENTE_NOMBRETextBox1.MaxLength = 100;
             // 
             // eMPRESA_NOMBRETextBox1Label
@@ -2910,7 +2911,7 @@ namespace BRINEBEX
             this.eMPRESA_NOMBRETextBox1.Location = new System.Drawing.Point(718, 92);
             this.eMPRESA_NOMBRETextBox1.Name = "eMPRESA_NOMBRETextBox1";
             this.eMPRESA_NOMBRETextBox1.Size = new System.Drawing.Size(220, 20);
-            this.eMPRESA_NOMBRETextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "EMPRESA_NOMBRE", true));
+            this.eMPRESA_NOMBRETextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINSTGAS, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eMPRESA_NOMBRETextBox1.MaxLength = 100;
             // 
             // tabPage6

@@ -109,6 +109,22 @@ namespace BRINEBEX.Tests
             Assert.Equal(filas, C<DataGridView>(lista, "dGRID").Rows.Count);
         }
 
+        /// <summary>"Agregar fila" of the tank navigator: AddNew, then the form stamps ID and NUMCERT on the grid's current row.</summary>
+        private static void AgregarTanques(Form cert, params string[] fabricantes)
+        {
+            BindingSource tanques = C<BindingSource>(cert, "bSourceINSTPETROTANQUE");
+            DataGridView grid = C<DataGridView>(cert, "dGRIDTanques");
+            foreach (string fab in fabricantes)
+            {
+                object fila = tanques.AddNew();
+                // Mono's grid does not move its current cell to the added row by itself.
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == fila).Cells["fABRICANTEDataGridViewTextBoxColumn"];
+                Privado.Llamar(cert, "aGREGARFILAtoolStripButton_Click", null, EventArgs.Empty);
+                ((System.Data.DataRowView)fila)["FABRICANTE"] = fab;
+                tanques.EndEdit();
+            }
+        }
+
         private static readonly string[] TablasAgua = { "TAGUA_SOLICITUD", "TAGUA_INST", "TAGUA_MEMORIA" };
         private static readonly string[] TablasPetro = { "TPETRO_SOLICITUD", "TPETRO_INST_PETRO", "TPETRO_INST_PETRO_TANQUE", "TPETRO_INST_GAS", "TPETRO_CROQUIS" };
         private static readonly string[] TablasFrigo = { "TFRIGO_SOLICITUD", "TFRIGO_CERTIFICADO", "TFRIGO_MEMORIA", "TFRIGO_MEMORIA_EQUIPOS", "TFRIGO_MEMORIA_CARGAESPECIF" };
@@ -149,13 +165,7 @@ namespace BRINEBEX.Tests
             Escribir(C<Control>(cert, "cLIENTE_NOMBREcomboBox"), "Gasóleos Pérez");
             Marcar(cert, "x_TIPO_IP3radioButton");
             Adelante(cert, 2);
-            BindingSource tanques = C<BindingSource>(cert, "bSourceINSTPETROTANQUE");
-            foreach (string fab in new[] { "Roth", "Schutz" })
-            {
-                C<BindingNavigator>(cert, "bindingNavigator").AddNewItem.PerformClick();
-                ((System.Data.DataRowView)tanques.Current)["FABRICANTE"] = fab;
-                tanques.EndEdit();
-            }
+            AgregarTanques(cert, "Roth", "Schutz");
             Adelante(cert, 3);
             Grabar(cert);
             Assert.Equal("Gasóleos Pérez", f.Scalar("SELECT CLIENTE_NOMBRE FROM TPETRO_SOLICITUD WHERE NUMCERT=@N", ("N", num)));
