@@ -682,7 +682,7 @@ namespace BRINEBEX
             // 
             // gRADOS_DIAtextBox
             // 
-            this.gRADOS_DIAtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "GRADOS_DIA", true));
+            this.gRADOS_DIAtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "GRADOS_DIA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "0"));
             this.gRADOS_DIAtextBox.Location = new System.Drawing.Point(475, 121);
             this.gRADOS_DIAtextBox.Name = "gRADOS_DIAtextBox";
             this.gRADOS_DIAtextBox.Size = new System.Drawing.Size(100, 20);

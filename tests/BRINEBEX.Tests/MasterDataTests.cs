@@ -100,6 +100,7 @@ namespace BRINEBEX.Tests
             {
                 Pulsa(form, "bindingNavigatorAgregarItem");
                 Escribe(Privado.Campo<TextBox>(form, "mARCATextBox"), "Sin grabar");
+                Pulsa(form, "bindingNavigatorMoveFirstItem");
                 Assert.Equal(new[] { "¿Guardar los cambios antes de salir?" }, Dialogos.Responder(form.Close, DialogResult.Yes));
             }
             Assert.Equal(1, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Sin grabar"));
