@@ -455,7 +455,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CICheckBox
             // 
-            this.cCALEF_CICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CI", true));
+            this.cCALEF_CICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CICheckBox.Location = new System.Drawing.Point(20, 103);
             this.cCALEF_CICheckBox.Name = "cCALEF_CICheckBox";
             this.cCALEF_CICheckBox.Size = new System.Drawing.Size(175, 20);
@@ -482,7 +482,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CI_CLICheckBox
             // 
-            this.cCALEF_CI_CLICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CI_CLI", true));
+            this.cCALEF_CI_CLICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CI_CLI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CI_CLICheckBox.Location = new System.Drawing.Point(20, 129);
             this.cCALEF_CI_CLICheckBox.Name = "cCALEF_CI_CLICheckBox";
             this.cCALEF_CI_CLICheckBox.Size = new System.Drawing.Size(175, 20);
@@ -509,7 +509,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CMCheckBox
             // 
-            this.cCALEF_CMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CM", true));
+            this.cCALEF_CMCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CM", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CMCheckBox.Location = new System.Drawing.Point(20, 155);
             this.cCALEF_CMCheckBox.Name = "cCALEF_CMCheckBox";
             this.cCALEF_CMCheckBox.Size = new System.Drawing.Size(175, 20);
@@ -536,7 +536,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CM_CLICheckBox
             // 
-            this.cCALEF_CM_CLICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CM_CLI", true));
+            this.cCALEF_CM_CLICheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_CM_CLI", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CM_CLICheckBox.Location = new System.Drawing.Point(20, 181);
             this.cCALEF_CM_CLICheckBox.Name = "cCALEF_CM_CLICheckBox";
             this.cCALEF_CM_CLICheckBox.Size = new System.Drawing.Size(175, 20);
@@ -563,7 +563,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_TERMICOCheckBox
             // 
-            this.cCALEF_TERMICOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_TERMICO", true));
+            this.cCALEF_TERMICOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_TERMICO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_TERMICOCheckBox.Location = new System.Drawing.Point(20, 207);
             this.cCALEF_TERMICOCheckBox.Name = "cCALEF_TERMICOCheckBox";
             this.cCALEF_TERMICOCheckBox.Size = new System.Drawing.Size(175, 20);
@@ -590,7 +590,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_M_TERMICOCheckBox
             // 
-            this.cCALEF_M_TERMICOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_M_TERMICO", true));
+            this.cCALEF_M_TERMICOCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CCALEF_M_TERMICO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_M_TERMICOCheckBox.Location = new System.Drawing.Point(20, 233);
             this.cCALEF_M_TERMICOCheckBox.Name = "cCALEF_M_TERMICOCheckBox";
             this.cCALEF_M_TERMICOCheckBox.Size = new System.Drawing.Size(175, 20);
@@ -617,7 +617,7 @@ namespace BRINEBEX {
             // 
             // cGAS_A_INDIVCheckBox
             // 
-            this.cGAS_A_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CGAS_A_INDIV", true));
+            this.cGAS_A_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CGAS_A_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_A_INDIVCheckBox.Location = new System.Drawing.Point(20, 259);
             this.cGAS_A_INDIVCheckBox.Name = "cGAS_A_INDIVCheckBox";
             this.cGAS_A_INDIVCheckBox.Size = new System.Drawing.Size(175, 20);
@@ -644,7 +644,7 @@ namespace BRINEBEX {
             // 
             // cGAS_B_INDIVCheckBox
             // 
-            this.cGAS_B_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CGAS_B_INDIV", true));
+            this.cGAS_B_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CGAS_B_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_B_INDIVCheckBox.Location = new System.Drawing.Point(470, 103);
             this.cGAS_B_INDIVCheckBox.Name = "cGAS_B_INDIVCheckBox";
             this.cGAS_B_INDIVCheckBox.Size = new System.Drawing.Size(175, 20);
@@ -671,7 +671,7 @@ namespace BRINEBEX {
             // 
             // cGAS_C_INDIVCheckBox
             // 
-            this.cGAS_C_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CGAS_C_INDIV", true));
+            this.cGAS_C_INDIVCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CGAS_C_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_C_INDIVCheckBox.Location = new System.Drawing.Point(470, 129);
             this.cGAS_C_INDIVCheckBox.Name = "cGAS_C_INDIVCheckBox";
             this.cGAS_C_INDIVCheckBox.Size = new System.Drawing.Size(175, 20);
@@ -698,7 +698,7 @@ namespace BRINEBEX {
             // 
             // cPETRO_IPPL_1CheckBox
             // 
-            this.cPETRO_IPPL_1CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CPETRO_IPPL_1", true));
+            this.cPETRO_IPPL_1CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CPETRO_IPPL_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cPETRO_IPPL_1CheckBox.Location = new System.Drawing.Point(470, 155);
             this.cPETRO_IPPL_1CheckBox.Name = "cPETRO_IPPL_1CheckBox";
             this.cPETRO_IPPL_1CheckBox.Size = new System.Drawing.Size(175, 20);
@@ -725,7 +725,7 @@ namespace BRINEBEX {
             // 
             // cPETRO_IPPL_2CheckBox
             // 
-            this.cPETRO_IPPL_2CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CPETRO_IPPL_2", true));
+            this.cPETRO_IPPL_2CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CPETRO_IPPL_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cPETRO_IPPL_2CheckBox.Location = new System.Drawing.Point(470, 181);
             this.cPETRO_IPPL_2CheckBox.Name = "cPETRO_IPPL_2CheckBox";
             this.cPETRO_IPPL_2CheckBox.Size = new System.Drawing.Size(175, 20);
@@ -752,7 +752,7 @@ namespace BRINEBEX {
             // 
             // cPETRO_IPPL_3CheckBox
             // 
-            this.cPETRO_IPPL_3CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CPETRO_IPPL_3", true));
+            this.cPETRO_IPPL_3CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CPETRO_IPPL_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cPETRO_IPPL_3CheckBox.Location = new System.Drawing.Point(470, 207);
             this.cPETRO_IPPL_3CheckBox.Name = "cPETRO_IPPL_3CheckBox";
             this.cPETRO_IPPL_3CheckBox.Size = new System.Drawing.Size(175, 20);
@@ -779,7 +779,7 @@ namespace BRINEBEX {
             // 
             // cAGUACheckBox
             // 
-            this.cAGUACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CAGUA", true));
+            this.cAGUACheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceEMPRESA, "CAGUA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cAGUACheckBox.Location = new System.Drawing.Point(470, 233);
             this.cAGUACheckBox.Name = "cAGUACheckBox";
             this.cAGUACheckBox.Size = new System.Drawing.Size(175, 20);
@@ -1010,7 +1010,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CI_ACheckBox1
             // 
-            this.cCALEF_CI_ACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CI_A", true));
+            this.cCALEF_CI_ACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CI_A", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CI_ACheckBox1.Location = new System.Drawing.Point(20, 103);
             this.cCALEF_CI_ACheckBox1.Name = "cCALEF_CI_ACheckBox1";
             this.cCALEF_CI_ACheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1046,7 +1046,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CI_BCheckBox1
             // 
-            this.cCALEF_CI_BCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CI_B", true));
+            this.cCALEF_CI_BCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CI_B", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CI_BCheckBox1.Location = new System.Drawing.Point(20, 129);
             this.cCALEF_CI_BCheckBox1.Name = "cCALEF_CI_BCheckBox1";
             this.cCALEF_CI_BCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1082,7 +1082,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CM_ACheckBox1
             // 
-            this.cCALEF_CM_ACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CM_A", true));
+            this.cCALEF_CM_ACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CM_A", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CM_ACheckBox1.Location = new System.Drawing.Point(20, 155);
             this.cCALEF_CM_ACheckBox1.Name = "cCALEF_CM_ACheckBox1";
             this.cCALEF_CM_ACheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1118,7 +1118,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_CM_BCheckBox1
             // 
-            this.cCALEF_CM_BCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CM_B", true));
+            this.cCALEF_CM_BCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_CM_B", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_CM_BCheckBox1.Location = new System.Drawing.Point(20, 181);
             this.cCALEF_CM_BCheckBox1.Name = "cCALEF_CM_BCheckBox1";
             this.cCALEF_CM_BCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1154,7 +1154,7 @@ namespace BRINEBEX {
             // 
             // cCALEF_TERMICOCheckBox1
             // 
-            this.cCALEF_TERMICOCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_TERMICO", true));
+            this.cCALEF_TERMICOCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CCALEF_TERMICO", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cCALEF_TERMICOCheckBox1.Location = new System.Drawing.Point(20, 207);
             this.cCALEF_TERMICOCheckBox1.Name = "cCALEF_TERMICOCheckBox1";
             this.cCALEF_TERMICOCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1190,7 +1190,7 @@ namespace BRINEBEX {
             // 
             // cGAS_A_INDIVCheckBox1
             // 
-            this.cGAS_A_INDIVCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_A_INDIV", true));
+            this.cGAS_A_INDIVCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_A_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_A_INDIVCheckBox1.Location = new System.Drawing.Point(20, 233);
             this.cGAS_A_INDIVCheckBox1.Name = "cGAS_A_INDIVCheckBox1";
             this.cGAS_A_INDIVCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1226,7 +1226,7 @@ namespace BRINEBEX {
             // 
             // cGAS_ACheckBox1
             // 
-            this.cGAS_ACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_A", true));
+            this.cGAS_ACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_A", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_ACheckBox1.Location = new System.Drawing.Point(20, 259);
             this.cGAS_ACheckBox1.Name = "cGAS_ACheckBox1";
             this.cGAS_ACheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1262,7 +1262,7 @@ namespace BRINEBEX {
             // 
             // cGAS_B_INDIVCheckBox1
             // 
-            this.cGAS_B_INDIVCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_B_INDIV", true));
+            this.cGAS_B_INDIVCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_B_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_B_INDIVCheckBox1.Location = new System.Drawing.Point(20, 285);
             this.cGAS_B_INDIVCheckBox1.Name = "cGAS_B_INDIVCheckBox1";
             this.cGAS_B_INDIVCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1298,7 +1298,7 @@ namespace BRINEBEX {
             // 
             // cGAS_BCheckBox1
             // 
-            this.cGAS_BCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_B", true));
+            this.cGAS_BCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_B", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_BCheckBox1.Location = new System.Drawing.Point(470, 103);
             this.cGAS_BCheckBox1.Name = "cGAS_BCheckBox1";
             this.cGAS_BCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1334,7 +1334,7 @@ namespace BRINEBEX {
             // 
             // cGAS_C_INDIVCheckBox1
             // 
-            this.cGAS_C_INDIVCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_C_INDIV", true));
+            this.cGAS_C_INDIVCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_C_INDIV", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_C_INDIVCheckBox1.Location = new System.Drawing.Point(470, 129);
             this.cGAS_C_INDIVCheckBox1.Name = "cGAS_C_INDIVCheckBox1";
             this.cGAS_C_INDIVCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1370,7 +1370,7 @@ namespace BRINEBEX {
             // 
             // cGAS_CCheckBox1
             // 
-            this.cGAS_CCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_C", true));
+            this.cGAS_CCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CGAS_C", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cGAS_CCheckBox1.Location = new System.Drawing.Point(470, 155);
             this.cGAS_CCheckBox1.Name = "cGAS_CCheckBox1";
             this.cGAS_CCheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1406,7 +1406,7 @@ namespace BRINEBEX {
             // 
             // cPETRO_IPPL_1CheckBox1
             // 
-            this.cPETRO_IPPL_1CheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CPETRO_IPPL_1", true));
+            this.cPETRO_IPPL_1CheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CPETRO_IPPL_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cPETRO_IPPL_1CheckBox1.Location = new System.Drawing.Point(470, 181);
             this.cPETRO_IPPL_1CheckBox1.Name = "cPETRO_IPPL_1CheckBox1";
             this.cPETRO_IPPL_1CheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1442,7 +1442,7 @@ namespace BRINEBEX {
             // 
             // cPETRO_IPPL_2CheckBox1
             // 
-            this.cPETRO_IPPL_2CheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CPETRO_IPPL_2", true));
+            this.cPETRO_IPPL_2CheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CPETRO_IPPL_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cPETRO_IPPL_2CheckBox1.Location = new System.Drawing.Point(470, 207);
             this.cPETRO_IPPL_2CheckBox1.Name = "cPETRO_IPPL_2CheckBox1";
             this.cPETRO_IPPL_2CheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1478,7 +1478,7 @@ namespace BRINEBEX {
             // 
             // cPETRO_IPPL_3CheckBox1
             // 
-            this.cPETRO_IPPL_3CheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CPETRO_IPPL_3", true));
+            this.cPETRO_IPPL_3CheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CPETRO_IPPL_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cPETRO_IPPL_3CheckBox1.Location = new System.Drawing.Point(470, 233);
             this.cPETRO_IPPL_3CheckBox1.Name = "cPETRO_IPPL_3CheckBox1";
             this.cPETRO_IPPL_3CheckBox1.Size = new System.Drawing.Size(175, 20);
@@ -1514,7 +1514,7 @@ namespace BRINEBEX {
             // 
             // cAGUACheckBox1
             // 
-            this.cAGUACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CAGUA", true));
+            this.cAGUACheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bindingSourceINSTALADOR, "CAGUA", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, false));
             this.cAGUACheckBox1.Location = new System.Drawing.Point(470, 259);
             this.cAGUACheckBox1.Name = "cAGUACheckBox1";
             this.cAGUACheckBox1.Size = new System.Drawing.Size(175, 20);
