@@ -45,6 +45,12 @@ namespace BRINEBEX.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Closes the tab, declining to save anything still pending.</summary>
+        private static void Cierra(Form form)
+        {
+            Dialogos.Responder(form.Close, DialogResult.No);
+        }
+
         private int Cuenta(string tabla, string columna, string valor)
         {
             return Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM " + tabla + " WHERE " + columna + " = @V", ("@V", valor)));
@@ -88,22 +94,25 @@ namespace BRINEBEX.Tests
                 Pulsa(form, "bindingNavigatorDeleteItem");
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(0, Cuenta(tabla, columna, valor));
-                form.Close();
+                Cierra(form);
             }
         }
 
         [Fact]
         public void CerrarConCambiosPreguntaYGraba()
         {
+            f.Exec("INSERT INTO TCALEF_COMUN_RADIADOR (ID, MARCA) VALUES (GEN_ID(ID, 1), 'Rad A')");
+            f.Exec("INSERT INTO TCALEF_COMUN_RADIADOR (ID, MARCA) VALUES (GEN_ID(ID, 1), 'Rad B')");
             formCALEFRadiador form = new formCALEFRadiador();
             using (Abre(form, "Radiadores"))
             {
-                Pulsa(form, "bindingNavigatorAgregarItem");
-                Escribe(Privado.Campo<TextBox>(form, "mARCATextBox"), "Sin grabar");
-                Pulsa(form, "bindingNavigatorMoveFirstItem");
+                // Edit the first row and move on to the next one, then close the tab.
+                Escribe(Privado.Campo<TextBox>(form, "mARCATextBox"), "Rad C");
+                Pulsa(form, "bindingNavigatorMoveNextItem");
                 Assert.Equal(new[] { "¿Guardar los cambios antes de salir?" }, Dialogos.Responder(form.Close, DialogResult.Yes));
             }
-            Assert.Equal(1, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Sin grabar"));
+            Assert.Equal(1, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Rad C"));
+            Assert.Equal(0, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Rad A"));
         }
 
         [Fact]
@@ -128,7 +137,7 @@ namespace BRINEBEX.Tests
                 Privado.Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "0,5";
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(1, Cuenta("TCOMUN_POBLACION", "NOMBRE", "Villa Letras"));
-                form.Close();
+                Cierra(form);
             }
         }
 
@@ -165,7 +174,7 @@ namespace BRINEBEX.Tests
                 Assert.Equal(new Size(8, 4), leida.Size);
                 Assert.Equal(Color.Red.ToArgb(), leida.GetPixel(3, 2).ToArgb());
                 Assert.Equal(new[] { "Ana Uno", "Carla Uno" }, nombres().OrderBy(x => x).ToArray());
-                form.Close();
+                Cierra(form);
             }
         }
 
@@ -183,7 +192,7 @@ namespace BRINEBEX.Tests
                 Application.DoEvents();
                 Bitmap visto = (Bitmap)Privado.Campo<PictureBox>(form, "lOGOpictureBox").Image;
                 Assert.Equal(Color.Blue.ToArgb(), visto.GetPixel(1, 1).ToArgb());
-                form.Close();
+                Cierra(form);
             }
         }
 
@@ -194,14 +203,14 @@ namespace BRINEBEX.Tests
             using (Abre(form, "Clientes"))
             {
                 Privado.Campo<DataGridView>(form, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width = 77;
-                form.Close();
+                Cierra(form);
             }
             Assert.Equal(77, new ConfigXml(CFGLOCAL.NombreArchivo, true).GetValue("Clientes", "DNI", 0));
             formCliente otro = new formCliente();
             using (Abre(otro, "Clientes"))
             {
                 Assert.Equal(77, Privado.Campo<DataGridView>(otro, "dGRID").Columns["dNIDataGridViewTextBoxColumn"].Width);
-                otro.Close();
+                Cierra(otro);
             }
         }
     }
