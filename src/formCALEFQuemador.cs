@@ -62,6 +62,8 @@ namespace BRINEBEX {
         //Agregar
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e) {
             this.bASEUPpanel.Enabled = true;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            bindingSource.Position = bindingSource.Count - 1;
             DataGridViewRow currentRow = dGRID.Rows[bindingSource.Position];
             currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }

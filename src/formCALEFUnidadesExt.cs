@@ -98,6 +98,8 @@ namespace BRINEBEX
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)
         {
             this.bASEUPpanel.Enabled = true;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            this.bindingSource.Position = this.bindingSource.Count - 1;
             DataGridViewRow r = this.dGRID.Rows[this.bindingSource.Position];
             // The navigator's own add handler is attached first, so the new row is already at the
             // binding source's position here and receives its ID from the generator.

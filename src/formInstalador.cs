@@ -135,12 +135,16 @@ namespace BRINEBEX {
         //Agregar nueva Empresa
         private void bindingNavigatorAgregarItemEmpresa_Click(object sender, EventArgs e) {
             this.bASEUPpanelEmpresa.Enabled = true;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            this.bindingSourceEMPRESA.Position = this.bindingSourceEMPRESA.Count - 1;
             DataGridViewRow currentRow = dGRIDEmpresa.Rows[this.bindingSourceEMPRESA.Position];
             currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
         //Agregar nuevo Instalador de la empresa seleccionada
         private void bindingNavigatorAgregarItemInstalador_Click(object sender, EventArgs e) {
             this.bASEUPpanelInstalador.Enabled = true;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            this.bindingSourceINSTALADOR.Position = this.bindingSourceINSTALADOR.Count - 1;
             DataGridViewRow currentRow = dGRIDInstalador.Rows[this.bindingSourceINSTALADOR.Position];
             currentRow.Cells["ID_INSTALADOR"].Value = bbddSql.dameGENERADOR("ID");
             if (this.bindingSourceEMPRESA.Current != null)

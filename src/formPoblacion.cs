@@ -101,6 +101,8 @@ namespace BRINEBEX
         {
             bASEUPpanel.Enabled = true;
 
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            bindingSource.Position = bindingSource.Count - 1;
             DataGridViewRow rowACTUAL = dGRID.Rows[bindingSource.Position];
 
             // The ID comes from the database generator before the row is saved. The navigator's new

@@ -619,6 +619,8 @@ namespace BRINEBEX
             // The navigator's own AddNewItem handler was attached before this one, so the new row
             // already exists and is the current row here.
             bASEUPpanel.Enabled = true;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            bindingSource.Position = bindingSource.Count - 1;
             DataGridViewRow lugarRow = dGRID.Rows[bindingSource.Position];
             // The new record's ID comes from the database generator named "ID", not from the
             // dataset.

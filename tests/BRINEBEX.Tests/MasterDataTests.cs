@@ -70,6 +70,7 @@ namespace BRINEBEX.Tests
         public void ListaAgregaGrabaRecargaYBorra(Type tipo, string titulo, string tabla, string caja, string columna)
         {
             string valor = "Prueba " + titulo;
+            f.Exec("INSERT INTO " + tabla + " (ID, " + columna + ") VALUES (GEN_ID(ID, 1), 'Ya estaba')");
             Form form = (Form)Activator.CreateInstance(tipo);
             using (Abre(form, titulo))
             {
@@ -96,6 +97,8 @@ namespace BRINEBEX.Tests
                 Assert.Equal(0, Cuenta(tabla, columna, valor));
                 Cierra(form);
             }
+            // The row that was there before is untouched by the new one.
+            Assert.Equal(1, f.Exec("DELETE FROM " + tabla + " WHERE " + columna + " = 'Ya estaba'"));
         }
 
         [Fact]
@@ -152,8 +155,8 @@ namespace BRINEBEX.Tests
             using (Abre(form, "Instaladores y Empresas"))
             {
                 BindingSource empresas = Privado.Campo<BindingSource>(form, "bindingSourceEMPRESA");
-                DataGridView instaladores = Privado.Campo<DataGridView>(form, "dGRIDInstalador");
-                Func<string[]> nombres = () => instaladores.Rows.Cast<DataGridViewRow>().Select(r => (string)((DataRowView)r.DataBoundItem)["NOMBRE"]).ToArray();
+                BindingSource instaladores = Privado.Campo<BindingSource>(form, "bindingSourceINSTALADOR");
+                Func<string[]> nombres = () => instaladores.List.Cast<DataRowView>().Select(v => Convert.ToString(v["NOMBRE"])).ToArray();
 
                 empresas.Position = empresas.Find("CIF", "B222");
                 Application.DoEvents();
