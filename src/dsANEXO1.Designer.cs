@@ -759,6 +759,15 @@ namespace BRINEBEX {
                                 this.columnNUMCERT}, true));
                 this.columnNUMCERT.AllowDBNull = false;
                 this.columnNUMCERT.Unique = true;
+                this.columnX_A.DefaultValue = ((short)(0));
+                this.columnX_CIRC_ESTANCO.DefaultValue = ((short)(0));
+                this.columnX_CIRC_ABIERTO.DefaultValue = ((short)(0));
+                this.columnX_CIRC_AB_TIPO_MODULAR.DefaultValue = ((short)(0));
+                this.columnX_CIRC_AB_OTRO_TIPO.DefaultValue = ((short)(0));
+                this.columnX_B.DefaultValue = ((short)(0));
+                this.columnX_CALDERA_ESTANCA.DefaultValue = ((short)(0));
+                this.columnX_CALENTADOR_ESTANCO.DefaultValue = ((short)(0));
+                this.columnX_CALENTADOR_TIRO_NATURAL.DefaultValue = ((short)(0));
                 this.columnPROMOTOR_NOMBRE.MaxLength = 100;
                 this.columnPROMOTOR_DOMICILIO.MaxLength = 50;
                 this.columnPROMOTOR_POBLACION.MaxLength = 100;

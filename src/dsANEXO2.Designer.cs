@@ -655,6 +655,15 @@ namespace BRINEBEX {
                                 this.columnNUMCERT}, true));
                 this.columnNUMCERT.AllowDBNull = false;
                 this.columnNUMCERT.Unique = true;
+                this.columnX_CALD_CALEN_ESTANCO.DefaultValue = ((short)(0));
+                this.columnX_CALD_CALEN_EST_EVACUA_CHIM.DefaultValue = ((short)(0));
+                this.columnX_CALD_CALEN_EST_EVACUA_FACHADA.DefaultValue = ((short)(0));
+                this.columnX_CALD_CALEN_ABIERTO.DefaultValue = ((short)(0));
+                this.columnX_EVACUA_CHIM_MOD.DefaultValue = ((short)(0));
+                this.columnX_EVACUA_CHIM_EXIST.DefaultValue = ((short)(0));
+                this.columnX_EVACUA_FACHADA.DefaultValue = ((short)(0));
+                this.columnX_CONST_ENCLAV_AUTO.DefaultValue = ((short)(0));
+                this.columnX_CALENT_AB_EXT.DefaultValue = ((short)(0));
                 this.columnINSTALADOR_NOMBRE.MaxLength = 100;
                 this.columnINSTALADOR_DNI.MaxLength = 20;
                 this.columnINSTALADOR_CARNENUM.MaxLength = 50;

@@ -228,7 +228,6 @@ namespace BRINEBEX
             // 
             this.dsGridBindingSource.DataMember = "TANEXO1";
             this.dsGridBindingSource.DataSource = this.dsGrid;
-            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             // 
             // dsGrid
             // 
@@ -339,6 +338,7 @@ namespace BRINEBEX
             this.cOLUMNASGRIDcontextMenuStrip.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             this.dGRIDtoolStrip.ResumeLayout(false);
             this.dGRIDtoolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();

@@ -239,7 +239,6 @@ namespace BRINEBEX
             // 
             this.dsGridBindingSource.DataMember = "TANEXO2";
             this.dsGridBindingSource.DataSource = this.dsGrid;
-            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             // 
             // dsGrid
             // 
@@ -350,6 +349,7 @@ namespace BRINEBEX
             this.cOLUMNASGRIDcontextMenuStrip.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             this.dGRIDtoolStrip.ResumeLayout(false);
             this.dGRIDtoolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();

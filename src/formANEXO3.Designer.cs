@@ -241,7 +241,6 @@ namespace BRINEBEX {
             // 
             this.dsGridBindingSource.DataMember = "TANEXO3";
             this.dsGridBindingSource.DataSource = this.dsGrid;
-            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             // 
             // dsGrid
             // 
@@ -352,6 +351,7 @@ namespace BRINEBEX {
             this.cOLUMNASGRIDcontextMenuStrip.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dsGridBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsGrid)).EndInit();
+            this.dsGridBindingSource.Sort = "NUMCERT DESC";
             this.dGRIDtoolStrip.ResumeLayout(false);
             this.dGRIDtoolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxUP)).EndInit();

@@ -113,12 +113,12 @@ namespace BRINEBEX.Tests
         [Fact]
         public void Anexo_ListaSinSeleccionNoAbreElCertificado()
         {
+            f.Exec("DELETE FROM TANEXO2");
             formANEXO2 lista = Abrir(new formANEXO2(), "Anexo-2");
             TabControl pestanas = Privado.Campo<TabControl>(lista, "aNEXO2tabControl");
-            f.Exec("DELETE FROM TANEXO2");
-            Privado.Llamar(lista, "rECARGARtoolStripButton_Click", null, EventArgs.Empty);
             var textos = Dialogos.Responder(() => pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"]);
             Assert.Equal("gRIDtabPage", pestanas.SelectedTab.Name);
+            Assert.Contains("seleccione un certificado", string.Join("|", textos));
         }
 
         [Fact]
