@@ -197,7 +197,7 @@ namespace BRINEBEX
                             string str2 = "";
                             try
                             {
-                                float num = ((float.Parse(this.cAUDAL_TOTAL_ACSTextBox.Text) * 0.01f) / 3600f);
+                                float num = ((float.Parse(this.cAUDAL_TOTAL_ACSTextBox.Text) * 0.1f) * 3600f);
                                 if (num < 250f)
                                 {
                                     num = 250f;

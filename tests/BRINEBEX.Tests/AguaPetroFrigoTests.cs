@@ -194,5 +194,109 @@ namespace BRINEBEX.Tests
             Reabrir(lista, pestanas, num, "tITULAR_NOMBREComboBox", "TITULAR_NOMBRE", "TFRIGO_CERTIFICADO", 3);
             ImprimirDuplicarBorrar(lista, pestanas, num, "TITULAR_NOMBRE: Cambiado", TablasFrigo);
         }
+
+        /// <summary>A new AGUA certificate form on its own, as formAGUA shows it.</summary>
+        private formAGUACERT CertAgua()
+        {
+            formAGUACERT cert = new formAGUACERT();
+            cert.bCertSelNuevo = true;
+            cert.iCertSel = f.Bbdd.dameGENERADOR("GAGUA");
+            cert.Show();
+            cert.inicializa(f.Bbdd);
+            return cert;
+        }
+
+        private static void Aparato(Form cert, int n, string tipo, string cantidad)
+        {
+            C<ComboBox>(cert, "aPARATO_" + n + "ComboBox").SelectedItem = tipo;
+            TextBox t = C<TextBox>(cert, "aP_" + n + "_CANTIDADTextBox");
+            t.Text = cantidad;
+            Privado.Llamar(cert, "aP_FocusLeave", t, EventArgs.Empty);
+        }
+
+        private static string T(Form cert, string nombre) { return C<Control>(cert, nombre).Text; }
+
+        [Fact]
+        public void Agua_AparatosDanCaudalesTotalesYSimultaneidadSegunUNE149201()
+        {
+            formAGUACERT cert = CertAgua();
+            C<ComboBox>(cert, "edificacionComboBox").SelectedItem = "Viviendas";
+            Aparato(cert, 1, "Lavabos", "4");
+            Assert.Equal(new[] { "0,10", "0,065", "0,400", "0,260", "16" },
+                new[] { T(cert, "aP_1_GASTO_UNIT_AGUA_FRIATextBox"), T(cert, "aP_1_GASTO_UNIT_ACSTextBox"), T(cert, "aP_1_CAUDAL_INST_AGUA_FRIATextBox"), T(cert, "aP_1_CAUDAL_INST_ACSTextBox"), T(cert, "aP_1_DIAMETRO_AGUA_FRIATextBox") });
+            Aparato(cert, 2, "Ducha", "2");
+            // no unit flow reaches 0,5: formula 2, 0,682·Qt^0,45 − 0,14
+            Assert.Equal(new[] { "0,80", "0,48", "0,60", "0,46", "0,34", "0,74" },
+                new[] { T(cert, "cAUDAL_TOTAL_AGUA_FRIATextBox"), T(cert, "cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox"), T(cert, "cOEF_SIMULT_AGUA_FRIATextBox"),
+                        T(cert, "cAUDAL_TOTAL_ACSTextBox"), T(cert, "cAUDAL_NOM_MAX_INST_ACSTextBox"), T(cert, "cOEF_SIMULT_ACSTextBox") });
+            Assert.Equal("0,80", T(cert, "cAUDALTextBox"));
+            // a flush valve (1,25 l/s) in cold water: above 1 l/s formula 3, 1,7·Qt^0,21 − 0,7; hot water unchanged
+            Aparato(cert, 3, "Inodoro con fluxor", "1");
+            Assert.Equal("2,05", T(cert, "cAUDAL_TOTAL_AGUA_FRIATextBox"));
+            Assert.Equal("1,28", T(cert, "cAUDAL_NOM_MAX_INST_AGUA_FRIATextBox"));
+            Assert.Equal("0,34", T(cert, "cAUDAL_NOM_MAX_INST_ACSTextBox"));
+            // an empty type clears its row
+            C<ComboBox>(cert, "aPARATO_3ComboBox").SelectedIndex = -1;
+            C<ComboBox>(cert, "aPARATO_3ComboBox").Text = "";
+            Privado.Llamar(cert, "aPARATOComboBox_SelectedIndexChanged", C<ComboBox>(cert, "aPARATO_3ComboBox"), EventArgs.Empty);
+            Assert.Equal("0", T(cert, "aP_3_GASTO_UNIT_AGUA_FRIATextBox"));
+
+            // the other building types and ranges
+            C<ComboBox>(cert, "edificacionComboBox").SelectedItem = "Escuelas, Polideportivos";
+            Assert.Equal(1.2, (double)Privado.Llamar(cert, "calcularTotales_Nominales", 1.2, "AGUA_FRIA"), 6);
+            Assert.Equal(7.0, (double)Privado.Llamar(cert, "calcularTotales_Nominales", 25.0, "AGUA_FRIA"), 6);
+            Assert.Equal(0.0, (double)Privado.Llamar(cert, "QC_Formula", 10.0, 2), 6);
+            C<ComboBox>(cert, "edificacionComboBox").SelectedItem = "Hoteles, Discotecas, Museos";
+            Assert.Equal(Math.Pow(4, 0.366), (double)Privado.Llamar(cert, "QC_Formula", 4.0, 3), 6);
+            Assert.Equal(1.08 * Math.Sqrt(25) - 1.83, (double)Privado.Llamar(cert, "calcularTotales_Nominales", 25.0, "ACS"), 6);
+            C<ComboBox>(cert, "edificacionComboBox").Text = "Otro";
+            Assert.Equal(0.0, (double)Privado.Llamar(cert, "QC_Formula", 4.0, 3), 6);
+            cert.Close();
+        }
+
+        [Fact]
+        public void Agua_RecirculacionDiametroYCalibreDelContador()
+        {
+            formAGUACERT cert = CertAgua();
+            TabControl wizard = C<TabControl>(cert, "wIZARDtabControl");
+            TextBox recirc = C<TextBox>(cert, "cAUDAL_RECIRCULANDO_ACSTextBox");
+            // entering page 4 of a new certificate proposes 10 % of the hot water flow in l/h, at least 250
+            foreach (var caso in new[] { ("0,46", "250", "1/2"), ("1,5", "540", "3/4") })
+            {
+                C<TextBox>(cert, "cAUDAL_TOTAL_ACSTextBox").Text = caso.Item1;
+                wizard.SelectedIndex = 3;
+                C<Button>(cert, "aDELANTEbutton").PerformClick();
+                Assert.Equal(4, wizard.SelectedIndex);
+                Assert.Equal(caso.Item2, recirc.Text);
+                Assert.Equal(caso.Item3, T(cert, "dIAMETRO_TUBERIAComboBox"));
+            }
+            foreach (var caso in new[] { ("299", "1/2"), ("300", "3/4"), ("1100", "1 1/4"), ("1799", "1 1/4"), ("3300", "2"), ("no", "2"), ("", "") })
+            {
+                recirc.Text = caso.Item1;
+                Assert.Equal(caso.Item2, T(cert, "dIAMETRO_TUBERIAComboBox"));
+            }
+
+            ComboBox general = C<ComboBox>(cert, "cONT_GEN_CALIBRE_NOMINALComboBox");
+            general.SelectedItem = "25";
+            Assert.True(C<CheckBox>(cert, "x_CONT_GEN_ARM_DIMENSCheckBox").Checked);
+            Assert.Equal("900, 500, 300", T(cert, "cONT_GEN_ARM_DIMENSTextBox"));
+            C<RadioButton>(cert, "x_CONTADOR_GENERALRadioButton").Checked = true;
+            Assert.Equal("25", T(cert, "dIAMETRO_CONTADORTextBox"));
+            general.SelectedItem = "50";
+            Assert.False(C<CheckBox>(cert, "x_CONT_GEN_ARM_DIMENSCheckBox").Checked);
+            Assert.True(C<CheckBox>(cert, "x_CONT_GEN_CAMARA_DIMENSCheckBox").Checked);
+            Assert.Equal("", T(cert, "cONT_GEN_CAMARA_DIMENSTextBox"));
+            C<ComboBox>(cert, "cONT_DIV_CALIBRE_NOMINALComboBox").SelectedItem = "40";
+            Assert.Equal("1300, 600, 500", T(cert, "cONT_DIV_ARM_DIMENSTextBox"));
+            C<RadioButton>(cert, "x_CONTADOR_DIVISIONARIORadioButton").Checked = true;
+            Assert.Equal("40", T(cert, "dIAMETRO_CONTADORTextBox"));
+
+            // a text where a number is asked: told so, and the box goes back to 0
+            TextBox cantidad = C<TextBox>(cert, "aP_1_CANTIDADTextBox");
+            var textos = Dialogos.Responder(() => cantidad.Text = "tres");
+            Assert.Contains("Se solicita valor numérico", string.Join("|", textos));
+            Assert.Equal("0", cantidad.Text);
+            cert.Close();
+        }
     }
 }
