@@ -25,7 +25,7 @@ namespace BRINEBEX.Tests
 
         public void Dispose() { Thread.CurrentThread.CurrentCulture = cultura; }
 
-        private static string Temporal(string sufijo) { return Application.StartupPath + "\\" + Application.ProductName + sufijo; }
+        private static string Temporal(string sufijo) { return Application.StartupPath + "\\BRINEBEX" + sufijo; }
 
         private int Cuenta(string sql, int n) { return Convert.ToInt32(f.Scalar(sql, ("N", n))); }
 
@@ -69,9 +69,9 @@ namespace BRINEBEX.Tests
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["NUMCERT"].Value == num).Cells["NUMCERT"];
         }
 
-        private static int Nuevo(Form lista, TabControl pestanas)
+        private static int Nuevo(Form lista, TabControl pestanas, DialogResult retomar = DialogResult.No)
         {
-            Dialogos.Responder(() => Privado.Llamar(lista, "nUEVOtoolStripButton_Click", null, EventArgs.Empty), DialogResult.No);
+            Dialogos.Responder(() => Privado.Llamar(lista, "nUEVOtoolStripButton_Click", null, EventArgs.Empty), retomar);
             Assert.Equal("cERTtabPage", pestanas.SelectedTab.Name);
             Form cert = C<Form>(lista, "fCert");
             return (int)cert.GetType().GetProperty("iCertSel").GetValue(cert);
@@ -102,6 +102,9 @@ namespace BRINEBEX.Tests
             int filas = C<DataGridView>(lista, "dGRID").Rows.Count;
             Privado.Llamar(lista, "dUPLICARtoolStripButton_Click", null, EventArgs.Empty);
             Assert.Equal(filas + 1, C<DataGridView>(lista, "dGRID").Rows.Count);
+            // the copy has a number of its own and the same data, in every table
+            foreach (string t in tablas.Where(t => !t.EndsWith("_TANQUE") && !t.EndsWith("_EQUIPOS") && !t.EndsWith("_CARGAESPECIF")))
+                Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM " + t + " WHERE NUMCERT > @N", num));
 
             Seleccionar(lista, num);
             Dialogos.Responder(() => Privado.Llamar(lista, "bORRARtoolStripButton_Click", null, EventArgs.Empty), DialogResult.Yes);
@@ -297,6 +300,32 @@ namespace BRINEBEX.Tests
             Assert.Contains("Se solicita valor numérico", string.Join("|", textos));
             Assert.Equal("0", cantidad.Text);
             cert.Close();
+        }
+
+        [Fact]
+        public void BorradorDeUnCertificadoNuevoSeRetomaTrasUnaInterrupcion()
+        {
+            var casos = new (Func<Form> lista, string pestanas, string campo, string sufijo)[] {
+                (() => new formAGUA(), "aGUAtabControl", "cLIENTE_NOMBREcomboBox", ".AGUA.xml"),
+                (() => new formPETRO(), "pETROtabControl", "cLIENTE_NOMBREcomboBox", ".PETRO.xml"),
+                (() => new formFRIGO(), "fRIGOtabControl", "tITULAR_NOMBREComboBox", ".FRIGO.xml") };
+            foreach (var caso in casos)
+            {
+                Form lista = AnexoTests.Abrir(caso.lista(), "Borrador");
+                int num = Nuevo(lista, C<TabControl>(lista, caso.pestanas));
+                Form cert = C<Form>(lista, "fCert");
+                Escribir(C<Control>(cert, caso.campo), "Sin terminar " + num);
+                Adelante(cert, 1);
+                Assert.True(File.Exists(Temporal(caso.sufijo)), caso.sufijo);
+
+                // the program is started again: a new certificate offers the draft, and Yes takes it up
+                Form otra = AnexoTests.Abrir(caso.lista(), "Borrador");
+                Nuevo(otra, C<TabControl>(otra, caso.pestanas), DialogResult.Yes);
+                Form retomado = C<Form>(otra, "fCert");
+                Assert.Equal(num, (int)retomado.GetType().GetProperty("iCertSel").GetValue(retomado));
+                Assert.Equal("Sin terminar " + num, C<Control>(retomado, caso.campo).Text);
+                Assert.False(File.Exists(Temporal(caso.sufijo)));
+            }
         }
     }
 }
