@@ -2952,6 +2952,11 @@ namespace BRINEBEX
 			// Converts kW to Nm3/h by dividing by the PCS. Example: 100 kW / 11.04 = 9.06 Nm3/h.
 			nm3 = potencia_irc_total / PCS;
 			pOTENCIA_IRC_NM3HTextBox.Text = nm3.ToString("####0.00");
+			// The powers are written to the row as they are worked out: Mono's binding manager
+			// does not pull control values into the row on EndEdit as .NET's does.
+			foreach (Control c in new Control[] { pOTENCIA_IRI_VIVIENDASTextBox, pOTENCIA_IRI_LOCALESTextBox, pOTENCIA_IRC_KWTextBox, pOTENCIA_IRC_NM3HTextBox })
+				foreach (Binding b in c.DataBindings)
+					b.WriteValue();
 		}
 
 		/// <summary>
@@ -3615,7 +3620,7 @@ namespace BRINEBEX
 			// PEOR_TRAMO flags are rewritten whenever there are sections, so the flag moves to the
 			// lowest P2 even when that is row 0. As in modificarHijos, grid index and DataTable
 			// index must match.
-			if ((dGRID.Rows.Count > 0) && (peorTramo >= 0))
+			if (dGRID.Rows.Count > 0)
 			{
 				for (i = 0; i < dGRID.Rows.Count; i++)
 				{
@@ -3940,6 +3945,18 @@ namespace BRINEBEX
 				ArrayList ar = des as ArrayList;
 				foreach (TreeNode tn in ar)
 					tree.Nodes.Add(tn);
+				// Sections the stored tree did not bring back (Mono's TreeNode loses the children
+				// it serialised) are hung again under their PADRE; the rows come parents first.
+				foreach (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rt in ds.TGAS_DOCTECNICA_TRAMOS)
+				{
+					if (rt.RowState == System.Data.DataRowState.Deleted || BuscarNodoTreeView(tree, rt.NOMBRE_TRAMO) != null)
+						continue;
+					TreeNode padre = rt.IsPADRENull() ? null : BuscarNodoTreeView(tree, rt.PADRE);
+					if (padre != null)
+						padre.Nodes.Add(rt.NOMBRE_TRAMO);
+					else
+						tree.Nodes.Add(rt.NOMBRE_TRAMO);
+				}
 				return 0;
 			}
 			return -2;
