@@ -153,6 +153,9 @@ namespace BRINEBEX.Tests
             Assert.Equal("Aguas del Duero", f.Scalar("SELECT CLIENTE_NOMBRE FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
             Assert.Equal("Calle Mayor", f.Scalar("SELECT INST_DOMICILIO FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
             Assert.Equal(0.4, Convert.ToDouble(f.Scalar("SELECT CAUDAL_TOTAL_AGUA_FRIA FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num))), 3);
+            // pages 8 and 9 carried the request and the computed flow over to the installation certificate
+            Assert.Equal("0,40", f.Scalar("SELECT CAUDAL FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
+            Assert.Equal("Aguas del Duero", f.Scalar("SELECT CLIENTE_NOMBRE FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num)));
 
             Reabrir(lista, pestanas, num, "oTROS_OTROSTextBox", "OTROS_OTROS", "TAGUA_SOLICITUD", 10);
             ImprimirDuplicarBorrar(lista, pestanas, num, "CLIENTE_NOMBRE: Aguas del Duero", TablasAgua);
