@@ -69,7 +69,7 @@ namespace BRINEBEX.Tests
         [InlineData(typeof(formCALEFUnidadesInt), "Unidades Interiores", "TCALEF_COMUN_UNIDAD_INT", "mARCATextBox", "MARCA")]
         public void ListaAgregaGrabaRecargaYBorra(Type tipo, string titulo, string tabla, string caja, string columna)
         {
-            string valor = "Prueba " + titulo;
+            string valor = "A prueba " + titulo;
             f.Exec("INSERT INTO " + tabla + " (ID, " + columna + ") VALUES (GEN_ID(ID, 1), 'Ya estaba')");
             Form form = (Form)Activator.CreateInstance(tipo);
             using (Abre(form, titulo))
