@@ -78,7 +78,7 @@ namespace BRINEBEX
 
             // Stretches the last column to fill the rest of the grid's client width. All other
             // columns count, hidden ones included. For example, a client width of 1028 with the
-            // other columns summing to 800 gives the last column 228.
+            // other columns summing to 800 gives the last column 228; it never goes below its minimum width.
             oGrid.Columns[oGrid.ColumnCount - 1].Width = Math.Max(oGrid.Columns[oGrid.ColumnCount - 1].MinimumWidth, oGrid.ClientRectangle.Width - iWidth);
         }
 

@@ -617,7 +617,7 @@ namespace BRINEBEX
         private void bindingNavigatorAgregarItem_Click(object sender, EventArgs e)
         {
             // The navigator's own AddNewItem handler was attached before this one, so the new row
-            // already exists and is the current row here.
+            // already exists here.
             bASEUPpanel.Enabled = true;
             // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
             bindingSource.Position = bindingSource.Count - 1;
