@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -77,41 +78,6 @@ namespace BRINEBEX.Tests
             return (int)cert.GetType().GetProperty("iCertSel").GetValue(cert);
         }
 
-        /// <summary>Reopen from the list, change one bound text, save, read it back.</summary>
-        private void Reabrir(Form lista, TabControl pestanas, int num, string control, string columna, string tabla, int pasos)
-        {
-            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
-            Seleccionar(lista, num);
-            pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"];
-            Form cert = C<Form>(lista, "fCert");
-            Escribir(C<Control>(cert, control), "Cambiado");
-            Adelante(cert, pasos);
-            Grabar(cert);
-            Assert.Equal("Cambiado", f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE NUMCERT=@N", ("N", num)));
-        }
-
-        private void ImprimirDuplicarBorrar(Form lista, TabControl pestanas, int num, string texto, string[] tablas)
-        {
-            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
-            Seleccionar(lista, num);
-            pestanas.SelectedTab = pestanas.TabPages["rEPORTtabPage"];
-            Assert.Contains(texto, Informe(C<Form>(lista, "fReport")));
-
-            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
-            Seleccionar(lista, num);
-            int filas = C<DataGridView>(lista, "dGRID").Rows.Count;
-            Privado.Llamar(lista, "dUPLICARtoolStripButton_Click", null, EventArgs.Empty);
-            Assert.Equal(filas + 1, C<DataGridView>(lista, "dGRID").Rows.Count);
-            // the copy has a number of its own and the same data, in every table
-            foreach (string t in tablas.Where(t => !t.EndsWith("_TANQUE") && !t.EndsWith("_EQUIPOS") && !t.EndsWith("_CARGAESPECIF")))
-                Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM " + t + " WHERE NUMCERT > @N", num));
-
-            Seleccionar(lista, num);
-            Dialogos.Responder(() => Privado.Llamar(lista, "bORRARtoolStripButton_Click", null, EventArgs.Empty), DialogResult.Yes);
-            foreach (string t in tablas) Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM " + t + " WHERE NUMCERT=@N", num));
-            Assert.Equal(filas, C<DataGridView>(lista, "dGRID").Rows.Count);
-        }
-
         /// <summary>"Agregar fila" of the tank navigator: AddNew, then the form stamps ID and NUMCERT on the grid's current row.</summary>
         private static void AgregarTanques(Form cert, params string[] fabricantes)
         {
@@ -128,77 +94,137 @@ namespace BRINEBEX.Tests
             }
         }
 
-        private static readonly string[] TablasAgua = { "TAGUA_SOLICITUD", "TAGUA_INST", "TAGUA_MEMORIA" };
-        private static readonly string[] TablasPetro = { "TPETRO_SOLICITUD", "TPETRO_INST_PETRO", "TPETRO_INST_PETRO_TANQUE", "TPETRO_INST_GAS", "TPETRO_CROQUIS" };
-        private static readonly string[] TablasFrigo = { "TFRIGO_SOLICITUD", "TFRIGO_CERTIFICADO", "TFRIGO_MEMORIA", "TFRIGO_MEMORIA_EQUIPOS", "TFRIGO_MEMORIA_CARGAESPECIF" };
-
-        [Fact]
-        public void Agua_NuevoGrabaReabreImprimeDuplicaYBorra()
+        /// <summary>What each list form is and how its wizard is filled: list, tabs, a bound text (control, table.column),
+        /// the steps from page 0 to "Grabar", the tables of a certificate.</summary>
+        private class Modulo
         {
-            Form lista = AnexoTests.Abrir(new formAGUA(), "Certificados Agua");
-            TabControl pestanas = C<TabControl>(lista, "aGUAtabControl");
-            int num = Nuevo(lista, pestanas);
-            Form cert = C<Form>(lista, "fCert");
-            Escribir(C<Control>(cert, "cLIENTE_NOMBREcomboBox"), "Aguas del Duero");
-            Escribir(C<Control>(cert, "iNST_DOMICILIOTextBox"), "Calle Mayor");
-            Marcar(cert, "x_PUESTA_SERVICIO_SOL_RadioButton");
-            Adelante(cert, 2);
-            Escribir(C<Control>(cert, "edificacionComboBox"), "Viviendas");
-            ComboBox ap = C<ComboBox>(cert, "aPARATO_1ComboBox");
-            ap.SelectedItem = "Lavabos";
-            Escribir(C<Control>(cert, "aP_1_CANTIDADTextBox"), "4");
-            Privado.Llamar(cert, "aP_FocusLeave", C<TextBox>(cert, "aP_1_CANTIDADTextBox"), EventArgs.Empty);
-            Adelante(cert, 8);
-            Grabar(cert);
-            Assert.Equal("Aguas del Duero", f.Scalar("SELECT CLIENTE_NOMBRE FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
-            Assert.Equal("Calle Mayor", f.Scalar("SELECT INST_DOMICILIO FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
-            Assert.Equal(0.4, Convert.ToDouble(f.Scalar("SELECT CAUDAL_TOTAL_AGUA_FRIA FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num))), 3);
-            // pages 8 and 9 carried the request and the computed flow over to the installation certificate
-            Assert.Equal("0,40", f.Scalar("SELECT CAUDAL FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
-            Assert.Equal("Aguas del Duero", f.Scalar("SELECT CLIENTE_NOMBRE FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num)));
-
-            Reabrir(lista, pestanas, num, "oTROS_OTROSTextBox", "OTROS_OTROS", "TAGUA_SOLICITUD", 10);
-            ImprimirDuplicarBorrar(lista, pestanas, num, "CLIENTE_NOMBRE: Aguas del Duero", TablasAgua);
+            public Func<Form> Lista; public string Pestanas, Control, Tabla, Columna; public int Pasos; public string[] Tablas;
+            public Action<Form> Rellenar = delegate { };
         }
 
-        [Fact]
-        public void Petro_NuevoConDosTanquesGrabaReabreImprimeDuplicaYBorra()
+        private static readonly Dictionary<string, Modulo> Modulos = new Dictionary<string, Modulo>
         {
-            Form lista = AnexoTests.Abrir(new formPETRO(), "Certificados Petrolíferos");
-            TabControl pestanas = C<TabControl>(lista, "pETROtabControl");
+            ["AGUA"] = new Modulo { Lista = () => new formAGUA(), Pestanas = "aGUAtabControl", Control = "cLIENTE_NOMBREcomboBox", Tabla = "TAGUA_SOLICITUD", Columna = "CLIENTE_NOMBRE", Pasos = 10,
+                Tablas = new[] { "TAGUA_SOLICITUD", "TAGUA_INST", "TAGUA_MEMORIA" },
+                Rellenar = cert =>
+                {
+                    Escribir(C<Control>(cert, "iNST_DOMICILIOTextBox"), "Calle Mayor");
+                    Adelante(cert, 2);
+                    C<ComboBox>(cert, "edificacionComboBox").SelectedItem = "Viviendas";
+                    Aparato(cert, 1, "Lavabos", "4");
+                    C<TabControl>(cert, "wIZARDtabControl").SelectedIndex = 0;
+                } },
+            ["PETRO"] = new Modulo { Lista = () => new formPETRO(), Pestanas = "pETROtabControl", Control = "cLIENTE_NOMBREcomboBox", Tabla = "TPETRO_SOLICITUD", Columna = "CLIENTE_NOMBRE", Pasos = 5,
+                Tablas = new[] { "TPETRO_SOLICITUD", "TPETRO_INST_PETRO", "TPETRO_INST_PETRO_TANQUE", "TPETRO_INST_GAS", "TPETRO_CROQUIS" },
+                Rellenar = cert => AgregarTanques(cert, "Roth", "Schutz") },
+            ["FRIGO"] = new Modulo { Lista = () => new formFRIGO(), Pestanas = "fRIGOtabControl", Control = "tITULAR_NOMBREComboBox", Tabla = "TFRIGO_CERTIFICADO", Columna = "TITULAR_NOMBRE", Pasos = 3,
+                Tablas = new[] { "TFRIGO_SOLICITUD", "TFRIGO_CERTIFICADO", "TFRIGO_MEMORIA", "TFRIGO_MEMORIA_EQUIPOS", "TFRIGO_MEMORIA_CARGAESPECIF" } },
+        };
+
+        /// <summary>Opens the list form in a tab, makes a new certificate page by page and saves it.</summary>
+        private (Form lista, TabControl pestanas, int num) Grabado(Modulo m, string valor)
+        {
+            Form lista = AnexoTests.Abrir(m.Lista(), "Certificados");
+            TabControl pestanas = C<TabControl>(lista, m.Pestanas);
             int num = Nuevo(lista, pestanas);
             Form cert = C<Form>(lista, "fCert");
-            Escribir(C<Control>(cert, "cLIENTE_NOMBREcomboBox"), "Gasóleos Pérez");
-            Marcar(cert, "x_TIPO_IP3radioButton");
-            Adelante(cert, 2);
-            AgregarTanques(cert, "Roth", "Schutz");
-            Adelante(cert, 3);
+            m.Rellenar(cert);
+            Escribir(C<Control>(cert, m.Control), valor);
+            Adelante(cert, m.Pasos);
             Grabar(cert);
-            Assert.Equal("Gasóleos Pérez", f.Scalar("SELECT CLIENTE_NOMBRE FROM TPETRO_SOLICITUD WHERE NUMCERT=@N", ("N", num)));
-            Assert.Equal(2, Cuenta("SELECT COUNT(*) FROM TPETRO_INST_PETRO_TANQUE WHERE NUMCERT=@N", num));
-
-            Reabrir(lista, pestanas, num, "oTROS_OTROSTextBox", "OTROS_OTROS", "TPETRO_SOLICITUD", 5);
             pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
-            int antes = Convert.ToInt32(f.Scalar("SELECT MAX(ID) FROM TPETRO_INST_PETRO_TANQUE"));
-            ImprimirDuplicarBorrar(lista, pestanas, num, "CLIENTE_NOMBRE: Gasóleos Pérez", TablasPetro);
-            // the copy got its own tank rows, with new IDs
-            Assert.Equal(2, Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TPETRO_INST_PETRO_TANQUE WHERE ID > @N", ("N", antes))));
+            return (lista, pestanas, num);
         }
 
-        [Fact]
-        public void Frigo_NuevoGrabaReabreImprimeDuplicaYBorra()
-        {
-            Form lista = AnexoTests.Abrir(new formFRIGO(), "Certificados Frigoríficos");
-            TabControl pestanas = C<TabControl>(lista, "fRIGOtabControl");
-            int num = Nuevo(lista, pestanas);
-            Form cert = C<Form>(lista, "fCert");
-            Escribir(C<Control>(cert, "tITULAR_NOMBREComboBox"), "Frío Industrial");
-            Adelante(cert, 3);
-            Grabar(cert);
-            Assert.Equal("Frío Industrial", f.Scalar("SELECT TITULAR_NOMBRE FROM TFRIGO_CERTIFICADO WHERE NUMCERT=@N", ("N", num)));
+        private object Valor(Modulo m, int num) { return f.Scalar("SELECT " + m.Columna + " FROM " + m.Tabla + " WHERE NUMCERT=@N", ("N", num)); }
 
-            Reabrir(lista, pestanas, num, "tITULAR_NOMBREComboBox", "TITULAR_NOMBRE", "TFRIGO_CERTIFICADO", 3);
-            ImprimirDuplicarBorrar(lista, pestanas, num, "TITULAR_NOMBRE: Cambiado", TablasFrigo);
+        public static IEnumerable<object[]> Los3() { return new[] { new object[] { "AGUA" }, new object[] { "PETRO" }, new object[] { "FRIGO" } }; }
+
+        [Theory, MemberData(nameof(Los3))]
+        public void NuevoSeRellenaPaginaAPaginaYSeGraba(string modulo)
+        {
+            var (_, _, num) = Grabado(Modulos[modulo], "Titular " + modulo);
+            Assert.Equal("Titular " + modulo, Valor(Modulos[modulo], num));
+            if (modulo == "PETRO") Assert.Equal(2, Cuenta("SELECT COUNT(*) FROM TPETRO_INST_PETRO_TANQUE WHERE NUMCERT=@N", num));
+            if (modulo == "AGUA")
+            {
+                Assert.Equal(0.4, Convert.ToDouble(f.Scalar("SELECT CAUDAL_TOTAL_AGUA_FRIA FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num))), 3);
+                // pages 1, 8 and 9 carry the request and the computed flow over to the memory and the installation certificate
+                Assert.Equal("0,40", f.Scalar("SELECT CAUDAL FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
+                Assert.Equal("Calle Mayor", f.Scalar("SELECT INST_DOMICILIO FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
+                Assert.Equal("Titular AGUA", f.Scalar("SELECT CLIENTE_NOMBRE FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num)));
+            }
+        }
+
+        [Theory, MemberData(nameof(Los3))]
+        public void ListaMuestraLosCertificadosGrabados(string modulo)
+        {
+            var (_, _, num) = Grabado(Modulos[modulo], "Listado " + modulo);
+            Form otra = AnexoTests.Abrir(Modulos[modulo].Lista(), "Certificados");
+            DataGridViewRow primera = C<DataGridView>(otra, "dGRID").Rows[0];
+            // newest first, with the client taken from the certificate
+            Assert.Equal(num, (int)primera.Cells["NUMCERT"].Value);
+            Assert.Contains("Listado " + modulo, primera.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
+        }
+
+        [Theory, MemberData(nameof(Los3))]
+        public void ReabiertoSeCambiaYSeGraba(string modulo)
+        {
+            Modulo m = Modulos[modulo];
+            var (lista, pestanas, num) = Grabado(m, "Antes");
+            Seleccionar(lista, num);
+            pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"];
+            Form cert = C<Form>(lista, "fCert");
+            Assert.Equal("Antes", C<Control>(cert, m.Control).Text);
+            Escribir(C<Control>(cert, m.Control), "Después");
+            Adelante(cert, m.Pasos);
+            Grabar(cert);
+            Assert.Equal("Después", Valor(m, num));
+        }
+
+        [Theory, MemberData(nameof(Los3))]
+        public void DuplicarDaUnCertificadoConNumeroPropio(string modulo)
+        {
+            Modulo m = Modulos[modulo];
+            var (lista, _, num) = Grabado(m, "Original " + modulo);
+            int tanque = Convert.ToInt32(f.Scalar("SELECT COALESCE(MAX(ID), 0) FROM TPETRO_INST_PETRO_TANQUE"));
+            Seleccionar(lista, num);
+            Privado.Llamar(lista, "dUPLICARtoolStripButton_Click", null, EventArgs.Empty);
+            int copia = Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM " + m.Tabla));
+            Assert.True(copia > num);
+            Assert.Equal("Original " + modulo, Valor(m, copia));
+            foreach (string t in m.Tablas.Where(t => !t.EndsWith("_TANQUE") && !t.EndsWith("_EQUIPOS") && !t.EndsWith("_CARGAESPECIF")))
+                Assert.Equal(1, Cuenta("SELECT COUNT(*) FROM " + t + " WHERE NUMCERT=@N", copia));
+            // PETRO: the tanks are copied under new IDs
+            if (modulo == "PETRO") Assert.Equal(2, Cuenta("SELECT COUNT(*) FROM TPETRO_INST_PETRO_TANQUE WHERE NUMCERT=@N AND ID > " + tanque, copia));
+        }
+
+        [Theory, MemberData(nameof(Los3))]
+        public void BorrarQuitaLasFilasDeCadaTabla(string modulo)
+        {
+            Modulo m = Modulos[modulo];
+            var (lista, _, num) = Grabado(m, "Borrable");
+            if (modulo == "FRIGO")
+            {
+                f.Exec("INSERT INTO TFRIGO_MEMORIA_EQUIPOS (ID, NUMCERT, EQUIPO) VALUES (GEN_ID(ID, 1), @N, 'Compresor')", ("N", num));
+                f.Exec("INSERT INTO TFRIGO_MEMORIA_CARGAESPECIF (ID, NUMCERT) VALUES (GEN_ID(ID, 1), @N)", ("N", num));
+            }
+            int filas = C<DataGridView>(lista, "dGRID").Rows.Count;
+            Seleccionar(lista, num);
+            Dialogos.Responder(() => Privado.Llamar(lista, "bORRARtoolStripButton_Click", null, EventArgs.Empty), DialogResult.Yes);
+            foreach (string t in m.Tablas) Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM " + t + " WHERE NUMCERT=@N", num));
+            Assert.Equal(filas - 1, C<DataGridView>(lista, "dGRID").Rows.Count);
+        }
+
+        [Theory, MemberData(nameof(Los3))]
+        public void ImprimirMuestraElCertificadoEnElVisor(string modulo)
+        {
+            Modulo m = Modulos[modulo];
+            var (lista, pestanas, num) = Grabado(m, "Impreso " + modulo);
+            Seleccionar(lista, num);
+            pestanas.SelectedTab = pestanas.TabPages["rEPORTtabPage"];
+            Assert.Equal("rEPORTtabPage", pestanas.SelectedTab.Name);
+            Assert.Contains(m.Columna + ": Impreso " + modulo, Informe(C<Form>(lista, "fReport")));
         }
 
         /// <summary>A new AGUA certificate form on its own, as formAGUA shows it.</summary>
