@@ -25,7 +25,7 @@ if ! echo "quit;" | isql-fb -q -user SYSDBA -password masterkey localhost:BRINEB
   { echo "CREATE DATABASE 'localhost:$tmp' USER 'SYSDBA' PASSWORD '$pw';"
     echo "ALTER USER SYSDBA PASSWORD 'masterkey';"
     echo "COMMIT;"
-    echo "DROP DATABASE;"; } | isql-fb -q -user SYSDBA -password "$pw" 2>&1 | grep -v "^$" || true
+    echo "DROP DATABASE;"; } | isql-fb -q -user SYSDBA -password "$pw" >/dev/null 2>&1 || true
 fi
 
 if ! grep -q "^BRINEBEX1" $conf/databases.conf; then
