@@ -78,7 +78,7 @@ namespace BRINEBEX
 
             // Stretches the last column to fill the rest of the grid's client width. All other
             // columns count, hidden ones included. For example, a client width of 1028 with the
-            // other columns summing to 800 gives the last column 228.
+            // other columns summing to 800 gives the last column 228; it never goes below its minimum width.
             oGrid.Columns[oGrid.ColumnCount - 1].Width = Math.Max(oGrid.Columns[oGrid.ColumnCount - 1].MinimumWidth, oGrid.ClientRectangle.Width - iWidth);
         }
 
@@ -101,10 +101,12 @@ namespace BRINEBEX
         {
             bASEUPpanel.Enabled = true;
 
-            DataGridViewRow rowACTUAL = dGRID.CurrentRow;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            bindingSource.Position = bindingSource.Count - 1;
+            DataGridViewRow rowACTUAL = dGRID.Rows[bindingSource.Position];
 
-            // The ID comes from the database generator before the row is saved. This relies on the
-            // navigator's new row being the current row.
+            // The ID comes from the database generator before the row is saved. The navigator's new
+            // row is the binding source's current position (the grid may not have made it current yet).
             rowACTUAL.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
 
