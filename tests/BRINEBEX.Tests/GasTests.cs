@@ -136,8 +136,13 @@ namespace BRINEBEX.Tests
                 Pestana(gas, "gAStabControl", "cERTtabPage");
                 Assert.Equal("Calle Gas 5", Privado.Campo<TextBox>(cert, "iNST_DOMICILIOTextBox").Text);
                 Texto(cert, "iNST_DOMICILIOTextBox", "Calle Gas 7");
+                Texto(cert, "oRGANISMO_CONTROLTextBox", "OCA Norte");
+                Texto(cert, "tITULO_PROYECTOTextBox", "Proyecto Gas");
                 Graba(cert);
                 Assert.Equal("Calle Gas 7", Valor("SELECT INST_DOMICILIO FROM TGAS_SOLICITUD WHERE NUMCERT=@N", n));
+                Assert.Equal("Calle Gas 7", Valor("SELECT INSTALACION_EMPLAZAMIENTO FROM TGAS_REGISTRO WHERE NUMCERT=@N", n));
+                Assert.Equal("OCA Norte", Valor("SELECT ORGANISMO_CONTROL FROM TGAS_INST WHERE NUMCERT=@N", n));
+                Assert.Equal("Proyecto Gas", Valor("SELECT TITULO_PROYECTO FROM TGAS_CERTIFICADO WHERE NUMCERT=@N", n));
 
                 Pestana(gas, "gAStabControl", "rEPORTtabPage");
                 formGASREPORT rep = Privado.Campo<formGASREPORT>(gas, "fReport");
