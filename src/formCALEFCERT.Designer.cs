@@ -851,15 +851,6 @@ namespace BRINEBEX
             this.dELEGACIONComboBox.Name = "dELEGACIONComboBox";
             this.dELEGACIONComboBox.Size = new System.Drawing.Size(300, 20);
             this.dELEGACIONComboBox.TabIndex = 2;
-            this.dELEGACIONComboBox.Items.AddRange(new object[] {
-            "Almería",
-            "Cádiz",
-            "Córdoba",
-            "Granada",
-            "Huelva",
-            "Jaén",
-            "Málaga",
-            "Sevilla"});
             // 
             // cLIENTE_NOMBRELabel
             // 
@@ -2548,7 +2539,7 @@ namespace BRINEBEX
             this.x_FECHA_IT221CheckBox.Location = new System.Drawing.Point(8, 64);
             this.x_FECHA_IT221CheckBox.Name = "x_FECHA_IT221CheckBox";
             this.x_FECHA_IT221CheckBox.TabIndex = 169;
-            this.x_FECHA_IT221CheckBox.Text = "Fecha prueba it221";
+            this.x_FECHA_IT221CheckBox.Text = "Prueba IT221";
             this.x_FECHA_IT221CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT221CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT221CheckBox_CheckedChanged);
             // 
@@ -2567,7 +2558,7 @@ namespace BRINEBEX
             this.x_FECHA_IT222CheckBox.Location = new System.Drawing.Point(520, 64);
             this.x_FECHA_IT222CheckBox.Name = "x_FECHA_IT222CheckBox";
             this.x_FECHA_IT222CheckBox.TabIndex = 171;
-            this.x_FECHA_IT222CheckBox.Text = "Fecha prueba it222";
+            this.x_FECHA_IT222CheckBox.Text = "Prueba IT222";
             this.x_FECHA_IT222CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT222CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT222CheckBox_CheckedChanged);
             // 
@@ -2586,7 +2577,7 @@ namespace BRINEBEX
             this.x_FECHA_IT223CheckBox.Location = new System.Drawing.Point(8, 94);
             this.x_FECHA_IT223CheckBox.Name = "x_FECHA_IT223CheckBox";
             this.x_FECHA_IT223CheckBox.TabIndex = 173;
-            this.x_FECHA_IT223CheckBox.Text = "Fecha prueba it223";
+            this.x_FECHA_IT223CheckBox.Text = "Prueba IT223";
             this.x_FECHA_IT223CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT223CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT223CheckBox_CheckedChanged);
             // 
@@ -2605,7 +2596,7 @@ namespace BRINEBEX
             this.x_FECHA_IT224CheckBox.Location = new System.Drawing.Point(520, 94);
             this.x_FECHA_IT224CheckBox.Name = "x_FECHA_IT224CheckBox";
             this.x_FECHA_IT224CheckBox.TabIndex = 175;
-            this.x_FECHA_IT224CheckBox.Text = "Fecha prueba it224";
+            this.x_FECHA_IT224CheckBox.Text = "Prueba IT224";
             this.x_FECHA_IT224CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT224CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT224CheckBox_CheckedChanged);
             // 
@@ -2624,7 +2615,7 @@ namespace BRINEBEX
             this.x_FECHA_IT225CheckBox.Location = new System.Drawing.Point(8, 124);
             this.x_FECHA_IT225CheckBox.Name = "x_FECHA_IT225CheckBox";
             this.x_FECHA_IT225CheckBox.TabIndex = 177;
-            this.x_FECHA_IT225CheckBox.Text = "Fecha prueba it225";
+            this.x_FECHA_IT225CheckBox.Text = "Prueba IT225";
             this.x_FECHA_IT225CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT225CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT225CheckBox_CheckedChanged);
             // 
@@ -2643,7 +2634,7 @@ namespace BRINEBEX
             this.x_FECHA_IT226CheckBox.Location = new System.Drawing.Point(520, 124);
             this.x_FECHA_IT226CheckBox.Name = "x_FECHA_IT226CheckBox";
             this.x_FECHA_IT226CheckBox.TabIndex = 179;
-            this.x_FECHA_IT226CheckBox.Text = "Fecha prueba it226";
+            this.x_FECHA_IT226CheckBox.Text = "Prueba IT226";
             this.x_FECHA_IT226CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT226CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT226CheckBox_CheckedChanged);
             // 
@@ -2662,7 +2653,7 @@ namespace BRINEBEX
             this.x_FECHA_IT227_1CheckBox.Location = new System.Drawing.Point(8, 154);
             this.x_FECHA_IT227_1CheckBox.Name = "x_FECHA_IT227_1CheckBox";
             this.x_FECHA_IT227_1CheckBox.TabIndex = 181;
-            this.x_FECHA_IT227_1CheckBox.Text = "Fecha prueba it227 1";
+            this.x_FECHA_IT227_1CheckBox.Text = "Prueba IT227.1";
             this.x_FECHA_IT227_1CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT227_1CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT227_1CheckBox_CheckedChanged);
             // 
@@ -2681,7 +2672,7 @@ namespace BRINEBEX
             this.x_FECHA_IT232CheckBox.Location = new System.Drawing.Point(520, 154);
             this.x_FECHA_IT232CheckBox.Name = "x_FECHA_IT232CheckBox";
             this.x_FECHA_IT232CheckBox.TabIndex = 183;
-            this.x_FECHA_IT232CheckBox.Text = "Fecha prueba it232";
+            this.x_FECHA_IT232CheckBox.Text = "Prueba IT232";
             this.x_FECHA_IT232CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT232CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT232CheckBox_CheckedChanged);
             // 
@@ -2700,7 +2691,7 @@ namespace BRINEBEX
             this.x_FECHA_IT233CheckBox.Location = new System.Drawing.Point(8, 184);
             this.x_FECHA_IT233CheckBox.Name = "x_FECHA_IT233CheckBox";
             this.x_FECHA_IT233CheckBox.TabIndex = 185;
-            this.x_FECHA_IT233CheckBox.Text = "Fecha prueba it233";
+            this.x_FECHA_IT233CheckBox.Text = "Prueba IT233";
             this.x_FECHA_IT233CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT233CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT233CheckBox_CheckedChanged);
             // 
@@ -2719,7 +2710,7 @@ namespace BRINEBEX
             this.x_FECHA_IT234CheckBox.Location = new System.Drawing.Point(520, 184);
             this.x_FECHA_IT234CheckBox.Name = "x_FECHA_IT234CheckBox";
             this.x_FECHA_IT234CheckBox.TabIndex = 187;
-            this.x_FECHA_IT234CheckBox.Text = "Fecha prueba it234";
+            this.x_FECHA_IT234CheckBox.Text = "Prueba IT234";
             this.x_FECHA_IT234CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT234CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT234CheckBox_CheckedChanged);
             // 
@@ -2738,7 +2729,7 @@ namespace BRINEBEX
             this.x_FECHA_IT24CheckBox.Location = new System.Drawing.Point(8, 214);
             this.x_FECHA_IT24CheckBox.Name = "x_FECHA_IT24CheckBox";
             this.x_FECHA_IT24CheckBox.TabIndex = 189;
-            this.x_FECHA_IT24CheckBox.Text = "Fecha prueba it24";
+            this.x_FECHA_IT24CheckBox.Text = "Prueba IT24";
             this.x_FECHA_IT24CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT24CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT24CheckBox_CheckedChanged);
             // 
@@ -2757,7 +2748,7 @@ namespace BRINEBEX
             this.x_FECHA_IT227_2CheckBox.Location = new System.Drawing.Point(520, 214);
             this.x_FECHA_IT227_2CheckBox.Name = "x_FECHA_IT227_2CheckBox";
             this.x_FECHA_IT227_2CheckBox.TabIndex = 191;
-            this.x_FECHA_IT227_2CheckBox.Text = "Fecha prueba it227 2";
+            this.x_FECHA_IT227_2CheckBox.Text = "Prueba IT227.2";
             this.x_FECHA_IT227_2CheckBox.UseVisualStyleBackColor = true;
             this.x_FECHA_IT227_2CheckBox.CheckedChanged += new System.EventHandler(this.x_FECHA_IT227_2CheckBox_CheckedChanged);
             // 
