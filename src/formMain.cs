@@ -6,6 +6,7 @@ using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
 using FirebirdSql.Data.Services;
 using System.Diagnostics;
+using System.Collections.Concurrent;
 using System.Data.Common;
 
 
@@ -680,6 +681,8 @@ namespace BRINEBEX
             int pC = tabControlMain.TabPages.Count;
             while (pC-- > 0)
                 tabControlMain.TabPages[0].Form.Close();
+            // Under Mono the closed pages leave messages behind that would end the file dialog at once.
+            Application.DoEvents();
 
             // The menu stays disabled until gbak returns. Every early return must re-enable it.
             menuStripMain.Enabled = false;
@@ -772,6 +775,7 @@ namespace BRINEBEX
             int pC = tabControlMain.TabPages.Count;
             while (pC-- > 0)
                 tabControlMain.TabPages[0].Form.Close();
+            Application.DoEvents();
 
             menuStripMain.Enabled = false;
             // Pooled connections are cleared here too, so this process holds no attachment while
@@ -852,8 +856,9 @@ namespace BRINEBEX
         }
 
         /// <summary>
-        /// Runs gbak synchronously on the UI thread. Only standard error is redirected, and it
-        /// carries the -v progress lines shown in the console.
+        /// Runs gbak on the UI thread until it ends. The -v progress lines go to standard error
+        /// (Firebird 1.5/2.x) or to standard output (Firebird 3), so both are shown in the console
+        /// as they come.
         /// </summary>
         private void procGBAK(string sGBAKEXE, string sGBAKPARAM)
         {
@@ -865,6 +870,7 @@ namespace BRINEBEX
                     processToRun1.StartInfo.FileName = sGBAKEXE;
                     processToRun1.StartInfo.Arguments = sGBAKPARAM;
                     processToRun1.StartInfo.RedirectStandardError = true;
+                    processToRun1.StartInfo.RedirectStandardOutput = true;
                     processToRun1.StartInfo.UseShellExecute = false;
                     processToRun1.StartInfo.WindowStyle = ProcessWindowStyle.Hidden; // Maximized, Normal, Hidden, Minimized
                     processToRun1.StartInfo.CreateNoWindow = true;
@@ -872,15 +878,31 @@ namespace BRINEBEX
                     // lanza el programa
                     processToRun1.Start();
 
-                    // Lee la salida del comando (estandar error)
-                    while (!processToRun1.StandardError.EndOfStream)
-                    {
-                        output = processToRun1.StandardError.ReadLine();
-                        ServiceOutput(output, null);
-                    }
+                    // Lee la salida del comando (estandar error y estandar salida). Both are read in
+                    // the background, so neither pipe fills while the other is waited on.
+                    ConcurrentQueue<string> lineas = new ConcurrentQueue<string>();
+                    DataReceivedEventHandler leer = delegate(object s, DataReceivedEventArgs ev) { if (ev.Data != null) lineas.Enqueue(ev.Data); };
+                    processToRun1.OutputDataReceived += leer;
+                    processToRun1.ErrorDataReceived += leer;
+                    processToRun1.BeginOutputReadLine();
+                    processToRun1.BeginErrorReadLine();
 
                     // espera a que acabe el proceso
-                    processToRun1.WaitForExit();
+                    bool bFin = false;
+                    while (!bFin)
+                    {
+                        bFin = processToRun1.WaitForExit(100);
+                        // Once gbak has ended, the wait without limit lets the last lines arrive.
+                        if (bFin)
+                            processToRun1.WaitForExit();
+                        // The lines come in blocks, each shown at once in the console.
+                        if (formConsola != null)
+                            formConsola.InicioBloque();
+                        while (lineas.TryDequeue(out output))
+                            ServiceOutput(output, null);
+                        if (formConsola != null)
+                            formConsola.FinBloque();
+                    }
 
                     // The finish line is written whatever gbak's exit code is. Failures show up
                     // only in the lines echoed before it.

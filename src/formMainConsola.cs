@@ -35,7 +35,29 @@ namespace BRINEBEX
         public void AgregarLinea(string sLinea)
         {
             lINEASlistBox.Items.Add(sLinea);
-            lINEASlistBox.TopIndex = lINEASlistBox.Items.Count - 1;
+            if (!bBloque)
+                lINEASlistBox.TopIndex = lINEASlistBox.Items.Count - 1;
+        }
+
+        /// <summary>
+        /// True between InicioBloque and FinBloque: the lines added meanwhile are laid out and
+        /// shown once, at FinBloque (Mono's list lays itself out again at every line otherwise,
+        /// which makes the thousands of lines of a backup take minutes).
+        /// </summary>
+        private bool bBloque = false;
+
+        public void InicioBloque()
+        {
+            bBloque = true;
+            lINEASlistBox.BeginUpdate();
+        }
+
+        public void FinBloque()
+        {
+            bBloque = false;
+            if (lINEASlistBox.Items.Count > 0)
+                lINEASlistBox.TopIndex = lINEASlistBox.Items.Count - 1;
+            lINEASlistBox.EndUpdate();
         }
     }
 }
