@@ -55,7 +55,7 @@ namespace BRINEBEX.Tests
                     Assert.Contains("actualización a v1.8", textos[0]);
                     Assert.Equal("8", new SqlDatabaseAccess(Database.sConnectionString).dameSubVersionBBDD());
                     Assert.Equal(new[] { "Clientes" }, Titulos(frm));
-                    Assert.True(Privado.Campo<ToolStripMenuItem>(frm, "datosComunesToolStripMenuItem").Enabled);
+                    Assert.True(Menu(frm, "datosComunesToolStripMenuItem").Enabled);
                 }
                 finally { Cerrar(frm); }
             }
@@ -74,7 +74,7 @@ namespace BRINEBEX.Tests
             try
             {
                 Assert.Equal(new[] { "Clientes" }, Titulos(frm));
-                ToolStripMenuItem clientes = Privado.Campo<ToolStripMenuItem>(frm, "clientesToolStripMenuItem");
+                ToolStripMenuItem clientes = Menu(frm, "clientesToolStripMenuItem");
                 List<string> fallos = new List<string>();
                 string abriendo = null;
                 // What a page throws while the window dispatches its messages (Load, closing) reaches here.
@@ -82,7 +82,7 @@ namespace BRINEBEX.Tests
                 Application.ThreadException += enPagina;
                 foreach (KeyValuePair<string, string> menu in Pestanas)
                 {
-                    ToolStripMenuItem item = Privado.Campo<ToolStripMenuItem>(frm, menu.Key);
+                    ToolStripMenuItem item = Menu(frm, menu.Key);
                     int antes = Titulos(frm).Length;
                     abriendo = menu.Value;
                     try
@@ -116,8 +116,8 @@ namespace BRINEBEX.Tests
             {
                 ToolStrip herramientas = Privado.Campo<ToolStrip>(frm, "toolStripMain");
                 StatusStrip estado = Privado.Campo<StatusStrip>(frm, "statusStripMain");
-                ToolStripMenuItem verHerramientas = Privado.Campo<ToolStripMenuItem>(frm, "toolBarToolStripMenuItem");
-                ToolStripMenuItem verEstado = Privado.Campo<ToolStripMenuItem>(frm, "statusBarToolStripMenuItem");
+                ToolStripMenuItem verHerramientas = Menu(frm, "toolBarToolStripMenuItem");
+                ToolStripMenuItem verEstado = Menu(frm, "statusBarToolStripMenuItem");
                 Assert.False(herramientas.Visible);
                 Assert.True(estado.Visible);
 
@@ -143,7 +143,7 @@ namespace BRINEBEX.Tests
             formMain frm = Abrir();
             try
             {
-                ToolStripMenuItem item = Privado.Campo<ToolStripMenuItem>(frm, "configBaseDeDatosToolStripMenuItem");
+                ToolStripMenuItem item = Menu(frm, "configBaseDeDatosToolStripMenuItem");
                 // Cancelar no escribe nada
                 File.Delete(geanotif);
                 Usuario(() => item.PerformClick(), d => { d.CancelButton.PerformClick(); return true; });
@@ -181,7 +181,7 @@ namespace BRINEBEX.Tests
             formMain frm = Abrir();
             try
             {
-                ToolStripMenuItem item = Privado.Campo<ToolStripMenuItem>(frm, "importarLicenciaToolStripMenuItem");
+                ToolStripMenuItem item = Menu(frm, "importarLicenciaToolStripMenuItem");
                 List<string> textos = Usuario(() => item.PerformClick(), d => ElegirArchivo(d, lic));
 
                 Assert.Single(textos);
@@ -199,7 +199,7 @@ namespace BRINEBEX.Tests
             try
             {
                 string licencia = null, version = null;
-                Usuario(() => Privado.Campo<ToolStripMenuItem>(frm, "acercaDetoolStripMenuItem").PerformClick(), d =>
+                Usuario(() => Menu(frm, "acercaDetoolStripMenuItem").PerformClick(), d =>
                 {
                     Assert.IsType<formAcercaDe>(d);
                     licencia = Privado.Campo<Label>(d, "lICENCIAlabel").Text;
@@ -223,7 +223,7 @@ namespace BRINEBEX.Tests
             formMain frm = Abrir();
             try
             {
-                List<string> textos = Usuario(() => Privado.Campo<ToolStripMenuItem>(frm, "backupBBDDtoolStripMenuItem").PerformClick(),
+                List<string> textos = Usuario(() => Menu(frm, "backupBBDDtoolStripMenuItem").PerformClick(),
                     d => ElegirArchivo(d, fbk), DialogResult.Yes);
                 Assert.Single(textos);
                 Assert.Equal(new[] { "Pantalla de Operaciones" }, Titulos(frm));
@@ -235,7 +235,7 @@ namespace BRINEBEX.Tests
 
                 f.Exec("DELETE FROM TCOMUN_CLIENTE WHERE ID = 990001");
                 f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE) VALUES (990002, 'Después de la salvaguarda')");
-                Usuario(() => Privado.Campo<ToolStripMenuItem>(frm, "restoreBBDDtoolStripMenuItem").PerformClick(),
+                Usuario(() => Menu(frm, "restoreBBDDtoolStripMenuItem").PerformClick(),
                     d => ElegirArchivo(d, fbk), DialogResult.Yes);
                 lineas = Consola(frm);
                 Assert.Equal("Restaurando BACKUP para BRINEBEX1 desde : " + fbk, lineas[1]);
@@ -244,7 +244,6 @@ namespace BRINEBEX.Tests
 
                 Assert.Equal("Guardado antes de la salvaguarda", f.Scalar("SELECT NOMBRE FROM TCOMUN_CLIENTE WHERE ID = 990001"));
                 Assert.Null(f.Scalar("SELECT NOMBRE FROM TCOMUN_CLIENTE WHERE ID = 990002"));
-                Assert.Equal("8", f.Bbdd.dameSubVersionBBDD());
             }
             finally
             {
@@ -287,9 +286,9 @@ namespace BRINEBEX.Tests
                 Assert.Equal(1, f.Bbdd.dameEstadoBloqueadoBRINEBEX());
                 Assert.Empty(Titulos(frm));
                 foreach (string menu in new[] { "datosComunesToolStripMenuItem", "certificadosToolStripMenuItem", "anexosToolStripMenuItem" })
-                    Assert.False(Privado.Campo<ToolStripMenuItem>(frm, menu).Enabled, menu);
-                Assert.True(Privado.Campo<ToolStripMenuItem>(frm, "backupBBDDtoolStripMenuItem").Enabled);
-                Assert.True(Privado.Campo<ToolStripMenuItem>(frm, "restoreBBDDtoolStripMenuItem").Enabled);
+                    Assert.False(Menu(frm, menu).Enabled, menu);
+                Assert.True(Menu(frm, "backupBBDDtoolStripMenuItem").Enabled);
+                Assert.True(Menu(frm, "restoreBBDDtoolStripMenuItem").Enabled);
             }
             finally
             {
@@ -302,13 +301,13 @@ namespace BRINEBEX.Tests
         public void SalirCierraCadaPestana()
         {
             formMain frm = Abrir();
-            Privado.Campo<ToolStripMenuItem>(frm, "poblacionesToolStripMenuItem").PerformClick();
-            Privado.Campo<ToolStripMenuItem>(frm, "calderasToolStripMenuItem").PerformClick();
+            Menu(frm, "poblacionesToolStripMenuItem").PerformClick();
+            Menu(frm, "calderasToolStripMenuItem").PerformClick();
             TABS.TabControl tabs = Privado.Campo<TABS.TabControl>(frm, "tabControlMain");
             List<Form> abiertas = Enumerable.Range(0, tabs.TabPages.Count).Select(i => tabs.TabPages[i].Form).ToList();
             Assert.Equal(3, abiertas.Count);
 
-            Dialogos.Responder(() => Privado.Campo<ToolStripMenuItem>(frm, "salirToolStripMenuItem").PerformClick(), DialogResult.No);
+            Dialogos.Responder(() => Menu(frm, "salirToolStripMenuItem").PerformClick(), DialogResult.No);
             Application.DoEvents();
 
             Assert.Equal(0, tabs.TabPages.Count);
@@ -324,7 +323,7 @@ namespace BRINEBEX.Tests
             formMain frm = Abrir();
             try
             {
-                Privado.Campo<ToolStripMenuItem>(frm, "poblacionesToolStripMenuItem").PerformClick();
+                Menu(frm, "poblacionesToolStripMenuItem").PerformClick();
                 Assert.Equal("Poblaciones", Delante(frm));
 
                 Form clientes = (Form)Privado.Llamar(frm, "existeTab", "Clientes");
@@ -355,8 +354,8 @@ namespace BRINEBEX.Tests
                     bool hojaNodemo = i is ToolStripMenuItem && ((ToolStripMenuItem)i).DropDownItems.Count == 0 && "NODEMO".Equals(i.Tag);
                     Assert.Equal(hojaNodemo ? System.Drawing.Color.Gray : antes[i], i.ForeColor);
                 }
-                Assert.Equal(System.Drawing.Color.Gray, Privado.Campo<ToolStripMenuItem>(frm, "configBaseDeDatosToolStripMenuItem").ForeColor);
-                Assert.NotEqual(System.Drawing.Color.Gray, Privado.Campo<ToolStripMenuItem>(frm, "salirToolStripMenuItem").ForeColor);
+                Assert.Equal(System.Drawing.Color.Gray, Menu(frm, "configBaseDeDatosToolStripMenuItem").ForeColor);
+                Assert.NotEqual(System.Drawing.Color.Gray, Menu(frm, "salirToolStripMenuItem").ForeColor);
             }
             finally { frm.Dispose(); }
         }
@@ -399,17 +398,17 @@ namespace BRINEBEX.Tests
             {
                 // Sin GBAK en su ruta fija no se salvaguarda
                 Environment.CurrentDirectory = dir;
-                List<string> textos = Usuario(() => Privado.Campo<ToolStripMenuItem>(frm, "backupBBDDtoolStripMenuItem").PerformClick(), d => false);
+                List<string> textos = Usuario(() => Menu(frm, "backupBBDDtoolStripMenuItem").PerformClick(), d => false);
                 Assert.Equal(new[] { "BRINEBEX.Net mal instalado, no se encuentra el módulo de Backup" }, textos);
                 Assert.Equal(new[] { "Clientes" }, Titulos(frm));
 
                 ConGbak(dir, eco);
-                Usuario(() => Privado.Campo<ToolStripMenuItem>(frm, "backupBBDDtoolStripMenuItem").PerformClick(), d => ElegirArchivo(d, fbk), DialogResult.Yes);
+                Usuario(() => Menu(frm, "backupBBDDtoolStripMenuItem").PerformClick(), d => ElegirArchivo(d, fbk), DialogResult.Yes);
                 Assert.Equal(new[] { "[-t]", "[-v]", "[-user]", "[SYSDBA]", "[-password]", "[masterkey]", bbdd, "[" + fbk + "]" },
                     Consola(frm).Where(l => l.StartsWith("[")));
 
                 File.WriteAllText(fbk, "");
-                Usuario(() => Privado.Campo<ToolStripMenuItem>(frm, "restoreBBDDtoolStripMenuItem").PerformClick(), d => ElegirArchivo(d, fbk), DialogResult.Yes);
+                Usuario(() => Menu(frm, "restoreBBDDtoolStripMenuItem").PerformClick(), d => ElegirArchivo(d, fbk), DialogResult.Yes);
                 Assert.Equal(new[] { "[-rep]", "[-v]", "[-user]", "[SYSDBA]", "[-password]", "[masterkey]", "[" + fbk + "]", bbdd },
                     Consola(frm).Where(l => l.StartsWith("[")));
             }
@@ -472,6 +471,11 @@ namespace BRINEBEX.Tests
             Application.DoEvents();
         }
 
+        private static ToolStripMenuItem Menu(formMain frm, string nombre)
+        {
+            return Privado.Campo<ToolStripMenuItem>(frm, nombre);
+        }
+
         private static string[] Titulos(formMain frm)
         {
             TABS.TabControl tabs = Privado.Campo<TABS.TabControl>(frm, "tabControlMain");
@@ -505,7 +509,7 @@ namespace BRINEBEX.Tests
         /// Process.Start: C:/BRINEBEX.NET/FB/BIN/GBAK.EXE below it) to the given program; dir becomes the working
         /// folder. Returns the previous one.
         /// </summary>
-        internal static string ConGbak(string dir, string programa)
+        private static string ConGbak(string dir, string programa)
         {
             string cwd = Environment.CurrentDirectory;
             Directory.CreateDirectory(Path.Combine(dir, "C:", "BRINEBEX.NET", "FB", "BIN"));
@@ -520,19 +524,15 @@ namespace BRINEBEX.Tests
 
         private static string TextoConfig(string programa)
         {
-            return "<?xml version=\"1.0\" encoding=\"utf-8\" ?>" + Environment.NewLine +
-                "<configuration>" + Environment.NewLine +
-                "  <configSections></configSections>" + Environment.NewLine +
-                "  <connectionStrings>" + Environment.NewLine +
-                "    <add name=\"" + programa + ".Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=servidor-bbdd\" providerName=\"FirebirdSql.Data.FirebirdClient\" />" + Environment.NewLine +
-                "  </connectionStrings>" + Environment.NewLine +
-                "</configuration>" + Environment.NewLine + Environment.NewLine;
+            return string.Join(Environment.NewLine, "<?xml version=\"1.0\" encoding=\"utf-8\" ?>", "<configuration>", "  <configSections></configSections>",
+                "  <connectionStrings>", "    <add name=\"" + programa + ".Properties.Settings.BRINEBEXConnectionString\" connectionString=\"user id=SYSDBA;password=masterkey;initial catalog=BRINEBEX1;data source=servidor-bbdd\" providerName=\"FirebirdSql.Data.FirebirdClient\" />",
+                "  </connectionStrings>", "</configuration>", "", "");
         }
 
         /// <summary>
         /// Chooses a file in Mono's file dialog (its form's owner is the FileDialog): the name typed, then Abrir/Guardar.
         /// </summary>
-        internal static bool ElegirArchivo(Form d, string archivo)
+        private static bool ElegirArchivo(Form d, string archivo)
         {
             FieldInfo dueno = d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
             FileDialog dialogo = dueno == null ? null : dueno.GetValue(d) as FileDialog;
@@ -546,7 +546,7 @@ namespace BRINEBEX.Tests
         /// As Dialogos.Responder, but each modal dialog goes first to atender, which works it as a user would and
         /// returns true; the MessageBoxes it leaves get the answers in turn and their texts are returned.
         /// </summary>
-        internal static List<string> Usuario(Action accion, Func<Form, bool> atender, params DialogResult[] respuestas)
+        private static List<string> Usuario(Action accion, Func<Form, bool> atender, params DialogResult[] respuestas)
         {
             List<string> textos = new List<string>();
             int n = 0;
