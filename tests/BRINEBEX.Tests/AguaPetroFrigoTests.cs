@@ -173,7 +173,8 @@ namespace BRINEBEX.Tests
             Modulo m = Modulos[modulo];
             var (lista, pestanas, num) = Grabado(m, "Antes");
             Seleccionar(lista, num);
-            pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"];
+            // A draft left by an earlier unsaved certificate is declined, as it isn't this one.
+            Dialogos.Responder(() => pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"], DialogResult.No);
             Form cert = C<Form>(lista, "fCert");
             Assert.Equal("Antes", C<Control>(cert, m.Control).Text);
             Escribir(C<Control>(cert, m.Control), "Después");

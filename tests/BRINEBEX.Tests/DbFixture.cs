@@ -44,6 +44,10 @@ namespace BRINEBEX.Tests
                 lote.Execute(true);
             }
 
+            // Drafts of unsaved certificates left by an earlier run would be offered again.
+            foreach (string modulo in new[] { "CALEF", "AGUA", "GAS", "PETRO", "FRIGO" })
+                File.Delete(System.Windows.Forms.Application.StartupPath + "\\" + System.Windows.Forms.Application.ProductName + "." + modulo + ".xml");
+
             Properties.Settings.Default["BRINEBEXConnectionString"] = ConnectionString;
             CFGLOCAL.NombreArchivo = Path.Combine(Path.GetTempPath(), "brinebex-test-" + Guid.NewGuid().ToString("N") + ".xml");
 
