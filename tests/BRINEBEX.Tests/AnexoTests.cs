@@ -39,7 +39,7 @@ namespace BRINEBEX.Tests
 
         private int Cuenta(string tabla) { return Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM " + tabla)); }
 
-        /// <summary>New, save, list, print, duplicate and delete, through the list form and the forms it embeds.</summary>
+        /// <summary>New, save, list, reopen and change, print, duplicate and delete, through the list form and the forms it embeds.</summary>
         private void Ciclo(Form lista, string n, string campoTexto, string columna, string tabla, string valor)
         {
             TabControl pestanas = Privado.Campo<TabControl>(lista, "aNEXO" + n + "tabControl");
@@ -49,15 +49,24 @@ namespace BRINEBEX.Tests
             Form cert = Privado.Campo<Form>(lista, "fCert");
             Assert.Equal("cERTtabPage", pestanas.SelectedTab.Name);
             int num = (int)cert.GetType().GetProperty("iCertSel").GetValue(cert);
-            Escribir(Privado.Campo<Control>(cert, campoTexto), valor);
-            var textos = Dialogos.Responder(() => Privado.Campo<Button>(cert, "aDELANTEbutton").PerformClick());
-            Assert.Contains("almacenado correctamente", string.Join("|", textos));
-            Assert.Equal(valor, f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE NUMCERT=@N", ("N", num)));
-
-            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
             DataGridView grid = Privado.Campo<DataGridView>(lista, "dGRID");
-            Assert.Equal(antes + 1, grid.Rows.Count);
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["NUMCERT"].Value == num).Cells["NUMCERT"];
+            // saved first as "Antes", then reopened from the list and changed to the value
+            foreach (string texto in new[] { "Antes", valor })
+            {
+                if (texto == valor)
+                {
+                    pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"];
+                    Assert.Equal("Antes", Privado.Campo<Control>(cert, campoTexto).Text);
+                }
+                Escribir(Privado.Campo<Control>(cert, campoTexto), texto);
+                var textos = Dialogos.Responder(() => Privado.Campo<Button>(cert, "aDELANTEbutton").PerformClick());
+                Assert.Contains("almacenado correctamente", string.Join("|", textos));
+                Assert.Equal(texto, f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE NUMCERT=@N", ("N", num)));
+
+                pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
+                Assert.Equal(antes + 1, grid.Rows.Count);
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["NUMCERT"].Value == num).Cells["NUMCERT"];
+            }
 
             pestanas.SelectedTab = pestanas.TabPages["rEPORTtabPage"];
             Assert.Contains(columna + ": " + valor, Informe(Privado.Campo<Form>(lista, "fReport")));
