@@ -712,6 +712,7 @@ namespace BRINEBEX {
             // 
             // oTROSTextBox
             // 
+            oTROSTextBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "OTROS", true, DataSourceUpdateMode.OnPropertyChanged));
             oTROSTextBox.Location = new Point(74, 50);
             oTROSTextBox.MaxLength = 100;
             oTROSTextBox.Name = "oTROSTextBox";
