@@ -14,6 +14,20 @@ namespace BRINEBEX
 {
     public partial class formMain : Form
     {
+        /// <summary>
+        /// These version values are compared as text with the values stored in the database at
+        /// startup.
+        /// </summary>
+        public static string sVERSION_APP = "1";
+        public static string sVERSION_BBDD = "1";
+        /// <summary>
+        /// Must equal the number the last step of the upgrade cascade leaves in sub_ver, or startup
+        /// always stops with a sub-version error.
+        /// </summary>
+        public static string sSUBVERSION_BBDD = "8";
+
+        public static string sEMISOR = "IXNERIO";
+
         private formMainConsola formConsola = null;
 
         public formMain()

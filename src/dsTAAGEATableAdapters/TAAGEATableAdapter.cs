@@ -94,7 +94,6 @@ namespace BRINEBEX.dsTAAGEATableAdapters {
             tableMapping.ColumnMappings.Add("VERSION", "VERSION");
             tableMapping.ColumnMappings.Add("SUBVERSION", "SUBVERSION");
             this._adapter.TableMappings.Add(tableMapping);
-            global::FirebirdSql.Data.FirebirdClient.FbParameter param;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -132,31 +131,6 @@ namespace BRINEBEX.dsTAAGEATableAdapters {
             dsTAAGEA.TAAGEADataTable dataTable = new dsTAAGEA.TAAGEADataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(dsTAAGEA.TAAGEADataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(dsTAAGEA dataSet) {
-            return this.Adapter.Update(dataSet, "TAAGEA");
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                    dataRow});
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(global::System.Data.DataRow[] dataRows) {
-            return this.Adapter.Update(dataRows);
         }
     }
 }

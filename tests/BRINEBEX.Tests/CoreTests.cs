@@ -39,6 +39,28 @@ namespace BRINEBEX.Tests
             Assert.Equal(200, Columna("TCALEF_INST", "UNIDADES_INTERIORES"));
             Assert.Equal(100, Columna("TAGUA_MEMORIA", "TIPO_EDIFICACION"));
 
+            // La vista que rehace 1_1 y las tablas que cambian los pasos se leen con los datasets del programa
+            f.Exec("INSERT INTO TCALEF_MEMORIA (NUMCERT, NUMCERT_ORI, AP00_DELEGACION) VALUES (-8, 5, 'Norte')");
+            try
+            {
+                dsCALEF_MEMORIA_GRID grid = new dsCALEF_MEMORIA_GRID();
+                new dsCALEF_MEMORIA_GRIDTableAdapters.VCALEF_MEMORIA_GRIDTableAdapter().Fill(grid.VCALEF_MEMORIA_GRID);
+                Assert.Equal(5, grid.VCALEF_MEMORIA_GRID.Select("NUMCERT = -8")[0]["NUMCERT_ORI"]);
+                dsCALEF_MEMORIA memoria = new dsCALEF_MEMORIA();
+                new dsCALEF_MEMORIATableAdapters.TCALEF_MEMORIATableAdapter().Fill(memoria.TCALEF_MEMORIA);
+                Assert.Equal("Norte", memoria.TCALEF_MEMORIA.Select("NUMCERT = -8")[0]["AP00_DELEGACION"]);
+            }
+            finally { f.Exec("DELETE FROM TCALEF_MEMORIA WHERE NUMCERT = -8"); }
+            new dsCALEF_MEMORIATableAdapters.TCALEF_MEMORIA21TableAdapter().Fill(new dsCALEF_MEMORIA().TCALEF_MEMORIA21);
+            new dsCALEFTableAdapters.TCALEF_INSTTableAdapter().Fill(new dsCALEF().TCALEF_INST);
+            new dsCALEFTableAdapters.TCALEF_INST_CALDERASTableAdapter().Fill(new dsCALEF().TCALEF_INST_CALDERAS);
+            new dsAGUATableAdapters.TAGUA_INSTTableAdapter().Fill(new dsAGUA().TAGUA_INST);
+            new dsAGUATableAdapters.TAGUA_MEMORIATableAdapter().Fill(new dsAGUA().TAGUA_MEMORIA);
+            new dsANEXO3TableAdapters.TANEXO3TableAdapter().Fill(new dsANEXO3().TANEXO3);
+            new dsGAS_IRG5TableAdapters.TGAS_IRG5TableAdapter().Fill(new dsGAS_IRG5().TGAS_IRG5);
+            new dsCALEF_MANTETableAdapters.TCALEF_MANTETableAdapter().Fill(new dsCALEF_MANTE().TCALEF_MANTE);
+            new dsGAS_ANCOMETIDATableAdapters.TGAS_ANCOMETIDA_FINCAS_PTOTableAdapter().Fill(new dsGAS_ANCOMETIDA().TGAS_ANCOMETIDA_FINCAS_PTO);
+
             // Tablas y generadores creados por los pasos
             f.Exec("INSERT INTO TCALEF_MANTE (NUMCERT, VALIDEZ_FECHA) VALUES (-7, CURRENT_DATE)");
             Assert.Equal(1, System.Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TCALEF_MANTE WHERE NUMCERT = -7")));
