@@ -660,7 +660,8 @@ namespace BRINEBEX
 
         private void indiceDeAyudatoolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Help.ShowHelpIndex(this, "BRINEBEX.Net.chm");
+            // Mono's Help.ShowHelpIndex does nothing: the file opens in the viewer, whose Index lists the entries.
+            Help.ShowHelp(this, "BRINEBEX.Net.chm");
         }
 
         private void acercaDetoolStripMenuItem_Click_1(object sender, EventArgs e)

@@ -135,6 +135,32 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void AyudaAbreElFicheroDeAyudaEnElVisor()
+        {
+            // The viewer named by MONO_HELP_VIEWER, here a script that notes the file it is given.
+            string visor = Path.Combine(Path.GetTempPath(), "brinebex-visor-" + Guid.NewGuid().ToString("N"));
+            File.WriteAllText(visor, "#!/bin/sh\n[ -f \"$1\" ] && echo \"$1\" >> \"$0.log\"\n");
+            Process.Start("chmod", "+x " + visor).WaitForExit();
+            string antes = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", visor);
+            formMain frm = Abrir();
+            try
+            {
+                Menu(frm, "temasDeAyudaToolStripMenuItem").PerformClick();
+                Menu(frm, "indiceDeAyudatoolStripMenuItem").PerformClick();
+                for (int i = 0; i < 50 && (!File.Exists(visor + ".log") || File.ReadAllLines(visor + ".log").Length < 2); i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal(new[] { "BRINEBEX.Net.chm", "BRINEBEX.Net.chm" }, File.ReadAllLines(visor + ".log"));
+            }
+            finally
+            {
+                Cerrar(frm);
+                Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", antes);
+                File.Delete(visor);
+                File.Delete(visor + ".log");
+            }
+        }
+
+        [Fact]
         public void ConfiguracionEscribeLosDosArchivosConLaMaquinaTecleada()
         {
             string config = Application.ExecutablePath + ".config";
