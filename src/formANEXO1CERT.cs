@@ -189,9 +189,9 @@ namespace BRINEBEX
             if (csLicencia.esDemoMsg() == true) return;
 
             // Primero se graban los datos. Piden confirmación si ya existe
-            this.Validate();
-            // EndEdit commits the values still pending in the bound controls to the row, so the
-            // Update sees them.
+            // ValidateChildren writes every bound control to the row, the boxes filled from the
+            // director list and the radio buttons a group switched off included.
+            this.ValidateChildren();
             this.bSourceANEXO1.EndEdit();
 
             // Saving always works on row 0, so the table must hold exactly the one certificate

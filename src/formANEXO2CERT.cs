@@ -1015,9 +1015,9 @@ namespace BRINEBEX
         /// </summary>
         private void aDELANTEbutton_Click(object sender, EventArgs e)
         {
-            // Validate and EndEdit push whatever the user is still typing in the focused control
-            // into the row. Without them the last edit is not saved.
-            this.Validate();
+            // ValidateChildren writes every bound control into the row: the one still being typed,
+            // the boxes filled from the lists and the radio buttons a group switched off.
+            this.ValidateChildren();
             // me aseguro que se guarden los datos
             this.bSourceANEXO2.EndEdit();
 

@@ -142,9 +142,9 @@ namespace BRINEBEX
 
         private void aDELANTEbutton_Click(object sender, EventArgs e)
         {
-            // Validate pushes the focused control's text into its binding before EndEdit commits
-            // the row; the last edited field is lost if these run in the other order.
-            this.Validate();
+            // ValidateChildren writes every bound control into its binding, the boxes filled from
+            // the lists included, before EndEdit commits the row.
+            this.ValidateChildren();
             this.bSourceANEXO3.EndEdit();
             dsANEXO3.TANEXO3Row rowANEXO3 = (dsANEXO3.TANEXO3Row)ds.TANEXO3.Rows[0];
 
