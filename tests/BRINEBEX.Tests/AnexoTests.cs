@@ -27,8 +27,8 @@ namespace BRINEBEX.Tests
 
         private static void Escribir(Control c, string texto)
         {
+            c.Focus();
             c.Text = texto;
-            c.DataBindings["Text"].WriteValue();
         }
 
         private static string Informe(Form report)
@@ -99,6 +99,54 @@ namespace BRINEBEX.Tests
         public void Anexo3_SeCreaGrabaImprimeDuplicaYBorra()
         {
             Ciclo(Abrir(new formANEXO3(), "Anexo-3"), "3", "aGENTE_NOMBREComboBox", "AGENTE_NOMBRE", "TANEXO3", "Agente Tres");
+        }
+
+        /// <summary>Values the forms fill from the lists, and an option switched after a first save, reach the row and the report.</summary>
+        [Fact]
+        public void Anexo_LoRellenadoDesdeLasListasYLaOpcionCambiadaSeGraban()
+        {
+            f.Exec("INSERT INTO TCOMUN_DIRTECNICO (ID, NOMBRE, COLEGIADO_NUM, COLEGIADO_COLEGIO) VALUES (GEN_ID(ID,1), 'Director Lista', '4321', 'COLEGIO SUR')");
+            f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, NOMBRE, DNI) VALUES (GEN_ID(ID,1), 'Instalador Lista', '9Z')");
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, NOMBRE, PROVINCIA, TLF) VALUES (GEN_ID(ID,1), 'Empresa Lista', 'SORIA', '975000111')");
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE, DOMICILIO, POBLACION, TLF) VALUES (GEN_ID(ID,1), 'Cliente Lista', 'Calle Sol 2', 'Almazan', '600333444')");
+            Action<Form, string, string> elegir = (c, combo, nombre) => Privado.Campo<ComboBox>(c, combo).SelectedItem = nombre;
+            Action<Form, string> marcar = (c, radio) => Privado.Campo<RadioButton>(c, radio).Checked = true;
+            Action<Form> grabar = c => Dialogos.Responder(() => Privado.Campo<Button>(c, "aDELANTEbutton").PerformClick());
+            Func<string, string, int, string> fila = (columnas, tabla, num) => Convert.ToString(f.Scalar("SELECT " + columnas + " FROM " + tabla + " WHERE NUMCERT=@N", ("N", num)));
+
+            formANEXO1CERT c1 = new formANEXO1CERT();
+            c1.Show();
+            c1.iCertSel = f.Bbdd.dameGENERADOR("GANEXO1"); c1.bCertSelNuevo = true;
+            c1.inicializa(f.Bbdd);
+            elegir(c1, "dIRECTOR_NOMBREComboBox", "Director Lista");
+            marcar(c1, "x_ARadioButton"); marcar(c1, "x_CIRC_ABIERTORadioButton"); marcar(c1, "x_CIRC_AB_TIPO_MODULARRadioButton");
+            grabar(c1);
+            marcar(c1, "x_CIRC_AB_OTRO_TIPORadioButton");
+            grabar(c1);
+            Assert.Equal("COLEGIO SUR|4321|0|1", fila("DIRECTOR_COLEGIO||'|'||DIRECTOR_COLEGIADO_NUM||'|'||X_CIRC_AB_TIPO_MODULAR||'|'||X_CIRC_AB_OTRO_TIPO", "TANEXO1", c1.iCertSel));
+
+            formANEXO2CERT c2 = new formANEXO2CERT();
+            c2.Show();
+            c2.iCertSel = f.Bbdd.dameGENERADOR("GANEXO2"); c2.bCertSelNuevo = true;
+            c2.inicializa(f.Bbdd);
+            elegir(c2, "iNSTALADOR_NOMBREComboBox", "Instalador Lista"); elegir(c2, "eMPRESA_INSTALADORComboBox", "Empresa Lista"); elegir(c2, "cLIENTE_NOMBREComboBox", "Cliente Lista");
+            marcar(c2, "x_CALD_CALEN_ESTANCORadioButton"); marcar(c2, "x_CALD_CALEN_EST_EVACUA_FACHADARadioButton");
+            grabar(c2);
+            marcar(c2, "x_CALD_CALEN_EST_EVACUA_CHIMRadioButton");
+            grabar(c2);
+            Assert.Equal("9Z|SORIA|Almazan|1|0", fila("INSTALADOR_DNI||'|'||EMPRESA_PROVINCIA||'|'||CLIENTE_POBLACION||'|'||X_CALD_CALEN_EST_EVACUA_CHIM||'|'||X_CALD_CALEN_EST_EVACUA_FACHADA", "TANEXO2", c2.iCertSel));
+
+            formANEXO3CERT c3 = new formANEXO3CERT();
+            c3.Show();
+            c3.iCertSel = f.Bbdd.dameGENERADOR("GANEXO3"); c3.bCertSelNuevo = true;
+            c3.inicializa(f.Bbdd);
+            elegir(c3, "eMPRESA_INSTALADORAComboBox", "Empresa Lista"); elegir(c3, "cLIENTE_NOMBREComboBox", "Cliente Lista"); elegir(c3, "aGENTE_NOMBREComboBox", "Instalador Lista");
+            grabar(c3);
+            Assert.Equal("975000111|600333444|Almazan|Calle Sol 2|Cliente Lista|Instalador Lista", fila("EMPRESA_TELEFONO||'|'||CLIENTE_TFN||'|'||CLIENTE_POBLACION||'|'||CLIENTE_DIRECCION||'|'||FIRMA_USUARIO||'|'||FIRMA_AGENTE", "TANEXO3", c3.iCertSel));
+
+            formANEXO3REPORT r3 = new formANEXO3REPORT();
+            r3.inicializa(c3.iCertSel);
+            Assert.Contains("FIRMA_AGENTE: Instalador Lista", Informe(r3));
         }
 
         [Fact]
