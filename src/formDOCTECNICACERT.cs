@@ -708,7 +708,7 @@ namespace BRINEBEX
 			// x_VALVULA_SEGCheckBox
 			// 
 			x_VALVULA_SEGCheckBox.AutoSize = true;
-			x_VALVULA_SEGCheckBox.DataBindings.Add(new Binding("Checked", bSourceDOCTECNICA, "X_VALVULA_SEG", true));
+			x_VALVULA_SEGCheckBox.DataBindings.Add(new Binding("Checked", bSourceDOCTECNICA, "X_VALVULA_SEG", true, DataSourceUpdateMode.OnPropertyChanged));
 			x_VALVULA_SEGCheckBox.Enabled = false;
 			x_VALVULA_SEGCheckBox.Location = new Point(413, 48);
 			x_VALVULA_SEGCheckBox.Name = "x_VALVULA_SEGCheckBox";
@@ -728,7 +728,7 @@ namespace BRINEBEX
 			// x_REG_PRESIONCheckBox
 			// 
 			x_REG_PRESIONCheckBox.AutoSize = true;
-			x_REG_PRESIONCheckBox.DataBindings.Add(new Binding("Checked", bSourceDOCTECNICA, "X_REG_PRESION", true));
+			x_REG_PRESIONCheckBox.DataBindings.Add(new Binding("Checked", bSourceDOCTECNICA, "X_REG_PRESION", true, DataSourceUpdateMode.OnPropertyChanged));
 			x_REG_PRESIONCheckBox.Enabled = false;
 			x_REG_PRESIONCheckBox.Location = new Point(413, 10);
 			x_REG_PRESIONCheckBox.Name = "x_REG_PRESIONCheckBox";
@@ -792,7 +792,7 @@ namespace BRINEBEX
 			// 
 			// tIPO_INSTALACIONLabel2
 			// 
-			tIPO_INSTALACIONLabel2.DataBindings.Add(new Binding("Text", bSourceDOCTECNICA, "TIPO_INSTALACION", true));
+			tIPO_INSTALACIONLabel2.DataBindings.Add(new Binding("Text", bSourceDOCTECNICA, "TIPO_INSTALACION", true, DataSourceUpdateMode.OnPropertyChanged));
 			tIPO_INSTALACIONLabel2.Location = new Point(106, 120);
 			tIPO_INSTALACIONLabel2.Name = "tIPO_INSTALACIONLabel2";
 			tIPO_INSTALACIONLabel2.Size = new Size(100, 23);
@@ -1319,7 +1319,7 @@ namespace BRINEBEX
 			// 
 			// pOBLACIONTextBox
 			// 
-			pOBLACIONTextBox.DataBindings.Add(new Binding("Text", bSourceDOCTECNICA, "POBLACION", true));
+			pOBLACIONTextBox.DataBindings.Add(new Binding("Text", bSourceDOCTECNICA, "POBLACION", true, DataSourceUpdateMode.OnPropertyChanged));
 			pOBLACIONTextBox.Location = new Point(9, 64);
 			pOBLACIONTextBox.Name = "pOBLACIONTextBox";
 			pOBLACIONTextBox.Size = new Size(252, 20);
@@ -1327,7 +1327,7 @@ namespace BRINEBEX
 			// 
 			// dOMICILIOTextBox
 			// 
-			dOMICILIOTextBox.DataBindings.Add(new Binding("Text", bSourceDOCTECNICA, "DOMICILIO", true));
+			dOMICILIOTextBox.DataBindings.Add(new Binding("Text", bSourceDOCTECNICA, "DOMICILIO", true, DataSourceUpdateMode.OnPropertyChanged));
 			dOMICILIOTextBox.Location = new Point(283, 27);
 			dOMICILIOTextBox.Name = "dOMICILIOTextBox";
 			dOMICILIOTextBox.Size = new Size(520, 20);
@@ -2196,6 +2196,10 @@ namespace BRINEBEX
 				limpiarCampos();
 				tOTAL_PERDIDAStextBox.Text = "";
 			}
+			// Mono's binding manager leaves the row it was reset on (the stored document, or the
+			// new one after it) in edit, and while in edit each change to the row reloads every bound
+			// box from it, wiping what is not written yet. Ending that edit keeps the boxes as typed.
+			bSourceDOCTECNICA.EndEdit();
 			List<string> lValores = bbddSql.dameTABLA_NOMBRE("TCOMUN_CLIENTE");
 			tITULARComboBox.Items.Clear();
 			tITULARComboBox.Items.AddRange(lValores.ToArray());
@@ -2319,7 +2323,7 @@ namespace BRINEBEX
 		{
 			if (aDELANTEbutton.Text.Equals("Grabar"))
 			{
-				Validate();
+				ValidateChildren();
 				bSourceDOCTECNICA.EndEdit();
 				bSourceDOCTECNICA_TRAMOS.EndEdit();
 
@@ -2516,6 +2520,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_VIVIENDA_1TextBox.Text == "")
 			{
 				pOT_MINIMA_VIVIENDA_1TextBox.Text = "170";
+				pOT_MINIMA_VIVIENDA_1TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 		private void aPARATOS_VIVIENDA_2TextBox_Leave(object sender, EventArgs e)
@@ -2528,6 +2533,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_VIVIENDA_2TextBox.Text == "")
 			{
 				pOT_MINIMA_VIVIENDA_2TextBox.Text = "170";
+				pOT_MINIMA_VIVIENDA_2TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 		private void aPARATOS_VIVIENDA_3TextBox_Leave(object sender, EventArgs e)
@@ -2540,6 +2546,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_VIVIENDA_3TextBox.Text == "")
 			{
 				pOT_MINIMA_VIVIENDA_3TextBox.Text = "170";
+				pOT_MINIMA_VIVIENDA_3TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 		private void aPARATOS_VIVIENDA_4TextBox_Leave(object sender, EventArgs e)
@@ -2552,6 +2559,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_VIVIENDA_4TextBox.Text == "")
 			{
 				pOT_MINIMA_VIVIENDA_4TextBox.Text = "170";
+				pOT_MINIMA_VIVIENDA_4TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 		private void aPARATOS_LOCAL_1TextBox_Leave(object sender, EventArgs e)
@@ -2564,6 +2572,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_LOCAL_1TextBox.Text == "")
 			{
 				pOT_MINIMA_LOCAL_1TextBox.Text = "170";
+				pOT_MINIMA_LOCAL_1TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 		private void aPARATOS_LOCAL_2TextBox_Leave(object sender, EventArgs e)
@@ -2576,6 +2585,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_LOCAL_2TextBox.Text == "")
 			{
 				pOT_MINIMA_LOCAL_2TextBox.Text = "170";
+				pOT_MINIMA_LOCAL_2TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 		private void aPARATOS_LOCAL_3TextBox_Leave(object sender, EventArgs e)
@@ -2588,6 +2598,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_LOCAL_3TextBox.Text == "")
 			{
 				pOT_MINIMA_LOCAL_3TextBox.Text = "170";
+				pOT_MINIMA_LOCAL_3TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 		private void aPARATOS_LOCAL_4TextBox_Leave(object sender, EventArgs e)
@@ -2600,6 +2611,7 @@ namespace BRINEBEX
 			if (pOT_MINIMA_LOCAL_4TextBox.Text == "")
 			{
 				pOT_MINIMA_LOCAL_4TextBox.Text = "170";
+				pOT_MINIMA_LOCAL_4TextBox.DataBindings["Text"].WriteValue();
 			}
 		}
 
@@ -2749,6 +2761,7 @@ namespace BRINEBEX
 			else
 			{
 				fACTOR_SIMULT_LOCALESTextBox.Text = "1";
+				fACTOR_SIMULT_LOCALESTextBox.DataBindings["Text"].WriteValue();
 			}
 			cALCULARTIPOINSTALACION();
 			calculaPotencias();
@@ -3021,6 +3034,7 @@ namespace BRINEBEX
 			{
 				factor_simult = FactorSimultaneidad(numViviendas);
 				fACTOR_SIMULT_VIVIENDASTextBox.Text = factor_simult.ToString("####0.00");
+				fACTOR_SIMULT_VIVIENDASTextBox.DataBindings["Text"].WriteValue();
 			}
 			else
 			{

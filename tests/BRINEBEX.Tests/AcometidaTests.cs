@@ -418,6 +418,47 @@ namespace BRINEBEX.Tests
             Assert.Equal(1, N("SELECT PEOR_TRAMO FROM TGAS_DOCTECNICA_TRAMOS WHERE NUMCERT=@N", n));
         }
 
+        /// <summary>Page 1 typed box by box: what the program fills in (the titular's address, the factor and type, the
+        /// default 170 minimum pressure, the valve the MOP forces) is stored by "Grabar".</summary>
+        [Fact]
+        public void Doctecnica_LoQueRellenaElProgramaSeGraba()
+        {
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE, DOMICILIO, POBLACION) VALUES (GEN_ID(ID,1), @T, 'Calle Gas 5', 'Teruel')", ("@T", "Titular DT"));
+            Form l = Abrir(new formDOCTECNICA());
+            object c = Nuevo(l);
+            int n = (int)G(l, "iCertSel");
+            ComboBox titular = C<ComboBox>(c, "tITULARComboBox");
+            titular.Focus();
+            titular.SelectedIndex = titular.Items.IndexOf("Titular DT");
+            C<RadioButton>(c, "x_RED_MOP_50_150RadioButton").Checked = true;
+            foreach (var (caja, texto) in new[] { ("nUM_IRI_VIVIENDASTextBox", "4"), ("aPARATOS_VIVIENDA_1TextBox", "Caldera"), ("pOT_NOMINAL_VIVIENDA_1TextBox", "20"), ("aDELANTEbutton", null) })
+            {
+                C<Control>(c, caja).Focus();
+                if (texto != null) C<Control>(c, caja).Text = texto;
+            }
+            Grabar(c);
+            Func<string, object> col = x => f.Scalar("SELECT " + x + " FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n));
+            Assert.Equal(new object[] { "Calle Gas 5", "Teruel", "Colectiva", 1 }, new[] { col("DOMICILIO"), col("POBLACION"), col("TIPO_INSTALACION"), Convert.ToInt32(col("X_VALVULA_SEG")) });
+            Cerca(23.0 / 32, Convert.ToDouble(col("FACTOR_SIMULT_VIVIENDAS")));
+            Assert.Equal(170, Convert.ToDouble(col("POT_MINIMA_VIVIENDA_1")));
+        }
+
+        /// <summary>A new document started after a stored one was opened works out its powers (issue 15).</summary>
+        [Fact]
+        public void Doctecnica_NuevaTrasAbrirOtra_CalculaLasPotencias()
+        {
+            Form l = Abrir(new formDOCTECNICA());
+            int n = CrearDoctecnica(l, "Abierta DT");
+            Ir(l, "gRIDtabPage");
+            Elegir(l, n);
+            Ir(l, "cERTtabPage");
+            Ir(l, "gRIDtabPage");
+            object c = NuevaDoctecnica(l, "Nueva DT");
+            int m = (int)G(l, "iCertSel");
+            Grabar(c);
+            Cerca(30 * 4 * (23.0 / 32), Convert.ToDouble(f.Scalar("SELECT POTENCIA_IRC_KW FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", m))));
+        }
+
         [Fact]
         public void Doctecnica_AbrirYCambiar_LeeElArbolDeTramos()
         {
