@@ -826,7 +826,7 @@ namespace BRINEBEX {
             // 
             // tIPO_ACOMETIDAComboBox
             // 
-            tIPO_ACOMETIDAComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "TIPO_ACOMETIDA", true, DataSourceUpdateMode.OnPropertyChanged));
+            tIPO_ACOMETIDAComboBox.DataBindings.Add(new Binding("Text", bSourceIRG2, "TIPO_ACOMETIDA", true));
             tIPO_ACOMETIDAComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             tIPO_ACOMETIDAComboBox.FormattingEnabled = true;
             tIPO_ACOMETIDAComboBox.Items.AddRange(new object[] {

@@ -591,7 +591,7 @@ namespace BRINEBEX
             // 
             // tIPO_ACOMETIDAComboBox
             // 
-            this.tIPO_ACOMETIDAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "TIPO_ACOMETIDA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.tIPO_ACOMETIDAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG3, "TIPO_ACOMETIDA", true));
             this.tIPO_ACOMETIDAComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tIPO_ACOMETIDAComboBox.FormattingEnabled = true;
             this.tIPO_ACOMETIDAComboBox.Items.AddRange(new object[] {

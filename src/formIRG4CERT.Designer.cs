@@ -589,7 +589,7 @@ namespace BRINEBEX {
             // 
             // tIPO_ALIMENTACIONComboBox
             // 
-            this.tIPO_ALIMENTACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG4, "TIPO_ALIMENTACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.tIPO_ALIMENTACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceIRG4, "TIPO_ALIMENTACION", true));
             this.tIPO_ALIMENTACIONComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tIPO_ALIMENTACIONComboBox.FormattingEnabled = true;
             this.tIPO_ALIMENTACIONComboBox.Items.AddRange(new object[] {

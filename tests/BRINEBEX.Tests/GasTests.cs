@@ -323,6 +323,30 @@ namespace BRINEBEX.Tests
             Assert.Equal(1, Cuenta("TGAS_IRG3_APARATOS", 971));
         }
 
+        /// <summary>The type picked in the drop-down-only list is stored once the list loses the focus to the button
+        /// clicked next (">>>" or "Grabar").</summary>
+        [Theory]
+        [InlineData(1, "TIPO_ACOMETIDA")]
+        [InlineData(2, "TIPO_ACOMETIDA")]
+        [InlineData(3, "TIPO_ACOMETIDA")]
+        [InlineData(4, "TIPO_ALIMENTACION")]
+        [InlineData(5, "TIPO_ALIMENTACION")]
+        public void Irg_el_tipo_elegido_en_la_lista_se_graba(int irg, string columna)
+        {
+            Form lista = (Form)Activator.CreateInstance(typeof(formGAS).Assembly.GetType("BRINEBEX.formIRG" + irg));
+            using (Abre(lista, "IRG-" + irg))
+            {
+                Pulsa(lista, "nUEVOtoolStripButton");
+                Form cert = Privado.Campo<Form>(lista, "fCert");
+                ComboBox tipo = Privado.Campo<ComboBox>(cert, "t" + columna.Substring(1) + "ComboBox");
+                tipo.Focus();
+                tipo.SelectedIndex = 1;
+                Privado.Campo<Button>(cert, "aDELANTEbutton").Focus();
+                Graba(cert);
+                Assert.Equal(tipo.Items[1], Valor("SELECT " + columna + " FROM TGAS_IRG" + irg + " WHERE NUMCERT=@N", Generador("GIRG" + irg)));
+            }
+        }
+
         [Fact]
         public void Un_certificado_nuevo_sin_grabar_no_se_imprime_ni_se_deja_sin_aviso()
         {
