@@ -331,15 +331,24 @@ namespace BRINEBEX.Tests
         private object NuevaDoctecnica(Form l, string titular)
         {
             object c = Nuevo(l);
-            Pon(c, "tITULARComboBox", titular);
+            Teclea(c, "tITULARComboBox", titular);
+            C<Control>(c, "x_RED_MOP_150_5RadioButton").Focus();
             Marca(c, "x_RED_MOP_150_5RadioButton");
-            Pon(c, "pCSTextBox", "10");
-            Pon(c, "nUM_IRI_VIVIENDASTextBox", "4");
+            Teclea(c, "pCSTextBox", "10");
+            Teclea(c, "nUM_IRI_VIVIENDASTextBox", "4");
             M(c, "nUM_IRI_VIVIENDASTextBox_FocusLeave", null, EventArgs.Empty);
-            Pon(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
+            Teclea(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
             M(c, "pOT_NOMINAL_TextBox_FocusLeave", G(c, "pOT_NOMINAL_VIVIENDA_1TextBox"), EventArgs.Empty);
+            C<Control>(c, "aDELANTEbutton").Focus();
             Clic(c, "aDELANTEbutton");
             return c;
+        }
+
+        /// <summary>Types into a box as a user does: the box takes the focus, and loses it to the next one.</summary>
+        private static void Teclea(object c, string n, string v)
+        {
+            C<Control>(c, n).Focus();
+            Pon(c, n, v);
         }
 
         /// <summary>Adds section a-b (or updates it) as a user fills the section boxes and presses "Agregar".</summary>
@@ -431,11 +440,10 @@ namespace BRINEBEX.Tests
             titular.Focus();
             titular.SelectedIndex = titular.Items.IndexOf("Titular DT");
             C<RadioButton>(c, "x_RED_MOP_50_150RadioButton").Checked = true;
-            foreach (var (caja, texto) in new[] { ("nUM_IRI_VIVIENDASTextBox", "4"), ("aPARATOS_VIVIENDA_1TextBox", "Caldera"), ("pOT_NOMINAL_VIVIENDA_1TextBox", "20"), ("aDELANTEbutton", null) })
-            {
-                C<Control>(c, caja).Focus();
-                if (texto != null) C<Control>(c, caja).Text = texto;
-            }
+            Teclea(c, "nUM_IRI_VIVIENDASTextBox", "4");
+            Teclea(c, "aPARATOS_VIVIENDA_1TextBox", "Caldera");
+            Teclea(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
+            C<Control>(c, "aDELANTEbutton").Focus();
             Grabar(c);
             Func<string, object> col = x => f.Scalar("SELECT " + x + " FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n));
             Assert.Equal(new object[] { "Calle Gas 5", "Teruel", "Colectiva", 1 }, new[] { col("DOMICILIO"), col("POBLACION"), col("TIPO_INSTALACION"), Convert.ToInt32(col("X_VALVULA_SEG")) });
@@ -472,7 +480,8 @@ namespace BRINEBEX.Tests
             Assert.Single(arbol.Nodes.Cast<TreeNode>());
             Assert.Equal("o-a", arbol.Nodes[0].Text);
             Assert.Equal(new[] { "a-b", "a-c" }, arbol.Nodes[0].Nodes.Cast<TreeNode>().Select(x => x.Text).ToArray());
-            Pon(c, "tITULARComboBox", "Después DT");
+            Teclea(c, "tITULARComboBox", "Después DT");
+            C<Control>(c, "aDELANTEbutton").Focus();
             Grabar(c);
             Assert.Equal("Después DT", f.Scalar("SELECT TITULAR FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n)));
         }
