@@ -2124,8 +2124,10 @@ namespace BRINEBEX
 		{
 			//Quitamos el borde de pagina del wizard
 			wIZARDtabControl.Region = new Region(new RectangleF(tabPage1.Left, tabPage1.Top, tabPage1.Width, tabPage1.Height));
-			// Default PCS in kW/Nm3, written with a comma decimal.
+			// Default PCS in kW/Nm3, written with a comma decimal, and into the row as the box may never
+			// get the focus.
 			pCSTextBox.Text = "11,04";
+			pCSTextBox.DataBindings["Text"].WriteValue();
 		}
 
 		private void formDOCTECNICACERT_FormClosing(object sender, FormClosingEventArgs e)

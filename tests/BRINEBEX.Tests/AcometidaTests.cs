@@ -427,8 +427,8 @@ namespace BRINEBEX.Tests
             Assert.Equal(1, N("SELECT PEOR_TRAMO FROM TGAS_DOCTECNICA_TRAMOS WHERE NUMCERT=@N", n));
         }
 
-        /// <summary>Page 1 typed box by box: what the program fills in (the titular's address, the factor and type, the
-        /// default 170 minimum pressure, the valve the MOP forces) is stored by "Grabar".</summary>
+        /// <summary>Page 1 typed box by box: what the program fills in (the titular's address, the default PCS, the factor
+        /// and type, the default 170 minimum pressure, the valve the MOP forces) is stored by "Grabar".</summary>
         [Fact]
         public void Doctecnica_LoQueRellenaElProgramaSeGraba()
         {
@@ -448,6 +448,7 @@ namespace BRINEBEX.Tests
             Func<string, object> col = x => f.Scalar("SELECT " + x + " FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n));
             Assert.Equal(new object[] { "Calle Gas 5", "Teruel", "Colectiva", 1 }, new[] { col("DOMICILIO"), col("POBLACION"), col("TIPO_INSTALACION"), Convert.ToInt32(col("X_VALVULA_SEG")) });
             Cerca(23.0 / 32, Convert.ToDouble(col("FACTOR_SIMULT_VIVIENDAS")));
+            Cerca(11.04, Convert.ToDouble(col("PCS")));
             Assert.Equal(170, Convert.ToDouble(col("POT_MINIMA_VIVIENDA_1")));
         }
 
