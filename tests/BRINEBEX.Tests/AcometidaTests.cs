@@ -331,15 +331,24 @@ namespace BRINEBEX.Tests
         private object NuevaDoctecnica(Form l, string titular)
         {
             object c = Nuevo(l);
-            Pon(c, "tITULARComboBox", titular);
+            Teclea(c, "tITULARComboBox", titular);
+            C<Control>(c, "x_RED_MOP_150_5RadioButton").Focus();
             Marca(c, "x_RED_MOP_150_5RadioButton");
-            Pon(c, "pCSTextBox", "10");
-            Pon(c, "nUM_IRI_VIVIENDASTextBox", "4");
+            Teclea(c, "pCSTextBox", "10");
+            Teclea(c, "nUM_IRI_VIVIENDASTextBox", "4");
             M(c, "nUM_IRI_VIVIENDASTextBox_FocusLeave", null, EventArgs.Empty);
-            Pon(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
+            Teclea(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
             M(c, "pOT_NOMINAL_TextBox_FocusLeave", G(c, "pOT_NOMINAL_VIVIENDA_1TextBox"), EventArgs.Empty);
+            C<Control>(c, "aDELANTEbutton").Focus();
             Clic(c, "aDELANTEbutton");
             return c;
+        }
+
+        /// <summary>Types into a box as a user does: the box takes the focus, and loses it to the next one.</summary>
+        private static void Teclea(object c, string n, string v)
+        {
+            C<Control>(c, n).Focus();
+            Pon(c, n, v);
         }
 
         /// <summary>Adds section a-b (or updates it) as a user fills the section boxes and presses "Agregar".</summary>
@@ -418,6 +427,47 @@ namespace BRINEBEX.Tests
             Assert.Equal(1, N("SELECT PEOR_TRAMO FROM TGAS_DOCTECNICA_TRAMOS WHERE NUMCERT=@N", n));
         }
 
+        /// <summary>Page 1 typed box by box: what the program fills in (the titular's address, the default PCS, the factor
+        /// and type, the default 170 minimum pressure, the valve the MOP forces) is stored by "Grabar".</summary>
+        [Fact]
+        public void Doctecnica_LoQueRellenaElProgramaSeGraba()
+        {
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE, DOMICILIO, POBLACION) VALUES (GEN_ID(ID,1), @T, 'Calle Gas 5', 'Teruel')", ("@T", "Titular DT"));
+            Form l = Abrir(new formDOCTECNICA());
+            object c = Nuevo(l);
+            int n = (int)G(l, "iCertSel");
+            ComboBox titular = C<ComboBox>(c, "tITULARComboBox");
+            titular.Focus();
+            titular.SelectedIndex = titular.Items.IndexOf("Titular DT");
+            C<RadioButton>(c, "x_RED_MOP_50_150RadioButton").Checked = true;
+            Teclea(c, "nUM_IRI_VIVIENDASTextBox", "4");
+            Teclea(c, "aPARATOS_VIVIENDA_1TextBox", "Caldera");
+            Teclea(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
+            C<Control>(c, "aDELANTEbutton").Focus();
+            Grabar(c);
+            Func<string, object> col = x => f.Scalar("SELECT " + x + " FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n));
+            Assert.Equal(new object[] { "Calle Gas 5", "Teruel", "Colectiva", 1 }, new[] { col("DOMICILIO"), col("POBLACION"), col("TIPO_INSTALACION"), Convert.ToInt32(col("X_VALVULA_SEG")) });
+            Cerca(23.0 / 32, Convert.ToDouble(col("FACTOR_SIMULT_VIVIENDAS")));
+            Cerca(11.04, Convert.ToDouble(col("PCS")));
+            Assert.Equal(170, Convert.ToDouble(col("POT_MINIMA_VIVIENDA_1")));
+        }
+
+        /// <summary>A new document started after a stored one was opened works out its powers (issue 15).</summary>
+        [Fact]
+        public void Doctecnica_NuevaTrasAbrirOtra_CalculaLasPotencias()
+        {
+            Form l = Abrir(new formDOCTECNICA());
+            int n = CrearDoctecnica(l, "Abierta DT");
+            Ir(l, "gRIDtabPage");
+            Elegir(l, n);
+            Ir(l, "cERTtabPage");
+            Ir(l, "gRIDtabPage");
+            object c = NuevaDoctecnica(l, "Nueva DT");
+            int m = (int)G(l, "iCertSel");
+            Grabar(c);
+            Cerca(30 * 4 * (23.0 / 32), Convert.ToDouble(f.Scalar("SELECT POTENCIA_IRC_KW FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", m))));
+        }
+
         [Fact]
         public void Doctecnica_AbrirYCambiar_LeeElArbolDeTramos()
         {
@@ -431,7 +481,8 @@ namespace BRINEBEX.Tests
             Assert.Single(arbol.Nodes.Cast<TreeNode>());
             Assert.Equal("o-a", arbol.Nodes[0].Text);
             Assert.Equal(new[] { "a-b", "a-c" }, arbol.Nodes[0].Nodes.Cast<TreeNode>().Select(x => x.Text).ToArray());
-            Pon(c, "tITULARComboBox", "Después DT");
+            Teclea(c, "tITULARComboBox", "Después DT");
+            C<Control>(c, "aDELANTEbutton").Focus();
             Grabar(c);
             Assert.Equal("Después DT", f.Scalar("SELECT TITULAR FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n)));
         }
