@@ -140,11 +140,17 @@ namespace BRINEBEX
 
         private void aGREGARFILAtoolStripButton_Click(object sender, EventArgs e)
         {
-            DataGridViewRow currentRow = this.dGRIDTanques.CurrentRow;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            this.bSourceINSTPETROTANQUE.Position = this.bSourceINSTPETROTANQUE.Count - 1;
+            DataGridViewRow currentRow = this.dGRIDTanques.Rows[this.bSourceINSTPETROTANQUE.Position];
             // A new tank row gets its key from the "ID" generator and the current certificate
             // number. Both columns are hidden, so the user cannot set them.
             currentRow.Cells[this.IdColumn.Name].Value = this.database.dameGENERADOR("ID");
             currentRow.Cells[this.NUMCERT.Name].Value = this.iCertSel;
+            // The new row is committed at once and the grid rebuilt: Mono's grid adds an empty row of its
+            // own each time an added row is committed.
+            this.bSourceINSTPETROTANQUE.EndEdit();
+            this.bSourceINSTPETROTANQUE.ResetBindings(false);
         }
 
         private void aTRASbutton_Click(object sender, EventArgs e)

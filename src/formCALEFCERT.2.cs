@@ -199,15 +199,20 @@ namespace BRINEBEX
         }
 
         /// <summary>
-        /// When a row is added through the navigator, the current grid row gets a fresh ID from the
-        /// generator and is tied to the selected certificate. This assumes CurrentRow is the row
-        /// that was just added.
+        /// When a row is added through the navigator, the new grid row gets a fresh ID from the
+        /// generator and is tied to the selected certificate. The navigator's new row is the last
+        /// one; the position is put on it (Mono's AddNew leaves it on the previous row).
         /// </summary>
         private void bindingNavigatorAgregarItem_C_Click(object sender, EventArgs e)
         {
-            DataGridViewRow row = this.dGRIDCalderas.CurrentRow;
+            this.bSourceINSTCALDERAS.Position = this.bSourceINSTCALDERAS.Count - 1;
+            DataGridViewRow row = this.dGRIDCalderas.Rows[this.bSourceINSTCALDERAS.Position];
             row.Cells[this.ID_C.Name].Value = this.bbddSql.dameGENERADOR("ID");
             row.Cells[this.NUMCERT_C.Name].Value = this.iCertSel;
+            // The new row is committed at once and the grid rebuilt: Mono's grid adds an empty row of its
+            // own each time an added row is committed.
+            this.bSourceINSTCALDERAS.EndEdit();
+            this.bSourceINSTCALDERAS.ResetBindings(false);
         }
 
         /// <summary>
@@ -286,9 +291,12 @@ namespace BRINEBEX
 
         private void bindingNavigatorAgregarItem_Q_Click(object sender, EventArgs e)
         {
-            DataGridViewRow row = this.dGRIDQuemadores.CurrentRow;
+            this.bSourceINSTQUEMADORES.Position = this.bSourceINSTQUEMADORES.Count - 1;
+            DataGridViewRow row = this.dGRIDQuemadores.Rows[this.bSourceINSTQUEMADORES.Position];
             row.Cells[this.ID_Q.Name].Value = this.bbddSql.dameGENERADOR("ID");
             row.Cells[this.NUMCERT_Q.Name].Value = this.iCertSel;
+            this.bSourceINSTQUEMADORES.EndEdit();
+            this.bSourceINSTQUEMADORES.ResetBindings(false);
         }
 
         private void nUEVOMARCAQUEMADORcombobox_SelectedIndexChanged(object sender, EventArgs e)
@@ -342,9 +350,12 @@ namespace BRINEBEX
 
         private void bindingNavigatorAgregarItem_E_Click(object sender, EventArgs e)
         {
-            DataGridViewRow row = this.dGRIDEmisores.CurrentRow;
+            this.bSourceINSTEMISORES.Position = this.bSourceINSTEMISORES.Count - 1;
+            DataGridViewRow row = this.dGRIDEmisores.Rows[this.bSourceINSTEMISORES.Position];
             row.Cells[this.ID_E.Name].Value = this.bbddSql.dameGENERADOR("ID");
             row.Cells[this.NUMCERT_E.Name].Value = this.iCertSel;
+            this.bSourceINSTEMISORES.EndEdit();
+            this.bSourceINSTEMISORES.ResetBindings(false);
         }
 
         private void nUEVOMARCAEMISORcomboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -408,9 +419,12 @@ namespace BRINEBEX
 
         private void bindingNavigatorAgregarItem_UE_Click(object sender, EventArgs e)
         {
-            DataGridViewRow row = this.dGRIDUExt.CurrentRow;
+            this.bSourceINSTUEXT.Position = this.bSourceINSTUEXT.Count - 1;
+            DataGridViewRow row = this.dGRIDUExt.Rows[this.bSourceINSTUEXT.Position];
             row.Cells[this.ID_UE.Name].Value = this.bbddSql.dameGENERADOR("ID");
             row.Cells[this.NUMCERT_UE.Name].Value = this.iCertSel;
+            this.bSourceINSTUEXT.EndEdit();
+            this.bSourceINSTUEXT.ResetBindings(false);
         }
 
         private void nUEVOMARCAUEXTcomboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -469,9 +483,12 @@ namespace BRINEBEX
 
         private void bindingNavigatorAgregarItem_UI_Click(object sender, EventArgs e)
         {
-            DataGridViewRow row = this.dGRIDUInt.CurrentRow;
+            this.bSourceINSTUINT.Position = this.bSourceINSTUINT.Count - 1;
+            DataGridViewRow row = this.dGRIDUInt.Rows[this.bSourceINSTUINT.Position];
             row.Cells[this.ID_UI.Name].Value = this.bbddSql.dameGENERADOR("ID");
             row.Cells[this.NUMCERT_UI.Name].Value = this.iCertSel;
+            this.bSourceINSTUINT.EndEdit();
+            this.bSourceINSTUINT.ResetBindings(false);
         }
 
         private void nUEVOMARCAUINTcomboBox_SelectedIndexChanged(object sender, EventArgs e)

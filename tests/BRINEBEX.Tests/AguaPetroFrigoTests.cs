@@ -78,19 +78,14 @@ namespace BRINEBEX.Tests
             return (int)cert.GetType().GetProperty("iCertSel").GetValue(cert);
         }
 
-        /// <summary>"Agregar fila" of the tank navigator: AddNew, then the form stamps ID and NUMCERT on the grid's current row.</summary>
+        /// <summary>"Agregar fila" of the tank navigator clicked (AddNew, then the form stamps ID and NUMCERT on the new row), the maker typed in its row.</summary>
         private static void AgregarTanques(Form cert, params string[] fabricantes)
         {
-            BindingSource tanques = C<BindingSource>(cert, "bSourceINSTPETROTANQUE");
             DataGridView grid = C<DataGridView>(cert, "dGRIDTanques");
-            foreach (string fab in fabricantes)
+            for (int i = 0; i < fabricantes.Length; i++)
             {
-                object fila = tanques.AddNew();
-                // Mono's grid does not move its current cell to the added row by itself.
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem == fila).Cells["fABRICANTEDataGridViewTextBoxColumn"];
-                Privado.Llamar(cert, "aGREGARFILAtoolStripButton_Click", null, EventArgs.Empty);
-                ((System.Data.DataRowView)fila)["FABRICANTE"] = fab;
-                tanques.EndEdit();
+                C<ToolStripButton>(cert, "aGREGARFILAtoolStripButton").PerformClick();
+                grid.Rows[i].Cells["fABRICANTEDataGridViewTextBoxColumn"].Value = fabricantes[i];
             }
         }
 

@@ -203,6 +203,32 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void AgregarDeCadaRejillaDeEquiposDaFilasConIdPropio()
+        {
+            var rejillas = new[] { ("C", "dGRIDCalderas", "TCALEF_INST_CALDERAS"), ("Q", "dGRIDQuemadores", "TCALEF_INST_QUEMADORES"),
+                ("E", "dGRIDEmisores", "TCALEF_INST_EMISORES"), ("UE", "dGRIDUExt", "TCALEF_INST_UNIEXT"), ("UI", "dGRIDUInt", "TCALEF_INST_UNIINT") };
+            using (formCALEFCERT cert = Asistente(900101))
+            {
+                for (int p = 1; p <= 11; p++)
+                {
+                    Adelante(cert);
+                    // Pages 6 and 8 hold the equipment grids: two rows in each through its navigator's Agregar, a type typed in each.
+                    foreach (var (g, grid, _) in rejillas.Where(r => Pagina(cert) == (r.Item1.Length == 1 ? 6 : 8)))
+                        for (int i = 0; i < 2; i++)
+                        {
+                            Pulsa(cert, "bindingNavigatorAgregarItem_" + g);
+                            C<DataGridView>(cert, grid).Rows[i].Cells["TIPO_" + g].Value = g + i;
+                        }
+                }
+                Assert.Equal(new[] { "Certificado almacenado correctamente." }, Adelante(cert));
+
+                foreach (var (g, _, tabla) in rejillas)
+                    Assert.Equal(2, Convert.ToInt32(f.Scalar("SELECT COUNT(DISTINCT ID) FROM " + tabla + " WHERE NUMCERT = @N AND TIPO IN (@A, @B)", ("@N", 900101), ("@A", g + 0), ("@B", g + 1))));
+                cert.Close();
+            }
+        }
+
+        [Fact]
         public void ReabiertoCambiadoYGrabado()
         {
             Crea(900011, "Antes");
