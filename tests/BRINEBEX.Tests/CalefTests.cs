@@ -362,14 +362,14 @@ namespace BRINEBEX.Tests
                 Privado.Llamar(cert, "CalculoPotInstalacion", "CALDERAS");
                 Privado.Llamar(cert, "CalculoPotInstalacion", "UNI_EXT");
 
-                // Heating: 2 x 24 + 1 x 10; the common data add the solar power; cooling: 3 x 2.5.
+                // Heating: 2 x 24 + 1 x 10; the common data add the solar power; cooling: 3 x 2,5 (the program runs in Spanish).
                 Assert.Equal("58", C<TextBox>(cert, "pOT_INSTAL_CALORTextBox").Text);
                 Assert.Equal("58", C<TextBox>(cert, "bIOM_POTENCIATextBox").Text);
                 Assert.Equal("68", C<TextBox>(cert, "dATCOMUN_POTTERMICATextBox").Text);
-                Assert.Equal("7.5", C<TextBox>(cert, "pOT_INSTAL_FRIOTextBox").Text);
+                Assert.Equal("7,5", C<TextBox>(cert, "pOT_INSTAL_FRIOTextBox").Text);
                 Assert.Equal("58", ds.TCALEF_INST[0].POT_INSTAL_CALOR);
                 Assert.Equal("68", ds.TCALEF_INST[0].DATCOMUN_POTTERMICA);
-                Assert.Equal("7.5", ds.TCALEF_INST[0].POT_INSTAL_FRIO);
+                Assert.Equal("7,5", ds.TCALEF_INST[0].POT_INSTAL_FRIO);
 
                 // A figure already typed is kept; a count that is not a number leaves the total empty.
                 Escribe(cert, "pOT_INSTAL_CALORTextBox", "30");
@@ -398,7 +398,7 @@ namespace BRINEBEX.Tests
                 string[] calor = { "C11", "C12", "C13", "C14", "C15", "C21", "C22", "C23", "C24", "C25", "C31" };
                 Assert.Equal(new[] { "Condensación", "24", "2", "Marca A/K24", "Estanca", "Biomasa", "30", "1", "Marca B/B30", "Pellet", "" },
                     calor.Select(c => C<TextBox>(cert, "dATCOMUN_CALOR_" + c + "TextBox").Text));
-                Assert.Equal(new[] { "Bomba de calor", "3.5", "3", "Marca C/E35", "R32", "" },
+                Assert.Equal(new[] { "Bomba de calor", "3,5", "3", "Marca C/E35", "R32", "" },
                     new[] { "C11", "C12", "C13", "C14", "C15", "C21" }.Select(c => C<TextBox>(cert, "dATCOMUN_FRIO_" + c + "TextBox").Text));
 
                 // Once filled, the summary is not rebuilt over what the user typed.
