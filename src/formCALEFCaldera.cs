@@ -32,6 +32,10 @@ namespace BRINEBEX {
         //Cerrar formulario
         private void formCALEFCaldera_FormClosing(object sender, FormClosingEventArgs e) {
             e.Cancel = false;
+            // ValidateChildren pushes the text boxes into the row, since their bindings update
+            // only on validation; EndEdit then commits the pending row, so HasChanges sees it.
+            this.ValidateChildren();
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
                 // In demo mode the method returns here, so unsaved changes are dropped without
                 // asking and the column widths below are not stored either.
@@ -40,11 +44,6 @@ namespace BRINEBEX {
                 res = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (res == DialogResult.Yes) {
-                    // Validate pushes the text boxes into the row, since their bindings update
-                    // only on validation; EndEdit then commits the pending row before Update sends
-                    // it.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_CALDERA);
                 }
             }
@@ -84,7 +83,7 @@ namespace BRINEBEX {
         //Guardar
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
             if (csLicencia.esDemoMsg()) return;
-            this.Validate();
+            this.ValidateChildren();
             try {
                 this.bindingSource.EndEdit();
                 this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_CALDERA);

@@ -26,14 +26,14 @@ namespace BRINEBEX {
         //Cerrar formulario
         private void formCALEFRadiador_FormClosing(object sender, FormClosingEventArgs e) {
             e.Cancel = false;
+            this.ValidateChildren();
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
                 if (csLicencia.esDemo()) return;
                 DialogResult res;
                 res = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (res == DialogResult.Yes) {
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_RADIADOR);
                 }
             }
@@ -70,7 +70,7 @@ namespace BRINEBEX {
         //Guardar
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
             if (csLicencia.esDemoMsg()) return;
-            this.Validate();
+            this.ValidateChildren();
             try {
                 this.bindingSource.EndEdit();
                 this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_RADIADOR);

@@ -225,7 +225,7 @@ namespace BRINEBEX
             // 
             // pOT_UTILTextBox
             // 
-            this.pOT_UTILTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "POT_UTIL", true));
+            this.pOT_UTILTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "POT_UTIL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "0"));
             this.pOT_UTILTextBox.Location = new System.Drawing.Point(156, 158);
             this.pOT_UTILTextBox.Name = "pOT_UTILTextBox";
             this.pOT_UTILTextBox.Size = new System.Drawing.Size(215, 20);
@@ -234,7 +234,7 @@ namespace BRINEBEX
             // 
             // eR_NOMINALTextBox
             // 
-            this.eR_NOMINALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ER_NOMINAL", true));
+            this.eR_NOMINALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "ER_NOMINAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "0"));
             this.eR_NOMINALTextBox.Location = new System.Drawing.Point(156, 132);
             this.eR_NOMINALTextBox.MaxLength = 50;
             this.eR_NOMINALTextBox.Name = "eR_NOMINALTextBox";
@@ -262,7 +262,7 @@ namespace BRINEBEX
             // 
             // cOP_NOMINALTextBox
             // 
-            this.cOP_NOMINALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "COP_NOMINAL", true));
+            this.cOP_NOMINALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "COP_NOMINAL", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "0"));
             this.cOP_NOMINALTextBox.Location = new System.Drawing.Point(156, 106);
             this.cOP_NOMINALTextBox.MaxLength = 50;
             this.cOP_NOMINALTextBox.Name = "cOP_NOMINALTextBox";

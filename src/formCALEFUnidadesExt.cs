@@ -41,6 +41,10 @@ namespace BRINEBEX
         {
             e.Cancel = false;
 
+            // ValidateChildren pushes the focused text box into the row and EndEdit commits it;
+            // without both, HasChanges and Update would miss the last edit.
+            this.ValidateChildren();
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges())
             {
                 // In demo mode pending changes are dropped without asking, and column widths are
@@ -51,10 +55,6 @@ namespace BRINEBEX
                 DialogResult msglresult = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (msglresult == DialogResult.Yes)
                 {
-                    // Validate pushes the focused text box into the row and EndEdit commits it;
-                    // without both, Update would miss the last edit.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(dataSet.TCALEF_COMUN_UNIDAD_EXT);
                 }
             }
@@ -111,7 +111,7 @@ namespace BRINEBEX
             if (csLicencia.esDemoMsg())
                 return;
 
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 this.bindingSource.EndEdit();

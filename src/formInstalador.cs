@@ -31,16 +31,16 @@ namespace BRINEBEX {
         //Cerrar formulario
         private void formInstalador_FormClosing(object sender, FormClosingEventArgs e) {
             e.Cancel = false;
+            this.ValidateChildren();
+            this.bindingSourceINSTALADOR.EndEdit();
+            this.bindingSourceEMPRESA.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
                 if (csLicencia.esDemo()) return;
                 DialogResult res;
                 res = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (res == DialogResult.Yes) {
-                    this.Validate();
-                    this.bindingSourceINSTALADOR.EndEdit();
                     this.tAdapterINSTALADOR.Update(this.dataSet.TCOMUN_INSTALADOR);
-                    this.bindingSourceEMPRESA.EndEdit();
                     this.tAdapterEMPRESA.Update(this.dataSet.TCOMUN_EMPRESA);
                 }
             }
@@ -68,10 +68,10 @@ namespace BRINEBEX {
         private void bindingSourceEMPRESA_CurrentChanged(object sender, EventArgs e) {
             // Nothing is read before Load has opened the database.
             if (bbddSql == null) return;
+            this.bindingSourceINSTALADOR.EndEdit();
             if ((this.dataSet.TCOMUN_INSTALADOR.GetChanges() != null) && !csLicencia.esDemo()) {
                 if (MessageBox.Show("¿Guardar los cambios de los instaladores?", this.Text,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
-                    this.bindingSourceINSTALADOR.EndEdit();
                     this.tAdapterINSTALADOR.Update(this.dataSet.TCOMUN_INSTALADOR);
                 }
             }
@@ -154,7 +154,7 @@ namespace BRINEBEX {
         //Guardar empresas e instaladores
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
             if (csLicencia.esDemoMsg()) return;
-            this.Validate();
+            this.ValidateChildren();
             try {
                 if (dGRIDInstalador.CurrentRow != null) {
                     dsCOMUN_INSTALADOR_EMPRESA.TCOMUN_INSTALADORRow row = (dsCOMUN_INSTALADOR_EMPRESA.TCOMUN_INSTALADORRow)((DataRowView)dGRIDInstalador.CurrentRow.DataBoundItem).Row;

@@ -39,6 +39,10 @@ namespace BRINEBEX
             // Closing always goes ahead, whether the save succeeds, is declined or is skipped.
             e.Cancel = false;
 
+            // ValidateChildren pushes the OnValidation bindings into the row first, and EndEdit
+            // commits it, so HasChanges and Update see the latest values.
+            this.ValidateChildren();
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges())
             {
                 // In demo mode the method returns here, so neither the pending changes nor the
@@ -49,10 +53,6 @@ namespace BRINEBEX
                 System.Windows.Forms.DialogResult dlgResult = System.Windows.Forms.MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (dlgResult == DialogResult.Yes)
                 {
-                    // Validate pushes the OnValidation bindings into the row first, and EndEdit
-                    // commits it, so Update sees the latest values.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCOMUN_POBLACION);
                 }
             }
@@ -139,7 +139,7 @@ namespace BRINEBEX
             
             // Runs only when every listed field parses as a number. Failures from the save are
             // shown to the user instead of being thrown.
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 this.bindingSource.EndEdit();

@@ -512,6 +512,10 @@ namespace BRINEBEX
         {
             e.Cancel = false;
             DialogResult MsgSave;
+            // ValidateChildren pushes the focused text box into its binding and EndEdit commits
+            // the pending row. Only after both do HasChanges and Update see the user's last edit.
+            this.ValidateChildren();
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges() == true)
             {
                 // In demo mode the form closes without asking, and pending changes are dropped.
@@ -523,10 +527,6 @@ namespace BRINEBEX
                 MsgSave = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (MsgSave == DialogResult.Yes)
                 {
-                    // Validate pushes the focused text box into its binding and EndEdit commits
-                    // the pending row. Only after both does Update see the user's last edit.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCOMUN_SUMINISTRADOR);
                 }
             }
@@ -633,7 +633,7 @@ namespace BRINEBEX
             {
                 return;
             }
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 // Saving always writes the picture box image into the current row's LOGO. A logo

@@ -31,12 +31,11 @@ namespace BRINEBEX.Tests
             return principal;
         }
 
-        /// <summary>Types into a bound box as a user would: focus, text, leave (validation).</summary>
+        /// <summary>Types into a bound box as a user would: focus, text, and the box keeps the focus.</summary>
         private static void Escribe(TextBox tb, string texto)
         {
             tb.Focus();
             tb.Text = texto;
-            tb.DataBindings[0].WriteValue();
         }
 
         private static void Pulsa(Form form, string boton)
@@ -111,11 +110,53 @@ namespace BRINEBEX.Tests
             {
                 // Edit the first row and move on to the next one, then close the tab.
                 Escribe(Privado.Campo<TextBox>(form, "mARCATextBox"), "Rad C");
+                Privado.Campo<TextBox>(form, "mODELOTextBox").Focus();
                 Pulsa(form, "bindingNavigatorMoveNextItem");
                 Assert.Equal(new[] { "¿Guardar los cambios antes de salir?" }, Dialogos.Responder(form.Close, DialogResult.Yes));
             }
             Assert.Equal(1, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Rad C"));
             Assert.Equal(0, Cuenta("TCALEF_COMUN_RADIADOR", "MARCA", "Rad A"));
+        }
+
+        [Theory]
+        [InlineData(typeof(formCliente), "Clientes", "TCOMUN_CLIENTE", "tLFTextBox", "TLF", "")]
+        [InlineData(typeof(formPoblacion), "Poblaciones", "TCOMUN_POBLACION", "gRADOS_DIAtextBox", "GRADOS_DIA", "")]
+        [InlineData(typeof(formSuministrador), "Empresas Suministradoras", "TCOMUN_SUMINISTRADOR", "dIRECCIONtextBox", "DIRECCION", "")]
+        [InlineData(typeof(formDirtecnico), "Directores Técnicos", "TCOMUN_DIRTECNICO", "cOLEGIADO_NUMTextBox", "COLEGIADO_NUM", "")]
+        [InlineData(typeof(formCALEFCaldera), "Calderas", "TCALEF_COMUN_CALDERA", "pOT_NOMINALTextBox", "POT_NOMINAL", "")]
+        [InlineData(typeof(formCALEFCalentador), "Calentadores", "TCALEF_COMUN_CALENTADOR", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formCALEFRadiador), "Radiadores", "TCALEF_COMUN_RADIADOR", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formCALEFQuemador), "Quemadores", "TCALEF_COMUN_QUEMADOR", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formCALEFUnidadesExt), "Unidades Exteriores", "TCALEF_COMUN_UNIDAD_EXT", "pOT_UTILTextBox", "POT_UTIL", "")]
+        [InlineData(typeof(formCALEFUnidadesInt), "Unidades Interiores", "TCALEF_COMUN_UNIDAD_INT", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formInstalador), "Instaladores y Empresas", "TCOMUN_EMPRESA", "tLFTextBox", "TLF", "Empresa")]
+        public void UltimoValorEscritoSeGuardaYAlCerrarSePregunta(Type tipo, string titulo, string tabla, string caja, string columna, string sufijo)
+        {
+            f.Exec("INSERT INTO " + tabla + " (ID) VALUES (GEN_ID(ID, 1))");
+            int id = Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 0) FROM RDB$DATABASE"));
+            Func<decimal> guardado = () => Convert.ToDecimal(f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id)));
+            // The value typed last, still in its box, goes with the toolbar Guardar.
+            Form form = (Form)Activator.CreateInstance(tipo);
+            using (Abre(form, titulo))
+            {
+                BindingSource bs = Privado.Campo<BindingSource>(form, "bindingSource" + sufijo.ToUpper());
+                bs.Position = bs.Find("ID", id);
+                Escribe(Privado.Campo<TextBox>(form, caja), "1400");
+                Pulsa(form, "bindingNavigatorGrabarItem" + sufijo);
+                Assert.Equal(1400m, guardado());
+                Cierra(form);
+            }
+            // Closing the page straight after typing asks, and Yes saves it.
+            form = (Form)Activator.CreateInstance(tipo);
+            using (Abre(form, titulo))
+            {
+                BindingSource bs = Privado.Campo<BindingSource>(form, "bindingSource" + sufijo.ToUpper());
+                bs.Position = bs.Find("ID", id);
+                Escribe(Privado.Campo<TextBox>(form, caja), "12");
+                Assert.Equal(new[] { "¿Guardar los cambios antes de salir?" }, Dialogos.Responder(form.Close, DialogResult.Yes));
+            }
+            Assert.Equal(12m, guardado());
+            f.Exec("DELETE FROM " + tabla + " WHERE ID = @ID", ("@ID", id));
         }
 
         [Fact]
