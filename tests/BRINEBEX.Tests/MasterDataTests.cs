@@ -223,6 +223,36 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void CambiarDeEmpresaPreguntaYGuardaLosInstaladores()
+        {
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NOMBRE) VALUES (GEN_ID(ID, 1), 'B333', 'Empresa Tres')");
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NOMBRE) VALUES (GEN_ID(ID, 1), 'B444', 'Empresa Cuatro')");
+            f.Exec("INSERT INTO TCOMUN_INSTALADOR (ID, CIF_EMPRESA, NOMBRE, TLF) VALUES (GEN_ID(ID, 1), 'B333', 'Dora Tres', '111')");
+            formInstalador form = new formInstalador();
+            using (Abre(form, "Instaladores y Empresas"))
+            {
+                BindingSource empresas = Privado.Campo<BindingSource>(form, "bindingSourceEMPRESA");
+                DataGridView gridEmpresas = Privado.Campo<DataGridView>(form, "dGRIDEmpresa");
+                empresas.Position = empresas.Find("CIF", "B333");
+                Application.DoEvents();
+
+                // A changed installer, its box left for the company grid, then another company: asked, and Yes saves it.
+                Escribe(Privado.Campo<TextBox>(form, "tLFTextBox1"), "222");
+                gridEmpresas.Focus();
+                Assert.Equal(new[] { "¿Guardar los cambios de los instaladores?" }, Dialogos.Responder(() => empresas.Position = empresas.Find("CIF", "B444"), DialogResult.Yes));
+                Assert.Equal("222", f.Scalar("SELECT TLF FROM TCOMUN_INSTALADOR WHERE NOMBRE = 'Dora Tres'"));
+
+                // The same for a new installer of the selected company.
+                Pulsa(form, "bindingNavigatorAgregarItemInstalador");
+                Escribe(Privado.Campo<TextBox>(form, "nOMBRETextBox1"), "Eva Cuatro");
+                gridEmpresas.Focus();
+                Assert.Equal(new[] { "¿Guardar los cambios de los instaladores?" }, Dialogos.Responder(() => empresas.Position = empresas.Find("CIF", "B333"), DialogResult.Yes));
+                Assert.Equal("B444", f.Scalar("SELECT CIF_EMPRESA FROM TCOMUN_INSTALADOR WHERE NOMBRE = 'Eva Cuatro'"));
+                Cierra(form);
+            }
+        }
+
+        [Fact]
         public void LogoDelSuministradorSeGuardaYSeMuestra()
         {
             Bitmap logo = new Bitmap(5, 5);
