@@ -144,7 +144,8 @@ namespace BRINEBEX.Tests
                 Escribe(Privado.Campo<TextBox>(form, caja), "1400");
                 Pulsa(form, "bindingNavigatorGrabarItem" + sufijo);
                 Assert.Equal(1400m, guardado());
-                Cierra(form);
+                // Nothing changed since: closing asks nothing.
+                Assert.Empty(Dialogos.Responder(form.Close, DialogResult.No));
             }
             // Closing the page straight after typing asks, and Yes saves it.
             form = (Form)Activator.CreateInstance(tipo);
