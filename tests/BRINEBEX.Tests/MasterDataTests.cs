@@ -108,7 +108,7 @@ namespace BRINEBEX.Tests
             formCALEFRadiador form = new formCALEFRadiador();
             using (Abre(form, "Radiadores"))
             {
-                // Edit the first row and move on to the next one, then close the tab.
+                // Edit the first row, leave the box and move on to the next one, then close the tab.
                 Escribe(Privado.Campo<TextBox>(form, "mARCATextBox"), "Rad C");
                 Privado.Campo<TextBox>(form, "mODELOTextBox").Focus();
                 Pulsa(form, "bindingNavigatorMoveNextItem");
