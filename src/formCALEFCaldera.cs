@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX {
@@ -32,6 +33,13 @@ namespace BRINEBEX {
         //Cerrar formulario
         private void formCALEFCaldera_FormClosing(object sender, FormClosingEventArgs e) {
             e.Cancel = false;
+            // ValidateChildren pushes the text boxes into the row, since their bindings update
+            // only on validation; EndEdit then commits the pending row, so HasChanges sees it.
+            this.ValidateChildren();
+            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was, so only real changes are asked about.
+            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
+            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
                 // In demo mode the method returns here, so unsaved changes are dropped without
                 // asking and the column widths below are not stored either.
@@ -40,11 +48,6 @@ namespace BRINEBEX {
                 res = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (res == DialogResult.Yes) {
-                    // Validate pushes the text boxes into the row, since their bindings update
-                    // only on validation; EndEdit then commits the pending row before Update sends
-                    // it.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_CALDERA);
                 }
             }
@@ -84,7 +87,7 @@ namespace BRINEBEX {
         //Guardar
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
             if (csLicencia.esDemoMsg()) return;
-            this.Validate();
+            this.ValidateChildren();
             try {
                 this.bindingSource.EndEdit();
                 this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_CALDERA);

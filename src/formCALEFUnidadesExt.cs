@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX
@@ -41,6 +42,13 @@ namespace BRINEBEX
         {
             e.Cancel = false;
 
+            // ValidateChildren pushes the focused text box into the row and EndEdit commits it;
+            // without both, HasChanges and Update would miss the last edit.
+            this.ValidateChildren();
+            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was, so only real changes are asked about.
+            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
+            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges())
             {
                 // In demo mode pending changes are dropped without asking, and column widths are
@@ -51,10 +59,6 @@ namespace BRINEBEX
                 DialogResult msglresult = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (msglresult == DialogResult.Yes)
                 {
-                    // Validate pushes the focused text box into the row and EndEdit commits it;
-                    // without both, Update would miss the last edit.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(dataSet.TCALEF_COMUN_UNIDAD_EXT);
                 }
             }
@@ -111,7 +115,7 @@ namespace BRINEBEX
             if (csLicencia.esDemoMsg())
                 return;
 
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 this.bindingSource.EndEdit();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX {
@@ -26,14 +27,17 @@ namespace BRINEBEX {
         //Cerrar formulario
         private void formCALEFUnidadesInt_FormClosing(object sender, FormClosingEventArgs e) {
             e.Cancel = false;
+            this.ValidateChildren();
+            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was, so only real changes are asked about.
+            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
+            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
                 if (csLicencia.esDemo()) return;
                 DialogResult res;
                 res = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (res == DialogResult.Yes) {
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_UNIDAD_INT);
                 }
             }
@@ -70,7 +74,7 @@ namespace BRINEBEX {
         //Guardar
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
             if (csLicencia.esDemoMsg()) return;
-            this.Validate();
+            this.ValidateChildren();
             try {
                 this.bindingSource.EndEdit();
                 this.tableAdapter.Update(this.dataSet.TCALEF_COMUN_UNIDAD_INT);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX
@@ -39,6 +40,13 @@ namespace BRINEBEX
             // Closing always goes ahead, whether the save succeeds, is declined or is skipped.
             e.Cancel = false;
 
+            // ValidateChildren pushes the OnValidation bindings into the row first, and EndEdit
+            // commits it, so HasChanges and Update see the latest values.
+            this.ValidateChildren();
+            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was, so only real changes are asked about.
+            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
+            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges())
             {
                 // In demo mode the method returns here, so neither the pending changes nor the
@@ -49,10 +57,6 @@ namespace BRINEBEX
                 System.Windows.Forms.DialogResult dlgResult = System.Windows.Forms.MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (dlgResult == DialogResult.Yes)
                 {
-                    // Validate pushes the OnValidation bindings into the row first, and EndEdit
-                    // commits it, so Update sees the latest values.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCOMUN_POBLACION);
                 }
             }
@@ -139,7 +143,7 @@ namespace BRINEBEX
             
             // Runs only when every listed field parses as a number. Failures from the save are
             // shown to the user instead of being thrown.
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 this.bindingSource.EndEdit();

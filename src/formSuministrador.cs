@@ -4,6 +4,7 @@ namespace BRINEBEX
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
+using System.Linq;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -512,6 +513,13 @@ namespace BRINEBEX
         {
             e.Cancel = false;
             DialogResult MsgSave;
+            // ValidateChildren pushes the focused text box into its binding and EndEdit commits
+            // the pending row. Only after both do HasChanges and Update see the user's last edit.
+            this.ValidateChildren();
+            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was (a new logo is a new array), so only real changes are asked about.
+            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
+            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Equals(fila[c], fila[c, DataRowVersion.Original]) || !(fila[c] is byte[]) && Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges() == true)
             {
                 // In demo mode the form closes without asking, and pending changes are dropped.
@@ -523,10 +531,6 @@ namespace BRINEBEX
                 MsgSave = MessageBox.Show("¿Guardar los cambios antes de salir?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (MsgSave == DialogResult.Yes)
                 {
-                    // Validate pushes the focused text box into its binding and EndEdit commits
-                    // the pending row. Only after both does Update see the user's last edit.
-                    this.Validate();
-                    this.bindingSource.EndEdit();
                     this.tableAdapter.Update(this.dataSet.TCOMUN_SUMINISTRADOR);
                 }
             }
@@ -633,7 +637,7 @@ namespace BRINEBEX
             {
                 return;
             }
-            this.Validate();
+            this.ValidateChildren();
             try
             {
                 // Saving always writes the picture box image into the current row's LOGO. A logo
