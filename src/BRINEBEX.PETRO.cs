@@ -47,7 +47,7 @@ namespace BRINEBEX
                 // Validate and the EndEdit calls push pending control edits into the dataset rows.
                 // Without them, the last edited field would be missing from the Update calls
                 // below.
-                this.Validate();
+                this.ValidateChildren();
                 this.bSourceSOLICITUD.EndEdit();
                 this.bSourceINSTPETRO.EndEdit();
                 this.bSourceINSTPETROTANQUE.EndEdit();

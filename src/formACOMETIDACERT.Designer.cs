@@ -1859,7 +1859,7 @@ namespace BRINEBEX {
             // 
             // oTROSTextBox
             // 
-            this.oTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceACOMETIDA_PORTAL, "OTROS", true));
+            this.oTROSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceACOMETIDA_PORTAL, "OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oTROSTextBox.Location = new System.Drawing.Point(488, 16);
             this.oTROSTextBox.MaxLength = 50;
             this.oTROSTextBox.Name = "oTROSTextBox";
@@ -1874,7 +1874,7 @@ namespace BRINEBEX {
             // x_OTROSRadioButton
             // 
             this.x_OTROSRadioButton.AutoSize = true;
-            this.x_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_OTROS", true));
+            this.x_OTROSRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_OTROS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_OTROSRadioButton.Location = new System.Drawing.Point(432, 19);
             this.x_OTROSRadioButton.Name = "x_OTROSRadioButton";
             this.x_OTROSRadioButton.Size = new System.Drawing.Size(50, 17);
@@ -1885,7 +1885,7 @@ namespace BRINEBEX {
             // x_CONTADOR_VIVIENDARadioButton
             // 
             this.x_CONTADOR_VIVIENDARadioButton.AutoSize = true;
-            this.x_CONTADOR_VIVIENDARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_VIVIENDA", true));
+            this.x_CONTADOR_VIVIENDARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_VIVIENDA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONTADOR_VIVIENDARadioButton.Location = new System.Drawing.Point(345, 19);
             this.x_CONTADOR_VIVIENDARadioButton.Name = "x_CONTADOR_VIVIENDARadioButton";
             this.x_CONTADOR_VIVIENDARadioButton.Size = new System.Drawing.Size(66, 17);
@@ -1896,7 +1896,7 @@ namespace BRINEBEX {
             // x_CONTADOR_PATIORadioButton
             // 
             this.x_CONTADOR_PATIORadioButton.AutoSize = true;
-            this.x_CONTADOR_PATIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_PATIO", true));
+            this.x_CONTADOR_PATIORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_PATIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONTADOR_PATIORadioButton.Location = new System.Drawing.Point(275, 19);
             this.x_CONTADOR_PATIORadioButton.Name = "x_CONTADOR_PATIORadioButton";
             this.x_CONTADOR_PATIORadioButton.Size = new System.Drawing.Size(49, 17);
@@ -1907,7 +1907,7 @@ namespace BRINEBEX {
             // x_CONTADOR_CENTRALIZADORadioButton
             // 
             this.x_CONTADOR_CENTRALIZADORadioButton.AutoSize = true;
-            this.x_CONTADOR_CENTRALIZADORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_CENTRALIZADO", true));
+            this.x_CONTADOR_CENTRALIZADORadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_CENTRALIZADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONTADOR_CENTRALIZADORadioButton.Location = new System.Drawing.Point(166, 19);
             this.x_CONTADOR_CENTRALIZADORadioButton.Name = "x_CONTADOR_CENTRALIZADORadioButton";
             this.x_CONTADOR_CENTRALIZADORadioButton.Size = new System.Drawing.Size(88, 17);
@@ -1918,7 +1918,7 @@ namespace BRINEBEX {
             // x_CONTADOR_FACHADARadioButton
             // 
             this.x_CONTADOR_FACHADARadioButton.AutoSize = true;
-            this.x_CONTADOR_FACHADARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_FACHADA", true));
+            this.x_CONTADOR_FACHADARadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_FACHADA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONTADOR_FACHADARadioButton.Location = new System.Drawing.Point(78, 19);
             this.x_CONTADOR_FACHADARadioButton.Name = "x_CONTADOR_FACHADARadioButton";
             this.x_CONTADOR_FACHADARadioButton.Size = new System.Drawing.Size(67, 17);
@@ -1929,7 +1929,7 @@ namespace BRINEBEX {
             // x_CONTADOR_LOCALRadioButton
             // 
             this.x_CONTADOR_LOCALRadioButton.AutoSize = true;
-            this.x_CONTADOR_LOCALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_LOCAL", true));
+            this.x_CONTADOR_LOCALRadioButton.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bSourceACOMETIDA_PORTAL, "X_CONTADOR_LOCAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.x_CONTADOR_LOCALRadioButton.Location = new System.Drawing.Point(6, 19);
             this.x_CONTADOR_LOCALRadioButton.Name = "x_CONTADOR_LOCALRadioButton";
             this.x_CONTADOR_LOCALRadioButton.Size = new System.Drawing.Size(51, 17);

@@ -147,7 +147,7 @@ namespace BRINEBEX {
 			// Grabo los datos
 			if (((Button)sender).Text.Equals("Grabar")) {
                 // Obtiene la fila de la acometida
-                this.Validate();
+                this.ValidateChildren();
                 // Commits pending edits from bound controls into the row before it is read and
                 // overwritten below.
                 bSourceACOMETIDA.EndEdit();
@@ -212,6 +212,8 @@ namespace BRINEBEX {
 			if (this.wIZARDtabControl.SelectedIndex == this.wIZARDtabControl.TabCount - 2) {
 				this.aDELANTEbutton.Text = "Grabar";
 			}
+			// Writes the page being left (boxes the program filled, radios its group switched off) before it is hidden.
+			this.ValidateChildren();
 			this.wIZARDtabControl.SelectedIndex++;
 		}
 
@@ -426,8 +428,8 @@ namespace BRINEBEX {
 
 		#region Datagrid locales
 		/// <summary>
-		/// Completes the row the navigator's add item creates and makes current, giving it a
-		/// generator ID and linking it to the selected portal and request.
+		/// Completes the row the navigator's add item creates, giving it a generator ID and
+		/// linking it to the selected portal and request.
 		/// </summary>
 		private void bindingNavigatorAgregarItemL_Click(object sender, EventArgs e) {
 			// Toma el portal seleccionado
@@ -436,7 +438,9 @@ namespace BRINEBEX {
             if (drPortal == null) return;
 			if(Convert.ToString(drPortal.Cells["ID_PORTAL"].Value)!="") ID_PORTAL = Convert.ToInt16(drPortal.Cells["ID_PORTAL"].Value);
 			// Crear un local también
-			DataGridViewRow dr = this.dGRID_LOCALES.CurrentRow;
+			// The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+			bSourceACOMETIDA_PORTAL_LOCAL.Position = bSourceACOMETIDA_PORTAL_LOCAL.Count - 1;
+			DataGridViewRow dr = this.dGRID_LOCALES.Rows[bSourceACOMETIDA_PORTAL_LOCAL.Position];
             Int32 iID = bbddSql.dameGENERADOR("ID");
 			dr.Cells["ID_L"].Value = iID;
 			dr.Cells["ID_PORTAL_L"].Value = ID_PORTAL;
@@ -460,7 +464,9 @@ namespace BRINEBEX {
             if (drPortal == null) return;
             if (Convert.ToString(drPortal.Cells["ID_PORTAL"].Value) != "") ID_PORTAL = Convert.ToInt16(drPortal.Cells["ID_PORTAL"].Value);
 			// Crear agregar escalera al grid
-			DataGridViewRow dr = this.dGRID_CASAS.CurrentRow;
+			// The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+			bSourceACOMETIDA_PORTAL_CASA.Position = bSourceACOMETIDA_PORTAL_CASA.Count - 1;
+			DataGridViewRow dr = this.dGRID_CASAS.Rows[bSourceACOMETIDA_PORTAL_CASA.Position];
             Int32 iID = bbddSql.dameGENERADOR("ID");
 			dr.Cells["ID_C"].Value = iID;
 			dr.Cells["ID_PORTAL_C"].Value = ID_PORTAL;

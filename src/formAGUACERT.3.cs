@@ -64,7 +64,7 @@ namespace BRINEBEX
             {
                 // Validate and EndEdit commit any pending control edits into the dataset rows
                 // before the rows are read and saved.
-                this.Validate();
+                this.ValidateChildren();
                 this.bSourceSOLICITUD.EndEdit();
                 this.bSourceINST.EndEdit();
                 this.bSourceMEMORIA.EndEdit();

@@ -168,7 +168,7 @@ namespace BRINEBEX
             if (aDELANTEbutton.Text.Equals("Grabar"))
             {
                 //Aplicar cambios RELACION PAGINADA
-                this.Validate();
+                this.ValidateChildren();
                 bSourceSOLICITUD.EndEdit();
                 bSourceSITUACION.EndEdit();
                 bSourceFINCAS.EndEdit();
@@ -209,6 +209,9 @@ namespace BRINEBEX
             {
                 aDELANTEbutton.Text = "Grabar";
             }
+            // Writes the page being left (boxes the program filled, radios their group switched
+            // off) before it is hidden.
+            this.ValidateChildren();
             wIZARDtabControl.SelectedIndex++;   // con esto se cambia de paginas ocn las flechas <<< >>>
             switch (wIZARDtabControl.SelectedIndex)
             {
@@ -440,12 +443,14 @@ namespace BRINEBEX
         }
 
         /// <summary>
-        /// Runs after the navigator adds the row, so CurrentRow is the new point; its ID comes from
-        /// the generator and it is tied to the open record.
+        /// Runs after the navigator adds the row; its ID comes from the generator and it is tied to
+        /// the open record.
         /// </summary>
         private void bindingNavigatorAgregarItemL_Click(object sender, EventArgs e)
         {
-            DataGridViewRow row = dGRID_FINCAS.CurrentRow;
+            // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
+            bSourceFINCAS_PTO.Position = bSourceFINCAS_PTO.Count - 1;
+            DataGridViewRow row = dGRID_FINCAS.Rows[bSourceFINCAS_PTO.Position];
             row.Cells["ID"].Value = bbddSql.dameGENERADOR("GGAS_ANCOMETIDA_FINCAS");
             row.Cells["NUMCERT"].Value = iCertSel;
         }

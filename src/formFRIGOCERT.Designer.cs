@@ -2601,7 +2601,7 @@ namespace BRINEBEX
         {
             if (aDELANTEbutton.Text.Equals("Grabar"))
             {
-                this.Validate();
+                this.ValidateChildren();
 
                 bSourceCERTIFICADO.EndEdit();
                 bSourceSOLICITUD.EndEdit();
@@ -2632,6 +2632,8 @@ namespace BRINEBEX
                 aDELANTEbutton.Text = "Grabar";
             }
 
+            // Writes the page being left (boxes the program filled) before it is hidden.
+            this.ValidateChildren();
             // Incrementar Aba
             wIZARDtabControl.SelectedIndex++;
 

@@ -44,24 +44,26 @@ namespace BRINEBEX.Tests
 
         private static object M(object o, string n, params object[] a) { return Privado.Llamar(o, n, a); }
 
-        /// <summary>Types into a control and leaves it, so its binding writes the value.</summary>
+        /// <summary>Types into a control as a user does: it takes the focus, and its binding writes when it loses it.</summary>
         private static void Pon(object o, string n, string v)
         {
             Control c = C<Control>(o, n);
+            c.Focus();
             c.Text = v;
-            foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
         private static void Marca(object o, string n)
         {
             RadioButton r = C<RadioButton>(o, n);
+            r.Focus();
             r.Checked = true;
-            foreach (Binding b in r.DataBindings) b.WriteValue();
         }
 
         private void Clic(object o, string n)
         {
             object c = G(o, n);
+            // a clicked button takes the focus (a toolbar item does not)
+            if (c is Button) ((Button)c).Focus();
             ConAvisos(() => { if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick(); });
         }
 
@@ -88,6 +90,11 @@ namespace BRINEBEX.Tests
             DataGridView g = C<DataGridView>(l, "dGRID");
             DataGridViewRow r = g.Rows.Cast<DataGridViewRow>().First(x => (int)x.Cells["NUMCERT"].Value == num);
             g.CurrentCell = r.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        private static void Elegir(DataGridView g, int fila)
+        {
+            g.CurrentCell = g.Rows[fila].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
         }
 
         private static List<int> Listados(Form l)
@@ -138,7 +145,10 @@ namespace BRINEBEX.Tests
                 dsGAS_ACOMETIDA.TGAS_ACOMETIDA_PORTALRow portal = ds.TGAS_ACOMETIDA_PORTAL[ds.TGAS_ACOMETIDA_PORTAL.Count - 1];
                 portal.DIRECCION = "Portal " + (p + 1);
                 ds.TGAS_ACOMETIDA_PORTAL_LOCAL.Select("ID_PORTAL=" + portal.ID_PORTAL)[0]["NOMBRE"] = "Bajo " + (p + 1);
-                ds.TGAS_ACOMETIDA_PORTAL_CASA.AddTGAS_ACOMETIDA_PORTAL_CASARow(((SqlDatabaseAccess)G(c, "bbddSql")).dameGENERADOR("ID"), n, portal.ID_PORTAL, 1, 2, 1, "2ºA");
+                // the portal is picked in its list and a second house added through the houses' Agregar
+                Elegir(C<DataGridView>(c, "dGRID"), p);
+                Clic(c, "bindingNavigatorAgregarItemC");
+                C<DataGridView>(c, "dGRID_CASAS").Rows[1].Cells["NOMBRE_C"].Value = "2ºA";
             }
             Grabar(c);
             return n;
@@ -179,6 +189,62 @@ namespace BRINEBEX.Tests
             Grabar(c);
             Assert.Equal("Después", f.Scalar("SELECT TITULAR FROM TGAS_ACOMETIDA WHERE NUMCERT=@N", ("@N", n)));
             Assert.Equal(2, N("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL WHERE NUMCERT=@N", n));
+        }
+
+        [Fact]
+        public void Acometida_GrabaLoQueRellenaElProgramaLosRadiosYElPortal()
+        {
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE, DNI, DOMICILIO, POBLACION) VALUES (GEN_ID(ID, 1), 'Titular AC', '22222222J', 'Calle Real 3', 'Soria')");
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, NOMBRE, DIRECCION, POBLACION, CODPOSTAL) VALUES (GEN_ID(ID, 1), 'Instala AC', 'Poligono 7', 'Burgos', '09001')");
+            Form l = Abrir(new formACOMETIDA());
+            object c = Nuevo(l);
+            int n = (int)G(l, "iCertSel");
+            C<ComboBox>(c, "tITULARComboBox").SelectedItem = "Titular AC";
+            C<ComboBox>(c, "eMPRESA_INSTALADORAComboBox").SelectedItem = "Instala AC";
+            Clic(c, "aDELANTEbutton");
+            Marca(c, "x_PRESION_MENOS_50RadioButton");
+            Marca(c, "x_PRESION_50_150RadioButton");
+            Clic(c, "aDELANTEbutton");
+            Clic(c, "bindingNavigatorAgregarItem");
+            Clic(c, "bindingNavigatorAgregarItem");
+            Clic(c, "bindingNavigatorMoveFirstItem");
+            Marca(c, "x_CONTADOR_CENTRALIZADORadioButton");
+            Marca(c, "x_OTROSRadioButton");
+            Pon(c, "oTROSTextBox", "Sotano");
+            Clic(c, "bindingNavigatorMoveNextItem");
+            Grabar(c);
+            Assert.Equal("22222222J|Calle Real 3|Soria|Poligono 7|Burgos|09001|0|1", f.Scalar("SELECT CIF || '|' || DOMICILIO || '|' || POBLACION || '|' || DIRECCION_EMPRESA || '|' || POBLACION_EMPRESA || '|' || CP_EMPRESA || '|' || X_PRESION_MENOS_50 || '|' || X_PRESION_50_150 FROM TGAS_ACOMETIDA WHERE NUMCERT=@N", ("@N", n)));
+            Assert.Equal("0|0|1|Sotano", f.Scalar("SELECT FIRST 1 X_CONTADOR_LOCAL || '|' || X_CONTADOR_CENTRALIZADO || '|' || X_OTROS || '|' || OTROS FROM TGAS_ACOMETIDA_PORTAL WHERE NUMCERT=@N ORDER BY ID_PORTAL", ("@N", n)));
+        }
+
+        [Fact]
+        public void Acometida_AgregarEnLocalesCasasYPuntosDeSuministro_GrabaCadaFilaConSuID()
+        {
+            Form l = Abrir(new formACOMETIDA());
+            object c = Nuevo(l);
+            int n = (int)G(l, "iCertSel");
+            Clic(c, "aDELANTEbutton");
+            Clic(c, "aDELANTEbutton");
+            Clic(c, "bindingNavigatorAgregarItem");
+            Elegir(C<DataGridView>(c, "dGRID"), 0);
+            // the portal brings a premise and a house of its own; two more of each through their Agregar
+            foreach (string lista in new[] { "L", "C", "L", "C" }) Clic(c, "bindingNavigatorAgregarItem" + lista);
+            Grabar(c);
+            Ir(l, "gRIDtabPage");
+            Elegir(l, n);
+            Ir(l, "cERTtabPage");
+            dsGAS_ACOMETIDA ds = C<dsGAS_ACOMETIDA>(G(l, "fCert"), "ds");
+            Assert.Equal(3, ds.TGAS_ACOMETIDA_PORTAL_LOCAL.Count);
+            Assert.Equal(3, ds.TGAS_ACOMETIDA_PORTAL_CASA.Count);
+            Assert.Equal(3, N("SELECT COUNT(DISTINCT ID) FROM TGAS_ACOMETIDA_PORTAL_CASA WHERE NUMCERT=@N", n));
+            // Gas Natural: the two supply points go through the points' Agregar (CrearAncometida)
+            Form g = Abrir(new formANCOMETIDA());
+            int m = CrearAncometida(g, "Con puntos");
+            Ir(g, "gRIDtabPage");
+            Elegir(g, m);
+            Ir(g, "cERTtabPage");
+            Assert.Equal(new[] { "Punto 1", "Punto 2" }, C<dsGAS_ANCOMETIDA>(G(g, "fCert"), "ds").TGAS_ANCOMETIDA_FINCAS_PTO.Rows.Cast<System.Data.DataRow>().Select(x => (string)x["OBSERVACIONES"]).ToArray());
+            Assert.Equal(2, N("SELECT COUNT(DISTINCT ID) FROM TGAS_ANCOMETIDA_FINCAS_PTO WHERE NUMCERT=@N", m));
         }
 
         [Fact]
@@ -239,10 +305,14 @@ namespace BRINEBEX.Tests
             Marca(c, "cLIENTE_X_FINCARadioButton");
             Pon(c, "cLIENTE_MUNICIPIOTextBox", "León");
             Pon(c, "dOMICILIOTextBox", "Calle Ancha");
-            dsGAS_ANCOMETIDA ds = C<dsGAS_ANCOMETIDA>(c, "ds");
-            SqlDatabaseAccess bbdd = (SqlDatabaseAccess)G(c, "bbddSql");
-            foreach (string planta in new[] { "1", "2" })
-                ds.TGAS_ANCOMETIDA_FINCAS_PTO.AddTGAS_ANCOMETIDA_FINCAS_PTORow(bbdd.dameGENERADOR("GGAS_ANCOMETIDA_FINCAS"), n, "A", planta, "B", "Punto " + planta);
+            // the two points go in through the points list's Agregar, on the last page
+            for (int i = 0; i < 3; i++) Clic(c, "aDELANTEbutton");
+            DataGridView puntos = C<DataGridView>(c, "dGRID_FINCAS");
+            for (int i = 0; i < 2; i++)
+            {
+                Clic(c, "bindingNavigatorAgregarItemL");
+                puntos.Rows[i].Cells["oBSERVACIONESDataGridViewTextBoxColumn"].Value = "Punto " + (i + 1);
+            }
             Grabar(c);
             return n;
         }
@@ -279,6 +349,21 @@ namespace BRINEBEX.Tests
             Pon(c, "tITULARComboBox", "Después GN");
             Grabar(c);
             Assert.Equal("Después GN", f.Scalar("SELECT CLIENTE_NOMBRE FROM TGAS_ANCOMETIDA_SOLICITUD WHERE NUMCERT=@N", ("@N", n)));
+        }
+
+        [Fact]
+        public void Ancometida_GrabaLoQueCopiaElPrograma()
+        {
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE, DNI, DOMICILIO, POBLACION) VALUES (GEN_ID(ID, 1), 'Cliente GN', '33333333P', 'Plaza Mayor 2', 'Zamora')");
+            Form l = Abrir(new formANCOMETIDA());
+            object c = Nuevo(l);
+            int n = (int)G(l, "iCertSel");
+            C<ComboBox>(c, "tITULARComboBox").SelectedItem = "Cliente GN";
+            Marca(c, "cLIENTE_X_FINCARadioButton");
+            Grabar(c);
+            Assert.Equal("33333333P|Zamora|Plaza Mayor 2|Cliente GN|33333333P|Plaza Mayor 2", f.Scalar("SELECT CLIENTE_NIF || '|' || CLIENTE_MUNICIPIO || '|' || CLIENTE_DOMICILIO || '|' || P7_NOMBRE || '|' || P7_DNI || '|' || P7_DOMICILIO FROM TGAS_ANCOMETIDA_SOLICITUD WHERE NUMCERT=@N", ("@N", n)));
+            Assert.Equal("1|Zamora|Plaza Mayor 2", f.Scalar("SELECT TIPO_X_FINCA || '|' || DATOS_MUNICIPIO || '|' || DATOS_DOMICILIO FROM TGAS_ANCOMETIDA_SITUACION WHERE NUMCERT=@N", ("@N", n)));
+            Assert.Equal("Zamora|Plaza Mayor 2", f.Scalar("SELECT MUNICIPIO || '|' || CALLE FROM TGAS_ANCOMETIDA_FINCAS WHERE NUMCERT=@N", ("@N", n)));
         }
 
         [Fact]

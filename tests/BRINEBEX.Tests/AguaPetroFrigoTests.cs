@@ -32,17 +32,18 @@ namespace BRINEBEX.Tests
 
         private static T C<T>(object form, string nombre) { return Privado.Campo<T>(form, nombre); }
 
+        /// <summary>Types into a box as a user does: it takes the focus, and its binding writes when it loses it.</summary>
         private static void Escribir(Control c, string texto)
         {
+            c.Focus();
             c.Text = texto;
-            if (c.DataBindings["Text"] != null) c.DataBindings["Text"].WriteValue();
         }
 
         private static void Marcar(object form, string nombre)
         {
             Control c = C<Control>(form, nombre);
+            c.Focus();
             if (c is RadioButton r) r.Checked = true; else ((CheckBox)c).Checked = true;
-            c.DataBindings["Checked"].WriteValue();
         }
 
         private static string Informe(Form report)
@@ -53,13 +54,15 @@ namespace BRINEBEX.Tests
 
         private static void Adelante(Form cert, int veces)
         {
-            for (int i = 0; i < veces; i++) C<Button>(cert, "aDELANTEbutton").PerformClick();
+            // the clicked button takes the focus
+            for (int i = 0; i < veces; i++) { C<Button>(cert, "aDELANTEbutton").Focus(); C<Button>(cert, "aDELANTEbutton").PerformClick(); }
         }
 
         private static void Grabar(Form cert)
         {
             Button b = C<Button>(cert, "aDELANTEbutton");
             Assert.Equal("Grabar", b.Text);
+            b.Focus();
             var textos = Dialogos.Responder(() => b.PerformClick());
             Assert.Contains("almacenado correctamente", string.Join("|", textos));
         }
@@ -226,6 +229,22 @@ namespace BRINEBEX.Tests
             pestanas.SelectedTab = pestanas.TabPages["rEPORTtabPage"];
             Assert.Equal("rEPORTtabPage", pestanas.SelectedTab.Name);
             Assert.Contains(m.Columna + ": Impreso " + modulo, Informe(C<Form>(lista, "fReport")));
+        }
+
+        [Fact]
+        public void Frigo_LaSolicitudGuardaLoQueCopiaElPaso2()
+        {
+            Form lista = AnexoTests.Abrir(new formFRIGO(), "Certificados");
+            int num = Nuevo(lista, C<TabControl>(lista, "fRIGOtabControl"));
+            Form cert = C<Form>(lista, "fCert");
+            Escribir(C<Control>(cert, "tITULAR_NOMBREComboBox"), "Frio SL");
+            Escribir(C<Control>(cert, "tITULAR_NIFTextBox"), "B1234567");
+            Escribir(C<Control>(cert, "tITULAR_DOMICILIO_CALLETextBox"), "Calle Hielo");
+            Escribir(C<Control>(cert, "iNSTALACION_DOMICILIO_CALLETextBox"), "Nave 4");
+            Escribir(C<Control>(cert, "iNSTALACION_CPTextBox"), "24001");
+            Adelante(cert, 3);
+            Grabar(cert);
+            Assert.Equal("Frio SL|B1234567|Calle Hielo|Nave 4|24001", f.Scalar("SELECT TITULAR_NOMBRE || '|' || TITULAR_NIF || '|' || TITULAR_DOMICILIO || '|' || EMPLAZAMIENTO_INSTALACION || '|' || EMPLAZAMIENTO_CP FROM TFRIGO_SOLICITUD WHERE NUMCERT=@N", ("N", num)));
         }
 
         /// <summary>A new AGUA certificate form on its own, as formAGUA shows it.</summary>
