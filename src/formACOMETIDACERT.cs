@@ -148,8 +148,8 @@ namespace BRINEBEX {
 			if (((Button)sender).Text.Equals("Grabar")) {
                 // Obtiene la fila de la acometida
                 this.ValidateChildren();
-                // Commits pending edits from bound controls into the row before it is read and
-                // overwritten below.
+                // ValidateChildren writes the bound controls of this page into the row (Mono's EndEdit
+                // pulls nothing from them); EndEdit commits it before it is read and overwritten below.
                 bSourceACOMETIDA.EndEdit();
                 dsGAS_ACOMETIDA.TGAS_ACOMETIDARow drDatos = (dsGAS_ACOMETIDA.TGAS_ACOMETIDARow)this.ds.TGAS_ACOMETIDA.Rows[0];
                 byte[] pathICROQUIS = ImagenToByte.Image2Byte(this.cROQUISINSTALACIONPictureBox.Image);
