@@ -58,9 +58,12 @@ namespace BRINEBEX
                 if (dres == DialogResult.Yes)
                 {
                     // Clear comes before ReadXml so rows loaded by inicializa() for the previous
-                    // certificate don't merge with the rows read from the file.
+                    // certificate don't merge with the rows read from the file. The change
+                    // handlers are held off meanwhile, as while loading from the database.
+                    bBlockEventos = true;
                     waterDataSet.Clear();
                     waterDataSet.ReadXml(sDSFICHERO);
+                    bBlockEventos = false;
                     // Resuming switches the form to the certificate number stored in the file,
                     // replacing whatever iCertSel the caller set. The file must hold at least one
                     // TAGUA_INST row, or indexing row 0 throws.

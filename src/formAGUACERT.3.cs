@@ -454,6 +454,9 @@ namespace BRINEBEX
 
         private void aPARATOComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Skipped while loading, so the stored quantity and flows are not reset.
+            if (this.bBlockEventos)
+                return;
             ComboBox ctrl = (ComboBox)sender;
             int i = -1;
             string tipo = ctrl.Text;

@@ -10,6 +10,9 @@ namespace BRINEBEX
 	{
         private void edificacionComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			// Skipped while loading, so the stored totals are not recalculated from the rows shown before.
+			if (this.bBlockEventos)
+				return;
 			calcularTotales();	
 	
 		}
@@ -144,6 +147,9 @@ namespace BRINEBEX
             if (this.databaseSql == null)
                 this.databaseSql = new SqlDatabaseAccess(Database.sConnectionString);
 
+            // The copy is made in the form's own bound dataset: its change handlers are held off
+            // meanwhile, so they don't rewrite the rows being copied.
+            this.bBlockEventos = true;
             tAdapterINST.FillByNUMCERT(waterDataSet.TAGUA_INST, numCert);
             tAdapterMEMORIA.FillByNUMCERT(waterDataSet.TAGUA_MEMORIA, numCert);
             tAdapterSOLICITUD.FillByNUMCERT(waterDataSet.TAGUA_SOLICITUD, numCert);
@@ -193,6 +199,7 @@ namespace BRINEBEX
             this.tAdapterINST.Update(waterDataSet.TAGUA_INST);
             this.tAdapterMEMORIA.Update(waterDataSet.TAGUA_MEMORIA);
             this.tAdapterSOLICITUD.Update(waterDataSet.TAGUA_SOLICITUD);
+            this.bBlockEventos = false;
         }
 
         /// <summary>

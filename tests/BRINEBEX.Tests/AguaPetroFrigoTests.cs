@@ -333,6 +333,57 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void Agua_ReabiertoRetomadoODuplicadoConservaCantidadesYTotales()
+        {
+            // a new certificate with two appliance rows, left on page 3 (its draft written)
+            Func<Form, string, string, int> nuevo = (lista, edificacion, aparato2) =>
+            {
+                int n = Nuevo(lista, C<TabControl>(lista, "aGUAtabControl"));
+                Form c = C<Form>(lista, "fCert");
+                Adelante(c, 2);
+                C<ComboBox>(c, "edificacionComboBox").SelectedItem = edificacion;
+                Aparato(c, 1, "Lavabos", "4");
+                Aparato(c, 2, aparato2, "2");
+                Adelante(c, 1);
+                return n;
+            };
+            Func<int, string> memoria = n => string.Join("|", new[] { "AP_1_CANTIDAD", "AP_2_CANTIDAD", "AP_1_CAUDAL_INST_AGUA_FRIA", "CAUDAL_NOM_MAX_INST_AGUA_FRIA", "COEF_SIMULT_AGUA_FRIA" }
+                .Select(c => f.Scalar("SELECT CAST(" + c + " AS NUMERIC(9, 2)) FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", n))));
+            Form lista = AnexoTests.Abrir(new formAGUA(), "Aparatos");
+            TabControl pestanas = C<TabControl>(lista, "aGUAtabControl");
+            Form cert = C<Form>(lista, "fCert");
+            int num = nuevo(lista, "Viviendas", "Ducha");
+            Adelante(cert, 7);
+            Grabar(cert);
+            Assert.Equal("4|2|0,4|0,48|0,6", memoria(num));
+            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
+            nuevo(lista, "Hospitales", "Bañera de 1,40m ó más");
+            Adelante(cert, 7);
+            Grabar(cert);
+            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
+
+            // reopened from the list after another certificate, saved again and duplicated
+            Seleccionar(lista, num);
+            Dialogos.Responder(() => pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"], DialogResult.No);
+            Assert.Equal("4|2", T(cert, "aP_1_CANTIDADTextBox") + "|" + T(cert, "aP_2_CANTIDADTextBox"));
+            Adelante(cert, 10);
+            Grabar(cert);
+            Assert.Equal("4|2|0,4|0,48|0,6", memoria(num));
+            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
+            Seleccionar(lista, num);
+            Privado.Llamar(lista, "dUPLICARtoolStripButton_Click", null, EventArgs.Empty);
+            Assert.Equal("4|2|0,4|0,48|0,6", memoria(Convert.ToInt32(f.Scalar("SELECT MAX(NUMCERT) FROM TAGUA_MEMORIA"))));
+            Assert.Equal("4|2|0,4|0,48|0,6", memoria(num));
+
+            // a draft resumed in the same list
+            int borrador = nuevo(AnexoTests.Abrir(new formAGUA(), "Aparatos"), "Viviendas", "Ducha");
+            Nuevo(lista, pestanas, DialogResult.Yes);
+            Adelante(cert, 10);
+            Grabar(cert);
+            Assert.Equal("4|2|0,4|0,48|0,6", memoria(borrador));
+        }
+
+        [Fact]
         public void BorradorDeUnCertificadoNuevoSeRetomaTrasUnaInterrupcion()
         {
             var casos = new (Func<Form> lista, string pestanas, string campo, string sufijo)[] {
