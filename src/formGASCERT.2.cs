@@ -373,8 +373,8 @@ namespace BRINEBEX
         {
             ComboBox cb = (ComboBox)sender;
             dsCOMUNES.TCOMUN_DIRTECNICORow row = bbddSql.dameInfoDirectorTecnico(cb.Text);
-            // DNI is read without a null check, unlike the other columns.
-            this.dIRECTOR_DNItextBox.Text = row.DNI;
+            // A person without DNI in the catalogue leaves the box empty, not the previous one's.
+            this.dIRECTOR_DNItextBox.Text = row.IsDNINull() ? "" : row.DNI;
             if (!row.IsCOLEGIADO_NUMNull())
             {
                 this.dIRECTOR_COLEGIADO_NUMtextBox.Text = row.COLEGIADO_NUM;
@@ -396,7 +396,7 @@ namespace BRINEBEX
         {
             ComboBox cb = (ComboBox)sender;
             dsCOMUNES.TCOMUN_DIRTECNICORow row = bbddSql.dameInfoDirectorTecnico(cb.Text);
-            this.aUTOR_DNITextBox.Text = row.DNI;
+            this.aUTOR_DNITextBox.Text = row.IsDNINull() ? "" : row.DNI;
             if (!row.IsCOLEGIADO_NUMNull())
             {
                 this.aUTOR_COLEGIADO_NUMTextBox.Text = row.COLEGIADO_NUM;

@@ -252,6 +252,27 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void Un_director_o_autor_sin_dni_se_elige_y_se_graba_sin_el_dni_del_anterior()
+        {
+            f.Exec("INSERT INTO TCOMUN_DIRTECNICO (ID, NOMBRE, COLEGIADO_NUM) VALUES (GEN_ID(ID,1), 'Director Sin DNI', 'COL-3')");
+            formGAS gas = new formGAS();
+            using (Abre(gas, "Certificados Gas"))
+            {
+                Pulsa(gas, "nUEVOtoolStripButton");
+                formGASCERT cert = Privado.Campo<formGASCERT>(gas, "fCert");
+                Avanza(cert, 4);
+                foreach (string c in new[] { "dIRECTOR_NOMBREComboBox", "aUTOR_NOMBREComboBox" })
+                {
+                    Combo(cert, c, "Gas Director");
+                    Combo(cert, c, "Director Sin DNI");
+                }
+                Assert.Contains("Certificado almacenado correctamente.", Graba(cert));
+                Assert.Equal("Director Sin DNI||COL-3|Director Sin DNI||COL-3", Valor("SELECT DIRECTOR_NOMBRE || '|' || COALESCE(DIRECTOR_DNI, '') || '|' || DIRECTOR_COLEGIADO_NUM || '|' || "
+                    + "AUTOR_NOMBRE || '|' || COALESCE(AUTOR_DNI, '') || '|' || AUTOR_COLEGIADO_NUM FROM TGAS_INST WHERE NUMCERT=@N", cert.iCertSel));
+            }
+        }
+
+        [Fact]
         public void El_borrador_de_gas_se_retoma_tras_una_interrupcion()
         {
             int n;
