@@ -640,6 +640,7 @@ namespace BRINEBEX
             // dELEGACIONComboBox
             // 
             this.dELEGACIONComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dELEGACIONComboBox.MaxLength = 50;
             this.dELEGACIONComboBox.Location = new System.Drawing.Point(170, 20);
             this.dELEGACIONComboBox.Name = "dELEGACIONComboBox";
             this.dELEGACIONComboBox.Size = new System.Drawing.Size(195, 20);
@@ -661,6 +662,7 @@ namespace BRINEBEX
             // cLIENTE_NOMBREcomboBox
             // 
             this.cLIENTE_NOMBREcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_NOMBREcomboBox.MaxLength = 100;
             this.cLIENTE_NOMBREcomboBox.Location = new System.Drawing.Point(535, 20);
             this.cLIENTE_NOMBREcomboBox.Name = "cLIENTE_NOMBREcomboBox";
             this.cLIENTE_NOMBREcomboBox.Size = new System.Drawing.Size(195, 20);
@@ -681,6 +683,7 @@ namespace BRINEBEX
             // cLIENTE_DNITextBox
             // 
             this.cLIENTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_DNITextBox.MaxLength = 20;
             this.cLIENTE_DNITextBox.Location = new System.Drawing.Point(170, 46);
             this.cLIENTE_DNITextBox.Name = "cLIENTE_DNITextBox";
             this.cLIENTE_DNITextBox.Size = new System.Drawing.Size(195, 20);
@@ -699,6 +702,7 @@ namespace BRINEBEX
             // cLIENTE_DOMICILIOTextBox
             // 
             this.cLIENTE_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_DOMICILIOTextBox.MaxLength = 50;
             this.cLIENTE_DOMICILIOTextBox.Location = new System.Drawing.Point(535, 46);
             this.cLIENTE_DOMICILIOTextBox.Name = "cLIENTE_DOMICILIOTextBox";
             this.cLIENTE_DOMICILIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -717,6 +721,7 @@ namespace BRINEBEX
             // cLIENTE_CODPOSTALTextBox
             // 
             this.cLIENTE_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_CODPOSTALTextBox.MaxLength = 5;
             this.cLIENTE_CODPOSTALTextBox.Location = new System.Drawing.Point(170, 72);
             this.cLIENTE_CODPOSTALTextBox.Name = "cLIENTE_CODPOSTALTextBox";
             this.cLIENTE_CODPOSTALTextBox.Size = new System.Drawing.Size(195, 20);
@@ -735,6 +740,7 @@ namespace BRINEBEX
             // cLIENTE_POBLACIONTextBox
             // 
             this.cLIENTE_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_POBLACIONTextBox.MaxLength = 100;
             this.cLIENTE_POBLACIONTextBox.Location = new System.Drawing.Point(535, 72);
             this.cLIENTE_POBLACIONTextBox.Name = "cLIENTE_POBLACIONTextBox";
             this.cLIENTE_POBLACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -753,6 +759,7 @@ namespace BRINEBEX
             // cLIENTE_TLFTextBox
             // 
             this.cLIENTE_TLFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "CLIENTE_TLF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_TLFTextBox.MaxLength = 20;
             this.cLIENTE_TLFTextBox.Location = new System.Drawing.Point(170, 98);
             this.cLIENTE_TLFTextBox.Name = "cLIENTE_TLFTextBox";
             this.cLIENTE_TLFTextBox.Size = new System.Drawing.Size(195, 20);
@@ -771,6 +778,7 @@ namespace BRINEBEX
             // rEPRESENTANTETextBox
             // 
             this.rEPRESENTANTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rEPRESENTANTETextBox.MaxLength = 100;
             this.rEPRESENTANTETextBox.Location = new System.Drawing.Point(535, 98);
             this.rEPRESENTANTETextBox.Name = "rEPRESENTANTETextBox";
             this.rEPRESENTANTETextBox.Size = new System.Drawing.Size(195, 20);
@@ -789,6 +797,7 @@ namespace BRINEBEX
             // rEPRESENTANTE_DNITextBox
             // 
             this.rEPRESENTANTE_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "REPRESENTANTE_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rEPRESENTANTE_DNITextBox.MaxLength = 20;
             this.rEPRESENTANTE_DNITextBox.Location = new System.Drawing.Point(170, 124);
             this.rEPRESENTANTE_DNITextBox.Name = "rEPRESENTANTE_DNITextBox";
             this.rEPRESENTANTE_DNITextBox.Size = new System.Drawing.Size(195, 20);
@@ -807,6 +816,7 @@ namespace BRINEBEX
             // nOTIF_DOMICILIOTextBox
             // 
             this.nOTIF_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.nOTIF_DOMICILIOTextBox.MaxLength = 50;
             this.nOTIF_DOMICILIOTextBox.Location = new System.Drawing.Point(535, 124);
             this.nOTIF_DOMICILIOTextBox.Name = "nOTIF_DOMICILIOTextBox";
             this.nOTIF_DOMICILIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -825,6 +835,7 @@ namespace BRINEBEX
             // nOTIF_CODPOSTALTextBox
             // 
             this.nOTIF_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.nOTIF_CODPOSTALTextBox.MaxLength = 5;
             this.nOTIF_CODPOSTALTextBox.Location = new System.Drawing.Point(170, 150);
             this.nOTIF_CODPOSTALTextBox.Name = "nOTIF_CODPOSTALTextBox";
             this.nOTIF_CODPOSTALTextBox.Size = new System.Drawing.Size(195, 20);
@@ -843,6 +854,7 @@ namespace BRINEBEX
             // nOTIF_POBLACIONTextBox
             // 
             this.nOTIF_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "NOTIF_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.nOTIF_POBLACIONTextBox.MaxLength = 100;
             this.nOTIF_POBLACIONTextBox.Location = new System.Drawing.Point(535, 150);
             this.nOTIF_POBLACIONTextBox.Name = "nOTIF_POBLACIONTextBox";
             this.nOTIF_POBLACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -861,6 +873,7 @@ namespace BRINEBEX
             // iNST_DOMICILIOTextBox
             // 
             this.iNST_DOMICILIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNST_DOMICILIOTextBox.MaxLength = 50;
             this.iNST_DOMICILIOTextBox.Location = new System.Drawing.Point(170, 176);
             this.iNST_DOMICILIOTextBox.Name = "iNST_DOMICILIOTextBox";
             this.iNST_DOMICILIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -879,6 +892,7 @@ namespace BRINEBEX
             // iNST_CODPOSTALTextBox
             // 
             this.iNST_CODPOSTALTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNST_CODPOSTALTextBox.MaxLength = 5;
             this.iNST_CODPOSTALTextBox.Location = new System.Drawing.Point(535, 176);
             this.iNST_CODPOSTALTextBox.Name = "iNST_CODPOSTALTextBox";
             this.iNST_CODPOSTALTextBox.Size = new System.Drawing.Size(195, 20);
@@ -897,6 +911,7 @@ namespace BRINEBEX
             // iNST_POBLACIONTextBox
             // 
             this.iNST_POBLACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "INST_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNST_POBLACIONTextBox.MaxLength = 100;
             this.iNST_POBLACIONTextBox.Location = new System.Drawing.Point(170, 202);
             this.iNST_POBLACIONTextBox.Name = "iNST_POBLACIONTextBox";
             this.iNST_POBLACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1278,6 +1293,7 @@ namespace BRINEBEX
             // fIRMA_LOCALIDADcomboBox
             // 
             this.fIRMA_LOCALIDADcomboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceSOLICITUD, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.fIRMA_LOCALIDADcomboBox.MaxLength = 100;
             this.fIRMA_LOCALIDADcomboBox.Location = new System.Drawing.Point(170, 20);
             this.fIRMA_LOCALIDADcomboBox.Name = "fIRMA_LOCALIDADcomboBox";
             this.fIRMA_LOCALIDADcomboBox.Size = new System.Drawing.Size(195, 20);
@@ -1383,6 +1399,7 @@ namespace BRINEBEX
             // dELEGACIONTextBox
             // 
             this.dELEGACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "DELEGACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dELEGACIONTextBox.MaxLength = 50;
             this.dELEGACIONTextBox.Location = new System.Drawing.Point(170, 20);
             this.dELEGACIONTextBox.Name = "dELEGACIONTextBox";
             this.dELEGACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1401,6 +1418,7 @@ namespace BRINEBEX
             // cLIENTE_NOMBRETextBox
             // 
             this.cLIENTE_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_NOMBRETextBox.MaxLength = 100;
             this.cLIENTE_NOMBRETextBox.Location = new System.Drawing.Point(535, 20);
             this.cLIENTE_NOMBRETextBox.Name = "cLIENTE_NOMBRETextBox";
             this.cLIENTE_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -1419,6 +1437,7 @@ namespace BRINEBEX
             // cLIENTE_CIFtextBox
             // 
             this.cLIENTE_CIFtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_CIF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_CIFtextBox.MaxLength = 20;
             this.cLIENTE_CIFtextBox.Location = new System.Drawing.Point(170, 46);
             this.cLIENTE_CIFtextBox.Name = "cLIENTE_CIFtextBox";
             this.cLIENTE_CIFtextBox.Size = new System.Drawing.Size(195, 20);
@@ -1437,6 +1456,7 @@ namespace BRINEBEX
             // cLIENTE_DOMICILIOtextBox1
             // 
             this.cLIENTE_DOMICILIOtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_DOMICILIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_DOMICILIOtextBox1.MaxLength = 100;
             this.cLIENTE_DOMICILIOtextBox1.Location = new System.Drawing.Point(535, 46);
             this.cLIENTE_DOMICILIOtextBox1.Name = "cLIENTE_DOMICILIOtextBox1";
             this.cLIENTE_DOMICILIOtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -1455,6 +1475,7 @@ namespace BRINEBEX
             // cLIENTE_CODPOSTALtextBox1
             // 
             this.cLIENTE_CODPOSTALtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_CODPOSTAL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_CODPOSTALtextBox1.MaxLength = 5;
             this.cLIENTE_CODPOSTALtextBox1.Location = new System.Drawing.Point(170, 72);
             this.cLIENTE_CODPOSTALtextBox1.Name = "cLIENTE_CODPOSTALtextBox1";
             this.cLIENTE_CODPOSTALtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -1473,6 +1494,7 @@ namespace BRINEBEX
             // cLIENTE_POBLACIONtextBox1
             // 
             this.cLIENTE_POBLACIONtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_POBLACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_POBLACIONtextBox1.MaxLength = 100;
             this.cLIENTE_POBLACIONtextBox1.Location = new System.Drawing.Point(535, 72);
             this.cLIENTE_POBLACIONtextBox1.Name = "cLIENTE_POBLACIONtextBox1";
             this.cLIENTE_POBLACIONtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -1491,6 +1513,7 @@ namespace BRINEBEX
             // cLIENTE_TFNOtextBox
             // 
             this.cLIENTE_TFNOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "CLIENTE_TFNO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTE_TFNOtextBox.MaxLength = 20;
             this.cLIENTE_TFNOtextBox.Location = new System.Drawing.Point(170, 98);
             this.cLIENTE_TFNOtextBox.Name = "cLIENTE_TFNOtextBox";
             this.cLIENTE_TFNOtextBox.Size = new System.Drawing.Size(195, 20);
@@ -1509,6 +1532,7 @@ namespace BRINEBEX
             // iNSTALACION_EMPLAZAMIENTOtextBox
             // 
             this.iNSTALACION_EMPLAZAMIENTOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceREGISTRO, "INSTALACION_EMPLAZAMIENTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNSTALACION_EMPLAZAMIENTOtextBox.MaxLength = 50;
             this.iNSTALACION_EMPLAZAMIENTOtextBox.Location = new System.Drawing.Point(535, 98);
             this.iNSTALACION_EMPLAZAMIENTOtextBox.Name = "iNSTALACION_EMPLAZAMIENTOtextBox";
             this.iNSTALACION_EMPLAZAMIENTOtextBox.Size = new System.Drawing.Size(195, 20);
@@ -1813,6 +1837,7 @@ namespace BRINEBEX
             // oTROS_DESCTextBox
             // 
             this.oTROS_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_DESC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.oTROS_DESCTextBox.MaxLength = 50;
             this.oTROS_DESCTextBox.Location = new System.Drawing.Point(170, 98);
             this.oTROS_DESCTextBox.Name = "oTROS_DESCTextBox";
             this.oTROS_DESCTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1831,6 +1856,7 @@ namespace BRINEBEX
             // iNSTALACION_DESCTextBox
             // 
             this.iNSTALACION_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INSTALACION_DESC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNSTALACION_DESCTextBox.MaxLength = 100;
             this.iNSTALACION_DESCTextBox.Location = new System.Drawing.Point(535, 98);
             this.iNSTALACION_DESCTextBox.Name = "iNSTALACION_DESCTextBox";
             this.iNSTALACION_DESCTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1898,6 +1924,7 @@ namespace BRINEBEX
             // oTROS_TIPO_GAS_DESCTextBox
             // 
             this.oTROS_TIPO_GAS_DESCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_TIPO_GAS_DESC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.oTROS_TIPO_GAS_DESCTextBox.MaxLength = 50;
             this.oTROS_TIPO_GAS_DESCTextBox.Location = new System.Drawing.Point(535, 46);
             this.oTROS_TIPO_GAS_DESCTextBox.Name = "oTROS_TIPO_GAS_DESCTextBox";
             this.oTROS_TIPO_GAS_DESCTextBox.Size = new System.Drawing.Size(195, 20);
@@ -1917,6 +1944,7 @@ namespace BRINEBEX
             // eMPRESA_DISTR_NOMBREComboBox
             // 
             this.eMPRESA_DISTR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_DISTR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eMPRESA_DISTR_NOMBREComboBox.MaxLength = 100;
             this.eMPRESA_DISTR_NOMBREComboBox.Location = new System.Drawing.Point(170, 72);
             this.eMPRESA_DISTR_NOMBREComboBox.Name = "eMPRESA_DISTR_NOMBREComboBox";
             this.eMPRESA_DISTR_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -2032,6 +2060,7 @@ namespace BRINEBEX
             // pRESION_MAXIMATextBox
             // 
             this.pRESION_MAXIMATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PRESION_MAXIMA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.pRESION_MAXIMATextBox.MaxLength = 10;
             this.pRESION_MAXIMATextBox.Location = new System.Drawing.Point(170, 98);
             this.pRESION_MAXIMATextBox.Name = "pRESION_MAXIMATextBox";
             this.pRESION_MAXIMATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2050,6 +2079,7 @@ namespace BRINEBEX
             // nUM_DEP_FIJO_GPLTextBox
             // 
             this.nUM_DEP_FIJO_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_DEP_FIJO_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.nUM_DEP_FIJO_GPLTextBox.MaxLength = 10;
             this.nUM_DEP_FIJO_GPLTextBox.Location = new System.Drawing.Point(535, 98);
             this.nUM_DEP_FIJO_GPLTextBox.Name = "nUM_DEP_FIJO_GPLTextBox";
             this.nUM_DEP_FIJO_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2068,6 +2098,7 @@ namespace BRINEBEX
             // vOL_TOTAL_DEP_FIJO_GPLTextBox
             // 
             this.vOL_TOTAL_DEP_FIJO_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "VOL_TOTAL_DEP_FIJO_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.vOL_TOTAL_DEP_FIJO_GPLTextBox.MaxLength = 10;
             this.vOL_TOTAL_DEP_FIJO_GPLTextBox.Location = new System.Drawing.Point(170, 124);
             this.vOL_TOTAL_DEP_FIJO_GPLTextBox.Name = "vOL_TOTAL_DEP_FIJO_GPLTextBox";
             this.vOL_TOTAL_DEP_FIJO_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2130,6 +2161,7 @@ namespace BRINEBEX
             // dEP_FIJO_GPL_VOL_DEP1TextBox
             // 
             this.dEP_FIJO_GPL_VOL_DEP1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dEP_FIJO_GPL_VOL_DEP1TextBox.MaxLength = 10;
             this.dEP_FIJO_GPL_VOL_DEP1TextBox.Location = new System.Drawing.Point(535, 176);
             this.dEP_FIJO_GPL_VOL_DEP1TextBox.Name = "dEP_FIJO_GPL_VOL_DEP1TextBox";
             this.dEP_FIJO_GPL_VOL_DEP1TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2148,6 +2180,7 @@ namespace BRINEBEX
             // dEP_FIJO_GPL_VOL_DEP2TextBox
             // 
             this.dEP_FIJO_GPL_VOL_DEP2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dEP_FIJO_GPL_VOL_DEP2TextBox.MaxLength = 10;
             this.dEP_FIJO_GPL_VOL_DEP2TextBox.Location = new System.Drawing.Point(170, 202);
             this.dEP_FIJO_GPL_VOL_DEP2TextBox.Name = "dEP_FIJO_GPL_VOL_DEP2TextBox";
             this.dEP_FIJO_GPL_VOL_DEP2TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2166,6 +2199,7 @@ namespace BRINEBEX
             // dEP_FIJO_GPL_VOL_DEP3TextBox
             // 
             this.dEP_FIJO_GPL_VOL_DEP3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dEP_FIJO_GPL_VOL_DEP3TextBox.MaxLength = 10;
             this.dEP_FIJO_GPL_VOL_DEP3TextBox.Location = new System.Drawing.Point(535, 202);
             this.dEP_FIJO_GPL_VOL_DEP3TextBox.Name = "dEP_FIJO_GPL_VOL_DEP3TextBox";
             this.dEP_FIJO_GPL_VOL_DEP3TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2184,6 +2218,7 @@ namespace BRINEBEX
             // dEP_FIJO_GPL_VOL_DEP4TextBox
             // 
             this.dEP_FIJO_GPL_VOL_DEP4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DEP_FIJO_GPL_VOL_DEP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dEP_FIJO_GPL_VOL_DEP4TextBox.MaxLength = 10;
             this.dEP_FIJO_GPL_VOL_DEP4TextBox.Location = new System.Drawing.Point(170, 228);
             this.dEP_FIJO_GPL_VOL_DEP4TextBox.Name = "dEP_FIJO_GPL_VOL_DEP4TextBox";
             this.dEP_FIJO_GPL_VOL_DEP4TextBox.Size = new System.Drawing.Size(195, 20);
@@ -2202,6 +2237,7 @@ namespace BRINEBEX
             // nUM_ENV_MOVIL_GPLTextBox
             // 
             this.nUM_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_ENV_MOVIL_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.nUM_ENV_MOVIL_GPLTextBox.MaxLength = 10;
             this.nUM_ENV_MOVIL_GPLTextBox.Location = new System.Drawing.Point(535, 228);
             this.nUM_ENV_MOVIL_GPLTextBox.Name = "nUM_ENV_MOVIL_GPLTextBox";
             this.nUM_ENV_MOVIL_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2220,6 +2256,7 @@ namespace BRINEBEX
             // cARGA_ENV_MOVIL_GPLTextBox
             // 
             this.cARGA_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CARGA_ENV_MOVIL_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cARGA_ENV_MOVIL_GPLTextBox.MaxLength = 10;
             this.cARGA_ENV_MOVIL_GPLTextBox.Location = new System.Drawing.Point(170, 254);
             this.cARGA_ENV_MOVIL_GPLTextBox.Name = "cARGA_ENV_MOVIL_GPLTextBox";
             this.cARGA_ENV_MOVIL_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2238,6 +2275,7 @@ namespace BRINEBEX
             // cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox
             // 
             this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAPACIDAD_TOT_ENV_MOVIL_GPL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.MaxLength = 10;
             this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.Location = new System.Drawing.Point(535, 254);
             this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.Name = "cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox";
             this.cAPACIDAD_TOT_ENV_MOVIL_GPLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2278,6 +2316,7 @@ namespace BRINEBEX
             // cAPAC_NOM_CENTROTextBox
             // 
             this.cAPAC_NOM_CENTROTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CAPAC_NOM_CENTRO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cAPAC_NOM_CENTROTextBox.MaxLength = 10;
             this.cAPAC_NOM_CENTROTextBox.Location = new System.Drawing.Point(170, 306);
             this.cAPAC_NOM_CENTROTextBox.Name = "cAPAC_NOM_CENTROTextBox";
             this.cAPAC_NOM_CENTROTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2296,6 +2335,7 @@ namespace BRINEBEX
             // cATEGORIATextBox
             // 
             this.cATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cATEGORIATextBox.MaxLength = 10;
             this.cATEGORIATextBox.Location = new System.Drawing.Point(535, 306);
             this.cATEGORIATextBox.Name = "cATEGORIATextBox";
             this.cATEGORIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2358,6 +2398,7 @@ namespace BRINEBEX
             // eST_SERV_CAP_ALMACENTextBox
             // 
             this.eST_SERV_CAP_ALMACENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_CAP_ALMACEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eST_SERV_CAP_ALMACENTextBox.MaxLength = 10;
             this.eST_SERV_CAP_ALMACENTextBox.Location = new System.Drawing.Point(170, 384);
             this.eST_SERV_CAP_ALMACENTextBox.Name = "eST_SERV_CAP_ALMACENTextBox";
             this.eST_SERV_CAP_ALMACENTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2398,6 +2439,7 @@ namespace BRINEBEX
             // eST_SERV_VOL_DEP1textBox
             // 
             this.eST_SERV_VOL_DEP1textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eST_SERV_VOL_DEP1textBox.MaxLength = 10;
             this.eST_SERV_VOL_DEP1textBox.Location = new System.Drawing.Point(535, 410);
             this.eST_SERV_VOL_DEP1textBox.Name = "eST_SERV_VOL_DEP1textBox";
             this.eST_SERV_VOL_DEP1textBox.Size = new System.Drawing.Size(195, 20);
@@ -2416,6 +2458,7 @@ namespace BRINEBEX
             // eST_SERV_VOL_DEP2textBox
             // 
             this.eST_SERV_VOL_DEP2textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eST_SERV_VOL_DEP2textBox.MaxLength = 10;
             this.eST_SERV_VOL_DEP2textBox.Location = new System.Drawing.Point(170, 436);
             this.eST_SERV_VOL_DEP2textBox.Name = "eST_SERV_VOL_DEP2textBox";
             this.eST_SERV_VOL_DEP2textBox.Size = new System.Drawing.Size(195, 20);
@@ -2434,6 +2477,7 @@ namespace BRINEBEX
             // eST_SERV_VOL_DEP3textBox
             // 
             this.eST_SERV_VOL_DEP3textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eST_SERV_VOL_DEP3textBox.MaxLength = 10;
             this.eST_SERV_VOL_DEP3textBox.Location = new System.Drawing.Point(535, 436);
             this.eST_SERV_VOL_DEP3textBox.Name = "eST_SERV_VOL_DEP3textBox";
             this.eST_SERV_VOL_DEP3textBox.Size = new System.Drawing.Size(195, 20);
@@ -2452,6 +2496,7 @@ namespace BRINEBEX
             // eST_SERV_VOL_DEP4textBox
             // 
             this.eST_SERV_VOL_DEP4textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EST_SERV_VOL_DEP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eST_SERV_VOL_DEP4textBox.MaxLength = 10;
             this.eST_SERV_VOL_DEP4textBox.Location = new System.Drawing.Point(170, 462);
             this.eST_SERV_VOL_DEP4textBox.Name = "eST_SERV_VOL_DEP4textBox";
             this.eST_SERV_VOL_DEP4textBox.Size = new System.Drawing.Size(195, 20);
@@ -2470,6 +2515,7 @@ namespace BRINEBEX
             // pLANTA_GNL_CAP_ALMACENTextBox
             // 
             this.pLANTA_GNL_CAP_ALMACENTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_CAP_ALMACEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.pLANTA_GNL_CAP_ALMACENTextBox.MaxLength = 10;
             this.pLANTA_GNL_CAP_ALMACENTextBox.Location = new System.Drawing.Point(535, 462);
             this.pLANTA_GNL_CAP_ALMACENTextBox.Name = "pLANTA_GNL_CAP_ALMACENTextBox";
             this.pLANTA_GNL_CAP_ALMACENTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2488,6 +2534,7 @@ namespace BRINEBEX
             // pLANTA_GNL_VOL_DEP1textBox
             // 
             this.pLANTA_GNL_VOL_DEP1textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP1", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.pLANTA_GNL_VOL_DEP1textBox.MaxLength = 10;
             this.pLANTA_GNL_VOL_DEP1textBox.Location = new System.Drawing.Point(170, 488);
             this.pLANTA_GNL_VOL_DEP1textBox.Name = "pLANTA_GNL_VOL_DEP1textBox";
             this.pLANTA_GNL_VOL_DEP1textBox.Size = new System.Drawing.Size(195, 20);
@@ -2506,6 +2553,7 @@ namespace BRINEBEX
             // pLANTA_GNL_VOL_DEP2textBox
             // 
             this.pLANTA_GNL_VOL_DEP2textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.pLANTA_GNL_VOL_DEP2textBox.MaxLength = 10;
             this.pLANTA_GNL_VOL_DEP2textBox.Location = new System.Drawing.Point(535, 488);
             this.pLANTA_GNL_VOL_DEP2textBox.Name = "pLANTA_GNL_VOL_DEP2textBox";
             this.pLANTA_GNL_VOL_DEP2textBox.Size = new System.Drawing.Size(195, 20);
@@ -2524,6 +2572,7 @@ namespace BRINEBEX
             // pLANTA_GNL_VOL_DEP3textBox
             // 
             this.pLANTA_GNL_VOL_DEP3textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.pLANTA_GNL_VOL_DEP3textBox.MaxLength = 10;
             this.pLANTA_GNL_VOL_DEP3textBox.Location = new System.Drawing.Point(170, 514);
             this.pLANTA_GNL_VOL_DEP3textBox.Name = "pLANTA_GNL_VOL_DEP3textBox";
             this.pLANTA_GNL_VOL_DEP3textBox.Size = new System.Drawing.Size(195, 20);
@@ -2542,6 +2591,7 @@ namespace BRINEBEX
             // pLANTA_GNL_VOL_DEP4textBox
             // 
             this.pLANTA_GNL_VOL_DEP4textBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "PLANTA_GNL_VOL_DEP4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.pLANTA_GNL_VOL_DEP4textBox.MaxLength = 10;
             this.pLANTA_GNL_VOL_DEP4textBox.Location = new System.Drawing.Point(535, 514);
             this.pLANTA_GNL_VOL_DEP4textBox.Name = "pLANTA_GNL_VOL_DEP4textBox";
             this.pLANTA_GNL_VOL_DEP4textBox.Size = new System.Drawing.Size(195, 20);
@@ -2614,6 +2664,7 @@ namespace BRINEBEX
             // rED_DISTRIB_MAX_DIMTextBox
             // 
             this.rED_DISTRIB_MAX_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MAX_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rED_DISTRIB_MAX_DIMTextBox.MaxLength = 10;
             this.rED_DISTRIB_MAX_DIMTextBox.Location = new System.Drawing.Point(170, 46);
             this.rED_DISTRIB_MAX_DIMTextBox.Name = "rED_DISTRIB_MAX_DIMTextBox";
             this.rED_DISTRIB_MAX_DIMTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2632,6 +2683,7 @@ namespace BRINEBEX
             // rED_DISTRIB_MIN_DIMTextBox
             // 
             this.rED_DISTRIB_MIN_DIMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MIN_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rED_DISTRIB_MIN_DIMTextBox.MaxLength = 10;
             this.rED_DISTRIB_MIN_DIMTextBox.Location = new System.Drawing.Point(535, 46);
             this.rED_DISTRIB_MIN_DIMTextBox.Name = "rED_DISTRIB_MIN_DIMTextBox";
             this.rED_DISTRIB_MIN_DIMTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2660,6 +2712,7 @@ namespace BRINEBEX
             // rED_DISTRIB_MAX_PRESTextBox
             // 
             this.rED_DISTRIB_MAX_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MAX_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rED_DISTRIB_MAX_PRESTextBox.MaxLength = 10;
             this.rED_DISTRIB_MAX_PRESTextBox.Location = new System.Drawing.Point(170, 98);
             this.rED_DISTRIB_MAX_PRESTextBox.Name = "rED_DISTRIB_MAX_PRESTextBox";
             this.rED_DISTRIB_MAX_PRESTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2678,6 +2731,7 @@ namespace BRINEBEX
             // rED_DISTRIB_MIN_PRESTextBox
             // 
             this.rED_DISTRIB_MIN_PRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "RED_DISTRIB_MIN_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rED_DISTRIB_MIN_PRESTextBox.MaxLength = 10;
             this.rED_DISTRIB_MIN_PRESTextBox.Location = new System.Drawing.Point(535, 98);
             this.rED_DISTRIB_MIN_PRESTextBox.Name = "rED_DISTRIB_MIN_PRESTextBox";
             this.rED_DISTRIB_MIN_PRESTextBox.Size = new System.Drawing.Size(195, 20);
@@ -2750,6 +2804,7 @@ namespace BRINEBEX
             // textBox2
             // 
             this.textBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MAX_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.textBox2.MaxLength = 10;
             this.textBox2.Location = new System.Drawing.Point(170, 202);
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(195, 20);
@@ -2768,6 +2823,7 @@ namespace BRINEBEX
             // textBox1
             // 
             this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MIN_DIM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.textBox1.MaxLength = 10;
             this.textBox1.Location = new System.Drawing.Point(535, 202);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(195, 20);
@@ -2796,6 +2852,7 @@ namespace BRINEBEX
             // textBox5
             // 
             this.textBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MAX_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.textBox5.MaxLength = 10;
             this.textBox5.Location = new System.Drawing.Point(170, 254);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(195, 20);
@@ -2814,6 +2871,7 @@ namespace BRINEBEX
             // textBox4
             // 
             this.textBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ACOMETIDA_MIN_PRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.textBox4.MaxLength = 10;
             this.textBox4.Location = new System.Drawing.Point(535, 254);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(195, 20);
@@ -2842,6 +2900,7 @@ namespace BRINEBEX
             // iNST_COMUN_POTENCIATextBox
             // 
             this.iNST_COMUN_POTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_COMUN_POTENCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNST_COMUN_POTENCIATextBox.MaxLength = 10;
             this.iNST_COMUN_POTENCIATextBox.Location = new System.Drawing.Point(170, 306);
             this.iNST_COMUN_POTENCIATextBox.Name = "iNST_COMUN_POTENCIATextBox";
             this.iNST_COMUN_POTENCIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2881,6 +2940,7 @@ namespace BRINEBEX
             // iNST_RECEP_POTENCIATextBox
             // 
             this.iNST_RECEP_POTENCIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_RECEP_POTENCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNST_RECEP_POTENCIATextBox.MaxLength = 20;
             this.iNST_RECEP_POTENCIATextBox.Location = new System.Drawing.Point(535, 358);
             this.iNST_RECEP_POTENCIATextBox.Name = "iNST_RECEP_POTENCIATextBox";
             this.iNST_RECEP_POTENCIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -2899,6 +2959,7 @@ namespace BRINEBEX
             // iNST_RECEP_APARATOSTextBox
             // 
             this.iNST_RECEP_APARATOSTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_RECEP_APARATOS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNST_RECEP_APARATOSTextBox.MaxLength = 100;
             this.iNST_RECEP_APARATOSTextBox.Location = new System.Drawing.Point(170, 384);
             this.iNST_RECEP_APARATOSTextBox.Name = "iNST_RECEP_APARATOSTextBox";
             this.iNST_RECEP_APARATOSTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3005,6 +3066,7 @@ namespace BRINEBEX
             // sITUACION_SALA_MAQTextBox
             // 
             this.sITUACION_SALA_MAQTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "SITUACION_SALA_MAQ", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.sITUACION_SALA_MAQTextBox.MaxLength = 50;
             this.sITUACION_SALA_MAQTextBox.Location = new System.Drawing.Point(170, 514);
             this.sITUACION_SALA_MAQTextBox.Name = "sITUACION_SALA_MAQTextBox";
             this.sITUACION_SALA_MAQTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3033,6 +3095,7 @@ namespace BRINEBEX
             // oTROS_COMENTTextBox
             // 
             this.oTROS_COMENTTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "OTROS_COMENT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.oTROS_COMENTTextBox.MaxLength = 100;
             this.oTROS_COMENTTextBox.Location = new System.Drawing.Point(170, 566);
             this.oTROS_COMENTTextBox.Name = "oTROS_COMENTTextBox";
             this.oTROS_COMENTTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3062,6 +3125,7 @@ namespace BRINEBEX
             // aUTOR_NOMBREComboBox
             // 
             this.aUTOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.aUTOR_NOMBREComboBox.MaxLength = 100;
             this.aUTOR_NOMBREComboBox.Location = new System.Drawing.Point(170, 20);
             this.aUTOR_NOMBREComboBox.Name = "aUTOR_NOMBREComboBox";
             this.aUTOR_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -3082,6 +3146,7 @@ namespace BRINEBEX
             // aUTOR_DNITextBox
             // 
             this.aUTOR_DNITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.aUTOR_DNITextBox.MaxLength = 20;
             this.aUTOR_DNITextBox.Location = new System.Drawing.Point(535, 20);
             this.aUTOR_DNITextBox.Name = "aUTOR_DNITextBox";
             this.aUTOR_DNITextBox.Size = new System.Drawing.Size(195, 20);
@@ -3100,6 +3165,7 @@ namespace BRINEBEX
             // aUTOR_COLEGIADO_NUMTextBox
             // 
             this.aUTOR_COLEGIADO_NUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.aUTOR_COLEGIADO_NUMTextBox.MaxLength = 50;
             this.aUTOR_COLEGIADO_NUMTextBox.Location = new System.Drawing.Point(170, 46);
             this.aUTOR_COLEGIADO_NUMTextBox.Name = "aUTOR_COLEGIADO_NUMTextBox";
             this.aUTOR_COLEGIADO_NUMTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3118,6 +3184,7 @@ namespace BRINEBEX
             // aUTOR_COLEGIADO_COLEGIOTextBox
             // 
             this.aUTOR_COLEGIADO_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "AUTOR_COLEGIADO_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.aUTOR_COLEGIADO_COLEGIOTextBox.MaxLength = 100;
             this.aUTOR_COLEGIADO_COLEGIOTextBox.Location = new System.Drawing.Point(535, 46);
             this.aUTOR_COLEGIADO_COLEGIOTextBox.Name = "aUTOR_COLEGIADO_COLEGIOTextBox";
             this.aUTOR_COLEGIADO_COLEGIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3147,6 +3214,7 @@ namespace BRINEBEX
             // dIRECTOR_NOMBREComboBox
             // 
             this.dIRECTOR_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_NOMBREComboBox.MaxLength = 100;
             this.dIRECTOR_NOMBREComboBox.Location = new System.Drawing.Point(170, 20);
             this.dIRECTOR_NOMBREComboBox.Name = "dIRECTOR_NOMBREComboBox";
             this.dIRECTOR_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -3167,6 +3235,7 @@ namespace BRINEBEX
             // dIRECTOR_DNItextBox
             // 
             this.dIRECTOR_DNItextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_DNItextBox.MaxLength = 20;
             this.dIRECTOR_DNItextBox.Location = new System.Drawing.Point(535, 20);
             this.dIRECTOR_DNItextBox.Name = "dIRECTOR_DNItextBox";
             this.dIRECTOR_DNItextBox.Size = new System.Drawing.Size(195, 20);
@@ -3185,6 +3254,7 @@ namespace BRINEBEX
             // dIRECTOR_COLEGIADO_NUMtextBox
             // 
             this.dIRECTOR_COLEGIADO_NUMtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_COLEGIADO_NUMtextBox.MaxLength = 50;
             this.dIRECTOR_COLEGIADO_NUMtextBox.Location = new System.Drawing.Point(170, 46);
             this.dIRECTOR_COLEGIADO_NUMtextBox.Name = "dIRECTOR_COLEGIADO_NUMtextBox";
             this.dIRECTOR_COLEGIADO_NUMtextBox.Size = new System.Drawing.Size(195, 20);
@@ -3203,6 +3273,7 @@ namespace BRINEBEX
             // dIRECTOR_COLEGIOtextBox
             // 
             this.dIRECTOR_COLEGIOtextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "DIRECTOR_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_COLEGIOtextBox.MaxLength = 100;
             this.dIRECTOR_COLEGIOtextBox.Location = new System.Drawing.Point(535, 46);
             this.dIRECTOR_COLEGIOtextBox.Name = "dIRECTOR_COLEGIOtextBox";
             this.dIRECTOR_COLEGIOtextBox.Size = new System.Drawing.Size(195, 20);
@@ -3232,6 +3303,7 @@ namespace BRINEBEX
             // eMPRESA_NOMBREComboBox
             // 
             this.eMPRESA_NOMBREComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eMPRESA_NOMBREComboBox.MaxLength = 100;
             this.eMPRESA_NOMBREComboBox.Location = new System.Drawing.Point(170, 20);
             this.eMPRESA_NOMBREComboBox.Name = "eMPRESA_NOMBREComboBox";
             this.eMPRESA_NOMBREComboBox.Size = new System.Drawing.Size(195, 20);
@@ -3252,6 +3324,7 @@ namespace BRINEBEX
             // eMPRESA_NRITextBox
             // 
             this.eMPRESA_NRITextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_NRI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eMPRESA_NRITextBox.MaxLength = 20;
             this.eMPRESA_NRITextBox.Location = new System.Drawing.Point(535, 20);
             this.eMPRESA_NRITextBox.Name = "eMPRESA_NRITextBox";
             this.eMPRESA_NRITextBox.Size = new System.Drawing.Size(195, 20);
@@ -3270,6 +3343,7 @@ namespace BRINEBEX
             // eMPRESA_CATEGORIATextBox
             // 
             this.eMPRESA_CATEGORIATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "EMPRESA_CATEGORIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eMPRESA_CATEGORIATextBox.MaxLength = 20;
             this.eMPRESA_CATEGORIATextBox.Location = new System.Drawing.Point(170, 46);
             this.eMPRESA_CATEGORIATextBox.Name = "eMPRESA_CATEGORIATextBox";
             this.eMPRESA_CATEGORIATextBox.Size = new System.Drawing.Size(195, 20);
@@ -3288,6 +3362,7 @@ namespace BRINEBEX
             // oRGANISMO_CONTROLTextBox
             // 
             this.oRGANISMO_CONTROLTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "ORGANISMO_CONTROL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.oRGANISMO_CONTROLTextBox.MaxLength = 100;
             this.oRGANISMO_CONTROLTextBox.Location = new System.Drawing.Point(535, 46);
             this.oRGANISMO_CONTROLTextBox.Name = "oRGANISMO_CONTROLTextBox";
             this.oRGANISMO_CONTROLTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3306,6 +3381,7 @@ namespace BRINEBEX
             // nUM_CERTIFICADOTextBox
             // 
             this.nUM_CERTIFICADOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "NUM_CERTIFICADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.nUM_CERTIFICADOTextBox.MaxLength = 10;
             this.nUM_CERTIFICADOTextBox.Location = new System.Drawing.Point(170, 72);
             this.nUM_CERTIFICADOTextBox.Name = "nUM_CERTIFICADOTextBox";
             this.nUM_CERTIFICADOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3377,6 +3453,7 @@ namespace BRINEBEX
             // dIRECTOR_NOMBRETextBox
             // 
             this.dIRECTOR_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_NOMBRETextBox.MaxLength = 100;
             this.dIRECTOR_NOMBRETextBox.Location = new System.Drawing.Point(170, 20);
             this.dIRECTOR_NOMBRETextBox.Name = "dIRECTOR_NOMBRETextBox";
             this.dIRECTOR_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3395,6 +3472,7 @@ namespace BRINEBEX
             // dIRECTOR_DNItextBox1
             // 
             this.dIRECTOR_DNItextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_DNI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_DNItextBox1.MaxLength = 20;
             this.dIRECTOR_DNItextBox1.Location = new System.Drawing.Point(535, 20);
             this.dIRECTOR_DNItextBox1.Name = "dIRECTOR_DNItextBox1";
             this.dIRECTOR_DNItextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3413,6 +3491,7 @@ namespace BRINEBEX
             // dIRECTOR_COLEGIADO_NUMtextBox1
             // 
             this.dIRECTOR_COLEGIADO_NUMtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_COLEGIADO_NUMtextBox1.MaxLength = 50;
             this.dIRECTOR_COLEGIADO_NUMtextBox1.Location = new System.Drawing.Point(170, 46);
             this.dIRECTOR_COLEGIADO_NUMtextBox1.Name = "dIRECTOR_COLEGIADO_NUMtextBox1";
             this.dIRECTOR_COLEGIADO_NUMtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3431,6 +3510,7 @@ namespace BRINEBEX
             // dIRECTOR_COLEGIOtextBox1
             // 
             this.dIRECTOR_COLEGIOtextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "DIRECTOR_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dIRECTOR_COLEGIOtextBox1.MaxLength = 100;
             this.dIRECTOR_COLEGIOtextBox1.Location = new System.Drawing.Point(535, 46);
             this.dIRECTOR_COLEGIOtextBox1.Name = "dIRECTOR_COLEGIOtextBox1";
             this.dIRECTOR_COLEGIOtextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3449,6 +3529,7 @@ namespace BRINEBEX
             // tITULO_PROYECTOTextBox
             // 
             this.tITULO_PROYECTOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "TITULO_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.tITULO_PROYECTOTextBox.MaxLength = 100;
             this.tITULO_PROYECTOTextBox.Location = new System.Drawing.Point(170, 72);
             this.tITULO_PROYECTOTextBox.Name = "tITULO_PROYECTOTextBox";
             this.tITULO_PROYECTOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3467,6 +3548,7 @@ namespace BRINEBEX
             // aUTOR_NOMBRETextBox
             // 
             this.aUTOR_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "AUTOR_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.aUTOR_NOMBRETextBox.MaxLength = 100;
             this.aUTOR_NOMBRETextBox.Location = new System.Drawing.Point(535, 72);
             this.aUTOR_NOMBRETextBox.Name = "aUTOR_NOMBRETextBox";
             this.aUTOR_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3485,6 +3567,7 @@ namespace BRINEBEX
             // aUTOR_COLEGIADO_NUMTextBox1
             // 
             this.aUTOR_COLEGIADO_NUMTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "AUTOR_COLEGIADO_NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.aUTOR_COLEGIADO_NUMTextBox1.MaxLength = 50;
             this.aUTOR_COLEGIADO_NUMTextBox1.Location = new System.Drawing.Point(170, 98);
             this.aUTOR_COLEGIADO_NUMTextBox1.Name = "aUTOR_COLEGIADO_NUMTextBox1";
             this.aUTOR_COLEGIADO_NUMTextBox1.Size = new System.Drawing.Size(195, 20);
@@ -3503,6 +3586,7 @@ namespace BRINEBEX
             // eMPLAZAMIENTO_INSTALACIONTextBox
             // 
             this.eMPLAZAMIENTO_INSTALACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "EMPLAZAMIENTO_INSTALACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eMPLAZAMIENTO_INSTALACIONTextBox.MaxLength = 100;
             this.eMPLAZAMIENTO_INSTALACIONTextBox.Location = new System.Drawing.Point(535, 98);
             this.eMPLAZAMIENTO_INSTALACIONTextBox.Name = "eMPLAZAMIENTO_INSTALACIONTextBox";
             this.eMPLAZAMIENTO_INSTALACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3521,6 +3605,7 @@ namespace BRINEBEX
             // cLIENTETextBox
             // 
             this.cLIENTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "CLIENTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cLIENTETextBox.MaxLength = 100;
             this.cLIENTETextBox.Location = new System.Drawing.Point(170, 124);
             this.cLIENTETextBox.Name = "cLIENTETextBox";
             this.cLIENTETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3539,6 +3624,7 @@ namespace BRINEBEX
             // eMPRESA_NOMBRETextBox
             // 
             this.eMPRESA_NOMBRETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "EMPRESA_NOMBRE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.eMPRESA_NOMBRETextBox.MaxLength = 100;
             this.eMPRESA_NOMBRETextBox.Location = new System.Drawing.Point(535, 124);
             this.eMPRESA_NOMBRETextBox.Name = "eMPRESA_NOMBRETextBox";
             this.eMPRESA_NOMBRETextBox.Size = new System.Drawing.Size(195, 20);
@@ -3567,6 +3653,7 @@ namespace BRINEBEX
             // cARACT_INSTALACIONTextBox
             // 
             this.cARACT_INSTALACIONTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "CARACT_INSTALACION", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cARACT_INSTALACIONTextBox.MaxLength = 100;
             this.cARACT_INSTALACIONTextBox.Location = new System.Drawing.Point(170, 20);
             this.cARACT_INSTALACIONTextBox.Name = "cARACT_INSTALACIONTextBox";
             this.cARACT_INSTALACIONTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3595,6 +3682,7 @@ namespace BRINEBEX
             // rEALIZADOR_PROYECTOTextBox
             // 
             this.rEALIZADOR_PROYECTOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_PROYECTO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rEALIZADOR_PROYECTOTextBox.MaxLength = 100;
             this.rEALIZADOR_PROYECTOTextBox.Location = new System.Drawing.Point(170, 20);
             this.rEALIZADOR_PROYECTOTextBox.Name = "rEALIZADOR_PROYECTOTextBox";
             this.rEALIZADOR_PROYECTOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3613,6 +3701,7 @@ namespace BRINEBEX
             // rEALIZADOR_VISADOTextBox
             // 
             this.rEALIZADOR_VISADOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_VISADO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rEALIZADOR_VISADOTextBox.MaxLength = 50;
             this.rEALIZADOR_VISADOTextBox.Location = new System.Drawing.Point(535, 20);
             this.rEALIZADOR_VISADOTextBox.Name = "rEALIZADOR_VISADOTextBox";
             this.rEALIZADOR_VISADOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3631,6 +3720,7 @@ namespace BRINEBEX
             // rEALIZADOR_COLEGIOTextBox
             // 
             this.rEALIZADOR_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "REALIZADOR_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.rEALIZADOR_COLEGIOTextBox.MaxLength = 100;
             this.rEALIZADOR_COLEGIOTextBox.Location = new System.Drawing.Point(170, 46);
             this.rEALIZADOR_COLEGIOTextBox.Name = "rEALIZADOR_COLEGIOTextBox";
             this.rEALIZADOR_COLEGIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3926,6 +4016,7 @@ namespace BRINEBEX
             // mODIFICACIONESTextBox
             // 
             this.mODIFICACIONESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "MODIFICACIONES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.mODIFICACIONESTextBox.MaxLength = 100;
             this.mODIFICACIONESTextBox.Location = new System.Drawing.Point(170, 46);
             this.mODIFICACIONESTextBox.Name = "mODIFICACIONESTextBox";
             this.mODIFICACIONESTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3965,6 +4056,7 @@ namespace BRINEBEX
             // fIRMA_DIRECTORTextBox
             // 
             this.fIRMA_DIRECTORTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_DIRECTOR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.fIRMA_DIRECTORTextBox.MaxLength = 100;
             this.fIRMA_DIRECTORTextBox.Location = new System.Drawing.Point(170, 20);
             this.fIRMA_DIRECTORTextBox.Name = "fIRMA_DIRECTORTextBox";
             this.fIRMA_DIRECTORTextBox.Size = new System.Drawing.Size(195, 20);
@@ -3983,6 +4075,7 @@ namespace BRINEBEX
             // fIRMA_COLEGIOTextBox
             // 
             this.fIRMA_COLEGIOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_COLEGIO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.fIRMA_COLEGIOTextBox.MaxLength = 100;
             this.fIRMA_COLEGIOTextBox.Location = new System.Drawing.Point(535, 20);
             this.fIRMA_COLEGIOTextBox.Name = "fIRMA_COLEGIOTextBox";
             this.fIRMA_COLEGIOTextBox.Size = new System.Drawing.Size(195, 20);
@@ -4002,6 +4095,7 @@ namespace BRINEBEX
             // fIRMA_LOCALIDADComboBox1
             // 
             this.fIRMA_LOCALIDADComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceCERTIFICADO, "FIRMA_LOCALIDAD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.fIRMA_LOCALIDADComboBox1.MaxLength = 100;
             this.fIRMA_LOCALIDADComboBox1.Location = new System.Drawing.Point(170, 46);
             this.fIRMA_LOCALIDADComboBox1.Name = "fIRMA_LOCALIDADComboBox1";
             this.fIRMA_LOCALIDADComboBox1.Size = new System.Drawing.Size(195, 20);

@@ -273,6 +273,26 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void Un_texto_largo_en_una_casilla_limitada_no_impide_grabar()
+        {
+            formGAS gas = new formGAS();
+            using (Abre(gas, "Certificados Gas"))
+            {
+                Pulsa(gas, "nUEVOtoolStripButton");
+                formGASCERT cert = Privado.Campo<formGASCERT>(gas, "fCert");
+                Avanza(cert, 3);
+                TextBox presion = Privado.Campo<TextBox>(cert, "pRESION_MAXIMATextBox");
+                presion.Focus();
+                Application.DoEvents();
+                // typed key by key (WM_CHAR), as the keyboard does
+                foreach (char letra in "presion 0,4 bar max")
+                    Privado.Llamar(presion, "WndProc", Message.Create(presion.Handle, 0x0102, (IntPtr)letra, IntPtr.Zero));
+                Assert.Contains("Certificado almacenado correctamente.", Graba(cert));
+                Assert.Equal("presion 0,", Valor("SELECT PRESION_MAXIMA FROM TGAS_INST WHERE NUMCERT=@N", cert.iCertSel));
+            }
+        }
+
+        [Fact]
         public void El_borrador_de_gas_se_retoma_tras_una_interrupcion()
         {
             int n;
