@@ -1,3 +1,8 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
 namespace BRINEBEX
 {
     /// <summary>
@@ -12,6 +17,18 @@ namespace BRINEBEX
         public static string sConnectionString
         {
             get { return global::BRINEBEX.Properties.Settings.Default.BRINEBEXConnectionString; }
+        }
+
+        /// <summary>
+        /// Mono's bindings write every box, changed or not: the current row of bs, if its values are
+        /// still the stored ones, is put back as it was, so only real changes are asked about (a new
+        /// logo or signature is a new array).
+        /// </summary>
+        public static void deshazSinCambios(BindingSource bs)
+        {
+            DataRow fila = (bs.Current as DataRowView)?.Row;
+            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Equals(fila[c], fila[c, DataRowVersion.Original]) || !(fila[c] is byte[]) && Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original])))
+            { bs.CancelEdit(); fila.RejectChanges(); }
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX {
@@ -36,9 +35,7 @@ namespace BRINEBEX {
             // ValidateChildren pushes the text boxes into the row, since their bindings update
             // only on validation; EndEdit then commits the pending row, so HasChanges sees it.
             this.ValidateChildren();
-            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was, so only real changes are asked about.
-            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
-            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            Database.deshazSinCambios(this.bindingSource);
             this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
                 // In demo mode the method returns here, so unsaved changes are dropped without

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX {
@@ -28,9 +27,7 @@ namespace BRINEBEX {
         private void formCALEFCalentador_FormClosing(object sender, FormClosingEventArgs e) {
             e.Cancel = false;
             this.ValidateChildren();
-            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was, so only real changes are asked about.
-            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
-            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            Database.deshazSinCambios(this.bindingSource);
             this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
                 if (csLicencia.esDemo()) return;

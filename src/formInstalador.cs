@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX {
@@ -33,11 +32,8 @@ namespace BRINEBEX {
         private void formInstalador_FormClosing(object sender, FormClosingEventArgs e) {
             e.Cancel = false;
             this.ValidateChildren();
-            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was (a new signature is a new array), so only real changes are asked about.
-            DataRow filaInstalador = (this.bindingSourceINSTALADOR.Current as DataRowView)?.Row;
-            if (filaInstalador != null && filaInstalador.HasVersion(DataRowVersion.Original) && filaInstalador.Table.Columns.Cast<DataColumn>().All(c => Equals(filaInstalador[c], filaInstalador[c, DataRowVersion.Original]) || !(filaInstalador[c] is byte[]) && Convert.ToString(filaInstalador[c]) == Convert.ToString(filaInstalador[c, DataRowVersion.Original]))) { this.bindingSourceINSTALADOR.CancelEdit(); filaInstalador.RejectChanges(); }
-            DataRow filaEmpresa = (this.bindingSourceEMPRESA.Current as DataRowView)?.Row;
-            if (filaEmpresa != null && filaEmpresa.HasVersion(DataRowVersion.Original) && filaEmpresa.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(filaEmpresa[c]) == Convert.ToString(filaEmpresa[c, DataRowVersion.Original]))) { this.bindingSourceEMPRESA.CancelEdit(); filaEmpresa.RejectChanges(); }
+            Database.deshazSinCambios(this.bindingSourceINSTALADOR);
+            Database.deshazSinCambios(this.bindingSourceEMPRESA);
             this.bindingSourceINSTALADOR.EndEdit();
             this.bindingSourceEMPRESA.EndEdit();
             if (this.dataSet.HasChanges()) {  //Guardar cambios
@@ -74,9 +70,7 @@ namespace BRINEBEX {
         private void bindingSourceEMPRESA_CurrentChanged(object sender, EventArgs e) {
             // Nothing is read before Load has opened the database.
             if (bbddSql == null) return;
-            // An installer whose values are still the stored ones is put back as it was, the others' edits are ended, so GetChanges sees only real changes.
-            DataRow fila = (this.bindingSourceINSTALADOR.Current as DataRowView)?.Row;
-            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Equals(fila[c], fila[c, DataRowVersion.Original]) || !(fila[c] is byte[]) && Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSourceINSTALADOR.CancelEdit(); fila.RejectChanges(); }
+            Database.deshazSinCambios(this.bindingSourceINSTALADOR);
             this.bindingSourceINSTALADOR.EndEdit();
             if ((this.dataSet.TCOMUN_INSTALADOR.GetChanges() != null) && !csLicencia.esDemo()) {
                 if (MessageBox.Show("¿Guardar los cambios de los instaladores?", this.Text,

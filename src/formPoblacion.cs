@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace BRINEBEX
@@ -43,9 +42,7 @@ namespace BRINEBEX
             // ValidateChildren pushes the OnValidation bindings into the row first, and EndEdit
             // commits it, so HasChanges and Update see the latest values.
             this.ValidateChildren();
-            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was, so only real changes are asked about.
-            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
-            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            Database.deshazSinCambios(this.bindingSource);
             this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges())
             {

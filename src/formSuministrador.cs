@@ -4,7 +4,6 @@ namespace BRINEBEX
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
-using System.Linq;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -516,9 +515,7 @@ using System.Linq;
             // ValidateChildren pushes the focused text box into its binding and EndEdit commits
             // the pending row. Only after both do HasChanges and Update see the user's last edit.
             this.ValidateChildren();
-            // Mono's bindings write every box, changed or not: a row whose values are still the stored ones is put back as it was (a new logo is a new array), so only real changes are asked about.
-            DataRow fila = (this.bindingSource.Current as DataRowView)?.Row;
-            if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Equals(fila[c], fila[c, DataRowVersion.Original]) || !(fila[c] is byte[]) && Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original]))) { this.bindingSource.CancelEdit(); fila.RejectChanges(); }
+            Database.deshazSinCambios(this.bindingSource);
             this.bindingSource.EndEdit();
             if (this.dataSet.HasChanges() == true)
             {
