@@ -416,13 +416,12 @@ namespace BRINEBEX.Tests
         private object NuevaDoctecnica(Form l, string titular)
         {
             object c = Nuevo(l);
-            Teclea(c, "tITULARComboBox", titular);
-            C<Control>(c, "x_RED_MOP_150_5RadioButton").Focus();
+            Pon(c, "tITULARComboBox", titular);
             Marca(c, "x_RED_MOP_150_5RadioButton");
-            Teclea(c, "pCSTextBox", "10");
-            Teclea(c, "nUM_IRI_VIVIENDASTextBox", "4");
+            Pon(c, "pCSTextBox", "10");
+            Pon(c, "nUM_IRI_VIVIENDASTextBox", "4");
             M(c, "nUM_IRI_VIVIENDASTextBox_FocusLeave", null, EventArgs.Empty);
-            Teclea(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
+            Pon(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
             M(c, "pOT_NOMINAL_TextBox_FocusLeave", G(c, "pOT_NOMINAL_VIVIENDA_1TextBox"), EventArgs.Empty);
             C<Control>(c, "aDELANTEbutton").Focus();
             Clic(c, "aDELANTEbutton");
@@ -430,12 +429,6 @@ namespace BRINEBEX.Tests
         }
 
         /// <summary>Types into a box as a user does: the box takes the focus, and loses it to the next one.</summary>
-        private static void Teclea(object c, string n, string v)
-        {
-            C<Control>(c, n).Focus();
-            Pon(c, n, v);
-        }
-
         /// <summary>Adds section a-b (or updates it) as a user fills the section boxes and presses "Agregar".</summary>
         private void Tramo(object c, string de, string a, string viviendas, string longitud, int dn, string p1 = null)
         {
@@ -525,9 +518,9 @@ namespace BRINEBEX.Tests
             titular.Focus();
             titular.SelectedIndex = titular.Items.IndexOf("Titular DT");
             C<RadioButton>(c, "x_RED_MOP_50_150RadioButton").Checked = true;
-            Teclea(c, "nUM_IRI_VIVIENDASTextBox", "4");
-            Teclea(c, "aPARATOS_VIVIENDA_1TextBox", "Caldera");
-            Teclea(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
+            Pon(c, "nUM_IRI_VIVIENDASTextBox", "4");
+            Pon(c, "aPARATOS_VIVIENDA_1TextBox", "Caldera");
+            Pon(c, "pOT_NOMINAL_VIVIENDA_1TextBox", "20");
             C<Control>(c, "aDELANTEbutton").Focus();
             Grabar(c);
             Func<string, object> col = x => f.Scalar("SELECT " + x + " FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n));
@@ -566,7 +559,7 @@ namespace BRINEBEX.Tests
             Assert.Single(arbol.Nodes.Cast<TreeNode>());
             Assert.Equal("o-a", arbol.Nodes[0].Text);
             Assert.Equal(new[] { "a-b", "a-c" }, arbol.Nodes[0].Nodes.Cast<TreeNode>().Select(x => x.Text).ToArray());
-            Teclea(c, "tITULARComboBox", "Después DT");
+            Pon(c, "tITULARComboBox", "Después DT");
             C<Control>(c, "aDELANTEbutton").Focus();
             Grabar(c);
             Assert.Equal("Después DT", f.Scalar("SELECT TITULAR FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n)));
