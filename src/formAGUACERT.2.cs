@@ -28,12 +28,27 @@ namespace BRINEBEX
         public formAGUACERT()
         { 
             InitializeComponent();
+            // Mono's Binding drops the formattingEnabled its constructor is given, and without it a
+            // box bound to a number throws while its text is not one ("", a letter): it is set again.
+            void formatoBindings(Control padre)
+            {
+                foreach (Control c in padre.Controls)
+                {
+                    foreach (Binding b in c.DataBindings) b.FormattingEnabled = true;
+                    formatoBindings(c);
+                }
+            }
+            formatoBindings(this);
         }
 
         private void formAGUACERT_Load(object sender, EventArgs e)
         {
             // Remove the tab header
             wIZARDtabControl.Region = new Region(new RectangleF(tabPage1.Left, tabPage1.Top, tabPage1.Width, tabPage1.Height));
+            // Mono creates a page's boxes only when the page is first shown, and until then their
+            // bindings write nothing: each page is shown once, so the values the program sets on a
+            // page not yet seen (the totals) reach the rows.
+            for (int i = wIZARDtabControl.TabCount - 1; i >= 0; i--) wIZARDtabControl.SelectedIndex = i;
         }
 
         private void formAGUACERT_FormClosing(object sender, FormClosingEventArgs e)

@@ -257,6 +257,9 @@ namespace BRINEBEX.Tests
         {
             C<ComboBox>(cert, "aPARATO_" + n + "ComboBox").SelectedItem = tipo;
             TextBox t = C<TextBox>(cert, "aP_" + n + "_CANTIDADTextBox");
+            // the 0 the type puts there is rubbed out, then the quantity typed
+            t.Focus();
+            t.Text = "";
             t.Text = cantidad;
             Privado.Llamar(cert, "aP_FocusLeave", t, EventArgs.Empty);
         }
@@ -299,6 +302,46 @@ namespace BRINEBEX.Tests
             C<ComboBox>(cert, "edificacionComboBox").Text = "Otro";
             Assert.Equal(0.0, (double)Privado.Llamar(cert, "QC_Formula", 4.0, 3), 6);
             cert.Close();
+        }
+
+        [Fact]
+        public void Agua_TipoDeEdificioElegidoAntesDeVerLosAparatosNoLanzaNadaYSeGraba()
+        {
+            List<string> fallos = new List<string>();
+            ThreadExceptionEventHandler anotar = (s, e) => fallos.Add(e.Exception.Message);
+            Application.ThreadException += anotar;
+            try
+            {
+                Form lista = AnexoTests.Abrir(new formAGUA(), "Certificados");
+                int num = Nuevo(lista, C<TabControl>(lista, "aGUAtabControl"));
+                Form cert = C<Form>(lista, "fCert");
+                Adelante(cert, 1);
+                C<ComboBox>(cert, "edificacionComboBox").SelectedItem = "Viviendas";
+                // the appliances page is seen only now, after the totals were set on it
+                Adelante(cert, 1);
+                Application.DoEvents();
+                Aparato(cert, 1, "Lavabos", "4");
+                Aparato(cert, 2, "Ducha", "2");
+                Aparato(cert, 3, "Bidé", "3");
+                Assert.Equal("1,10", T(cert, "cAUDAL_TOTAL_AGUA_FRIATextBox"));
+                Adelante(cert, 8);
+                Grabar(cert);
+                Assert.Equal(1.1, Convert.ToDouble(f.Scalar("SELECT CAUDAL_TOTAL_AGUA_FRIA FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num))), 3);
+                Assert.Equal("1,10", f.Scalar("SELECT CAUDAL FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
+
+                // reopened first in another list, only its building type changed: the totals follow it
+                Form otra = AnexoTests.Abrir(new formAGUA(), "Certificados");
+                Seleccionar(otra, num);
+                C<TabControl>(otra, "aGUAtabControl").SelectedTab = C<TabControl>(otra, "aGUAtabControl").TabPages["cERTtabPage"];
+                cert = C<Form>(otra, "fCert");
+                Adelante(cert, 1);
+                C<ComboBox>(cert, "edificacionComboBox").SelectedItem = "Hospitales";
+                Adelante(cert, 9);
+                Grabar(cert);
+                Assert.Equal(0.61, Convert.ToDouble(f.Scalar("SELECT CAUDAL_NOM_MAX_INST_AGUA_FRIA FROM TAGUA_MEMORIA WHERE NUMCERT=@N", ("N", num))), 3);
+                Assert.Empty(fallos);
+            }
+            finally { Application.ThreadException -= anotar; }
         }
 
         [Fact]
