@@ -253,6 +253,27 @@ namespace BRINEBEX.Tests
             }
         }
 
+        [Theory]
+        [InlineData("Empresa", "TCOMUN_EMPRESA", "nOMBRETextBox", "cCALEF_CI_FECHATextBox", "CCALEF_CI_FECHA")]
+        [InlineData("Instalador", "TCOMUN_INSTALADOR", "nOMBRETextBox1", "cGAS_A_FECHATextBox1", "CGAS_A_FECHA")]
+        public void FechaVaciaSeGuardaNulaYLaEscritaSeConserva(string sufijo, string tabla, string nombre, string caja, string columna)
+        {
+            string valor = "Fechas " + sufijo;
+            formInstalador form = new formInstalador();
+            using (Abre(form, "Instaladores y Empresas"))
+            {
+                // A new row with its name and one date typed; the other date boxes are left empty.
+                Pulsa(form, "bindingNavigatorAgregarItem" + sufijo);
+                Escribe(Privado.Campo<TextBox>(form, nombre), valor);
+                Escribe(Privado.Campo<TextBox>(form, caja), "2020-03-15");
+                Pulsa(form, "bindingNavigatorGrabarItem" + sufijo);
+                Cierra(form);
+            }
+            Func<string, object> leida = c => f.Scalar("SELECT " + c + " FROM " + tabla + " WHERE NOMBRE = @N", ("@N", valor));
+            Assert.Equal(new DateTime(2020, 3, 15), leida(columna));
+            Assert.Equal(DBNull.Value, leida("CAGUA_FECHA"));
+        }
+
         [Fact]
         public void LogoDelSuministradorSeGuardaYSeMuestra()
         {
