@@ -107,6 +107,14 @@ namespace BRINEBEX
             r.Cells["ID"].Value = this.bbddSql.dameGENERADOR("ID");
         }
 
+        private void bindingNavigatorMoverItem_Click(object sender, EventArgs e)
+        {
+            // Mono no escribe las cajas al cambiar de registro: se escriben aquí en el que se deja (el Designer enlaza
+            // este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve).
+            this.ValidateChildren();
+            Database.deshazSinCambios(this.bindingSource);
+        }
+
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e)
         {
             if (csLicencia.esDemoMsg())

@@ -1608,6 +1608,10 @@ namespace BRINEBEX {
             this.bindingNavigatorGrabarItemEmpresa,
             this.toolStripSeparator1Empresa,
             this.bindingNavigatorRecargarItemEmpresa});
+            this.bindingNavigatorMoveFirstItemEmpresa.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMoveLastItemEmpresa.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMoveNextItemEmpresa.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMovePreviousItemEmpresa.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
             this.bindingNavigatorEmpresa.MoveFirstItem = this.bindingNavigatorMoveFirstItemEmpresa;
             this.bindingNavigatorEmpresa.MoveLastItem = this.bindingNavigatorMoveLastItemEmpresa;
             this.bindingNavigatorEmpresa.MoveNextItem = this.bindingNavigatorMoveNextItemEmpresa;
@@ -1753,6 +1757,10 @@ namespace BRINEBEX {
             this.bindingNavigatorGrabarItemInstalador,
             this.toolStripSeparator1Instalador,
             this.bindingNavigatorRecargarItemInstalador});
+            this.bindingNavigatorMoveFirstItemInstalador.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMoveLastItemInstalador.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMoveNextItemInstalador.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMovePreviousItemInstalador.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
             this.bindingNavigatorInstalador.MoveFirstItem = this.bindingNavigatorMoveFirstItemInstalador;
             this.bindingNavigatorInstalador.MoveLastItem = this.bindingNavigatorMoveLastItemInstalador;
             this.bindingNavigatorInstalador.MoveNextItem = this.bindingNavigatorMoveNextItemInstalador;

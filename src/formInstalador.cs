@@ -159,6 +159,12 @@ namespace BRINEBEX {
                 ((DataRowView)currentRow.DataBoundItem)["CIF_EMPRESA"] = ((DataRowView)this.bindingSourceEMPRESA.Current)["CIF"];
             muestraFirma();
         }
+        //Mover (cualquiera de los dos navegadores): Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve)
+        private void bindingNavigatorMoverItem_Click(object sender, EventArgs e) {
+            this.ValidateChildren();
+            Database.deshazSinCambios(this.bindingSourceINSTALADOR);
+            Database.deshazSinCambios(this.bindingSourceEMPRESA);
+        }
         //Guardar empresas e instaladores
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
             if (csLicencia.esDemoMsg()) return;

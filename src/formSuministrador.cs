@@ -335,6 +335,10 @@ namespace BRINEBEX
             this.toolStripSeparator1,
             this.bindingNavigatorRecargarItem});
             this.bindingNavigator.Location = new System.Drawing.Point(0, 0);
+            this.bindingNavigatorMoveFirstItem.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMoveLastItem.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMoveNextItem.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
+            this.bindingNavigatorMovePreviousItem.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
             this.bindingNavigator.MoveFirstItem = this.bindingNavigatorMoveFirstItem;
             this.bindingNavigator.MoveLastItem = this.bindingNavigatorMoveLastItem;
             this.bindingNavigator.MoveNextItem = this.bindingNavigatorMoveNextItem;
@@ -626,6 +630,14 @@ namespace BRINEBEX
             // The new record's ID comes from the database generator named "ID", not from the
             // dataset.
             lugarRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
+        }
+
+        private void bindingNavigatorMoverItem_Click(object sender, EventArgs e)
+        {
+            // Mono no escribe las cajas al cambiar de registro: se escriben aquí en el que se deja (el Designer enlaza
+            // este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve).
+            this.ValidateChildren();
+            Database.deshazSinCambios(this.bindingSource);
         }
 
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e)

@@ -160,6 +160,51 @@ namespace BRINEBEX.Tests
             f.Exec("DELETE FROM " + tabla + " WHERE ID = @ID", ("@ID", id));
         }
 
+        [Theory]
+        [InlineData(typeof(formCliente), "Clientes", "TCOMUN_CLIENTE", "tLFTextBox", "TLF", "")]
+        [InlineData(typeof(formPoblacion), "Poblaciones", "TCOMUN_POBLACION", "gRADOS_DIAtextBox", "GRADOS_DIA", "")]
+        [InlineData(typeof(formSuministrador), "Empresas Suministradoras", "TCOMUN_SUMINISTRADOR", "dIRECCIONtextBox", "DIRECCION", "")]
+        [InlineData(typeof(formDirtecnico), "Directores Técnicos", "TCOMUN_DIRTECNICO", "cOLEGIADO_NUMTextBox", "COLEGIADO_NUM", "")]
+        [InlineData(typeof(formCALEFCaldera), "Calderas", "TCALEF_COMUN_CALDERA", "pOT_NOMINALTextBox", "POT_NOMINAL", "")]
+        [InlineData(typeof(formCALEFCalentador), "Calentadores", "TCALEF_COMUN_CALENTADOR", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formCALEFRadiador), "Radiadores", "TCALEF_COMUN_RADIADOR", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formCALEFQuemador), "Quemadores", "TCALEF_COMUN_QUEMADOR", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formCALEFUnidadesExt), "Unidades Exteriores", "TCALEF_COMUN_UNIDAD_EXT", "pOT_UTILTextBox", "POT_UTIL", "")]
+        [InlineData(typeof(formCALEFUnidadesInt), "Unidades Interiores", "TCALEF_COMUN_UNIDAD_INT", "mODELOTextBox", "MODELO", "")]
+        [InlineData(typeof(formInstalador), "Instaladores y Empresas", "TCOMUN_EMPRESA", "tLFTextBox", "TLF", "Empresa")]
+        [InlineData(typeof(formInstalador), "Instaladores y Empresas", "TCOMUN_INSTALADOR", "tLFTextBox1", "TLF", "Instalador")]
+        public void ValorEscritoSeGuardaEnSuRegistroTrasMoverElNavegador(Type tipo, string titulo, string tabla, string caja, string columna, string sufijo)
+        {
+            // Two rows of their own, apart in the column the list is sorted by (the installers of a company of their own, listed once it is selected).
+            bool instalador = sufijo == "Instalador";
+            if (instalador) f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF) VALUES (GEN_ID(ID, 1), 'B777')");
+            string orden = tabla.StartsWith("TCALEF") ? "MARCA" : "NOMBRE";
+            foreach (string nombre in new[] { "Mover Uno", "Mover Dos" })
+                f.Exec("INSERT INTO " + tabla + " (ID, " + orden + (instalador ? ", CIF_EMPRESA) VALUES (GEN_ID(ID, 1), @N, 'B777')" : ") VALUES (GEN_ID(ID, 1), @N)"), ("@N", nombre));
+            int id = Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 0) FROM RDB$DATABASE")) - 1;
+            Form form = (Form)Activator.CreateInstance(tipo);
+            using (Abre(form, titulo))
+            {
+                if (instalador) { BindingSource empresas = Privado.Campo<BindingSource>(form, "bindingSourceEMPRESA"); empresas.Position = empresas.Find("CIF", "B777"); }
+                BindingSource bs = Privado.Campo<BindingSource>(form, "bindingSource" + sufijo.ToUpper());
+                bs.Position = bs.Find("ID", id);
+
+                // Typed, then the navigator's Siguiente (Anterior on the last row) and Guardar: the value stays with its record.
+                Escribe(Privado.Campo<TextBox>(form, caja), "1500");
+                Pulsa(form, (bs.Position < bs.Count - 1 ? "bindingNavigatorMoveNextItem" : "bindingNavigatorMovePreviousItem") + sufijo);
+                Assert.NotEqual(id, Convert.ToInt32(((DataRowView)bs.Current)["ID"]));
+                Pulsa(form, "bindingNavigatorGrabarItem" + sufijo);
+                Assert.Equal(1500m, Convert.ToDecimal(f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id))));
+
+                // Moving through the rows without changing anything: closing asks nothing.
+                Pulsa(form, "bindingNavigatorMoveFirstItem" + sufijo);
+                Pulsa(form, "bindingNavigatorMoveLastItem" + sufijo);
+                Assert.Empty(Dialogos.Responder(form.Close, DialogResult.No));
+            }
+            f.Exec("DELETE FROM " + tabla + " WHERE ID IN (@A, @B)", ("@A", id), ("@B", id + 1));
+            f.Exec("DELETE FROM TCOMUN_EMPRESA WHERE CIF = 'B777'");
+        }
+
         [Fact]
         public void PoblacionesPideNumeros()
         {
@@ -182,6 +227,10 @@ namespace BRINEBEX.Tests
                 Privado.Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox").Text = "0,5";
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(1, Cuenta("TCOMUN_POBLACION", "NOMBRE", "Villa Letras"));
+
+                // Moving on from a text where a number is asked for says the same.
+                Escribe(Privado.Campo<TextBox>(form, "uMAX_MEDIANERIASTextBox"), "poco");
+                Assert.Contains("Se solicita valor numérico en los campos respectivos, compruebe que las entradas son números.", Dialogos.Responder(() => Pulsa(form, "bindingNavigatorMoveFirstItem")));
                 Cierra(form);
             }
         }
