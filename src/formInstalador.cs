@@ -8,6 +8,11 @@ namespace BRINEBEX {
 
         public formInstalador() {
             InitializeComponent();
+            //Fechas (NullValue ""): Mono no aplica el NullValue al escribir la caja (guardaría 0001-01-01), así que una fecha vacía se pasa aquí como nula
+            foreach (Panel panel in new Panel[] { bASEUPpanelEmpresa, bASEUPpanelInstalador })
+                foreach (Control c in panel.Controls)
+                    foreach (Binding b in c.DataBindings)
+                        if ("".Equals(b.NullValue)) b.Parse += (s, ev) => { if ("".Equals(ev.Value)) ev.Value = DBNull.Value; };
         }
         //Cargar componentes
         private void formInstalador_Load(object sender, EventArgs e) {
@@ -153,6 +158,12 @@ namespace BRINEBEX {
             if (this.bindingSourceEMPRESA.Current != null)
                 ((DataRowView)currentRow.DataBoundItem)["CIF_EMPRESA"] = ((DataRowView)this.bindingSourceEMPRESA.Current)["CIF"];
             muestraFirma();
+        }
+        //Mover (cualquiera de los dos navegadores): Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve)
+        private void bindingNavigatorMoverItem_Click(object sender, EventArgs e) {
+            this.ValidateChildren();
+            Database.deshazSinCambios(this.bindingSourceINSTALADOR);
+            Database.deshazSinCambios(this.bindingSourceEMPRESA);
         }
         //Guardar empresas e instaladores
         private void bindingNavigatorGrabarItem_Click(object sender, EventArgs e) {
