@@ -8,6 +8,10 @@ namespace BRINEBEX {
 
         public formCALEFCaldera() {
             InitializeComponent();
+            //Números (NullValue "0"): Mono no puede leer una caja vacía como número (no deja salir de ella y conserva el valor anterior), así que una caja vacía se pasa aquí como nula
+            foreach (Control c in bASEUPpanel.Controls)
+                foreach (Binding b in c.DataBindings)
+                    if ("0".Equals(b.NullValue)) b.Parse += (s, ev) => { if ("".Equals(ev.Value)) ev.Value = DBNull.Value; };
         }
         //Cargar componentes
         private void formCALEFCaldera_Load(object sender, EventArgs e) {
@@ -81,7 +85,7 @@ namespace BRINEBEX {
             // The new row's ID is taken from bbddSql when the row is added, not from the update.
             currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
-        //Mover: Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve)
+        //Mover: Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item y el AddNewItem al navegador, para que vaya antes que el suyo, que mueve)
         private void bindingNavigatorMoverItem_Click(object sender, EventArgs e) {
             this.ValidateChildren();
             Database.deshazSinCambios(this.bindingSource);

@@ -12,6 +12,11 @@ namespace BRINEBEX
         public formCALEFUnidadesExt()
         {
             InitializeComponent();
+            // Números (NullValue "0"): Mono no puede leer una caja vacía como número (no deja salir de ella y conserva el
+            // valor anterior), así que una caja vacía se pasa aquí como nula.
+            foreach (Control c in this.bASEUPpanel.Controls)
+                foreach (Binding b in c.DataBindings)
+                    if ("0".Equals(b.NullValue)) b.Parse += (s, ev) => { if ("".Equals(ev.Value)) ev.Value = DBNull.Value; };
         }
         #endregion
 
@@ -110,7 +115,7 @@ namespace BRINEBEX
         private void bindingNavigatorMoverItem_Click(object sender, EventArgs e)
         {
             // Mono no escribe las cajas al cambiar de registro: se escriben aquí en el que se deja (el Designer enlaza
-            // este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve).
+            // este Click antes de dar los Move*Item y el AddNewItem al navegador, para que vaya antes que el suyo, que mueve).
             this.ValidateChildren();
             Database.deshazSinCambios(this.bindingSource);
         }

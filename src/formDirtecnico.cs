@@ -68,7 +68,7 @@ namespace BRINEBEX {
             DataGridViewRow currentRow = dGRID.Rows[bindingSource.Position];
             currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
-        //Mover: Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve)
+        //Mover: Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item y el AddNewItem al navegador, para que vaya antes que el suyo, que mueve)
         private void bindingNavigatorMoverItem_Click(object sender, EventArgs e) {
             this.ValidateChildren();
             Database.deshazSinCambios(this.bindingSource);

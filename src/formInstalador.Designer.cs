@@ -1587,6 +1587,7 @@ namespace BRINEBEX {
             // 
             // bindingNavigatorEmpresa
             // 
+            this.bindingNavigatorAgregarItemEmpresa.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
             this.bindingNavigatorEmpresa.AddNewItem = this.bindingNavigatorAgregarItemEmpresa;
             this.bindingNavigatorEmpresa.BindingSource = this.bindingSourceEMPRESA;
             this.bindingNavigatorEmpresa.CountItem = this.bindingNavigatorCountItemEmpresa;
@@ -1736,6 +1737,7 @@ namespace BRINEBEX {
             // 
             // bindingNavigatorInstalador
             // 
+            this.bindingNavigatorAgregarItemInstalador.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
             this.bindingNavigatorInstalador.AddNewItem = this.bindingNavigatorAgregarItemInstalador;
             this.bindingNavigatorInstalador.BindingSource = this.bindingSourceINSTALADOR;
             this.bindingNavigatorInstalador.CountItem = this.bindingNavigatorCountItemInstalador;

@@ -159,7 +159,7 @@ namespace BRINEBEX {
                 ((DataRowView)currentRow.DataBoundItem)["CIF_EMPRESA"] = ((DataRowView)this.bindingSourceEMPRESA.Current)["CIF"];
             muestraFirma();
         }
-        //Mover (cualquiera de los dos navegadores): Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve)
+        //Mover (cualquiera de los dos navegadores): Mono no escribe las cajas al cambiar de registro; se escriben aquí en el que se deja (el Designer enlaza este Click antes de dar los Move*Item y el AddNewItem al navegador, para que vaya antes que el suyo, que mueve)
         private void bindingNavigatorMoverItem_Click(object sender, EventArgs e) {
             this.ValidateChildren();
             Database.deshazSinCambios(this.bindingSourceINSTALADOR);

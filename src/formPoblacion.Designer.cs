@@ -718,6 +718,7 @@ namespace BRINEBEX
             // 
             // bindingNavigator
             // 
+            this.bindingNavigatorAgregarItem.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
             this.bindingNavigator.AddNewItem = this.bindingNavigatorAgregarItem;
             this.bindingNavigator.BindingSource = this.bindingSource;
             this.bindingNavigator.CountItem = this.bindingNavigatorCountItem;

@@ -114,7 +114,7 @@ namespace BRINEBEX
         private void bindingNavigatorMoverItem_Click(object sender, EventArgs e)
         {
             // Mono no escribe las cajas al cambiar de registro: se escriben aquí en el que se deja (el Designer enlaza
-            // este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve); un valor
+            // este Click antes de dar los Move*Item y el AddNewItem al navegador, para que vaya antes que el suyo, que mueve); un valor
             // no numérico no se escribe y se avisa como al grabar.
             if (!this.ValidateChildren())
             { MessageBox.Show("Se solicita valor numérico en los campos respectivos, compruebe que las entradas son números.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error); }

@@ -313,6 +313,7 @@ namespace BRINEBEX
             // 
             // bindingNavigator
             // 
+            this.bindingNavigatorAgregarItem.Click += new System.EventHandler(this.bindingNavigatorMoverItem_Click);
             this.bindingNavigator.AddNewItem = this.bindingNavigatorAgregarItem;
             this.bindingNavigator.BindingSource = this.bindingSource;
             this.bindingNavigator.CountItem = this.bindingNavigatorCountItem;
@@ -635,7 +636,7 @@ namespace BRINEBEX
         private void bindingNavigatorMoverItem_Click(object sender, EventArgs e)
         {
             // Mono no escribe las cajas al cambiar de registro: se escriben aquí en el que se deja (el Designer enlaza
-            // este Click antes de dar los Move*Item al navegador, para que vaya antes que el suyo, que mueve).
+            // este Click antes de dar los Move*Item y el AddNewItem al navegador, para que vaya antes que el suyo, que mueve).
             this.ValidateChildren();
             Database.deshazSinCambios(this.bindingSource);
         }

@@ -196,13 +196,47 @@ namespace BRINEBEX.Tests
                 Pulsa(form, "bindingNavigatorGrabarItem" + sufijo);
                 Assert.Equal(1500m, Convert.ToDecimal(f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id))));
 
-                // Moving through the rows without changing anything: closing asks nothing.
+                // Moving through the rows changes nothing.
                 Pulsa(form, "bindingNavigatorMoveFirstItem" + sufijo);
                 Pulsa(form, "bindingNavigatorMoveLastItem" + sufijo);
+
+                // Typed into a new row, then the navigator's Agregar again and Guardar: the value stays with the first new row.
+                Pulsa(form, "bindingNavigatorAgregarItem" + sufijo);
+                int nuevo = Convert.ToInt32(((DataRowView)bs.Current)["ID"]);
+                Escribe(Privado.Campo<TextBox>(form, caja), "1600");
+                Pulsa(form, "bindingNavigatorAgregarItem" + sufijo);
+                Pulsa(form, "bindingNavigatorGrabarItem" + sufijo);
+                Assert.Equal(1600m, Convert.ToDecimal(f.Scalar("SELECT " + columna + " FROM " + tabla + " WHERE ID = @ID", ("@ID", nuevo))));
+
+                // Nothing changed since: closing asks nothing.
                 Assert.Empty(Dialogos.Responder(form.Close, DialogResult.No));
             }
-            f.Exec("DELETE FROM " + tabla + " WHERE ID IN (@A, @B)", ("@A", id), ("@B", id + 1));
+            f.Exec("DELETE FROM " + tabla + " WHERE ID >= @A", ("@A", id));
             f.Exec("DELETE FROM TCOMUN_EMPRESA WHERE CIF = 'B777'");
+        }
+
+        [Theory]
+        [InlineData(typeof(formCALEFCaldera), "Calderas", "TCALEF_COMUN_CALDERA", "POT_UTIL", "POT_ACS")]
+        [InlineData(typeof(formCALEFUnidadesExt), "Unidades Exteriores", "TCALEF_COMUN_UNIDAD_EXT", "COP_NOMINAL", "ER_NOMINAL")]
+        public void CajaNumericaBorradaSeGuardaNula(Type tipo, string titulo, string tabla, string borrada, string otra)
+        {
+            f.Exec("INSERT INTO " + tabla + " (ID, MARCA, " + borrada + ", " + otra + ") VALUES (GEN_ID(ID, 1), 'Vaciable', 24.5, 28)");
+            int id = Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 0) FROM RDB$DATABASE"));
+            Form form = (Form)Activator.CreateInstance(tipo);
+            using (Abre(form, titulo))
+            {
+                BindingSource bs = Privado.Campo<BindingSource>(form, "bindingSource");
+                bs.Position = bs.Find("ID", id);
+                // Rubbed out, then on to the next box: the focus leaves it, and Guardar stores null, the other value kept.
+                TextBox caja = Privado.Campo<TextBox>(form, borrada.Substring(0, 1).ToLower() + borrada.Substring(1) + "TextBox");
+                Escribe(caja, "");
+                Privado.Campo<TextBox>(form, otra.Substring(0, 1).ToLower() + otra.Substring(1) + "TextBox").Focus();
+                Assert.False(caja.Focused);
+                Pulsa(form, "bindingNavigatorGrabarItem");
+                Assert.Equal(DBNull.Value, f.Scalar("SELECT " + borrada + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id)));
+                Assert.Equal(28m, Convert.ToDecimal(f.Scalar("SELECT " + otra + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id))));
+            }
+            f.Exec("DELETE FROM " + tabla + " WHERE ID = @ID", ("@ID", id));
         }
 
         [Fact]
