@@ -30,5 +30,17 @@ namespace BRINEBEX
             if (fila != null && fila.HasVersion(DataRowVersion.Original) && fila.Table.Columns.Cast<DataColumn>().All(c => Equals(fila[c], fila[c, DataRowVersion.Original]) || !(fila[c] is byte[]) && Convert.ToString(fila[c]) == Convert.ToString(fila[c, DataRowVersion.Original])))
             { bs.CancelEdit(); fila.RejectChanges(); }
         }
+
+        /// <summary>
+        /// Mono's bindings neither apply their NullValue when they write a box back nor take an empty
+        /// box as a number: the bindings of the panel's boxes whose NullValue is nulo pass an empty
+        /// box as null.
+        /// </summary>
+        public static void vacioEsNulo(Control panel, object nulo)
+        {
+            foreach (Control c in panel.Controls)
+                foreach (Binding b in c.DataBindings)
+                    if (Equals(nulo, b.NullValue)) b.Parse += (s, ev) => { if ("".Equals(ev.Value)) ev.Value = DBNull.Value; };
+        }
     }
 }

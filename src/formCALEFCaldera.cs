@@ -9,9 +9,7 @@ namespace BRINEBEX {
         public formCALEFCaldera() {
             InitializeComponent();
             //Números (NullValue "0"): Mono no puede leer una caja vacía como número (no deja salir de ella y conserva el valor anterior), así que una caja vacía se pasa aquí como nula
-            foreach (Control c in bASEUPpanel.Controls)
-                foreach (Binding b in c.DataBindings)
-                    if ("0".Equals(b.NullValue)) b.Parse += (s, ev) => { if ("".Equals(ev.Value)) ev.Value = DBNull.Value; };
+            Database.vacioEsNulo(bASEUPpanel, "0");
         }
         //Cargar componentes
         private void formCALEFCaldera_Load(object sender, EventArgs e) {

@@ -14,9 +14,7 @@ namespace BRINEBEX
             InitializeComponent();
             // Números (NullValue "0"): Mono no puede leer una caja vacía como número (no deja salir de ella y conserva el
             // valor anterior), así que una caja vacía se pasa aquí como nula.
-            foreach (Control c in this.bASEUPpanel.Controls)
-                foreach (Binding b in c.DataBindings)
-                    if ("0".Equals(b.NullValue)) b.Parse += (s, ev) => { if ("".Equals(ev.Value)) ev.Value = DBNull.Value; };
+            Database.vacioEsNulo(this.bASEUPpanel, "0");
         }
         #endregion
 

@@ -9,10 +9,8 @@ namespace BRINEBEX {
         public formInstalador() {
             InitializeComponent();
             //Fechas (NullValue ""): Mono no aplica el NullValue al escribir la caja (guardaría 0001-01-01), así que una fecha vacía se pasa aquí como nula
-            foreach (Panel panel in new Panel[] { bASEUPpanelEmpresa, bASEUPpanelInstalador })
-                foreach (Control c in panel.Controls)
-                    foreach (Binding b in c.DataBindings)
-                        if ("".Equals(b.NullValue)) b.Parse += (s, ev) => { if ("".Equals(ev.Value)) ev.Value = DBNull.Value; };
+            Database.vacioEsNulo(bASEUPpanelEmpresa, "");
+            Database.vacioEsNulo(bASEUPpanelInstalador, "");
         }
         //Cargar componentes
         private void formInstalador_Load(object sender, EventArgs e) {

@@ -216,9 +216,9 @@ namespace BRINEBEX.Tests
         }
 
         [Theory]
-        [InlineData(typeof(formCALEFCaldera), "Calderas", "TCALEF_COMUN_CALDERA", "POT_UTIL", "POT_ACS")]
-        [InlineData(typeof(formCALEFUnidadesExt), "Unidades Exteriores", "TCALEF_COMUN_UNIDAD_EXT", "COP_NOMINAL", "ER_NOMINAL")]
-        public void CajaNumericaBorradaSeGuardaNula(Type tipo, string titulo, string tabla, string borrada, string otra)
+        [InlineData(typeof(formCALEFCaldera), "Calderas", "TCALEF_COMUN_CALDERA", "pOT_UTILTextBox", "POT_UTIL", "pOT_ACSTextBox", "POT_ACS")]
+        [InlineData(typeof(formCALEFUnidadesExt), "Unidades Exteriores", "TCALEF_COMUN_UNIDAD_EXT", "cOP_NOMINALTextBox", "COP_NOMINAL", "eR_NOMINALTextBox", "ER_NOMINAL")]
+        public void CajaNumericaBorradaSeGuardaNula(Type tipo, string titulo, string tabla, string cajaBorrada, string borrada, string cajaOtra, string otra)
         {
             f.Exec("INSERT INTO " + tabla + " (ID, MARCA, " + borrada + ", " + otra + ") VALUES (GEN_ID(ID, 1), 'Vaciable', 24.5, 28)");
             int id = Convert.ToInt32(f.Scalar("SELECT GEN_ID(ID, 0) FROM RDB$DATABASE"));
@@ -228,9 +228,9 @@ namespace BRINEBEX.Tests
                 BindingSource bs = Privado.Campo<BindingSource>(form, "bindingSource");
                 bs.Position = bs.Find("ID", id);
                 // Rubbed out, then on to the next box: the focus leaves it, and Guardar stores null, the other value kept.
-                TextBox caja = Privado.Campo<TextBox>(form, borrada.Substring(0, 1).ToLower() + borrada.Substring(1) + "TextBox");
+                TextBox caja = Privado.Campo<TextBox>(form, cajaBorrada);
                 Escribe(caja, "");
-                Privado.Campo<TextBox>(form, otra.Substring(0, 1).ToLower() + otra.Substring(1) + "TextBox").Focus();
+                Privado.Campo<TextBox>(form, cajaOtra).Focus();
                 Assert.False(caja.Focused);
                 Pulsa(form, "bindingNavigatorGrabarItem");
                 Assert.Equal(DBNull.Value, f.Scalar("SELECT " + borrada + " FROM " + tabla + " WHERE ID = @ID", ("@ID", id)));
