@@ -380,7 +380,7 @@ namespace BRINEBEX
             // the combo lists through it.
             this.database = bbddSql;
             this.inicializa();
-            if (File.Exists(this.sDSFICHERO))
+            if (this.bCertSelNuevo && File.Exists(this.sDSFICHERO))
             {
                 DialogResult result = MessageBox.Show("Tiene usted un Certificado almacenado en un archivo temporal sin estar en la base de datos" + '\n' + "¿Quiere usted continuar donde lo dejó?", "BRINEBEX.Net", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
@@ -393,9 +393,12 @@ namespace BRINEBEX
                     this.iCertSel = this.petroDataSet.TPETRO_INST_GAS[0].NUMCERT;
                 }
             }
-            // The temporary file is deleted whatever the user answers. Answering No therefore
-            // discards the unsaved certificate for good.
-            File.Delete(this.sDSFICHERO);
+            // For a new certificate, the temporary file is deleted whatever the user answers.
+            // Answering No therefore discards the unsaved certificate for good.
+            if (this.bCertSelNuevo)
+            {
+                File.Delete(this.sDSFICHERO);
+            }
             if (csLicencia.esEmpresa())
             {
                 this.eMPRESA_NOMBREComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
