@@ -137,8 +137,8 @@ namespace BRINEBEX
 
         /// <summary>
         /// Runs one statement in its own transaction and commits it. The connection must be closed
-        /// on entry, because this method opens it. If the statement throws, the commit and the
-        /// Close call are skipped.
+        /// on entry, because this method opens it. If the statement throws, the transaction is
+        /// rolled back and the connection is closed before the exception propagates.
         /// </summary>
         public void Ejecutar(string sSQLExec)
         {
@@ -147,17 +147,30 @@ namespace BRINEBEX
 
             fbConn.Open();
 
-            transExec = fbConn.BeginTransaction();
+            try
+            {
+                transExec = fbConn.BeginTransaction();
 
-            cmdExec.CommandType = CommandType.Text;
-            cmdExec.Connection = this.fbConn;
-            cmdExec.Transaction = transExec;
+                cmdExec.CommandType = CommandType.Text;
+                cmdExec.Connection = this.fbConn;
+                cmdExec.Transaction = transExec;
 
-            cmdExec.ExecuteNonQuery();
+                cmdExec.ExecuteNonQuery();
 
-            transExec.Commit();
-
-            fbConn.Close();
+                transExec.Commit();
+            }
+            catch
+            {
+                if (transExec != null)
+                {
+                    transExec.Rollback();
+                }
+                throw;
+            }
+            finally
+            {
+                fbConn.Close();
+            }
         }
 
         /// <summary>
