@@ -65,7 +65,7 @@ namespace BRINEBEX
             inicializa();
 
             //si existe XML con Certificado de datos agua
-            if (System.IO.File.Exists(sDSFICHERO))
+            if (bCertSelNuevo && System.IO.File.Exists(sDSFICHERO))
             {
                 DialogResult dres = MessageBox.Show("Tiene usted un Certificado almacenado en un archivo temporal sin estar en la base de datos" + '\n' +
                                                     "¿Quiere usted continuar donde lo dejo?",
@@ -85,10 +85,11 @@ namespace BRINEBEX
                     iCertSel = waterDataSet.TAGUA_INST[0].NUMCERT;
                 }
             }
-            // Runs whether or not the temporary file existed or was resumed: after this point the
-            // copy lives only in waterDataSet, so declining the prompt discards the unsaved
-            // certificate for good. Deleting a missing file does not throw.
-            System.IO.File.Delete(sDSFICHERO);
+            // For a new certificate, runs whether or not the temporary file existed or was resumed:
+            // after this point the copy lives only in waterDataSet, so declining the prompt discards
+            // the unsaved certificate for good. Deleting a missing file does not throw.
+            if (bCertSelNuevo)
+                System.IO.File.Delete(sDSFICHERO);
 
             //--- si PROGRAMA EMPRESA
             if (csLicencia.esEmpresa())
