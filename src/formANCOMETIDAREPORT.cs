@@ -99,6 +99,15 @@ namespace BRINEBEX
 			{
 				components.Dispose();
 			}
+			if (disposing)
+			{
+				crGASANCOMETIDASolicitud.Close();
+				crGASANCOMETIDASolicitud.Dispose();
+				crGASANCOMETIDASituacion.Close();
+				crGASANCOMETIDASituacion.Dispose();
+				crGASANCOMETIDAEstructuraFinca.Close();
+				crGASANCOMETIDAEstructuraFinca.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 

@@ -72,6 +72,9 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void SetParameterValue(string name, object val) { parametros[name] = val; }
 
+        /// <summary>Unloads the report: its data source and parameters are let go.</summary>
+        public void Close() { datos = null; parametros.Clear(); }
+
         /// <summary>The report as text: its name, its parameters and, for each table of its data, each row's
         /// "COLUMN: value" lines.</summary>
         public string Texto
