@@ -378,8 +378,19 @@ namespace BRINEBEX
 
         private void x_CIRC_ABIERTORadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            x_CIRC_AB_TIPO_MODULARRadioButton.Enabled = true;
-            x_CIRC_AB_OTRO_TIPORadioButton.Enabled = true;
+            if (!x_CIRC_ABIERTORadioButton.Checked)
+            {
+                x_CIRC_AB_TIPO_MODULARRadioButton.Checked = false;
+                x_CIRC_AB_TIPO_MODULARRadioButton.Enabled = false;
+
+                x_CIRC_AB_OTRO_TIPORadioButton.Checked = false;
+                x_CIRC_AB_OTRO_TIPORadioButton.Enabled = false;
+            }
+            else
+            {
+                x_CIRC_AB_TIPO_MODULARRadioButton.Enabled = true;
+                x_CIRC_AB_OTRO_TIPORadioButton.Enabled = true;
+            }
         }
 
         #region DUPLICAR
