@@ -1086,9 +1086,11 @@ namespace BRINEBEX
             //...para que rellene el dni
             ComboBox cbxIn = (ComboBox)sender;
 
-            // The row is used without a null check, unlike dameInfoEmpresa below. If a typed name
-            // is not in TCOMUN_INSTALADOR, this line can fail.
+            // If a typed name is not in TCOMUN_INSTALADOR, the row is null and the DNI is left
+            // as it is, as with dameInfoEmpresa below.
             dsCOMUNES.TCOMUN_INSTALADORRow fICHA_INSTALADORRow = bbddSql.dameInfoInstalador(cbxIn.Text);
+            if (fICHA_INSTALADORRow == null)
+                return;
 
             // por si hemos capturado algo antes
             if (!fICHA_INSTALADORRow.IsDNINull())
@@ -1165,9 +1167,11 @@ namespace BRINEBEX
         {
             ComboBox cbxIn = (ComboBox)sender;
 
-            // A cliente name missing from TCOMUN_CLIENTE can leave this row null; the next line
-            // reads it without a check.
+            // A cliente name missing from TCOMUN_CLIENTE can leave this row null; the poblacion
+            // is then left as it is.
             dsCOMUNES.TCOMUN_CLIENTERow tCOMUN_ClienteRow = bbddSql.dameInfoCliente(cbxIn.Text);
+            if (tCOMUN_ClienteRow == null)
+                return;
             // por si hemos capturado algo antes
             if (!tCOMUN_ClienteRow.IsPOBLACIONNull())
                 this.cLIENTE_POBLACIONTextBox.Text = tCOMUN_ClienteRow.POBLACION;
