@@ -47,6 +47,13 @@ namespace BRINEBEX
             }
 
         }
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            cReportVisor.ReportSource = null;
+            crANEXO2.Close();
+            crANEXO2.Dispose();
+            base.OnFormClosed(e);
+        }
         private void listBoxInformes_SelectedIndexChanged(object sender, EventArgs e)
         {
 
