@@ -545,14 +545,18 @@ namespace BRINEBEX
 
         /// <summary>
         /// This fills the customer fields on each tab from the customer chosen by name. The name is
-        /// copied even if the record has null fields. Fields that are null in the record keep
-        /// whatever text they had before, so data from a previously chosen customer can remain. The
-        /// returned row is used without a null check.
+        /// copied even if the record has null fields. Fields that are null in the record are
+        /// blanked, so no data from a previously chosen customer can remain. If the customer is not
+        /// found, the method returns and every field keeps its old value.
         /// </summary>
         private void cLIENTE_NOMBREcomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox caja = (ComboBox)sender;
             dsCOMUNES.TCOMUN_CLIENTERow cliente = this.bbddSql.dameInfoCliente(caja.Text);
+            if (cliente == null)
+            {
+                return;
+            }
             this.cLIENTE_NOMBRETextBox.Text = caja.Text;
             this.cLIENTE_NOMBRETextBox1.Text = caja.Text;
             // The DNI is shown in three boxes, while the other fields are shown in two.
@@ -562,25 +566,51 @@ namespace BRINEBEX
                 this.cLIENTE_DNITextBox1.Text = cliente.DNI;
                 this.cLIENTE_DNItextBox2.Text = cliente.DNI;
             }
+            else
+            {
+                this.cLIENTE_DNITextBox.Text = "";
+                this.cLIENTE_DNITextBox1.Text = "";
+                this.cLIENTE_DNItextBox2.Text = "";
+            }
             if (!cliente.IsDOMICILIONull())
             {
                 this.cLIENTE_DOMICILIOTextBox.Text = cliente.DOMICILIO;
                 this.cLIENTE_DOMICILIOtextBox2.Text = cliente.DOMICILIO;
+            }
+            else
+            {
+                this.cLIENTE_DOMICILIOTextBox.Text = "";
+                this.cLIENTE_DOMICILIOtextBox2.Text = "";
             }
             if (!cliente.IsCODPOSTALNull())
             {
                 this.cLIENTE_CODPOSTALTextBox.Text = cliente.CODPOSTAL;
                 this.cLIENTE_CODPOSTALtextBox2.Text = cliente.CODPOSTAL;
             }
+            else
+            {
+                this.cLIENTE_CODPOSTALTextBox.Text = "";
+                this.cLIENTE_CODPOSTALtextBox2.Text = "";
+            }
             if (!cliente.IsPOBLACIONNull())
             {
                 this.cLIENTE_POBLACIONTextBox.Text = cliente.POBLACION;
                 this.cLIENTE_POBLACIONtextBox2.Text = cliente.POBLACION;
             }
+            else
+            {
+                this.cLIENTE_POBLACIONTextBox.Text = "";
+                this.cLIENTE_POBLACIONtextBox2.Text = "";
+            }
             if (!cliente.IsTLFNull())
             {
                 this.cLIENTE_TLFTextBox.Text = cliente.TLF;
                 this.cLIENTE_TLFtextBox2.Text = cliente.TLF;
+            }
+            else
+            {
+                this.cLIENTE_TLFTextBox.Text = "";
+                this.cLIENTE_TLFtextBox2.Text = "";
             }
         }
 
