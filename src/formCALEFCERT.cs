@@ -75,7 +75,7 @@ namespace BRINEBEX
             // The DataSet is first prepared for iCertSel and bCertSelNuevo. When the user resumes,
             // ds.Clear then throws those rows away and the file contents take their place.
             inicializa();
-            if ( System.IO.File.Exists( sDSFICHERO ) )
+            if ( bCertSelNuevo && System.IO.File.Exists( sDSFICHERO ) )
             {
                 DialogResult result = MessageBox.Show( "Tiene usted un Certificado almacenado en un archivo temporal sin estar en la base de datos" + '\n' + "¿Quiere usted continuar donde lo dejó?",
                                                          "BRINEBEX.Net",
@@ -92,10 +92,11 @@ namespace BRINEBEX
                 }
             }
 
-            // The temporary file is deleted whether the user resumed it or not, so answering No
-            // discards it for good. A resumed certificate reaches disk again only on the next
-            // forward step, and only while bCertSelNuevo is true.
-            System.IO.File.Delete(sDSFICHERO);
+            // For a new certificate the temporary file is deleted whether the user resumed it or
+            // not, so answering No discards it for good. A resumed certificate reaches disk again
+            // only on the next forward step, and only while bCertSelNuevo is true.
+            if ( bCertSelNuevo )
+                System.IO.File.Delete(sDSFICHERO);
 
             // In the company licence mode the company names can only be picked from the list, and
             // the company identification fields cannot be edited.
