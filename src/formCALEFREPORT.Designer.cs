@@ -10,6 +10,15 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crSOLICITUD.Close();
+                crSOLICITUD.Dispose();
+                crREGISTRO.Close();
+                crREGISTRO.Dispose();
+                crINSTALACION.Close();
+                crINSTALACION.Dispose();
+            }
             base.Dispose(disposing);
         }
 
