@@ -3542,7 +3542,7 @@ namespace BRINEBEX
 					{
 						if (dGRID.Rows[i].Cells["NOMBRE_TRAMO"].Value.ToString() == nodoHijo.Text)
 						{
-							dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rg = (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow)ds.TGAS_DOCTECNICA_TRAMOS.Rows[i];
+							dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rg = (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow)((System.Data.DataRowView)dGRID.Rows[i].DataBoundItem).Row;
 							rg.BeginEdit();
 							rg.P1 = Convert.ToSingle(P1);
 							NUM_VIVIENDAS = Convert.ToDouble(rg.NUM_VIVIENDAS);
@@ -3634,13 +3634,13 @@ namespace BRINEBEX
 				}
 			}
 			// PEOR_TRAMO flags are rewritten whenever there are sections, so the flag moves to the
-			// lowest P2 even when that is row 0. As in modificarHijos, grid index and DataTable
-			// index must match.
+			// lowest P2 even when that is row 0. As in modificarHijos, each grid row's own record is
+			// edited.
 			if (dGRID.Rows.Count > 0)
 			{
 				for (i = 0; i < dGRID.Rows.Count; i++)
 				{
-					dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rg = (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow)ds.TGAS_DOCTECNICA_TRAMOS.Rows[i];
+					dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rg = (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow)((System.Data.DataRowView)dGRID.Rows[i].DataBoundItem).Row;
 					rg.BeginEdit();
 					if (i == peorTramo)
 					{
@@ -4147,6 +4147,7 @@ namespace BRINEBEX
 
 			// agregarNodo also cascades to the children, so every section is recalculated.
 			agregarNodo();
+			modificando = false;
 		}
 		#endregion
 
@@ -4323,7 +4324,7 @@ namespace BRINEBEX
 			}
 			else //si existe, se modifica
 			{
-				dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rg = (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow)ds.TGAS_DOCTECNICA_TRAMOS.Rows[indice];
+				dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow rg = (dsGAS_DOCTECNICA.TGAS_DOCTECNICA_TRAMOSRow)((System.Data.DataRowView)dGRID.Rows[indice].DataBoundItem).Row;
 				rg.BeginEdit();
 				rg.NUMCERT = iCertSel;
 				rg.NOMBRE_TRAMO = NOMBRE_TRAMO;
