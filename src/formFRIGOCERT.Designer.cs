@@ -2682,7 +2682,7 @@ namespace BRINEBEX
             }
 
             // Almacenar fichero por si actua el dedo malevolo de la muerte :)
-            if (bCertSelNuevo)
+            if (bCertSelNuevo && ds.TFRIGO_CERTIFICADO[0].RowState == System.Data.DataRowState.Added)
             {
                 ds.WriteXml(sDSFICHERO); // Resguardar en un xml en la carpeta donde esta la aplicación
             }
