@@ -12,6 +12,16 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing && (cReportVisor != null))
+            {
+                CrystalDecisions.CrystalReports.Engine.ReportDocument informe = cReportVisor.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                if (informe != null)
+                {
+                    cReportVisor.ReportSource = null;
+                    informe.Close();
+                    informe.Dispose();
+                }
+            }
             base.Dispose(disposing);
         }
 
