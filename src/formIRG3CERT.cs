@@ -279,6 +279,8 @@ namespace BRINEBEX
             ComboBox combo = (ComboBox)sender;
 
             dsCOMUNES.TCOMUN_INSTALADORRow row = bbddSql.dameInfoInstalador(combo.Text);
+
+            if (row == null) return;
             
             if (!row.IsDNINull())
                 iNSTALADOR_DNITextBox.Text = row.DNI;
