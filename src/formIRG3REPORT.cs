@@ -74,6 +74,12 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crGASIRG3.Close();
+                crGASIRG3.Dispose();
+                ds.Dispose();
+            }
             base.Dispose(disposing);
         }
 
