@@ -146,8 +146,8 @@ namespace BRINEBEX {
 		private void iNSTALADOR_NOMBREComboBox_SelectedIndexChanged(object sender, EventArgs e) {
 			ComboBox comboBox = (ComboBox)sender;
 			dsCOMUNES.TCOMUN_INSTALADORRow row = this.bbddSql.dameInfoInstalador(comboBox.Text);
-			// dameInfoInstalador's result is used without a null check, unlike the company
-			// handler.
+			// As in the company handler, an unknown name leaves the DNI untouched.
+			if (row == null) return;
 			if (!row.IsDNINull()) this.iNSTALADOR_DNITextBox.Text = row.DNI;
 		}
 
@@ -178,6 +178,7 @@ namespace BRINEBEX {
 			ComboBox comboBox = (ComboBox)sender;
 			dsCOMUNES.TCOMUN_CLIENTERow row = this.bbddSql.dameInfoCliente(comboBox.Text);
 			this.fIRMA_CLIENTETextBox.Text = comboBox.Text;
+			if (row == null) return;
 			if (!row.IsDOMICILIONull()) this.cLIENTE_DOMICILIOTextBox.Text = row.DOMICILIO;
 			if (!row.IsCODPOSTALNull()) this.cLIENTE_CODPOSTALTextBox.Text = row.CODPOSTAL;
 			if (!row.IsPOBLACIONNull()) this.cLIENTE_POBLACIONTextBox.Text = row.POBLACION;
