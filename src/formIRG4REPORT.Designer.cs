@@ -17,6 +17,11 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crGASIRG4.Close();
+                crGASIRG4.Dispose();
+            }
             base.Dispose(disposing);
         }
 
