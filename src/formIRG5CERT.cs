@@ -149,9 +149,12 @@ namespace BRINEBEX
         private void iNSTALADOR_NOMBREComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox controlInstalador = (ComboBox)sender;
-            // Unlike the company lookup, this one has no null check, so a name typed but not found
-            // makes the next line throw.
+            // As with the company lookup, a name typed but not found leaves this method early.
             dsCOMUNES.TCOMUN_INSTALADORRow eInstalador = bbddSql.dameInfoInstalador(controlInstalador.Text);
+            if (eInstalador == null)
+            {
+                return;
+            }
             if (!eInstalador.IsDNINull())
             {
                 iNSTALADOR_DNITextBox.Text = eInstalador.DNI;
@@ -193,6 +196,10 @@ namespace BRINEBEX
             // The signing name copies the holder name, also on every text change in the handler
             // below.
             fIRMA_CLIENTETextBox.Text = controlCliente.Text;
+            if (eCliente == null)
+            {
+                return;
+            }
             if (!eCliente.IsDOMICILIONull())
             {
                 cLIENTE_DOMICILIOTextBox.Text = eCliente.DOMICILIO;
