@@ -17,6 +17,11 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crGASIRG5.Close();
+                crGASIRG5.Dispose();
+            }
             base.Dispose(disposing);
         }
 
