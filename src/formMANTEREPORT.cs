@@ -35,6 +35,11 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing && crCALEFMANTE != null)
+            {
+                crCALEFMANTE.Close();
+                crCALEFMANTE.Dispose();
+            }
             base.Dispose(disposing);
         }
 
