@@ -25,6 +25,12 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crMEMORIA.Close();
+                crMEMORIA.Dispose();
+                ds.Dispose();
+            }
             base.Dispose(disposing);
         }
 
