@@ -80,6 +80,11 @@ namespace BRINEBEX
 			{
 				components.Dispose();
 			}
+			if (disposing)
+			{
+				crGASACOMETIDA.Close();
+				crGASACOMETIDA.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 

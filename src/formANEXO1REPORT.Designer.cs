@@ -17,6 +17,11 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crANEXO1.Close();
+                crANEXO1.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -27,6 +27,11 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crANEXO3.Close();
+                crANEXO3.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -21,6 +21,11 @@ public partial class formDOCTECNICAREPORT : Form
 		{
 			components.Dispose();
 		}
+		if (disposing)
+		{
+			crGASDOCTECNICA.Close();
+			crGASDOCTECNICA.Dispose();
+		}
 		base.Dispose(disposing);
 	}
 

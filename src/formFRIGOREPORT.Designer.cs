@@ -10,6 +10,15 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crSOLICITUD.Close();
+                crSOLICITUD.Dispose();
+                crCERTIFICADO.Close();
+                crCERTIFICADO.Dispose();
+                crMEMORIA.Close();
+                crMEMORIA.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -10,6 +10,17 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crSOLICITUD.Close();
+                crSOLICITUD.Dispose();
+                crREGISTRO.Close();
+                crREGISTRO.Dispose();
+                crINSTALACION.Close();
+                crINSTALACION.Dispose();
+                crCERTIFICADO.Close();
+                crCERTIFICADO.Dispose();
+            }
             base.Dispose(disposing);
         }
 

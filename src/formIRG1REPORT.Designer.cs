@@ -12,6 +12,11 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crGASIRG1.Close();
+                crGASIRG1.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -10,6 +10,15 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                crSOLICITUD.Close();
+                crSOLICITUD.Dispose();
+                crINSTALACION.Close();
+                crINSTALACION.Dispose();
+                crDIRECCION.Close();
+                crDIRECCION.Dispose();
+            }
             base.Dispose(disposing);
         }
 
