@@ -128,10 +128,10 @@ namespace BRINEBEX
                         this.iNST_DOMICILIOTextBox2.Text = this.iNST_DOMICILIOTextBox.Text;
                         break;
                 }
-                if (this.bCertSelNuevo)
+                if (this.bCertSelNuevo && this.petroDataSet.TPETRO_INST_GAS[0].RowState == DataRowState.Added)
                 {
-                    // For a new certificate, the whole dataset is written to the temporary file
-                    // after every forward step. inicializa(SqlDatabaseAccess) offers to resume
+                    // For a new certificate not yet saved, the whole dataset is written to the
+                    // temporary file after every forward step. inicializa(SqlDatabaseAccess) offers to resume
                     // from this file, and the file is deleted only after a successful save.
                     this.petroDataSet.WriteXml(this.sDSFICHERO);
                 }

@@ -303,9 +303,9 @@ namespace BRINEBEX
                         this.x_MEMO_TECNICACheckBox.CheckedChanged += new EventHandler(this.x_MEMO_TECNICACheckBox_CheckedChanged);
                         break;
                 }
-                // A new certificate is written to its file after every step. That file is removed
-                // once the certificate is saved.
-                if (this.bCertSelNuevo)
+                // A new certificate is written to its file after every step until it is saved. That
+                // file is removed once the certificate is saved.
+                if (this.bCertSelNuevo && waterDataSet.TAGUA_INST[0].RowState == System.Data.DataRowState.Added)
                 {
                     waterDataSet.WriteXml(sDSFICHERO);
                 }

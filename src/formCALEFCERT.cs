@@ -599,10 +599,10 @@ namespace BRINEBEX
             }
 
             // Every forward step of an unsaved new certificate rewrites the whole DataSet to the
-            // temporary file, so an interrupted session can be resumed on the next start. A
-            // successful save returns before reaching this point, so the deleted file is not
+            // temporary file, so an interrupted session can be resumed on the next start. Once the
+            // certificate is saved its rows are no longer added ones, so the deleted file is not
             // written again.
-            if ( bCertSelNuevo )
+            if ( bCertSelNuevo && ds.TCALEF_INST[ 0 ].RowState == DataRowState.Added )
             {
                 ds.WriteXml( sDSFICHERO );
             }

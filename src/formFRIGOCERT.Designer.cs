@@ -2499,7 +2499,7 @@ namespace BRINEBEX
             inicializa();
 
             // Comprueba si existe un fichero xml en la carpeta de la aplicacion y pregunta si quieres continuar
-            if (System.IO.File.Exists(sDSFICHERO))
+            if (bCertSelNuevo && System.IO.File.Exists(sDSFICHERO))
             {
                 System.Windows.Forms.DialogResult res = System.Windows.Forms.MessageBox.Show("Tiene usted un Certificado almacenado en un archivo temporal sin estar en la base de datos" + '\n' + "¿Quiere usted continuar donde lo dejo?",
                                                                                                "BRINEBEX.Net",
@@ -2512,7 +2512,7 @@ namespace BRINEBEX
                     iCertSel = ds.TFRIGO_CERTIFICADO[0].NUMCERT;
                 }
             }
-            System.IO.File.Delete(sDSFICHERO);
+            if (bCertSelNuevo) { System.IO.File.Delete(sDSFICHERO); }
 
             // Es instalador? Bloquear su empresa
             if (csLicencia.esEmpresa())

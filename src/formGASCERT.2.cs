@@ -63,7 +63,7 @@ namespace BRINEBEX
             // would be overwritten.
             inicializa();
             /* comprobamos si existe un archivo temporal tras haber abortado la ventana */
-            if (System.IO.File.Exists(sDSFICHERO))
+            if (bCertSelNuevo && System.IO.File.Exists(sDSFICHERO))
             {
                 DialogResult r = MessageBox.Show("Tiene usted un Certificado almacenado en un archivo temporal sin estar en la base de datos" + '\n' +
                     "¿Quiere usted continuar donde lo dejó?", "BRINEBEX.Net",
@@ -76,9 +76,10 @@ namespace BRINEBEX
                     iCertSel = ds.TGAS_INST[0].NUMCERT;
                 }
             }
-            // Runs whether or not the draft was accepted, so a refused draft is lost. File.Delete
-            // does nothing when the file is absent.
-            System.IO.File.Delete(sDSFICHERO);
+            // For a new certificate, runs whether or not the draft was accepted, so a refused draft
+            // is lost. File.Delete does nothing when the file is absent.
+            if (bCertSelNuevo)
+                System.IO.File.Delete(sDSFICHERO);
             // With a company licence the company is fixed to the first list entry. Setting
             // SelectedIndex raises SelectedIndexChanged, which fills the NRI box before it is
             // disabled.
@@ -272,9 +273,9 @@ namespace BRINEBEX
                     default:
                         break;
                 }
-                // Only new certificates are saved as drafts. Existing ones are already in the
-                // database.
-                if (bCertSelNuevo)
+                // Only new certificates are saved as drafts, until they are stored. Existing ones
+                // are already in the database.
+                if (bCertSelNuevo && ds.TGAS_INST[0].RowState == System.Data.DataRowState.Added)
                 {
                     ds.WriteXml(sDSFICHERO);
                 }
