@@ -179,29 +179,18 @@ namespace BRINEBEX
         private void cLIENTE_NOMBREcomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox box = (ComboBox) sender;
-            // Fields whose database value is null are left as they were. Switching clients can
-            // therefore leave data from the previously chosen client.
+            // Fields whose database value is null are emptied, so no data from the previously
+            // chosen client is left. A name not in the table leaves every field as it was.
             dsCOMUNES.TCOMUN_CLIENTERow row = this.database.dameInfoCliente(box.Text);
-            if (!row.IsDNINull())
+            if (row == null)
             {
-                this.cLIENTE_DNITextBox.Text = row.DNI;
+                return;
             }
-            if (!row.IsDOMICILIONull())
-            {
-                this.cLIENTE_DOMICILIOTextBox.Text = row.DOMICILIO;
-            }
-            if (!row.IsCODPOSTALNull())
-            {
-                this.cLIENTE_CODPOSTALTextBox.Text = row.CODPOSTAL;
-            }
-            if (!row.IsPOBLACIONNull())
-            {
-                this.cLIENTE_POBLACIONTextBox.Text = row.POBLACION;
-            }
-            if (!row.IsTLFNull())
-            {
-                this.cLIENTE_TLFTextBox.Text = row.TLF;
-            }
+            this.cLIENTE_DNITextBox.Text = row.IsDNINull() ? "" : row.DNI;
+            this.cLIENTE_DOMICILIOTextBox.Text = row.IsDOMICILIONull() ? "" : row.DOMICILIO;
+            this.cLIENTE_CODPOSTALTextBox.Text = row.IsCODPOSTALNull() ? "" : row.CODPOSTAL;
+            this.cLIENTE_POBLACIONTextBox.Text = row.IsPOBLACIONNull() ? "" : row.POBLACION;
+            this.cLIENTE_TLFTextBox.Text = row.IsTLFNull() ? "" : row.TLF;
         }
 
         private void cROQUISbutton_Click(object sender, EventArgs e)
@@ -320,6 +309,10 @@ namespace BRINEBEX
         {
             ComboBox box = (ComboBox) sender;
             dsCOMUNES.TCOMUN_DIRTECNICORow row = this.database.dameInfoDirectorTecnico(box.Text);
+            if (row == null)
+            {
+                return;
+            }
             if (!row.IsDNINull())
             {
                 this.dIRTECNICO_DNITextBox.Text = row.DNI;
@@ -345,6 +338,10 @@ namespace BRINEBEX
         {
             ComboBox box = (ComboBox) sender;
             dsCOMUNES.TCOMUN_EMPRESARow row = this.database.dameInfoEmpresa(box.Text);
+            if (row == null)
+            {
+                return;
+            }
             if (!row.IsNRINull())
             {
                 this.eMPRESA_NRITextBox.Text = row.NRI;
@@ -507,6 +504,10 @@ namespace BRINEBEX
         {
             ComboBox box = (ComboBox) sender;
             dsCOMUNES.TCOMUN_INSTALADORRow row = this.database.dameInfoInstalador(box.Text);
+            if (row == null)
+            {
+                return;
+            }
             if (!row.IsDNINull())
             {
                 this.iNSTALADOR_DNITextBox.Text = row.DNI;

@@ -254,11 +254,12 @@ namespace BRINEBEX {
         private void tITULARComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             ComboBox c = (ComboBox)sender;
             dsCOMUNES.TCOMUN_CLIENTERow drCli = bbddSql.dameInfoCliente(c.Text);
-			// Only fields the client record has are copied; null fields leave what the user typed.
-			if (!drCli.IsDNINull()) this.cIFTextBox.Text = drCli.DNI;
-			if (!drCli.IsDOMICILIONull()) this.dOMICILIOTextBox.Text = drCli.DOMICILIO;
-			if (!drCli.IsTLFNull()) this.tELEFONOTextBox.Text = drCli.TLF;
-			if (!drCli.IsPOBLACIONNull()) this.pOBLACIONTextBox.Text = drCli.POBLACION;
+			// No client matches a name that is not in the list; a field null in the record empties its box.
+			if(drCli == null) return;
+			this.cIFTextBox.Text = drCli.IsDNINull() ? "" : drCli.DNI;
+			this.dOMICILIOTextBox.Text = drCli.IsDOMICILIONull() ? "" : drCli.DOMICILIO;
+			this.tELEFONOTextBox.Text = drCli.IsTLFNull() ? "" : drCli.TLF;
+			this.pOBLACIONTextBox.Text = drCli.IsPOBLACIONNull() ? "" : drCli.POBLACION;
         }
         #endregion
 

@@ -313,33 +313,20 @@ namespace BRINEBEX
         }
 
         /// <summary>
-        /// Fills only the client fields that are not null in the stored record. Null fields keep
-        /// whatever was typed before.
+        /// Fills the client fields from the stored record; a field null there is emptied. A name not
+        /// in the table leaves every field as it was.
         /// </summary>
         private void cLIENTE_NOMBREcomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox icb = (ComboBox)sender;
             dsCOMUNES.TCOMUN_CLIENTERow row = databaseSql.dameInfoCliente(icb.Text);          
-            if (!row.IsDNINull())
-            {
-                this.cLIENTE_DNITextBox.Text = row.DNI;
-            }
-            if (!row.IsDOMICILIONull())
-            {
-                this.cLIENTE_DOMICILIOTextBox.Text = row.DOMICILIO;
-            }
-            if (!row.IsCODPOSTALNull())
-            {
-                this.cLIENTE_CODPOSTALTextBox.Text = row.CODPOSTAL;
-            }
-            if (!row.IsPOBLACIONNull())
-            {
-                this.cLIENTE_POBLACIONTextBox.Text = row.POBLACION;
-            }
-            if (!row.IsTLFNull())
-            {
-                this.cLIENTE_TLFTextBox.Text = row.TLF;
-            }
+            if (row == null)
+                return;
+            this.cLIENTE_DNITextBox.Text = row.IsDNINull() ? "" : row.DNI;
+            this.cLIENTE_DOMICILIOTextBox.Text = row.IsDOMICILIONull() ? "" : row.DOMICILIO;
+            this.cLIENTE_CODPOSTALTextBox.Text = row.IsCODPOSTALNull() ? "" : row.CODPOSTAL;
+            this.cLIENTE_POBLACIONTextBox.Text = row.IsPOBLACIONNull() ? "" : row.POBLACION;
+            this.cLIENTE_TLFTextBox.Text = row.IsTLFNull() ? "" : row.TLF;
         }
 
         /// <summary>

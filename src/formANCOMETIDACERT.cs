@@ -338,18 +338,9 @@ namespace BRINEBEX
             dsCOMUNES.TCOMUN_CLIENTERow DRC = bbddSql.dameInfoCliente(combo.Text);
             if (DRC != null)
             {
-                if (!DRC.IsDNINull())
-                {
-                    cIFTextBox.Text = DRC.DNI;
-                }
-                if (!DRC.IsPOBLACIONNull())
-                {
-                    cLIENTE_MUNICIPIOTextBox.Text = DRC.POBLACION;
-                }
-                if (!DRC.IsDOMICILIONull())
-                {
-                    dOMICILIOTextBox.Text = DRC.DOMICILIO;
-                }
+                cIFTextBox.Text = DRC.IsDNINull() ? "" : DRC.DNI;
+                cLIENTE_MUNICIPIOTextBox.Text = DRC.IsPOBLACIONNull() ? "" : DRC.POBLACION;
+                dOMICILIOTextBox.Text = DRC.IsDOMICILIONull() ? "" : DRC.DOMICILIO;
             }
             // The P7 invoicing fields follow the applicant's name, NIF and address as they are
             // typed, overwriting any manual P7 entry.

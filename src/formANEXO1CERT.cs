@@ -263,6 +263,7 @@ namespace BRINEBEX
             // Only non-null fields are copied. When COLEGIADO_NUM or COLEGIADO_COLEGIO is null,
             // the text already in the box stays.
             dsCOMUNES.TCOMUN_DIRTECNICORow dr = bbddSql.dameInfoDirectorTecnico(sNombre);
+            if (dr == null) return;
 
             // COLEGIADO NUM
             if (!dr.IsCOLEGIADO_NUMNull()) dIRECTOR_COLEGIADO_NUMTextBox.Text =

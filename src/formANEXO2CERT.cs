@@ -1173,8 +1173,7 @@ namespace BRINEBEX
             if (tCOMUN_ClienteRow == null)
                 return;
             // por si hemos capturado algo antes
-            if (!tCOMUN_ClienteRow.IsPOBLACIONNull())
-                this.cLIENTE_POBLACIONTextBox.Text = tCOMUN_ClienteRow.POBLACION;
+            this.cLIENTE_POBLACIONTextBox.Text = tCOMUN_ClienteRow.IsPOBLACIONNull() ? "" : tCOMUN_ClienteRow.POBLACION;
         }
 
         private void cLIENTE_NOMBRELabel_Click(object sender, EventArgs e)

@@ -219,25 +219,19 @@ namespace BRINEBEX
         {
             ComboBox combo = (ComboBox)sender;
 
-            // The row is used without a null check, so a picked name must exist in the client
-            // table.
+            // A name not in the client table leaves the client fields as they are.
             dsCOMUNES.TCOMUN_CLIENTERow rowCLIENTE = bbddSql.dameInfoCliente(combo.Text);
             // The user signature field always follows the client name, both on selection and on
             // typing.
             fIRMA_USUARIOTextBox.Text = combo.Text;
-            if (!rowCLIENTE.IsTLFNull())
+            if (rowCLIENTE == null)
             {
-                cLIENTE_TFNTextBox.Text = rowCLIENTE.TLF;
+                return;
             }
-            if (!rowCLIENTE.IsPOBLACIONNull())
-            {
-                cLIENTE_POBLACIONTextBox.Text = rowCLIENTE.POBLACION;
-            }
+            cLIENTE_TFNTextBox.Text = rowCLIENTE.IsTLFNull() ? "" : rowCLIENTE.TLF;
+            cLIENTE_POBLACIONTextBox.Text = rowCLIENTE.IsPOBLACIONNull() ? "" : rowCLIENTE.POBLACION;
 
-            if (!rowCLIENTE.IsDOMICILIONull())
-            {
-                cLIENTE_DIRECCIONTextBox.Text = rowCLIENTE.DOMICILIO;
-            }
+            cLIENTE_DIRECCIONTextBox.Text = rowCLIENTE.IsDOMICILIONull() ? "" : rowCLIENTE.DOMICILIO;
         }
 
         private void cLIENTE_NOMBREComboBox_TextChanged(object sender, EventArgs e)

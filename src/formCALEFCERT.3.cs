@@ -206,6 +206,7 @@ namespace BRINEBEX
             fIRMA_INSTALADORTextBox.Text = c.Text;
             dsCOMUNES.TCOMUN_INSTALADORRow r = bbddSql.dameInfoInstalador(c.Text);
             iNSTALADOR_DNITextBox.Text = "";
+            if (r == null) return;
             if (!r.IsDNINull())
                 iNSTALADOR_DNITextBox.Text = r.DNI;
             string nCert = "";
@@ -261,6 +262,7 @@ namespace BRINEBEX
             ComboBox c = (ComboBox)sender;
             fIRMA_DIRECTORTextBox.Text = c.Text;
             dsCOMUNES.TCOMUN_DIRTECNICORow r = bbddSql.dameInfoDirectorTecnico(c.Text);
+            if (r == null) return;
             dIRECTOR_DNITextBox.Text = r.DNI;
             if (!r.IsCOLEGIADO_NUMNull())
                 dIRECTOR_COLEGIADO_NUMTextBox.Text = r.COLEGIADO_NUM;
@@ -286,6 +288,7 @@ namespace BRINEBEX
             ComboBox c = (ComboBox)sender;
             // The author is looked up in the same technical-director table that the director uses.
             dsCOMUNES.TCOMUN_DIRTECNICORow r = bbddSql.dameInfoDirectorTecnico(c.Text);
+            if (r == null) return;
             aUTOR_DNItextBox.Text = r.DNI;
             if (!r.IsCOLEGIADO_NUMNull())
                 aUTOR_COLEGIADO_NUMtextBox.Text = r.COLEGIADO_NUM;

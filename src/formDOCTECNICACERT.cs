@@ -2472,10 +2472,10 @@ namespace BRINEBEX
 		{
 			ComboBox s = (ComboBox)sender;
 			dsCOMUNES.TCOMUN_CLIENTERow rt = bbddSql.dameInfoCliente(s.Text);
-			if (!rt.IsDOMICILIONull())
-				dOMICILIOTextBox.Text = rt.DOMICILIO;
-			if (!rt.IsPOBLACIONNull())
-				pOBLACIONTextBox.Text = rt.POBLACION;
+			if (rt == null)
+				return;
+			dOMICILIOTextBox.Text = rt.IsDOMICILIONull() ? "" : rt.DOMICILIO;
+			pOBLACIONTextBox.Text = rt.IsPOBLACIONNull() ? "" : rt.POBLACION;
 		}
 
 		private void eMPRESA_INSTALADORALabel_Click(object sender, EventArgs e)

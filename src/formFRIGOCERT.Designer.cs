@@ -2841,7 +2841,7 @@ namespace BRINEBEX
             System.Windows.Forms.ComboBox cb = (System.Windows.Forms.ComboBox)sender;
             dsCOMUNES.TCOMUN_CLIENTERow cli = bbddSql.dameInfoCliente(cb.Text);
             if (cli == null) { return; }
-            if (!cli.IsDNINull()) { tITULAR_NIFTextBox.Text = cli.DNI; }
+            tITULAR_NIFTextBox.Text = cli.IsDNINull() ? "" : cli.DNI;
             if (!cli.IsDOMICILIONull())
             {
                 string calle; string num = "";
@@ -2867,8 +2867,9 @@ namespace BRINEBEX
                 tITULAR_DOMICILIO_CALLETextBox.Text = calle;
                 tITULAR_DOMICILIO_NUMTextBox.Text = num;
             }
-            if (!cli.IsCODPOSTALNull()) { tITULAR_CPTextBox.Text = cli.CODPOSTAL; }
-            if (!cli.IsPOBLACIONNull()) { tITULAR_LOCALIDADTextBox.Text = cli.POBLACION; }
+            else { tITULAR_DOMICILIO_CALLETextBox.Text = ""; tITULAR_DOMICILIO_NUMTextBox.Text = ""; }
+            tITULAR_CPTextBox.Text = cli.IsCODPOSTALNull() ? "" : cli.CODPOSTAL;
+            tITULAR_LOCALIDADTextBox.Text = cli.IsPOBLACIONNull() ? "" : cli.POBLACION;
         }
 
         private void dELEGACIONLabel_Click(object sender, EventArgs e)

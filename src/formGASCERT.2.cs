@@ -285,36 +285,23 @@ namespace BRINEBEX
         private void cLIENTE_NOMBREcomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox cb = (ComboBox)sender;
-            // Nullable columns are copied only when set, so the fields keep their earlier text for
-            // null values.
+            // A null column empties its fields, so no earlier client's text is kept. A name not in
+            // the table leaves them as they are.
             dsCOMUNES.TCOMUN_CLIENTERow row = bbddSql.dameInfoCliente(cb.Text);
             this.cLIENTE_NOMBRETextBox.Text = cb.Text;
             this.cLIENTETextBox.Text = cb.Text;
-            if (!row.IsDNINull())
-            {
-                this.cLIENTE_DNITextBox.Text = row.DNI;
-                this.cLIENTE_CIFtextBox.Text = row.DNI;
-            }
-            if (!row.IsDOMICILIONull())
-            {
-                this.cLIENTE_DOMICILIOTextBox.Text = row.DOMICILIO;
-                this.cLIENTE_DOMICILIOtextBox1.Text = row.DOMICILIO;
-            }
-            if (!row.IsCODPOSTALNull())
-            {
-                this.cLIENTE_CODPOSTALTextBox.Text = row.CODPOSTAL;
-                this.cLIENTE_CODPOSTALtextBox1.Text = row.CODPOSTAL;
-            }
-            if (!row.IsPOBLACIONNull())
-            {
-                this.cLIENTE_POBLACIONTextBox.Text = row.POBLACION;
-                this.cLIENTE_POBLACIONtextBox1.Text = row.POBLACION;
-            }
-            if (!row.IsTLFNull())
-            {
-                this.cLIENTE_TLFTextBox.Text = row.TLF;
-                this.cLIENTE_TFNOtextBox.Text = row.TLF;
-            }
+            if (row == null)
+                return;
+            this.cLIENTE_DNITextBox.Text = row.IsDNINull() ? "" : row.DNI;
+            this.cLIENTE_CIFtextBox.Text = row.IsDNINull() ? "" : row.DNI;
+            this.cLIENTE_DOMICILIOTextBox.Text = row.IsDOMICILIONull() ? "" : row.DOMICILIO;
+            this.cLIENTE_DOMICILIOtextBox1.Text = row.IsDOMICILIONull() ? "" : row.DOMICILIO;
+            this.cLIENTE_CODPOSTALTextBox.Text = row.IsCODPOSTALNull() ? "" : row.CODPOSTAL;
+            this.cLIENTE_CODPOSTALtextBox1.Text = row.IsCODPOSTALNull() ? "" : row.CODPOSTAL;
+            this.cLIENTE_POBLACIONTextBox.Text = row.IsPOBLACIONNull() ? "" : row.POBLACION;
+            this.cLIENTE_POBLACIONtextBox1.Text = row.IsPOBLACIONNull() ? "" : row.POBLACION;
+            this.cLIENTE_TLFTextBox.Text = row.IsTLFNull() ? "" : row.TLF;
+            this.cLIENTE_TFNOtextBox.Text = row.IsTLFNull() ? "" : row.TLF;
         }
 
         /// <summary>
@@ -374,6 +361,8 @@ namespace BRINEBEX
         {
             ComboBox cb = (ComboBox)sender;
             dsCOMUNES.TCOMUN_DIRTECNICORow row = bbddSql.dameInfoDirectorTecnico(cb.Text);
+            if (row == null)
+                return;
             // A person without DNI in the catalogue leaves the box empty, not the previous one's.
             this.dIRECTOR_DNItextBox.Text = row.IsDNINull() ? "" : row.DNI;
             if (!row.IsCOLEGIADO_NUMNull())
@@ -397,6 +386,8 @@ namespace BRINEBEX
         {
             ComboBox cb = (ComboBox)sender;
             dsCOMUNES.TCOMUN_DIRTECNICORow row = bbddSql.dameInfoDirectorTecnico(cb.Text);
+            if (row == null)
+                return;
             this.aUTOR_DNITextBox.Text = row.IsDNINull() ? "" : row.DNI;
             if (!row.IsCOLEGIADO_NUMNull())
             {

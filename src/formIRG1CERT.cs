@@ -199,6 +199,7 @@ namespace BRINEBEX
     {
       ComboBox cb = (ComboBox)sender;
       BRINEBEX.dsCOMUNES.TCOMUN_INSTALADORRow row = bbddSql.dameInfoInstalador(cb.Text);
+      if (row == null) return;
       if (!row.IsDNINull()) iNSTALADOR_DNITextBox.Text = row.DNI;
       String CATEGORIA = "";
       String NUM = "";

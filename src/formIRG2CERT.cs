@@ -291,6 +291,9 @@ namespace BRINEBEX {
         void iNSTALADOR_NOMBREComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             ComboBox comboBox = (ComboBox)sender;
             dsCOMUNES.TCOMUN_INSTALADORRow instaladorRow = bbddSql.dameInfoInstalador(comboBox.Text);
+            if(instaladorRow == null) {
+                return;
+            }
             if(!instaladorRow.IsDNINull()) {
                 iNSTALADOR_DNITextBox.Text = instaladorRow.DNI;
             }

@@ -179,9 +179,9 @@ namespace BRINEBEX {
 			dsCOMUNES.TCOMUN_CLIENTERow row = this.bbddSql.dameInfoCliente(comboBox.Text);
 			this.fIRMA_CLIENTETextBox.Text = comboBox.Text;
 			if (row == null) return;
-			if (!row.IsDOMICILIONull()) this.cLIENTE_DOMICILIOTextBox.Text = row.DOMICILIO;
-			if (!row.IsCODPOSTALNull()) this.cLIENTE_CODPOSTALTextBox.Text = row.CODPOSTAL;
-			if (!row.IsPOBLACIONNull()) this.cLIENTE_POBLACIONTextBox.Text = row.POBLACION;
+			this.cLIENTE_DOMICILIOTextBox.Text = row.IsDOMICILIONull() ? "" : row.DOMICILIO;
+			this.cLIENTE_CODPOSTALTextBox.Text = row.IsCODPOSTALNull() ? "" : row.CODPOSTAL;
+			this.cLIENTE_POBLACIONTextBox.Text = row.IsPOBLACIONNull() ? "" : row.POBLACION;
 		}
 		/// <summary>
 		/// Keeps the signing client name in step with free typing, not only with list selections.

@@ -200,18 +200,9 @@ namespace BRINEBEX
             {
                 return;
             }
-            if (!eCliente.IsDOMICILIONull())
-            {
-                cLIENTE_DOMICILIOTextBox.Text = eCliente.DOMICILIO;
-            }
-            if (!eCliente.IsCODPOSTALNull())
-            {
-                cLIENTE_CODPOSTALTextBox.Text = eCliente.CODPOSTAL;
-            }
-            if (!eCliente.IsPOBLACIONNull())
-            {
-                cLIENTE_POBLACIONTextBox.Text = eCliente.POBLACION;
-            }
+            cLIENTE_DOMICILIOTextBox.Text = eCliente.IsDOMICILIONull() ? "" : eCliente.DOMICILIO;
+            cLIENTE_CODPOSTALTextBox.Text = eCliente.IsCODPOSTALNull() ? "" : eCliente.CODPOSTAL;
+            cLIENTE_POBLACIONTextBox.Text = eCliente.IsPOBLACIONNull() ? "" : eCliente.POBLACION;
         }
 
         private void cLIENTE_NOMBREcomboBox_TextChanged(object sender, EventArgs e)
