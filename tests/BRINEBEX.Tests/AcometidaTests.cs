@@ -565,6 +565,28 @@ namespace BRINEBEX.Tests
             Assert.Equal("Después DT", f.Scalar("SELECT TITULAR FROM TGAS_DOCTECNICA WHERE NUMCERT=@N", ("@N", n)));
         }
 
+        /// <summary>A section modified while the list is sorted otherwise than the table changes its own row.</summary>
+        [Fact]
+        public void Doctecnica_TramoModificadoConLaListaOrdenadaCambiaSuPropiaFila()
+        {
+            Form l = Abrir(new formDOCTECNICA());
+            int n = CrearDoctecnica(l, "Orden DT");
+            Ir(l, "gRIDtabPage");
+            Elegir(l, n);
+            Ir(l, "cERTtabPage");
+            object c = G(l, "fCert");
+            Clic(c, "aDELANTEbutton");
+            DataGridView g = C<DataGridView>(c, "dGRID");
+            g.Sort(g.Columns["NOMBRE_TRAMO"], System.ComponentModel.ListSortDirection.Descending);
+            Elegir(g, g.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["NOMBRE_TRAMO"].Value == "a-c").Index);
+            Clic(c, "mODIFICARbutton");
+            Pon(c, "lONGITUDtextBox", "30");
+            Clic(c, "aGREGARbutton");
+            Grabar(c);
+            Func<string, double> longitud = t => Convert.ToDouble(f.Scalar("SELECT LONGITUD FROM TGAS_DOCTECNICA_TRAMOS WHERE NUMCERT=@N AND NOMBRE_TRAMO=@T", ("@N", n), ("@T", t)));
+            Assert.Equal(new[] { 10.0, 5, 30 }, new[] { longitud("o-a"), longitud("a-b"), longitud("a-c") });
+        }
+
         [Fact]
         public void Doctecnica_TramoConLetrasRepetidasSeRechaza()
         {

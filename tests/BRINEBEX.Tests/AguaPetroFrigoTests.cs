@@ -440,6 +440,35 @@ namespace BRINEBEX.Tests
             Assert.Equal("4|2|0,4|0,48|0,6", memoria(borrador));
         }
 
+        [Theory, MemberData(nameof(Los3))]
+        public void ElBorradorEsSoloDeUnCertificadoNuevoSinGrabar(string modulo)
+        {
+            Modulo m = Modulos[modulo];
+            Form lista = AnexoTests.Abrir(m.Lista(), "Certificados");
+            TabControl pestanas = C<TabControl>(lista, m.Pestanas);
+            int num = Nuevo(lista, pestanas);
+            Form cert = C<Form>(lista, "fCert");
+            m.Rellenar(cert);
+            Escribir(C<Control>(cert, m.Control), "Grabado " + modulo);
+            Adelante(cert, m.Pasos);
+            Grabar(cert);
+            // once saved, a step back and forth writes no draft of it
+            C<Button>(cert, "aTRASbutton").PerformClick();
+            Adelante(cert, 1);
+            Assert.False(File.Exists(Temporal("." + modulo + ".xml")));
+            pestanas.SelectedTab = pestanas.TabPages["gRIDtabPage"];
+
+            // a draft of another new certificate is neither offered nor dropped when a stored one is opened
+            Form otra = AnexoTests.Abrir(m.Lista(), "Borrador");
+            Nuevo(otra, C<TabControl>(otra, m.Pestanas));
+            Escribir(C<Control>(C<Form>(otra, "fCert"), m.Control), "Sin terminar");
+            Adelante(C<Form>(otra, "fCert"), 1);
+            Seleccionar(lista, num);
+            Assert.Empty(Dialogos.Responder(() => pestanas.SelectedTab = pestanas.TabPages["cERTtabPage"]));
+            Assert.Equal("Grabado " + modulo, C<Control>(cert, m.Control).Text);
+            Assert.True(File.Exists(Temporal("." + modulo + ".xml")));
+        }
+
         [Fact]
         public void BorradorDeUnCertificadoNuevoSeRetomaTrasUnaInterrupcion()
         {

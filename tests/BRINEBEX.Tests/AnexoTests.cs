@@ -90,6 +90,21 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void Anexo1_ElCircuitoAbiertoQuitadoConSuprQuitaTambienSuTipo()
+        {
+            Form lista = Abrir(new formANEXO1(), "Anexo 1");
+            Privado.Llamar(lista, "nUEVOtoolStripButton_Click", null, EventArgs.Empty);
+            Form cert = Privado.Campo<Form>(lista, "fCert");
+            RadioButton abierto = Privado.Campo<RadioButton>(cert, "x_CIRC_ABIERTORadioButton");
+            RadioButton modular = Privado.Campo<RadioButton>(cert, "x_CIRC_AB_TIPO_MODULARRadioButton");
+            abierto.Checked = true;
+            modular.Checked = true;
+            Privado.Llamar(cert, "radioButtonGenerico_KeyUp", abierto, new KeyEventArgs(Keys.Delete));
+            Assert.False(abierto.Checked);
+            Assert.False(modular.Checked || modular.Enabled);
+        }
+
+        [Fact]
         public void Anexo2_SeCreaGrabaImprimeDuplicaYBorra()
         {
             Ciclo(Abrir(new formANEXO2(), "Anexo-2"), "2", "iNSTALADOR_NOMBREComboBox", "INSTALADOR_NOMBRE", "TANEXO2", "Instalador Dos");

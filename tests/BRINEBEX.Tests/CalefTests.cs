@@ -348,6 +348,21 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void OtroClienteElegidoSustituyeLosDatosDelAnteriorYRecargarLaListaNoLanzaNada()
+        {
+            f.Exec("INSERT INTO TCOMUN_CLIENTE (ID, NOMBRE) VALUES (GEN_ID(ID, 1), 'Calef Sin Datos')");
+            using (formCALEFCERT cert = Asistente(900071))
+            {
+                Escoge(cert, "cLIENTE_NOMBREcomboBox", "Calef Cliente");
+                Escoge(cert, "cLIENTE_NOMBREcomboBox", "Calef Sin Datos");
+                Assert.Equal("|||", string.Join("|", new[] { "cLIENTE_DNITextBox", "cLIENTE_DOMICILIOTextBox", "cLIENTE_POBLACIONTextBox", "cLIENTE_TLFTextBox" }.Select(c => C<TextBox>(cert, c).Text)));
+                // the label reloads the list, which leaves no name selected
+                Privado.Llamar(cert, "cLIENTE_NOMBRELabel_Click", null, EventArgs.Empty);
+                Assert.Equal("Calef Sin Datos", C<TextBox>(cert, "cLIENTE_NOMBRETextBox").Text);
+            }
+        }
+
+        [Fact]
         public void CalculoPotInstalacionSumaNumeroPorPotencia()
         {
             using (formCALEFCERT cert = Asistente(900061))

@@ -80,6 +80,15 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void UnaSentenciaQueFallaNoDejaAbiertaLaConexionParaLaSiguiente()
+        {
+            SqlDatabaseAccess bbdd = new SqlDatabaseAccess(Database.sConnectionString);
+            Assert.ThrowsAny<System.Exception>(() => bbdd.Ejecutar("UPDATE TABLA_QUE_NO_EXISTE SET X = 1"));
+            bbdd.Ejecutar("UPDATE TAAGEA SET VERSION = VERSION");
+            Assert.Equal("1", bbdd.dameVersionBBDD());
+        }
+
+        [Fact]
         public void BloqueoYUltimaEjecucionSeGuardanEnTAAGEASYS()
         {
             SqlDatabaseAccess bbdd = Bbdd();
