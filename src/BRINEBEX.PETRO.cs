@@ -128,10 +128,10 @@ namespace BRINEBEX
                         this.iNST_DOMICILIOTextBox2.Text = this.iNST_DOMICILIOTextBox.Text;
                         break;
                 }
-                if (this.bCertSelNuevo)
+                if (this.bCertSelNuevo && this.petroDataSet.TPETRO_INST_GAS[0].RowState == DataRowState.Added)
                 {
-                    // For a new certificate, the whole dataset is written to the temporary file
-                    // after every forward step. inicializa(SqlDatabaseAccess) offers to resume
+                    // For a new certificate not yet saved, the whole dataset is written to the
+                    // temporary file after every forward step. inicializa(SqlDatabaseAccess) offers to resume
                     // from this file, and the file is deleted only after a successful save.
                     this.petroDataSet.WriteXml(this.sDSFICHERO);
                 }
@@ -179,29 +179,18 @@ namespace BRINEBEX
         private void cLIENTE_NOMBREcomboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox box = (ComboBox) sender;
-            // Fields whose database value is null are left as they were. Switching clients can
-            // therefore leave data from the previously chosen client.
+            // Fields whose database value is null are emptied, so no data from the previously
+            // chosen client is left. A name not in the table leaves every field as it was.
             dsCOMUNES.TCOMUN_CLIENTERow row = this.database.dameInfoCliente(box.Text);
-            if (!row.IsDNINull())
+            if (row == null)
             {
-                this.cLIENTE_DNITextBox.Text = row.DNI;
+                return;
             }
-            if (!row.IsDOMICILIONull())
-            {
-                this.cLIENTE_DOMICILIOTextBox.Text = row.DOMICILIO;
-            }
-            if (!row.IsCODPOSTALNull())
-            {
-                this.cLIENTE_CODPOSTALTextBox.Text = row.CODPOSTAL;
-            }
-            if (!row.IsPOBLACIONNull())
-            {
-                this.cLIENTE_POBLACIONTextBox.Text = row.POBLACION;
-            }
-            if (!row.IsTLFNull())
-            {
-                this.cLIENTE_TLFTextBox.Text = row.TLF;
-            }
+            this.cLIENTE_DNITextBox.Text = row.IsDNINull() ? "" : row.DNI;
+            this.cLIENTE_DOMICILIOTextBox.Text = row.IsDOMICILIONull() ? "" : row.DOMICILIO;
+            this.cLIENTE_CODPOSTALTextBox.Text = row.IsCODPOSTALNull() ? "" : row.CODPOSTAL;
+            this.cLIENTE_POBLACIONTextBox.Text = row.IsPOBLACIONNull() ? "" : row.POBLACION;
+            this.cLIENTE_TLFTextBox.Text = row.IsTLFNull() ? "" : row.TLF;
         }
 
         private void cROQUISbutton_Click(object sender, EventArgs e)
@@ -320,6 +309,10 @@ namespace BRINEBEX
         {
             ComboBox box = (ComboBox) sender;
             dsCOMUNES.TCOMUN_DIRTECNICORow row = this.database.dameInfoDirectorTecnico(box.Text);
+            if (row == null)
+            {
+                return;
+            }
             if (!row.IsDNINull())
             {
                 this.dIRTECNICO_DNITextBox.Text = row.DNI;
@@ -345,6 +338,10 @@ namespace BRINEBEX
         {
             ComboBox box = (ComboBox) sender;
             dsCOMUNES.TCOMUN_EMPRESARow row = this.database.dameInfoEmpresa(box.Text);
+            if (row == null)
+            {
+                return;
+            }
             if (!row.IsNRINull())
             {
                 this.eMPRESA_NRITextBox.Text = row.NRI;
@@ -380,7 +377,7 @@ namespace BRINEBEX
             // the combo lists through it.
             this.database = bbddSql;
             this.inicializa();
-            if (File.Exists(this.sDSFICHERO))
+            if (this.bCertSelNuevo && File.Exists(this.sDSFICHERO))
             {
                 DialogResult result = MessageBox.Show("Tiene usted un Certificado almacenado en un archivo temporal sin estar en la base de datos" + '\n' + "¿Quiere usted continuar donde lo dejó?", "BRINEBEX.Net", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
@@ -393,9 +390,12 @@ namespace BRINEBEX
                     this.iCertSel = this.petroDataSet.TPETRO_INST_GAS[0].NUMCERT;
                 }
             }
-            // The temporary file is deleted whatever the user answers. Answering No therefore
-            // discards the unsaved certificate for good.
-            File.Delete(this.sDSFICHERO);
+            // For a new certificate, the temporary file is deleted whatever the user answers.
+            // Answering No therefore discards the unsaved certificate for good.
+            if (this.bCertSelNuevo)
+            {
+                File.Delete(this.sDSFICHERO);
+            }
             if (csLicencia.esEmpresa())
             {
                 this.eMPRESA_NOMBREComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -504,6 +504,10 @@ namespace BRINEBEX
         {
             ComboBox box = (ComboBox) sender;
             dsCOMUNES.TCOMUN_INSTALADORRow row = this.database.dameInfoInstalador(box.Text);
+            if (row == null)
+            {
+                return;
+            }
             if (!row.IsDNINull())
             {
                 this.iNSTALADOR_DNITextBox.Text = row.DNI;

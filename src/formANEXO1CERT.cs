@@ -263,6 +263,7 @@ namespace BRINEBEX
             // Only non-null fields are copied. When COLEGIADO_NUM or COLEGIADO_COLEGIO is null,
             // the text already in the box stays.
             dsCOMUNES.TCOMUN_DIRTECNICORow dr = bbddSql.dameInfoDirectorTecnico(sNombre);
+            if (dr == null) return;
 
             // COLEGIADO NUM
             if (!dr.IsCOLEGIADO_NUMNull()) dIRECTOR_COLEGIADO_NUMTextBox.Text =
@@ -378,8 +379,19 @@ namespace BRINEBEX
 
         private void x_CIRC_ABIERTORadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            x_CIRC_AB_TIPO_MODULARRadioButton.Enabled = true;
-            x_CIRC_AB_OTRO_TIPORadioButton.Enabled = true;
+            if (!x_CIRC_ABIERTORadioButton.Checked)
+            {
+                x_CIRC_AB_TIPO_MODULARRadioButton.Checked = false;
+                x_CIRC_AB_TIPO_MODULARRadioButton.Enabled = false;
+
+                x_CIRC_AB_OTRO_TIPORadioButton.Checked = false;
+                x_CIRC_AB_OTRO_TIPORadioButton.Enabled = false;
+            }
+            else
+            {
+                x_CIRC_AB_TIPO_MODULARRadioButton.Enabled = true;
+                x_CIRC_AB_OTRO_TIPORadioButton.Enabled = true;
+            }
         }
 
         #region DUPLICAR

@@ -2499,7 +2499,7 @@ namespace BRINEBEX
             inicializa();
 
             // Comprueba si existe un fichero xml en la carpeta de la aplicacion y pregunta si quieres continuar
-            if (System.IO.File.Exists(sDSFICHERO))
+            if (bCertSelNuevo && System.IO.File.Exists(sDSFICHERO))
             {
                 System.Windows.Forms.DialogResult res = System.Windows.Forms.MessageBox.Show("Tiene usted un Certificado almacenado en un archivo temporal sin estar en la base de datos" + '\n' + "¿Quiere usted continuar donde lo dejo?",
                                                                                                "BRINEBEX.Net",
@@ -2512,7 +2512,7 @@ namespace BRINEBEX
                     iCertSel = ds.TFRIGO_CERTIFICADO[0].NUMCERT;
                 }
             }
-            System.IO.File.Delete(sDSFICHERO);
+            if (bCertSelNuevo) { System.IO.File.Delete(sDSFICHERO); }
 
             // Es instalador? Bloquear su empresa
             if (csLicencia.esEmpresa())
@@ -2682,7 +2682,7 @@ namespace BRINEBEX
             }
 
             // Almacenar fichero por si actua el dedo malevolo de la muerte :)
-            if (bCertSelNuevo)
+            if (bCertSelNuevo && ds.TFRIGO_CERTIFICADO[0].RowState == System.Data.DataRowState.Added)
             {
                 ds.WriteXml(sDSFICHERO); // Resguardar en un xml en la carpeta donde esta la aplicación
             }
@@ -2841,7 +2841,7 @@ namespace BRINEBEX
             System.Windows.Forms.ComboBox cb = (System.Windows.Forms.ComboBox)sender;
             dsCOMUNES.TCOMUN_CLIENTERow cli = bbddSql.dameInfoCliente(cb.Text);
             if (cli == null) { return; }
-            if (!cli.IsDNINull()) { tITULAR_NIFTextBox.Text = cli.DNI; }
+            tITULAR_NIFTextBox.Text = cli.IsDNINull() ? "" : cli.DNI;
             if (!cli.IsDOMICILIONull())
             {
                 string calle; string num = "";
@@ -2867,8 +2867,9 @@ namespace BRINEBEX
                 tITULAR_DOMICILIO_CALLETextBox.Text = calle;
                 tITULAR_DOMICILIO_NUMTextBox.Text = num;
             }
-            if (!cli.IsCODPOSTALNull()) { tITULAR_CPTextBox.Text = cli.CODPOSTAL; }
-            if (!cli.IsPOBLACIONNull()) { tITULAR_LOCALIDADTextBox.Text = cli.POBLACION; }
+            else { tITULAR_DOMICILIO_CALLETextBox.Text = ""; tITULAR_DOMICILIO_NUMTextBox.Text = ""; }
+            tITULAR_CPTextBox.Text = cli.IsCODPOSTALNull() ? "" : cli.CODPOSTAL;
+            tITULAR_LOCALIDADTextBox.Text = cli.IsPOBLACIONNull() ? "" : cli.POBLACION;
         }
 
         private void dELEGACIONLabel_Click(object sender, EventArgs e)

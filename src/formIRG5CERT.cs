@@ -149,9 +149,12 @@ namespace BRINEBEX
         private void iNSTALADOR_NOMBREComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox controlInstalador = (ComboBox)sender;
-            // Unlike the company lookup, this one has no null check, so a name typed but not found
-            // makes the next line throw.
+            // As with the company lookup, a name typed but not found leaves this method early.
             dsCOMUNES.TCOMUN_INSTALADORRow eInstalador = bbddSql.dameInfoInstalador(controlInstalador.Text);
+            if (eInstalador == null)
+            {
+                return;
+            }
             if (!eInstalador.IsDNINull())
             {
                 iNSTALADOR_DNITextBox.Text = eInstalador.DNI;
@@ -193,18 +196,13 @@ namespace BRINEBEX
             // The signing name copies the holder name, also on every text change in the handler
             // below.
             fIRMA_CLIENTETextBox.Text = controlCliente.Text;
-            if (!eCliente.IsDOMICILIONull())
+            if (eCliente == null)
             {
-                cLIENTE_DOMICILIOTextBox.Text = eCliente.DOMICILIO;
+                return;
             }
-            if (!eCliente.IsCODPOSTALNull())
-            {
-                cLIENTE_CODPOSTALTextBox.Text = eCliente.CODPOSTAL;
-            }
-            if (!eCliente.IsPOBLACIONNull())
-            {
-                cLIENTE_POBLACIONTextBox.Text = eCliente.POBLACION;
-            }
+            cLIENTE_DOMICILIOTextBox.Text = eCliente.IsDOMICILIONull() ? "" : eCliente.DOMICILIO;
+            cLIENTE_CODPOSTALTextBox.Text = eCliente.IsCODPOSTALNull() ? "" : eCliente.CODPOSTAL;
+            cLIENTE_POBLACIONTextBox.Text = eCliente.IsPOBLACIONNull() ? "" : eCliente.POBLACION;
         }
 
         private void cLIENTE_NOMBREcomboBox_TextChanged(object sender, EventArgs e)
