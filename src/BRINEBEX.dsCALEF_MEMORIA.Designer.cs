@@ -746,7 +746,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short YesFlag {
+            public short AP14_X_SI {
                 get {
                     try {
                         return ((short)(this[this.tableTCALEF_MEMORIA.AP14_X_SIColumn]));
@@ -761,7 +761,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short NoFlag {
+            public short AP14_X_NO {
                 get {
                     try {
                         return ((short)(this[this.tableTCALEF_MEMORIA.AP14_X_NOColumn]));

@@ -603,7 +603,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string Ap19Pci {
+            public string AP19_PCI {
                 get {
                     try {
                         return ((string)(this[this.tableTCALEF_MEMORIA.AP19_PCIColumn]));

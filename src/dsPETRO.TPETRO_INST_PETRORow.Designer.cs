@@ -279,7 +279,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip3Total {
+            public short X_IP3 {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_IP3Column]));
@@ -294,7 +294,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip3Calibration {
+            public short X_IP3CAL {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_IP3CALColumn]));
@@ -310,7 +310,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip3Indirect {
+            public short X_IP3IND {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_IP3INDColumn]));
@@ -454,7 +454,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip3VpTotal {
+            public short X_IP3VP {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_IP3VPColumn]));
@@ -566,7 +566,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip4Total {
+            public short X_IP4 {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_IP4Column]));
@@ -677,7 +677,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip4VpTotal {
+            public short X_IP4VP {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_IP4VPColumn]));

@@ -201,7 +201,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip3Code {
+            public short X_AL_IP3 {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_AL_IP3Column]));
@@ -217,7 +217,7 @@ namespace BRINEBEX {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short Ip4Code {
+            public short X_AL_IP4 {
                 get {
                     try {
                         return ((short)(this[this.tableTPETRO_INST_PETRO.X_AL_IP4Column]));
