@@ -952,13 +952,13 @@ namespace BRINEBEX {
 
             private global::System.Data.DataColumn columnNOMBRE_REALIZ_DIR_COLEG;
 
-            private TAGUA_INSTRowChangeEventHandler rowChanged;
-
             private TAGUA_INSTRowChangeEventHandler rowChangedHandler;
 
-            private TAGUA_INSTRowChangeEventHandler rowDeleted;
+            private TAGUA_INSTRowChangeEventHandler rowChangingHandler;
 
             private TAGUA_INSTRowChangeEventHandler rowDeletedHandler;
+
+            private TAGUA_INSTRowChangeEventHandler rowDeletingHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TAGUA_INSTDataTable() {

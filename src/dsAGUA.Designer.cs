@@ -192,6 +192,17 @@ namespace BRINEBEX {
             public event TAGUA_INSTRowChangeEventHandler TAGUA_INSTRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
+                    this.rowChangingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangingHandler -= value;
+                }
+            }
+            
+            public event TAGUA_INSTRowChangeEventHandler TAGUA_INSTRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
                     this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -200,18 +211,18 @@ namespace BRINEBEX {
                 }
             }
             
-            public event TAGUA_INSTRowChangeEventHandler TAGUA_INSTRowChanged {
+            public event TAGUA_INSTRowChangeEventHandler TAGUA_INSTRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowChanged += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowChanged -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
-            public event TAGUA_INSTRowChangeEventHandler TAGUA_INSTRowDeleting {
+            public event TAGUA_INSTRowChangeEventHandler TAGUA_INSTRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     this.rowDeletedHandler += value;
@@ -219,17 +230,6 @@ namespace BRINEBEX {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     this.rowDeletedHandler -= value;
-                }
-            }
-            
-            public event TAGUA_INSTRowChangeEventHandler TAGUA_INSTRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rowDeleted += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rowDeleted -= value;
                 }
             }
             

@@ -246,32 +246,32 @@ namespace BRINEBEX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged (global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.rowChanged != null)) {
-                    this.rowChanged(this, new TAGUA_INSTRowChangeEvent(((TAGUA_INSTRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging (global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
                 if ((this.rowChangedHandler != null)) {
                     this.rowChangedHandler(this, new TAGUA_INSTRowChangeEvent(((TAGUA_INSTRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging (global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TAGUA_INSTRowChangeEvent(((TAGUA_INSTRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted (global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rowDeleted != null)) {
-                    this.rowDeleted(this, new TAGUA_INSTRowChangeEvent(((TAGUA_INSTRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TAGUA_INSTRowChangeEvent(((TAGUA_INSTRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting (global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new TAGUA_INSTRowChangeEvent(((TAGUA_INSTRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TAGUA_INSTRowChangeEvent(((TAGUA_INSTRow)(e.Row)), e.Action));
                 }
             }
 

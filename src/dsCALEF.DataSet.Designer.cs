@@ -3339,7 +3339,7 @@ namespace BRINEBEX {
             
             private TCALEF_INST_CALDERASRowChangeEventHandler rowChangedHandler;
             
-            private TCALEF_INST_CALDERASRowChangeEventHandler boilerRowDeletingHandler;
+            private TCALEF_INST_CALDERASRowChangeEventHandler rowDeletingHandler;
             
             private TCALEF_INST_CALDERASRowChangeEventHandler rowDeletedHandler;
             
@@ -3471,10 +3471,10 @@ namespace BRINEBEX {
             
             public event TCALEF_INST_CALDERASRowChangeEventHandler TCALEF_INST_CALDERASRowDeleting {
                 add {
-                    this.boilerRowDeletingHandler += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.boilerRowDeletingHandler -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             

@@ -11,8 +11,8 @@ namespace BRINEBEX {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.boilerRowDeletingHandler != null)) {
-                    this.boilerRowDeletingHandler(this, new TCALEF_INST_CALDERASRowChangeEvent(((TCALEF_INST_CALDERASRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TCALEF_INST_CALDERASRowChangeEvent(((TCALEF_INST_CALDERASRow)(e.Row)), e.Action));
                 }
             }
 

@@ -2362,32 +2362,32 @@ namespace BRINEBEX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.rowChangedHandler2 != null)) {
-                    this.rowChangedHandler2(this, new TCALEF_MEMORIA21RowChangeEvent(((TCALEF_MEMORIA21Row)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
                 if ((this.rowChangedHandler != null)) {
                     this.rowChangedHandler(this, new TCALEF_MEMORIA21RowChangeEvent(((TCALEF_MEMORIA21Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TCALEF_MEMORIA21RowChangeEvent(((TCALEF_MEMORIA21Row)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rowDeletedHandler2 != null)) {
-                    this.rowDeletedHandler2(this, new TCALEF_MEMORIA21RowChangeEvent(((TCALEF_MEMORIA21Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TCALEF_MEMORIA21RowChangeEvent(((TCALEF_MEMORIA21Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new TCALEF_MEMORIA21RowChangeEvent(((TCALEF_MEMORIA21Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TCALEF_MEMORIA21RowChangeEvent(((TCALEF_MEMORIA21Row)(e.Row)), e.Action));
                 }
             }
             

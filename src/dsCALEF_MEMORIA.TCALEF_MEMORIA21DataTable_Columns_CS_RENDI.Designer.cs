@@ -15,6 +15,17 @@ namespace BRINEBEX {
             public event TCALEF_MEMORIA21RowChangeEventHandler TCALEF_MEMORIA21RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
+                    this.rowChangingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangingHandler -= value;
+                }
+            }
+            
+            public event TCALEF_MEMORIA21RowChangeEventHandler TCALEF_MEMORIA21RowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
                     this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -23,18 +34,18 @@ namespace BRINEBEX {
                 }
             }
             
-            public event TCALEF_MEMORIA21RowChangeEventHandler TCALEF_MEMORIA21RowChanged {
+            public event TCALEF_MEMORIA21RowChangeEventHandler TCALEF_MEMORIA21RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowChangedHandler2 += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowChangedHandler2 -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
-            public event TCALEF_MEMORIA21RowChangeEventHandler TCALEF_MEMORIA21RowDeleting {
+            public event TCALEF_MEMORIA21RowChangeEventHandler TCALEF_MEMORIA21RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     this.rowDeletedHandler += value;
@@ -42,17 +53,6 @@ namespace BRINEBEX {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     this.rowDeletedHandler -= value;
-                }
-            }
-            
-            public event TCALEF_MEMORIA21RowChangeEventHandler TCALEF_MEMORIA21RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rowDeletedHandler2 += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rowDeletedHandler2 -= value;
                 }
             }
             

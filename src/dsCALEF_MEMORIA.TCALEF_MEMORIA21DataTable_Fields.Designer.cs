@@ -738,13 +738,13 @@ namespace BRINEBEX {
             
             private global::System.Data.DataColumn columnNUMCERT_ORI;
             
+            private TCALEF_MEMORIA21RowChangeEventHandler rowChangingHandler;
+            
             private TCALEF_MEMORIA21RowChangeEventHandler rowChangedHandler;
             
-            private TCALEF_MEMORIA21RowChangeEventHandler rowChangedHandler2;
+            private TCALEF_MEMORIA21RowChangeEventHandler rowDeletingHandler;
             
             private TCALEF_MEMORIA21RowChangeEventHandler rowDeletedHandler;
-            
-            private TCALEF_MEMORIA21RowChangeEventHandler rowDeletedHandler2;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TCALEF_MEMORIA21DataTable() {
