@@ -133,7 +133,7 @@ namespace BRINEBEX
             this.iNST_TLFLabel = new System.Windows.Forms.Label();
             this.iNST_TLFTextBox = new System.Windows.Forms.TextBox();
             this.iNST_PROVINCIALabel = new System.Windows.Forms.Label();
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE = new System.Windows.Forms.ComboBox();
+            this.iNST_PROVINCIAComboBox = new System.Windows.Forms.ComboBox();
             this.iNST_MUNICIPIOLabel = new System.Windows.Forms.Label();
             this.iNST_MUNICIPIOTextBox = new System.Windows.Forms.TextBox();
             this.iNST_LOCALIDADLabel = new System.Windows.Forms.Label();
@@ -1976,14 +1976,14 @@ namespace BRINEBEX
             this.iNST_PROVINCIALabel.Text = "Inst provincia:";
             this.iNST_PROVINCIALabel.Click += new System.EventHandler(this.iNST_PROVINCIALabel_Click);
             // 
-            // iNST_PROVINCIAComboBoxeMPRESA_NOMBRE
+            // iNST_PROVINCIAComboBox
             // 
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_PROVINCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.FormattingEnabled = true;
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.Location = new System.Drawing.Point(198, 326);
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.Name = "iNST_PROVINCIAComboBoxeMPRESA_NOMBRE";
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.Size = new System.Drawing.Size(300, 20);
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.TabIndex = 115;
+            this.iNST_PROVINCIAComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceINST, "INST_PROVINCIA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNST_PROVINCIAComboBox.FormattingEnabled = true;
+            this.iNST_PROVINCIAComboBox.Location = new System.Drawing.Point(198, 326);
+            this.iNST_PROVINCIAComboBox.Name = "iNST_PROVINCIAComboBox";
+            this.iNST_PROVINCIAComboBox.Size = new System.Drawing.Size(300, 20);
+            this.iNST_PROVINCIAComboBox.TabIndex = 115;
             // 
             // iNST_MUNICIPIOLabel
             // 
@@ -2438,7 +2438,7 @@ namespace BRINEBEX
             this.tabPage3.Controls.Add(this.iNST_TLFLabel);
             this.tabPage3.Controls.Add(this.iNST_TLFTextBox);
             this.tabPage3.Controls.Add(this.iNST_PROVINCIALabel);
-            this.tabPage3.Controls.Add(this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE);
+            this.tabPage3.Controls.Add(this.iNST_PROVINCIAComboBox);
             this.tabPage3.Controls.Add(this.iNST_MUNICIPIOLabel);
             this.tabPage3.Controls.Add(this.iNST_MUNICIPIOTextBox);
             this.tabPage3.Controls.Add(this.iNST_LOCALIDADLabel);
@@ -6922,7 +6922,7 @@ namespace BRINEBEX
         private System.Windows.Forms.Label iNST_TLFLabel;
         private System.Windows.Forms.TextBox iNST_TLFTextBox;
         private System.Windows.Forms.Label iNST_PROVINCIALabel;
-        private System.Windows.Forms.ComboBox iNST_PROVINCIAComboBoxeMPRESA_NOMBRE;
+        private System.Windows.Forms.ComboBox iNST_PROVINCIAComboBox;
         private System.Windows.Forms.Label iNST_MUNICIPIOLabel;
         private System.Windows.Forms.TextBox iNST_MUNICIPIOTextBox;
         private System.Windows.Forms.Label iNST_LOCALIDADLabel;

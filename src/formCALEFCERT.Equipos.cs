@@ -648,8 +648,8 @@ namespace BRINEBEX
         private void iNST_PROVINCIALabel_Click(object sender, EventArgs e)
         {
             List<string> poblaciones = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_POBLACION");
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.Items.Clear();
-            this.iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.Items.AddRange(poblaciones.ToArray());
+            this.iNST_PROVINCIAComboBox.Items.Clear();
+            this.iNST_PROVINCIAComboBox.Items.AddRange(poblaciones.ToArray());
         }
 
         private void eNlabel_Click(object sender, EventArgs e)

@@ -302,9 +302,9 @@ namespace BRINEBEX
 
         private void aUTOR_NOMBRElabel_Click(object sender, EventArgs e)
         {
-            List<string> lSum = bbddSql.dameTABLA_NOMBRE("TCOMUN_DIRTECNICO");
+            List<string> lAutores = bbddSql.dameTABLA_NOMBRE("TCOMUN_DIRTECNICO");
             aUTOR_NOMBREComboBox.Items.Clear();
-            aUTOR_NOMBREComboBox.Items.AddRange(lSum.ToArray());
+            aUTOR_NOMBREComboBox.Items.AddRange(lAutores.ToArray());
         }
 
 

@@ -231,8 +231,8 @@ namespace BRINEBEX
             fIRMA_LOCALIDADcomboBox.Items.AddRange( poblaciones.ToArray() );
             fIRMA_LOCALIDADcomboBox2.Items.Clear();
             fIRMA_LOCALIDADcomboBox2.Items.AddRange( poblaciones.ToArray() );
-            iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.Items.Clear();
-            iNST_PROVINCIAComboBoxeMPRESA_NOMBRE.Items.AddRange( poblaciones.ToArray() );
+            iNST_PROVINCIAComboBox.Items.Clear();
+            iNST_PROVINCIAComboBox.Items.AddRange( poblaciones.ToArray() );
 
             System.Collections.Generic.List< string > clientes = bbddSql.dameTABLA_NOMBRE( "TCOMUN_CLIENTE" );
             cLIENTE_NOMBREcomboBox.Items.Clear();
