@@ -972,8 +972,4 @@ namespace BRINEBEX {
         }
     }
 }
-namespace BRINEBEX.dsAGUATableAdapters {
-    
-    
-}
 #pragma warning restore 1591

@@ -25,8 +25,7 @@ namespace BRINEBEX {
                         // fails with InvalidCastException, which is rethrown below as
                         // StrongTypingException with the original as inner exception. A blank flag
                         // is therefore never read as zero. Callers that may meet a blank value
-                        // must test the column first, because no IsNull test for this column
-                        // appears in this row class.
+                        // must test it first with IsX_SIST_VENTIL_TERCIARIANull.
                         return ((short)(this[this.tableTAGUA_MEMORIA.X_SIST_VENTIL_TERCIARIAColumn]));
                     }
                     catch (global::System.InvalidCastException e) {

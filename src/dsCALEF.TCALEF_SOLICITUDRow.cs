@@ -7,10 +7,6 @@ namespace BRINEBEX {
         
         public partial class TCALEF_REGISTRORow : global::System.Data.DataRow {
             
-            /// <summary>
-            /// No IsX_REFORMA_INST_TERMNull check appears alongside this setter in the part of the
-            /// row shown.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetX_REFORMA_INST_TERMNull() {
                 // Writing DBNull marks the column empty. The matching IsNull check will report
@@ -435,8 +431,8 @@ namespace BRINEBEX {
             }
             
             /// <summary>
-            /// X_ flags are shorts and have no Is/Set null pair in the part of the row shown.
-            /// Reading one that was never set throws, so assign a value before any read.
+            /// X_ flags are shorts. Reading one that was never set throws, so test it with its
+            /// Is...Null method or assign a value before any read.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short X_NUEVA {
@@ -705,9 +701,8 @@ namespace BRINEBEX {
             public System.DateTime FIRMA_FECHA {
                 get {
                     try {
-                        // An empty FIRMA_FECHA throws rather than returning DateTime.MinValue. No
-                        // null check for this column appears in the part of the row shown, so set
-                        // it before reading.
+                        // An empty FIRMA_FECHA throws rather than returning DateTime.MinValue, so
+                        // test IsFIRMA_FECHANull or set it before reading.
                         return ((global::System.DateTime)(this[this.tableTCALEF_SOLICITUD.FIRMA_FECHAColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
@@ -846,8 +841,7 @@ namespace BRINEBEX {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNOTIF_CODPOSTALNull() {
-                // Only the postal code is cleared. Domicilio is kept, and poblacion is not handled
-                // by any method shown.
+                // Only the postal code is cleared; domicilio and poblacion are kept.
                 this[this.tableTCALEF_SOLICITUD.NOTIF_CODPOSTALColumn] = global::System.Convert.DBNull;
             }
         }

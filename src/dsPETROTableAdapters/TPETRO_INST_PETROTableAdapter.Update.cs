@@ -604,8 +604,8 @@ namespace BRINEBEX.dsPETROTableAdapters {
                 this.Adapter.UpdateCommand.Parameters[247].Value = ((string)(Original_ALMAC_OTROS_OTROS));
             }
             // Original_TANQUE_VOLUMEN is compared as the same string that was read. A value that
-            // differs only in formatting, for instance extra spaces, counts as a different value
-            // under the description's match rule.
+            // differs only in formatting, for instance extra spaces, counts as a different value,
+            // since every original value must match the stored one.
             if ((Original_TANQUE_VOLUMEN == null)) {
                 throw new global::System.ArgumentNullException("Original_TANQUE_VOLUMEN");
             }
@@ -854,8 +854,8 @@ namespace BRINEBEX.dsPETROTableAdapters {
             }
             int returnValue;
             try {
-                // ExecuteNonQuery returns the count of affected rows. Under the match rule above,
-                // for a key that identifies a single record this count is 0 or 1. Database errors,
+                // ExecuteNonQuery returns the count of affected rows. With every original value
+                // matched, for a key that identifies a single record this count is 0 or 1. Database errors,
                 // such as a value too long for its column, propagate out of the method after the
                 // finally block has run.
                 returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();

@@ -14,7 +14,7 @@ namespace BRINEBEX.dsPETROTableAdapters {
         /// certificate number appears only as Original_NUMCERT, so this overload cannot renumber a
         /// certificate; the key it sends is always the number it was given. The flag columns and
         /// FIRMA_FECHA are value types (short and DateTime), so a caller cannot pass null for them
-        /// through this signature. Every string column can still be passed as null. The
+        /// through this signature. A null string column throws ArgumentNullException in Update. The
         /// DataObjectMethod attribute with true marks this as the default update method offered to
         /// data-bound designers and data source controls, so renaming it or changing its parameter
         /// list affects those bindings as well as direct callers.

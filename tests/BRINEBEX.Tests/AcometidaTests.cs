@@ -530,7 +530,7 @@ namespace BRINEBEX.Tests
             Assert.Equal(170, Convert.ToDouble(col("POT_MINIMA_VIVIENDA_1")));
         }
 
-        /// <summary>A new document started after a stored one was opened works out its powers (issue 15).</summary>
+        /// <summary>A new document started after a stored one was opened works out its powers.</summary>
         [Fact]
         public void Doctecnica_NuevaTrasAbrirOtra_CalculaLasPotencias()
         {
