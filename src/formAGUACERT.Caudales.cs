@@ -87,12 +87,9 @@ namespace BRINEBEX
 
                 // The three sketches are stored as byte arrays in the technical report row, in the
                 // same edit as its signature date.
-                byte[] imgC = ImagenToByte.Image2Byte(cROQUISPictureBox.Image);
-                byte[] imgC1 = ImagenToByte.Image2Byte(cROQUISPictureBox1.Image);
-                byte[] imgC2 = ImagenToByte.Image2Byte(cROQUISPictureBox2.Image);
-                drMem.ESQUEMA_INST_GENERAL = imgC;
-                drMem.ESQUEMA_INST_PART = imgC1;
-                drMem.CROQUIS_EMPLAZ_ACOM = imgC2;
+                drMem.ESQUEMA_INST_GENERAL = ImagenToByte.Image2Byte(cROQUISPictureBox.Image);
+                drMem.ESQUEMA_INST_PART = ImagenToByte.Image2Byte(cROQUISPictureBox1.Image);
+                drMem.CROQUIS_EMPLAZ_ACOM = ImagenToByte.Image2Byte(cROQUISPictureBox2.Image);
                 drMem.EndEdit();
 
                 // Each table has its own adapter, so the three Update calls run separately and are
@@ -137,7 +134,6 @@ namespace BRINEBEX
 
 
                 // These rows are read on every step, not only on the tabs that use them.
-                dsAGUA.TAGUA_MEMORIARow row = waterDataSet.TAGUA_MEMORIA[0];
                 dsAGUA.TAGUA_SOLICITUDRow drSol = waterDataSet.TAGUA_SOLICITUD[0];
                 dsAGUA.TAGUA_INSTRow drInst = waterDataSet.TAGUA_INST[0];
                 switch (this.wIZARDtabControl.SelectedIndex)
@@ -175,16 +171,7 @@ namespace BRINEBEX
                         }
                         else
                         {
-                            TextBox textBox3 = this.iNST_DOMICILIOtextBox2;
-                            string[] textArray1 = new string[5] 
-                            { 
-                                this.iNST_DOMICILIOTextBox.Text, 
-                                " ", 
-                                this.iNST_NUMEROTextBox.Text, 
-                                ", ", 
-                                this.iNST_PISOTextBox.Text 
-                            };
-                            textBox3.Text = string.Concat(textArray1);
+                            this.iNST_DOMICILIOtextBox2.Text = this.iNST_DOMICILIOTextBox.Text + ' ' + this.iNST_NUMEROTextBox.Text + ", " + this.iNST_PISOTextBox.Text;
                         }
                         this.iNST_CODPOSTALtextBox2.Text = this.iNST_CODPOSTALTextBox.Text;
                         this.iNST_POBLACIONtextBox2.Text = this.iNST_POBLACIONTextBox.Text;

@@ -48,7 +48,6 @@ namespace BRINEBEX
 
         private void cROQUISbutton_Click(object sender, EventArgs e)
         {
-            Button boton = (Button)sender;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
             openFileDialog1.Title = "Carga de croquis para BRINEBEX.Net";
@@ -71,7 +70,6 @@ namespace BRINEBEX
 
         private void cROQUISbutton1_Click(object sender, EventArgs e)
         {
-            Button boton = (Button)sender;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
             openFileDialog1.Title = "Carga de croquis para BRINEBEX.Net";
@@ -93,7 +91,6 @@ namespace BRINEBEX
 
         private void cROQUISbutton2_Click(object sender, EventArgs e)
         {
-            Button boton = (Button)sender;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
             openFileDialog1.Title = "Carga de croquis para BRINEBEX.Net";

@@ -398,9 +398,7 @@ namespace BRINEBEX
             camposAparatos[7] = aPARATO_8ComboBox;
             camposAparatos[8] = aPARATO_9ComboBox;
 
-            List<Control> listaControles = null;
-
-            listaControles = new List<Control>();
+            List<Control> listaControles = new List<Control>();
             listaControles.Add(aP_1_CANTIDADTextBox);
             listaControles.Add(aP_1_GASTO_UNIT_AGUA_FRIATextBox);
             listaControles.Add(aP_1_GASTO_UNIT_ACSTextBox);
