@@ -35,7 +35,7 @@ namespace BRINEBEX
             this.gRIDtabPage = new System.Windows.Forms.TabPage();
             this.dGRID = new System.Windows.Forms.DataGridView();
             this.cOLUMNASGRIDcontextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.fdsdfgsdfgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.columnaGridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dsGridBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dsGrid = new BRINEBEX.dsAGUA_GRID();
             this.dGRIDtoolStrip = new System.Windows.Forms.ToolStrip();
@@ -149,17 +149,17 @@ namespace BRINEBEX
             // cOLUMNASGRIDcontextMenuStrip
             // 
             this.cOLUMNASGRIDcontextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fdsdfgsdfgToolStripMenuItem});
+            this.columnaGridToolStripMenuItem});
             this.cOLUMNASGRIDcontextMenuStrip.Name = "cOLUMNASGRIDcontextMenuStrip";
             this.cOLUMNASGRIDcontextMenuStrip.ShowCheckMargin = true;
             this.cOLUMNASGRIDcontextMenuStrip.ShowImageMargin = false;
             this.cOLUMNASGRIDcontextMenuStrip.Size = new System.Drawing.Size(132, 26);
             // 
-            // fdsdfgsdfgToolStripMenuItem
+            // columnaGridToolStripMenuItem
             // 
-            this.fdsdfgsdfgToolStripMenuItem.Name = "fdsdfgsdfgToolStripMenuItem";
-            this.fdsdfgsdfgToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
-            this.fdsdfgsdfgToolStripMenuItem.Text = "fdsdfgsdfg";
+            this.columnaGridToolStripMenuItem.Name = "columnaGridToolStripMenuItem";
+            this.columnaGridToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
+            this.columnaGridToolStripMenuItem.Text = "fdsdfgsdfg";
             // 
             // dsGridBindingSource
             // 
@@ -362,7 +362,7 @@ namespace BRINEBEX
         private dsAGUA_GRIDTableAdapters.VAGUA_GRIDTableAdapter dsGridTableAdapter;
         private System.Windows.Forms.PictureBox pictureBoxUP;
         private System.Windows.Forms.ContextMenuStrip cOLUMNASGRIDcontextMenuStrip;
-        private System.Windows.Forms.ToolStripMenuItem fdsdfgsdfgToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem columnaGridToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton dUPLICARtoolStripButton;
         private System.Windows.Forms.DataGridViewTextBoxColumn NUMCERT;
         private System.Windows.Forms.DataGridViewTextBoxColumn fIRMAFECHADataGridViewTextBoxColumn;

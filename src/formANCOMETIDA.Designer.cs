@@ -35,7 +35,7 @@ namespace BRINEBEX
             this.gRIDtabPage = new System.Windows.Forms.TabPage();
             this.dGRID = new System.Windows.Forms.DataGridView();
             this.cOLUMNASGRIDcontextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.fdsdfgsdfgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.columnaGridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dGRIDtoolStrip = new System.Windows.Forms.ToolStrip();
             this.nUEVOtoolStripButton = new System.Windows.Forms.ToolStripButton();
             this.bORRARtoolStripButton = new System.Windows.Forms.ToolStripButton();
@@ -143,17 +143,17 @@ namespace BRINEBEX
             // cOLUMNASGRIDcontextMenuStrip
             // 
             this.cOLUMNASGRIDcontextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fdsdfgsdfgToolStripMenuItem});
+            this.columnaGridToolStripMenuItem});
             this.cOLUMNASGRIDcontextMenuStrip.Name = "cOLUMNASGRIDcontextMenuStrip";
             this.cOLUMNASGRIDcontextMenuStrip.ShowCheckMargin = true;
             this.cOLUMNASGRIDcontextMenuStrip.ShowImageMargin = false;
             this.cOLUMNASGRIDcontextMenuStrip.Size = new System.Drawing.Size(132, 26);
             // 
-            // fdsdfgsdfgToolStripMenuItem
+            // columnaGridToolStripMenuItem
             // 
-            this.fdsdfgsdfgToolStripMenuItem.Name = "fdsdfgsdfgToolStripMenuItem";
-            this.fdsdfgsdfgToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
-            this.fdsdfgsdfgToolStripMenuItem.Text = "fdsdfgsdfg";
+            this.columnaGridToolStripMenuItem.Name = "columnaGridToolStripMenuItem";
+            this.columnaGridToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
+            this.columnaGridToolStripMenuItem.Text = "fdsdfgsdfg";
             // 
             // dGRIDtoolStrip
             // 
@@ -341,7 +341,7 @@ namespace BRINEBEX
         private System.Windows.Forms.ToolStripButton bORRARtoolStripButton;
         private System.Windows.Forms.ToolStripButton rECARGARtoolStripButton;
         private System.Windows.Forms.ContextMenuStrip cOLUMNASGRIDcontextMenuStrip;
-        private System.Windows.Forms.ToolStripMenuItem fdsdfgsdfgToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem columnaGridToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton dUPLICARtoolStripButton;
     }
 }

@@ -48,7 +48,7 @@ namespace BRINEBEX
             this.fIRMALOCALIDADDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fIRMAFECHADataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cOLUMNASGRIDcontextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.fdsdfgsdfgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.columnaGridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dsGridBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dsGrid = new BRINEBEX.dsGAS_IRG2_GRID();
             this.dGRIDtoolStrip = new System.Windows.Forms.ToolStrip();
@@ -248,17 +248,17 @@ namespace BRINEBEX
             // cOLUMNASGRIDcontextMenuStrip
             // 
             this.cOLUMNASGRIDcontextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fdsdfgsdfgToolStripMenuItem});
+            this.columnaGridToolStripMenuItem});
             this.cOLUMNASGRIDcontextMenuStrip.Name = "cOLUMNASGRIDcontextMenuStrip";
             this.cOLUMNASGRIDcontextMenuStrip.ShowCheckMargin = true;
             this.cOLUMNASGRIDcontextMenuStrip.ShowImageMargin = false;
             this.cOLUMNASGRIDcontextMenuStrip.Size = new System.Drawing.Size(132, 26);
             // 
-            // fdsdfgsdfgToolStripMenuItem
+            // columnaGridToolStripMenuItem
             // 
-            this.fdsdfgsdfgToolStripMenuItem.Name = "fdsdfgsdfgToolStripMenuItem";
-            this.fdsdfgsdfgToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
-            this.fdsdfgsdfgToolStripMenuItem.Text = "fdsdfgsdfg";
+            this.columnaGridToolStripMenuItem.Name = "columnaGridToolStripMenuItem";
+            this.columnaGridToolStripMenuItem.Size = new System.Drawing.Size(131, 22);
+            this.columnaGridToolStripMenuItem.Text = "fdsdfgsdfg";
             // 
             // dsGridBindingSource
             // 
@@ -411,7 +411,7 @@ namespace BRINEBEX
         private System.Windows.Forms.DataGridViewTextBoxColumn fIRMALOCALIDADDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn fIRMAFECHADataGridViewTextBoxColumn;
         private System.Windows.Forms.ContextMenuStrip cOLUMNASGRIDcontextMenuStrip;
-        private System.Windows.Forms.ToolStripMenuItem fdsdfgsdfgToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem columnaGridToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton dUPLICARtoolStripButton;
 
     }
