@@ -69,7 +69,7 @@ namespace BRINEBEX
             this.aguaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.certificadosAguaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.frigorificosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.certificadosToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.certificadosFrigoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.anexosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.anexo1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.anexo2ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -211,7 +211,7 @@ namespace BRINEBEX
             this.acercaDetoolStripMenuItem.Name = "acercaDetoolStripMenuItem";
             this.acercaDetoolStripMenuItem.Size = new System.Drawing.Size(162, 22);
             this.acercaDetoolStripMenuItem.Text = "Acerca de ...";
-            this.acercaDetoolStripMenuItem.Click += new System.EventHandler(this.acercaDetoolStripMenuItem_Click_1);
+            this.acercaDetoolStripMenuItem.Click += new System.EventHandler(this.acercaDetoolStripMenuItem_Click);
             // 
             // datosComunesToolStripMenuItem
             // 
@@ -297,7 +297,7 @@ namespace BRINEBEX
             this.certificadosCalefToolStripMenuItem.Name = "certificadosCalefToolStripMenuItem";
             this.certificadosCalefToolStripMenuItem.Size = new System.Drawing.Size(217, 22);
             this.certificadosCalefToolStripMenuItem.Text = "Certificados";
-            this.certificadosCalefToolStripMenuItem.Click += new System.EventHandler(this.certificadosToolStripMenuItem1_Click);
+            this.certificadosCalefToolStripMenuItem.Click += new System.EventHandler(this.certificadosCalefToolStripMenuItem_Click);
             // 
             // certMantenimientoToolStripMenuItem
             // 
@@ -504,21 +504,21 @@ namespace BRINEBEX
             // frigorificosToolStripMenuItem
             // 
             this.frigorificosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.certificadosToolStripMenuItem1});
+            this.certificadosFrigoToolStripMenuItem});
             this.frigorificosToolStripMenuItem.Name = "frigorificosToolStripMenuItem";
             this.frigorificosToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
             this.frigorificosToolStripMenuItem.Text = "Frigoríficos";
             this.frigorificosToolStripMenuItem.Visible = false;
             // 
-            // certificadosToolStripMenuItem1
+            // certificadosFrigoToolStripMenuItem
             // 
-            this.certificadosToolStripMenuItem1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.certificadosToolStripMenuItem1.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.certificadosToolStripMenuItem1.Name = "certificadosToolStripMenuItem1";
-            this.certificadosToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            this.certificadosToolStripMenuItem1.Tag = "NODEMO";
-            this.certificadosToolStripMenuItem1.Text = "Certificados";
-            this.certificadosToolStripMenuItem1.Click += new System.EventHandler(this.certificadosFrigoToolStripMenuItem_Click);
+            this.certificadosFrigoToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.certificadosFrigoToolStripMenuItem.ForeColor = System.Drawing.SystemColors.Highlight;
+            this.certificadosFrigoToolStripMenuItem.Name = "certificadosFrigoToolStripMenuItem";
+            this.certificadosFrigoToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.certificadosFrigoToolStripMenuItem.Tag = "NODEMO";
+            this.certificadosFrigoToolStripMenuItem.Text = "Certificados";
+            this.certificadosFrigoToolStripMenuItem.Click += new System.EventHandler(this.certificadosFrigoToolStripMenuItem_Click);
             // 
             // anexosToolStripMenuItem
             // 
@@ -693,6 +693,6 @@ namespace BRINEBEX
         private System.Windows.Forms.ToolStripMenuItem certMantenimientoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem solicitudDeANcometidaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem frigorificosToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem certificadosToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem certificadosFrigoToolStripMenuItem;
     }
 }

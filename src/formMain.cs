@@ -301,7 +301,7 @@ namespace BRINEBEX
             }
         }
 
-        private void certificadosToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void certificadosCalefToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (existeTab("Certificados Calefacción y Climatización") == null)
             {
@@ -664,7 +664,7 @@ namespace BRINEBEX
             Help.ShowHelp(this, "BRINEBEX.Net.chm");
         }
 
-        private void acercaDetoolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void acercaDetoolStripMenuItem_Click(object sender, EventArgs e)
         {
             formAcercaDe frmAbout = new formAcercaDe();
             frmAbout.ShowDialog();

@@ -475,7 +475,7 @@ namespace BRINEBEX.Tests
             { "iRG5ToolStripMenuItem", "IRG-5. Certificado de revisión periódica de instalación común" },
             { "certificadosPetroToolStripMenuItem", "Certificados Petrolíferos" },
             { "certificadosAguaToolStripMenuItem", "Certificados Agua" },
-            { "certificadosToolStripMenuItem1", "Certificados Frigoríficos" },
+            { "certificadosFrigoToolStripMenuItem", "Certificados Frigoríficos" },
             { "anexo1ToolStripMenuItem", "Anexo-1. Certificado de Ejecución de la Chimenea" },
             { "anexo2ToolStripMenuItem", "Anexo-2. Certificado del Estado de la Chimenea" },
             { "anexo3ToolStripMenuItem", "Anexo-3. Certificado de Pruebas de Puesta en Marcha" },
