@@ -178,18 +178,16 @@ namespace BRINEBEX {
             }
             
             /// <summary>
-            /// IsLpcFlagNull does not follow the naming of the other checks, but it tests
-            /// X_LPCColumn. It is the counterpart of SetX_LPCNull below. Code searching for an
-            /// IsX_LPCNull method will not find it and should use this one.
+            /// Tests X_LPCColumn. It is the counterpart of SetX_LPCNull below.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLpcFlagNull() {
+            public bool IsX_LPCNull() {
                 return this.IsNull(this.tableTAGUA_INST.X_LPCColumn);
             }
             
             /// <summary>
-            /// Clears the column that IsLpcFlagNull tests. After this call IsLpcFlagNull returns
-            /// true, while LPC_NUMERO keeps whatever it held.
+            /// Clears the column that IsX_LPCNull tests. After this call IsX_LPCNull returns true,
+            /// while LPC_NUMERO keeps whatever it held.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetX_LPCNull() {

@@ -404,13 +404,13 @@ namespace BRINEBEX {
 
             private global::System.Data.DataColumn columnCAGUA_EXP;
 
+            private TCOMUN_INSTALADORRowChangeEventHandler rowChangingHandler;
+
             private TCOMUN_INSTALADORRowChangeEventHandler rowChangedHandler;
 
-            private TCOMUN_INSTALADORRowChangeEventHandler rowChangedHandler2;
+            private TCOMUN_INSTALADORRowChangeEventHandler rowDeletingHandler;
 
             private TCOMUN_INSTALADORRowChangeEventHandler rowDeletedHandler;
-
-            private TCOMUN_INSTALADORRowChangeEventHandler rowDeletedHandler2;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TCOMUN_INSTALADORDataTable() {
@@ -1191,11 +1191,11 @@ namespace BRINEBEX {
             public event TCOMUN_EMPRESARowChangeEventHandler TCOMUN_EMPRESARowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowChangeHandler += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowChangeHandler -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
@@ -1213,22 +1213,22 @@ namespace BRINEBEX {
             public event TCOMUN_EMPRESARowChangeEventHandler TCOMUN_EMPRESARowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowDeletedHandler += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowDeletedHandler -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event TCOMUN_EMPRESARowChangeEventHandler TCOMUN_EMPRESARowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowDeletedHandler2 += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowDeletedHandler2 -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -1520,24 +1520,24 @@ namespace BRINEBEX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.rowChangeHandler != null)) {
-                    this.rowChangeHandler(this, new TCOMUN_EMPRESARowChangeEvent(((TCOMUN_EMPRESARow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TCOMUN_EMPRESARowChangeEvent(((TCOMUN_EMPRESARow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rowDeletedHandler2 != null)) {
-                    this.rowDeletedHandler2(this, new TCOMUN_EMPRESARowChangeEvent(((TCOMUN_EMPRESARow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TCOMUN_EMPRESARowChangeEvent(((TCOMUN_EMPRESARow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new TCOMUN_EMPRESARowChangeEvent(((TCOMUN_EMPRESARow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TCOMUN_EMPRESARowChangeEvent(((TCOMUN_EMPRESARow)(e.Row)), e.Action));
                 }
             }
 

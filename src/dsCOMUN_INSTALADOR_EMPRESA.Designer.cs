@@ -224,32 +224,32 @@ namespace BRINEBEX {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.rowChangedHandler2 != null)) {
-                    this.rowChangedHandler2(this, new TCOMUN_INSTALADORRowChangeEvent(((TCOMUN_INSTALADORRow)(e.Row)), e.Action));
-                }
-            }
-            
-			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
                 if ((this.rowChangedHandler != null)) {
                     this.rowChangedHandler(this, new TCOMUN_INSTALADORRowChangeEvent(((TCOMUN_INSTALADORRow)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TCOMUN_INSTALADORRowChangeEvent(((TCOMUN_INSTALADORRow)(e.Row)), e.Action));
+                }
+            }
+            
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rowDeletedHandler2 != null)) {
-                    this.rowDeletedHandler2(this, new TCOMUN_INSTALADORRowChangeEvent(((TCOMUN_INSTALADORRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TCOMUN_INSTALADORRowChangeEvent(((TCOMUN_INSTALADORRow)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new TCOMUN_INSTALADORRowChangeEvent(((TCOMUN_INSTALADORRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TCOMUN_INSTALADORRowChangeEvent(((TCOMUN_INSTALADORRow)(e.Row)), e.Action));
                 }
             }
             
@@ -425,13 +425,13 @@ namespace BRINEBEX {
             
             private global::System.Data.DataColumn columnCAGUA_FECHA;
             
-            private TCOMUN_EMPRESARowChangeEventHandler rowChangeHandler;
+            private TCOMUN_EMPRESARowChangeEventHandler rowChangingHandler;
             
             private TCOMUN_EMPRESARowChangeEventHandler rowChangedHandler;
             
-            private TCOMUN_EMPRESARowChangeEventHandler rowDeletedHandler;
+            private TCOMUN_EMPRESARowChangeEventHandler rowDeletingHandler;
             
-            private TCOMUN_EMPRESARowChangeEventHandler rowDeletedHandler2;
+            private TCOMUN_EMPRESARowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TCOMUN_EMPRESADataTable() {

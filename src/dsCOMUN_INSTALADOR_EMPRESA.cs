@@ -82,11 +82,20 @@ namespace BRINEBEX {
             }
 
             /// <summary>
-            /// The Changing event is stored in rowChangedHandler and the Changed event in
-            /// rowChangedHandler2, so code raising these events has to read the matching field.
+            /// The Changing event is stored in rowChangingHandler and the Changed event in
+            /// rowChangedHandler, so code raising these events has to read the matching field.
             /// Removing a handler that was never added leaves the list unchanged.
             /// </summary>
             public event TCOMUN_INSTALADORRowChangeEventHandler TCOMUN_INSTALADORRowChanging {
+                add {
+                    this.rowChangingHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
+                }
+                remove {
+                    this.rowChangingHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
+                }
+            }
+
+            public event TCOMUN_INSTALADORRowChangeEventHandler TCOMUN_INSTALADORRowChanged {
                 add {
                     this.rowChangedHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
@@ -95,35 +104,26 @@ namespace BRINEBEX {
                 }
             }
 
-            public event TCOMUN_INSTALADORRowChangeEventHandler TCOMUN_INSTALADORRowChanged {
-                add {
-                    this.rowChangedHandler2 = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler2, value)));
-                }
-                remove {
-                    this.rowChangedHandler2 = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler2, value)));
-                }
-            }
-
             /// <summary>
-            /// The Deleting event is stored in rowDeletedHandler and the Deleted event in
-            /// rowDeletedHandler2. Combine and Remove return new delegate lists, so each accessor
+            /// The Deleting event is stored in rowDeletingHandler and the Deleted event in
+            /// rowDeletedHandler. Combine and Remove return new delegate lists, so each accessor
             /// has to assign the result back.
             /// </summary>
             public event TCOMUN_INSTALADORRowChangeEventHandler TCOMUN_INSTALADORRowDeleting {
                 add {
-                    this.rowDeletedHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
+                    this.rowDeletingHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 remove {
-                    this.rowDeletedHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
+                    this.rowDeletingHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
 
             public event TCOMUN_INSTALADORRowChangeEventHandler TCOMUN_INSTALADORRowDeleted {
                 add {
-                    this.rowDeletedHandler2 = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler2, value)));
+                    this.rowDeletedHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 remove {
-                    this.rowDeletedHandler2 = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler2, value)));
+                    this.rowDeletedHandler = ((TCOMUN_INSTALADORRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
 
