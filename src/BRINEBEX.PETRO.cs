@@ -65,11 +65,9 @@ namespace BRINEBEX
                 row2.FIRMA_FECHA = this.fIRMA_FECHADateTimePicker1.Value;
                 row2.EndEdit();
                 dsPETRO.TPETRO_CROQUISRow row3 = (dsPETRO.TPETRO_CROQUISRow) this.petroDataSet.TPETRO_CROQUIS.Rows[0];
-                byte[] sourceArray = ImagenToByte.Image2Byte(this.cROQUISAPictureBox.Image);
-                byte[] destinationArray = ImagenToByte.Image2Byte(this.cROQUISBPictureBox.Image);
                 row3.BeginEdit();
-                row3.CROQUIS_A = sourceArray;
-                row3.CROQUIS_B = destinationArray;
+                row3.CROQUIS_A = ImagenToByte.Image2Byte(this.cROQUISAPictureBox.Image);
+                row3.CROQUIS_B = ImagenToByte.Image2Byte(this.cROQUISBPictureBox.Image);
                 row3.EndEdit();
                 // Every adapter Update runs even when its table has no changes. Column widths are
                 // also stored here, so they persist even if the form is not closed normally.
@@ -164,8 +162,7 @@ namespace BRINEBEX
                 {
                     this.aTRASbutton.Enabled = false;
                 }
-                TabControl control = this.wIZARDtabControl;
-                control.SelectedIndex--;
+                this.wIZARDtabControl.SelectedIndex--;
             }
         }
 
@@ -512,26 +509,25 @@ namespace BRINEBEX
             {
                 this.iNSTALADOR_DNITextBox.Text = row.DNI;
             }
-            string text = "";
-            string str2 = "";
+            string carnet = "";
+            string carnetexp = "";
             // A type-2 card, when present and not zero, overrides a type-1 card. When neither
             // applies, both fields are cleared to empty text.
             if (!row.IsCPETRO_IPPL_1Null())
             {
-                short cPETRO_IPPL_1 = row.CPETRO_IPPL_1;
-                if (!cPETRO_IPPL_1.ToString().Equals("0"))
+                if (!row.CPETRO_IPPL_1.ToString().Equals("0"))
                 {
-                    text = row.CPETRO_IPPL_1_NUM;
-                    str2 = row.CPETRO_IPPL_1_EXP;
+                    carnet = row.CPETRO_IPPL_1_NUM;
+                    carnetexp = row.CPETRO_IPPL_1_EXP;
                 }
             }
             if (!row.IsCPETRO_IPPL_2Null() && !row.CPETRO_IPPL_2.ToString().Equals("0"))
             {
-                text = row.CPETRO_IPPL_2_NUM;
-                str2 = row.CPETRO_IPPL_2_EXP;
+                carnet = row.CPETRO_IPPL_2_NUM;
+                carnetexp = row.CPETRO_IPPL_2_EXP;
             }
-            this.iNSTALADOR_CARNET_NUNTextBox.Text = text;
-            this.iNSTALADOR_CARNET_EXPTextBox.Text = str2;
+            this.iNSTALADOR_CARNET_NUNTextBox.Text = carnet;
+            this.iNSTALADOR_CARNET_EXPTextBox.Text = carnetexp;
         }
 
         private void lIMPIAbutton_Click(object sender, EventArgs e)

@@ -126,7 +126,7 @@ namespace BRINEBEX {
             this.panel1 = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.panelbaseLoalesEscaleras = new System.Windows.Forms.Panel();
+            this.panelbaseLocalesEscaleras = new System.Windows.Forms.Panel();
             this.groupBoxEscaleras = new System.Windows.Forms.GroupBox();
             this.dGRID_CASAS = new System.Windows.Forms.DataGridView();
             this.bSourceACOMETIDA_PORTAL_CASA = new System.Windows.Forms.BindingSource(this.components);
@@ -277,7 +277,7 @@ namespace BRINEBEX {
             this.groupBox6.SuspendLayout();
             this.panel1.SuspendLayout();
             this.tabPage3.SuspendLayout();
-            this.panelbaseLoalesEscaleras.SuspendLayout();
+            this.panelbaseLocalesEscaleras.SuspendLayout();
             this.groupBoxEscaleras.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dGRID_CASAS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bSourceACOMETIDA_PORTAL_CASA)).BeginInit();
@@ -1489,7 +1489,7 @@ namespace BRINEBEX {
             // 
             // tabPage3
             // 
-            this.tabPage3.Controls.Add(this.panelbaseLoalesEscaleras);
+            this.tabPage3.Controls.Add(this.panelbaseLocalesEscaleras);
             this.tabPage3.Controls.Add(this.groupBox13);
             this.tabPage3.Controls.Add(this.dGRID);
             this.tabPage3.Controls.Add(this.bindingNavigatorPortales);
@@ -1502,16 +1502,16 @@ namespace BRINEBEX {
             this.tabPage3.Text = "tabPage3";
             this.tabPage3.UseVisualStyleBackColor = true;
             // 
-            // panelbaseLoalesEscaleras
+            // panelbaseLocalesEscaleras
             // 
-            this.panelbaseLoalesEscaleras.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panelbaseLoalesEscaleras.Controls.Add(this.groupBoxEscaleras);
-            this.panelbaseLoalesEscaleras.Controls.Add(this.groupBoxLocales);
-            this.panelbaseLoalesEscaleras.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelbaseLoalesEscaleras.Location = new System.Drawing.Point(3, 252);
-            this.panelbaseLoalesEscaleras.Name = "panelbaseLoalesEscaleras";
-            this.panelbaseLoalesEscaleras.Size = new System.Drawing.Size(1014, 291);
-            this.panelbaseLoalesEscaleras.TabIndex = 72;
+            this.panelbaseLocalesEscaleras.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.panelbaseLocalesEscaleras.Controls.Add(this.groupBoxEscaleras);
+            this.panelbaseLocalesEscaleras.Controls.Add(this.groupBoxLocales);
+            this.panelbaseLocalesEscaleras.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelbaseLocalesEscaleras.Location = new System.Drawing.Point(3, 252);
+            this.panelbaseLocalesEscaleras.Name = "panelbaseLocalesEscaleras";
+            this.panelbaseLocalesEscaleras.Size = new System.Drawing.Size(1014, 291);
+            this.panelbaseLocalesEscaleras.TabIndex = 72;
             // 
             // groupBoxEscaleras
             // 
@@ -2503,7 +2503,7 @@ namespace BRINEBEX {
             this.panel1.PerformLayout();
             this.tabPage3.ResumeLayout(false);
             this.tabPage3.PerformLayout();
-            this.panelbaseLoalesEscaleras.ResumeLayout(false);
+            this.panelbaseLocalesEscaleras.ResumeLayout(false);
             this.groupBoxEscaleras.ResumeLayout(false);
             this.groupBoxEscaleras.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dGRID_CASAS)).EndInit();
@@ -2683,7 +2683,7 @@ namespace BRINEBEX {
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripButton bindingNavigatorDeleteItemL;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
-        private System.Windows.Forms.Panel panelbaseLoalesEscaleras;
+        private System.Windows.Forms.Panel panelbaseLocalesEscaleras;
         private System.Windows.Forms.BindingNavigator bindingNavigatorCasas;
         private System.Windows.Forms.ToolStripButton bindingNavigatorAgregarItemC;
         private System.Windows.Forms.ToolStripLabel bindingNavigatorCountItemC;

@@ -128,7 +128,7 @@ namespace BRINEBEX {
             this.dGRID.Columns[this.OTROS.Name].Visible = false;
             // With no portals there is nothing for locals and dwellings to hang from, so their
             // panel stays disabled.
-            if (this.dGRID.Rows.Count == 0) panelbaseLoalesEscaleras.Enabled = false;
+            if (this.dGRID.Rows.Count == 0) panelbaseLocalesEscaleras.Enabled = false;
         }
         #endregion
 
@@ -152,13 +152,13 @@ namespace BRINEBEX {
                 // pulls nothing from them); EndEdit commits it before it is read and overwritten below.
                 bSourceACOMETIDA.EndEdit();
                 dsGAS_ACOMETIDA.TGAS_ACOMETIDARow drDatos = (dsGAS_ACOMETIDA.TGAS_ACOMETIDARow)this.ds.TGAS_ACOMETIDA.Rows[0];
-                byte[] pathICROQUIS = ImagenToByte.Image2Byte(this.cROQUISINSTALACIONPictureBox.Image);
-                byte[] pathSCROQUIS = ImagenToByte.Image2Byte(this.cROQUISSITUACIONPictureBox.Image);
+                byte[] croquisInstalacion = ImagenToByte.Image2Byte(this.cROQUISINSTALACIONPictureBox.Image);
+                byte[] croquisSituacion = ImagenToByte.Image2Byte(this.cROQUISSITUACIONPictureBox.Image);
                 // Sketches and dates are written by hand into the row, so values shown in the
                 // controls are stored even if their bindings did not push them.
                 drDatos.BeginEdit();
-                drDatos.CROQUIS_INSTALACION = pathICROQUIS;
-                drDatos.CROQUIS_SITUACION = pathSCROQUIS;
+                drDatos.CROQUIS_INSTALACION = croquisInstalacion;
+                drDatos.CROQUIS_SITUACION = croquisSituacion;
                 // Las fechas
                 drDatos.FECHA_INICIO_ACOMETIDA = this.fECHA_INICIO_ACOMETIDADateTimePicker.Value;
                 drDatos.FECHA_FIN_ACOMETIDA = this.fECHA_FIN_ACOMETIDADateTimePicker.Value;
@@ -397,7 +397,7 @@ namespace BRINEBEX {
             // visible.
             bSourceACOMETIDA_PORTAL_LOCAL.Filter = "ID_PORTAL= " + iID_PORTAL;
             bSourceACOMETIDA_PORTAL_CASA.Filter = "ID_PORTAL= " + iID_PORTAL;
-            panelbaseLoalesEscaleras.Enabled = true;
+            panelbaseLocalesEscaleras.Enabled = true;
         }
 
 		/// <summary>
@@ -423,7 +423,7 @@ namespace BRINEBEX {
 				dr3.Delete();
 			}
             if (this.dGRID.Rows.Count == 0) 
-                panelbaseLoalesEscaleras.Enabled = false;
+                panelbaseLocalesEscaleras.Enabled = false;
         }
 		#endregion
 

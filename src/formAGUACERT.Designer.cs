@@ -50,7 +50,7 @@ namespace BRINEBEX
         private System.Windows.Forms.Label rED_RETORNOComboBoxLabel;
         private System.Windows.Forms.Label cAUDAL_RECIRCULANDO_ACSTextBoxLabel;
         private System.Windows.Forms.Label dIAMETRO_TUBERIAComboBoxLabel;
-        private System.Windows.Forms.Label iNSTALACION_INDIV_ACSComBoxLabel;
+        private System.Windows.Forms.Label iNSTALACION_INDIV_ACSComboBoxLabel;
         private System.Windows.Forms.Label iNSTALACION_CENT_ACSComboBoxLabel;
         private System.Windows.Forms.Label dEPOSITO_PRESION_LITROSTextBox1Label;
         private System.Windows.Forms.Label pRESION_INSTTextBoxLabel;
@@ -687,7 +687,7 @@ namespace BRINEBEX
             this.x_FILTRO_GEN_INST_NORadioButton = new System.Windows.Forms.RadioButton();
             this.x_SIST_AHORRO_LPC_NORadioButton = new System.Windows.Forms.RadioButton();
             this.iNSTALACION_CENT_ACSComboBox = new System.Windows.Forms.ComboBox();
-            this.iNSTALACION_INDIV_ACSComBox = new System.Windows.Forms.ComboBox();
+            this.iNSTALACION_INDIV_ACSComboBox = new System.Windows.Forms.ComboBox();
             this.cONTRIB_SOLAR_OBLIGComboBox = new System.Windows.Forms.ComboBox();
             this.rED_RETORNOComboBox = new System.Windows.Forms.ComboBox();
             this.dIAMETRO_TUBERIAComboBox = new System.Windows.Forms.ComboBox();
@@ -754,7 +754,7 @@ namespace BRINEBEX
             this.rED_RETORNOComboBoxLabel = new System.Windows.Forms.Label();
             this.cAUDAL_RECIRCULANDO_ACSTextBoxLabel = new System.Windows.Forms.Label();
             this.dIAMETRO_TUBERIAComboBoxLabel = new System.Windows.Forms.Label();
-            this.iNSTALACION_INDIV_ACSComBoxLabel = new System.Windows.Forms.Label();
+            this.iNSTALACION_INDIV_ACSComboBoxLabel = new System.Windows.Forms.Label();
             this.iNSTALACION_CENT_ACSComboBoxLabel = new System.Windows.Forms.Label();
             this.dEPOSITO_PRESION_LITROSTextBox1Label = new System.Windows.Forms.Label();
             this.pRESION_INSTTextBoxLabel = new System.Windows.Forms.Label();
@@ -4176,8 +4176,8 @@ namespace BRINEBEX
             this.tabPage5.Controls.Add(this.cAUDAL_RECIRCULANDO_ACSTextBox);
             this.tabPage5.Controls.Add(this.dIAMETRO_TUBERIAComboBoxLabel);
             this.tabPage5.Controls.Add(this.dIAMETRO_TUBERIAComboBox);
-            this.tabPage5.Controls.Add(this.iNSTALACION_INDIV_ACSComBoxLabel);
-            this.tabPage5.Controls.Add(this.iNSTALACION_INDIV_ACSComBox);
+            this.tabPage5.Controls.Add(this.iNSTALACION_INDIV_ACSComboBoxLabel);
+            this.tabPage5.Controls.Add(this.iNSTALACION_INDIV_ACSComboBox);
             this.tabPage5.Controls.Add(this.iNSTALACION_CENT_ACSComboBoxLabel);
             this.tabPage5.Controls.Add(this.iNSTALACION_CENT_ACSComboBox);
             this.tabPage5.AutoScroll = true;
@@ -4754,21 +4754,21 @@ namespace BRINEBEX
             "1 1/2",
             "2"});
             // 
-            // iNSTALACION_INDIV_ACSComBoxLabel
+            // iNSTALACION_INDIV_ACSComboBoxLabel
             // 
-            this.iNSTALACION_INDIV_ACSComBoxLabel.AutoSize = true;
-            this.iNSTALACION_INDIV_ACSComBoxLabel.Location = new System.Drawing.Point(492, 395);
-            this.iNSTALACION_INDIV_ACSComBoxLabel.Name = "iNSTALACION_INDIV_ACSComBoxLabel";
-            this.iNSTALACION_INDIV_ACSComBoxLabel.Text = "Instalacion indiv acs";
+            this.iNSTALACION_INDIV_ACSComboBoxLabel.AutoSize = true;
+            this.iNSTALACION_INDIV_ACSComboBoxLabel.Location = new System.Drawing.Point(492, 395);
+            this.iNSTALACION_INDIV_ACSComboBoxLabel.Name = "iNSTALACION_INDIV_ACSComboBoxLabel";
+            this.iNSTALACION_INDIV_ACSComboBoxLabel.Text = "Instalacion indiv acs";
             // 
-            // iNSTALACION_INDIV_ACSComBox
+            // iNSTALACION_INDIV_ACSComboBox
             // 
-            this.iNSTALACION_INDIV_ACSComBox.Location = new System.Drawing.Point(718, 392);
-            this.iNSTALACION_INDIV_ACSComBox.Name = "iNSTALACION_INDIV_ACSComBox";
-            this.iNSTALACION_INDIV_ACSComBox.Size = new System.Drawing.Size(220, 20);
-            this.iNSTALACION_INDIV_ACSComBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INSTALACION_INDIV_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.iNSTALACION_INDIV_ACSComBox.MaxLength = 20;
-            this.iNSTALACION_INDIV_ACSComBox.FormattingEnabled = true;
+            this.iNSTALACION_INDIV_ACSComboBox.Location = new System.Drawing.Point(718, 392);
+            this.iNSTALACION_INDIV_ACSComboBox.Name = "iNSTALACION_INDIV_ACSComboBox";
+            this.iNSTALACION_INDIV_ACSComboBox.Size = new System.Drawing.Size(220, 20);
+            this.iNSTALACION_INDIV_ACSComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bSourceMEMORIA, "INSTALACION_INDIV_ACS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iNSTALACION_INDIV_ACSComboBox.MaxLength = 20;
+            this.iNSTALACION_INDIV_ACSComboBox.FormattingEnabled = true;
             // 
             // iNSTALACION_CENT_ACSComboBoxLabel
             // 

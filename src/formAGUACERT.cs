@@ -624,11 +624,7 @@ namespace BRINEBEX
         private RadioButton x_FILTRO_GEN_INST_NORadioButton;
         private RadioButton x_SIST_AHORRO_LPC_NORadioButton;
         private ComboBox iNSTALACION_CENT_ACSComboBox;
-        /// <summary>
-        /// The name ends in "ComBox", not "ComboBox". Searches for the usual suffix will miss this
-        /// field.
-        /// </summary>
-        private ComboBox iNSTALACION_INDIV_ACSComBox;
+        private ComboBox iNSTALACION_INDIV_ACSComboBox;
         private ComboBox cONTRIB_SOLAR_OBLIGComboBox;
         private ComboBox rED_RETORNOComboBox;
         private ComboBox dIAMETRO_TUBERIAComboBox;

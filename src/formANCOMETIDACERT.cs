@@ -68,7 +68,7 @@ namespace BRINEBEX
         {
             if (bbddSql == null)
             {
-                bbddSql = new SqlDatabaseAccess((string)Database.sConnectionString);
+                bbddSql = new SqlDatabaseAccess(Database.sConnectionString);
             }
             // Editing an existing record expects one SOLICITUD row and one SITUACION row for
             // iCertSel; index [0] throws if either is missing.
@@ -124,21 +124,21 @@ namespace BRINEBEX
 
             // The same list is reused for each lookup; the province combo is filled from
             // TCOMUN_POBLACION just like the municipality combo.
-            List<string> poblaciones = bbddSql.dameTABLA_NOMBRE("TCOMUN_CLIENTE");
+            List<string> lista = bbddSql.dameTABLA_NOMBRE("TCOMUN_CLIENTE");
             tITULARComboBox.Items.Clear();
-            tITULARComboBox.Items.AddRange(poblaciones.ToArray());
+            tITULARComboBox.Items.AddRange(lista.ToArray());
 
-            poblaciones = bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
+            lista = bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
             dATOS_EMPRESAComboBox.Items.Clear();
-            dATOS_EMPRESAComboBox.Items.AddRange(poblaciones.ToArray());
+            dATOS_EMPRESAComboBox.Items.AddRange(lista.ToArray());
 
 
-            poblaciones = bbddSql.dameTABLA_NOMBRE("TCOMUN_POBLACION");
+            lista = bbddSql.dameTABLA_NOMBRE("TCOMUN_POBLACION");
             fIRMA_MUNICIPIOComboBox.Items.Clear();
-            fIRMA_MUNICIPIOComboBox.Items.AddRange(poblaciones.ToArray());
+            fIRMA_MUNICIPIOComboBox.Items.AddRange(lista.ToArray());
 
             pROVINCIAComboBox.Items.Clear();
-            pROVINCIAComboBox.Items.AddRange(poblaciones.ToArray());
+            pROVINCIAComboBox.Items.AddRange(lista.ToArray());
 
             // ID and NUMCERT are set in code rather than typed, so they are kept out of view.
             dGRID_FINCAS.Columns[ID.Name].Visible = false;
@@ -253,7 +253,7 @@ namespace BRINEBEX
         {
             if (bbddSql == null)
             {
-                bbddSql = new SqlDatabaseAccess((string)Database.sConnectionString);
+                bbddSql = new SqlDatabaseAccess(Database.sConnectionString);
             }
             tAdapterSITUACION.FillByNUMCERT(ds.TGAS_ANCOMETIDA_SITUACION, numCert);
             tAdapterSOLICITUD.FillByNUMCERT(ds.TGAS_ANCOMETIDA_SOLICITUD, numCert);
@@ -326,9 +326,9 @@ namespace BRINEBEX
         /// </summary>
         private void tITULARLabel_Click(object sender, EventArgs e)
         {
-            List<string> poblaciones = bbddSql.dameTABLA_NOMBRE("TCOMUN_CLIENTE");
+            List<string> clientes = bbddSql.dameTABLA_NOMBRE("TCOMUN_CLIENTE");
             tITULARComboBox.Items.Clear();
-            tITULARComboBox.Items.AddRange(poblaciones.ToArray());
+            tITULARComboBox.Items.AddRange(clientes.ToArray());
         }
         private void tITULARComboBox_TextChanged(object sender, EventArgs e)
         {
@@ -344,22 +344,19 @@ namespace BRINEBEX
             }
             // The P7 invoicing fields follow the applicant's name, NIF and address as they are
             // typed, overwriting any manual P7 entry.
-            string banana = combo.Text;
-            p7_NOMBRETextBox.Text = banana;  // para el  P7 del texto
+            p7_NOMBRETextBox.Text = combo.Text;  // para el  P7 del texto
         }
 
         private void cIFTextBox_TextChanged(object sender, EventArgs e)
         {
             TextBox texto = (TextBox)sender;
-            string banana = texto.Text;
-            p7_DNITextBox.Text = banana;  // para el  P7 del texto
+            p7_DNITextBox.Text = texto.Text;  // para el  P7 del texto
         }
 
         private void dOMICILIOTextBox_TextChanged(object sender, EventArgs e)
         {
             TextBox texto = (TextBox)sender;
-            string banana=texto.Text;
-            p7_DOMICILIOTextBox.Text = banana;  // para el  P7 del texto
+            p7_DOMICILIOTextBox.Text = texto.Text;  // para el  P7 del texto
         }
 
         private void cROQUISbutton_Click(object sender, EventArgs e)
@@ -391,9 +388,9 @@ namespace BRINEBEX
 
         private void dATOS_EMPRESALabel_Click(object sender, EventArgs e)
         {
-            List<string> poblaciones = bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
+            List<string> empresas = bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
             dATOS_EMPRESAComboBox.Items.Clear();
-            dATOS_EMPRESAComboBox.Items.AddRange(poblaciones.ToArray());
+            dATOS_EMPRESAComboBox.Items.AddRange(empresas.ToArray());
         }
         private void dATOS_EMPRESAComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {

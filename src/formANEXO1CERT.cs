@@ -127,7 +127,7 @@ namespace BRINEBEX
             {
 
                 // Cargo el dataset con el elemento iCertSel
-                this.tAdapterANEXO1.FillByNUMCERT(this.ds.TANEXO1, (Int32)iCertSel);
+                this.tAdapterANEXO1.FillByNUMCERT(this.ds.TANEXO1, iCertSel);
 
                 // Devuelve el registro a modificar
                 dsANEXO1.TANEXO1Row editRow = this.ds.TANEXO1[0];
@@ -147,7 +147,7 @@ namespace BRINEBEX
                 dr.BeginEdit();
                 // For a new certificate the number comes from iCertSel, so the caller must set it
                 // before calling inicializa.
-                dr.NUMCERT = (Int32)iCertSel;
+                dr.NUMCERT = iCertSel;
                 dr.EndEdit();
                 this.ds.TANEXO1.AddTANEXO1Row(dr);
 

@@ -162,8 +162,7 @@ namespace BRINEBEX
         
         private void aGENTE_NOMBRETextBox_TextChanged(object sender, EventArgs e)
         {
-            TextBox sender_tmp = (TextBox)sender;
-            fIRMA_AGENTETextBox.Text = sender_tmp.Text;
+            fIRMA_AGENTETextBox.Text = ((TextBox)sender).Text;
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace BRINEBEX
             BRINEBEX.dsANEXO3TableAdapters.TANEXO3TableAdapter taANEXO3 = new BRINEBEX.dsANEXO3TableAdapters.TANEXO3TableAdapter();
             // Loads only the rows whose certificate number is iCertSel, so the report shows one
             // certificate; an unknown number leaves the table empty and the report blank.
-            taANEXO3.FillByNUMCERT(ds.TANEXO3,(int)iCertSel);
+            taANEXO3.FillByNUMCERT(ds.TANEXO3, iCertSel);
             
             // The data must be filled before it is bound, so the report reads the loaded rows.
             crANEXO3.SetDataSource(ds);

@@ -112,7 +112,7 @@ namespace BRINEBEX {
             if (dGRID.Rows.Count == 0) this.bASEUPpanel.Enabled = false;
         }
         private void textBoxEsFloat_TextChanged(object sender, EventArgs e) {
-            bool casca = false;
+            bool bError = false;
             string texto = ((TextBox)sender).Text;
             // Blank text is accepted, so a field can be cleared.
             if (texto.Trim().Equals("")) return;
@@ -121,10 +121,10 @@ namespace BRINEBEX {
                 System.Convert.ToDouble(texto);
             }
             catch {
-                casca = true;
+                bError = true;
             }
             // Setting Text to "0" raises TextChanged again, but "0" parses, so it does not repeat.
-            if (casca) {
+            if (bError) {
                 MessageBox.Show("Se solicita valor numérico", this.Text,
                     MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 ((TextBox)sender).Text = "0";

@@ -29,13 +29,13 @@ namespace BRINEBEX
                 this.bASEUPpanel.Enabled = false;
 
             //Cargo los anchos de las columnas desde el fichero de configuración
-            ConfigXml xlm = new ConfigXml(CFGLOCAL.NombreArchivo, true);
+            ConfigXml xml = new ConfigXml(CFGLOCAL.NombreArchivo, true);
 
             for (int i = 0; i < this.dGRID.Columns.Count; i++)
             {
                 // Widths are keyed by header text, so renaming a header drops its stored width.
                 // Columns with no stored width get 100.
-                this.dGRID.Columns[i].Width = xlm.GetValue("Unidades Exteriores", this.dGRID.Columns[i].HeaderText, 100);
+                this.dGRID.Columns[i].Width = xml.GetValue("Unidades Exteriores", this.dGRID.Columns[i].HeaderText, 100);
             }
 
             this.dGRID.Columns[ID.Name].Visible = false;
@@ -64,11 +64,11 @@ namespace BRINEBEX
             }
 
             //Grabo los anchos de las columnas en el fichero de configuración
-            ConfigXml xlm = new ConfigXml(CFGLOCAL.NombreArchivo, true);
+            ConfigXml xml = new ConfigXml(CFGLOCAL.NombreArchivo, true);
 
             for (int i = 0; i < this.dGRID.Columns.Count; i++)
             {
-                xlm.SetValue("Unidades Exteriores", this.dGRID.Columns[i].HeaderText, this.dGRID.Columns[i].Width);
+                xml.SetValue("Unidades Exteriores", this.dGRID.Columns[i].HeaderText, this.dGRID.Columns[i].Width);
             }
         }
 

@@ -55,7 +55,7 @@ namespace BRINEBEX
       // the lookup, not typed.
       if (csLicencia.esEmpresa())
       {
-        ((ComboBox)eMPRESA_NOMBREComboBox).DropDownStyle = ComboBoxStyle.DropDownList;
+        eMPRESA_NOMBREComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
         eMPRESA_CIFTextBox.Enabled = false;
       }
     }
@@ -152,7 +152,6 @@ namespace BRINEBEX
 
     private void cROQUISbutton_Click(object sender, EventArgs e)
     {
-      Button buttonBob = (Button)sender;
       OpenFileDialog dlg = new OpenFileDialog();
       dlg.Title = "Carga de croquis para BRINEBEX.Net";
       dlg.Filter = "Croquis para BRINEBEX.Net (*.bmp;*.jpg)|*.bmp;*.jpg";

@@ -54,8 +54,8 @@ namespace BRINEBEX
         private void listBoxInformes_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             TabControl tabControl;
-            int vblnIndex = listBoxInformes.SelectedIndex;
-            if (vblnIndex == 0)
+            int iPosInforme = listBoxInformes.SelectedIndex;
+            if (iPosInforme == 0)
             {
                 cReportVisor.ReportSource = crGASIRG1;
             }

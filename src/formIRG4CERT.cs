@@ -91,20 +91,20 @@ namespace BRINEBEX {
 			}
 
 			//// Cargar combo nombres
-			List<string> clientes = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_INSTALADOR");
+			List<string> lista = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_INSTALADOR");
 			this.iNSTALADOR_NOMBREComboBox.Items.Clear();
-			this.iNSTALADOR_NOMBREComboBox.Items.AddRange(clientes.ToArray());
+			this.iNSTALADOR_NOMBREComboBox.Items.AddRange(lista.ToArray());
 
-			clientes = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
+			lista = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
 			this.eMPRESA_NOMBREComboBox.Items.Clear();
-			this.eMPRESA_NOMBREComboBox.Items.AddRange(clientes.ToArray());
-			clientes = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_POBLACION");
+			this.eMPRESA_NOMBREComboBox.Items.AddRange(lista.ToArray());
+			lista = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_POBLACION");
 			this.fIRMA_LOCALIDADComboBox.Items.Clear();
-			this.fIRMA_LOCALIDADComboBox.Items.AddRange(clientes.ToArray());
+			this.fIRMA_LOCALIDADComboBox.Items.AddRange(lista.ToArray());
 
-			clientes = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_CLIENTE");
+			lista = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_CLIENTE");
 			this.cLIENTE_NOMBREComboBox.Items.Clear();
-			this.cLIENTE_NOMBREComboBox.Items.AddRange(clientes.ToArray());
+			this.cLIENTE_NOMBREComboBox.Items.AddRange(lista.ToArray());
 		}
 
 		private void aDELANTEbutton_Click(object sender, EventArgs e) {
@@ -159,14 +159,14 @@ namespace BRINEBEX {
 		}
 
 		private void eMPRESA_NOMBRELabel_Click(object sender, EventArgs e) {
-			List<string> clientes = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
+			List<string> empresas = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_EMPRESA");
 			this.eMPRESA_NOMBREComboBox.Items.Clear();
-			this.eMPRESA_NOMBREComboBox.Items.AddRange(clientes.ToArray());
+			this.eMPRESA_NOMBREComboBox.Items.AddRange(empresas.ToArray());
 		}
 		private void fIRMA_LOCALIDADLabel_Click(object sender, EventArgs e) {
-			List<string> clientes = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_POBLACION");
+			List<string> poblaciones = this.bbddSql.dameTABLA_NOMBRE("TCOMUN_POBLACION");
 			this.fIRMA_LOCALIDADComboBox.Items.Clear();
-			this.fIRMA_LOCALIDADComboBox.Items.AddRange(clientes.ToArray());
+			this.fIRMA_LOCALIDADComboBox.Items.AddRange(poblaciones.ToArray());
 		}
 
 		private void cLIENTE_NOMBRELabel_Click(object sender, EventArgs e) {

@@ -118,10 +118,10 @@ namespace BRINEBEX
             listBoxInformes.Items.Clear();                                                                              //Se limpia el control
             listBoxInformes.Items.Add("Certificado de Mantenimiento");                                       //Añade Certificado de Mantenimiento
 
-            dsCALEF_MANTETableAdapters.TCALEF_MANTETableAdapter TCALEF_MANTETableAdapter = new dsCALEF_MANTETableAdapters.TCALEF_MANTETableAdapter();
+            dsCALEF_MANTETableAdapters.TCALEF_MANTETableAdapter tAMante = new dsCALEF_MANTETableAdapters.TCALEF_MANTETableAdapter();
             // Fills the dataset with the rows for the chosen certificate number before the report
             // is bound; an unknown number leaves the report with no rows.
-            TCALEF_MANTETableAdapter.FillByNUMCERT(this.ds.TCALEF_MANTE, iCertSel);
+            tAMante.FillByNUMCERT(this.ds.TCALEF_MANTE, iCertSel);
 
             ////Asignación de crystal reports a cada informe
             

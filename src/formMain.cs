@@ -673,8 +673,8 @@ namespace BRINEBEX
         private void backupBBDDtoolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The GBAK path is fixed. Backup and restore refuse to start if it is absent.
-            string servicesManager = @"C:\BRINEBEX.NET\FB\BIN\GBAK.EXE";
-            if (!File.Exists(servicesManager))
+            string sGBAKEXE = @"C:\BRINEBEX.NET\FB\BIN\GBAK.EXE";
+            if (!File.Exists(sGBAKEXE))
             {
                 MessageBox.Show("BRINEBEX.Net mal instalado, no se encuentra el módulo de Backup", "BRINEBEX.Net", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -762,15 +762,15 @@ namespace BRINEBEX
             // argument.
             strParam += " \"" + path4Backup.Replace("\"", "") + "\"";
 
-            procGBAK(servicesManager, strParam);
+            procGBAK(sGBAKEXE, strParam);
             menuStripMain.Enabled = true;
         }
 
         private void restoreBBDDtoolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Same fixed GBAK path as in the backup.
-            string servicesManager = @"C:\BRINEBEX.NET\FB\BIN\GBAK.EXE";
-            if (!File.Exists(servicesManager))
+            string sGBAKEXE = @"C:\BRINEBEX.NET\FB\BIN\GBAK.EXE";
+            if (!File.Exists(sGBAKEXE))
             {
                 MessageBox.Show("BRINEBEX.Net mal instalado, no se encuentra el módulo de Backup", "BRINEBEX.Net", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -847,7 +847,7 @@ namespace BRINEBEX
             strParam += " \"" + path4Backup.Replace("\"", "") + "\"";
             strParam += " " + csb.DataSource + ":" + csb.Database;
 
-            procGBAK(servicesManager, strParam);
+            procGBAK(sGBAKEXE, strParam);
             menuStripMain.Enabled = true;
         }
 

@@ -627,10 +627,10 @@ namespace BRINEBEX
             bASEUPpanel.Enabled = true;
             // The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
             bindingSource.Position = bindingSource.Count - 1;
-            DataGridViewRow lugarRow = dGRID.Rows[bindingSource.Position];
+            DataGridViewRow currentRow = dGRID.Rows[bindingSource.Position];
             // The new record's ID comes from the database generator named "ID", not from the
             // dataset.
-            lugarRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
+            currentRow.Cells["ID"].Value = bbddSql.dameGENERADOR("ID");
         }
 
         private void bindingNavigatorMoverItem_Click(object sender, EventArgs e)
