@@ -12,15 +12,10 @@ namespace BRINEBEX
             {
                 components.Dispose();
             }
-            if (disposing && (cReportVisor != null))
+            if (disposing)
             {
-                CrystalDecisions.CrystalReports.Engine.ReportDocument informe = cReportVisor.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-                if (informe != null)
-                {
-                    cReportVisor.ReportSource = null;
-                    informe.Close();
-                    informe.Dispose();
-                }
+                crGASIRG2.Close();
+                crGASIRG2.Dispose();
             }
             base.Dispose(disposing);
         }
