@@ -305,11 +305,11 @@ namespace BRINEBEX {
         #region Datagrid portales
         private void dGRID_SelectionChanged(object sender, EventArgs e) {
             DataGridViewRow dr = this.dGRID.CurrentRow;
-            if (dr == null) return;
+            // A portal row being removed still raises this, with no values in its cells.
+            if (dr == null || dr.Cells["DIRECCION"].Value == null) return;
             int idPortal = 0;
-            // An empty ID cell (a row not yet filled) filters by portal 0. Values are converted to
-            // a 16-bit integer, so an ID above 32767 throws.
-            if(Convert.ToString(dr.Cells["ID_PORTAL"].Value)!="") idPortal = Convert.ToInt16(dr.Cells["ID_PORTAL"].Value);
+            // An empty ID cell (a row not yet filled) filters by portal 0.
+            if(Convert.ToString(dr.Cells["ID_PORTAL"].Value)!="") idPortal = Convert.ToInt32(dr.Cells["ID_PORTAL"].Value);
 			
 			// Shows only the locals and dwellings of the selected portal.
 			bSourceACOMETIDA_PORTAL_LOCAL.Filter = "ID_PORTAL= " + idPortal;
@@ -437,7 +437,7 @@ namespace BRINEBEX {
 			Int32 ID_PORTAL = 0;
             DataGridViewRow drPortal = this.dGRID.CurrentRow;
             if (drPortal == null) return;
-			if(Convert.ToString(drPortal.Cells["ID_PORTAL"].Value)!="") ID_PORTAL = Convert.ToInt16(drPortal.Cells["ID_PORTAL"].Value);
+			if(Convert.ToString(drPortal.Cells["ID_PORTAL"].Value)!="") ID_PORTAL = Convert.ToInt32(drPortal.Cells["ID_PORTAL"].Value);
 			// Crear un local también
 			// The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
 			bSourceACOMETIDA_PORTAL_LOCAL.Position = bSourceACOMETIDA_PORTAL_LOCAL.Count - 1;
@@ -463,7 +463,7 @@ namespace BRINEBEX {
 			Int32 ID_PORTAL = 0;
             DataGridViewRow drPortal = this.dGRID.CurrentRow;
             if (drPortal == null) return;
-            if (Convert.ToString(drPortal.Cells["ID_PORTAL"].Value) != "") ID_PORTAL = Convert.ToInt16(drPortal.Cells["ID_PORTAL"].Value);
+            if (Convert.ToString(drPortal.Cells["ID_PORTAL"].Value) != "") ID_PORTAL = Convert.ToInt32(drPortal.Cells["ID_PORTAL"].Value);
 			// Crear agregar escalera al grid
 			// The navigator's new row is the last one; the position is put on it (Mono's AddNew leaves it on the previous row).
 			bSourceACOMETIDA_PORTAL_CASA.Position = bSourceACOMETIDA_PORTAL_CASA.Count - 1;

@@ -248,6 +248,47 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void Acometida_PortalConIdMayorQue32767_SeEligeYRecibeSuLocalYSuCasa()
+        {
+            f.Scalar("SELECT GEN_ID(GGAS_ACOMETIDA_PORTAL, 40000) FROM RDB$DATABASE");
+            Form l = Abrir(new formACOMETIDA());
+            object c = Nuevo(l);
+            int n = (int)G(l, "iCertSel");
+            Clic(c, "aDELANTEbutton");
+            Clic(c, "aDELANTEbutton");
+            Clic(c, "bindingNavigatorAgregarItem");
+            Elegir(C<DataGridView>(c, "dGRID"), 0);
+            Clic(c, "bindingNavigatorAgregarItemL");
+            Clic(c, "bindingNavigatorAgregarItemC");
+            Grabar(c);
+            int p = Convert.ToInt32(f.Scalar("SELECT ID_PORTAL FROM TGAS_ACOMETIDA_PORTAL WHERE NUMCERT=@N", ("@N", n)));
+            Assert.True(p > 32767);
+            Assert.Equal(2, Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL_LOCAL WHERE ID_PORTAL=@P", ("@P", p))));
+            Assert.Equal(2, Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL_CASA WHERE ID_PORTAL=@P", ("@P", p))));
+        }
+
+        [Fact]
+        public void Acometida_PortalQuitado_ElOtroSeGrabaConElLocalQueSeLeAgrego()
+        {
+            Form l = Abrir(new formACOMETIDA());
+            object c = Nuevo(l);
+            int n = (int)G(l, "iCertSel");
+            Clic(c, "aDELANTEbutton");
+            Clic(c, "aDELANTEbutton");
+            Clic(c, "bindingNavigatorAgregarItem");
+            Clic(c, "bindingNavigatorAgregarItem");
+            Elegir(C<DataGridView>(c, "dGRID"), 0);
+            Clic(c, "bindingNavigatorAgregarItemL");
+            // the grid's selection changes while the chosen portal's row is being removed
+            Elegir(C<DataGridView>(c, "dGRID"), 1);
+            Clic(c, "bindingNavigatorDeleteItem");
+            Grabar(c);
+            Assert.Equal(1, N("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL WHERE NUMCERT=@N", n));
+            Assert.Equal(2, N("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL_LOCAL WHERE NUMCERT=@N", n));
+            Assert.Equal(1, N("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL_CASA WHERE NUMCERT=@N", n));
+        }
+
+        [Fact]
         public void Acometida_Duplicar_CopiaLasCasasYLocalesDeCadaPortal()
         {
             Form l = Abrir(new formACOMETIDA());
