@@ -298,9 +298,10 @@ namespace BRINEBEX
                 rEALIZ_MEM_TEC_INSCRIPCIONTextBox.Text = this.iNSTALADOR_INSCRIPCIONComboBox.Text;
                 rEALIZ_MEM_TEC_CARNET_NUNTextBox.Text = this.iNSTALADOR_CARNET_NUNTextBox.Text;
                 rEALIZ_MEM_TEC_EMPRESATextBox.Text = this.eMPRESA_NOMBREComboBox.Text;
-                // The company registration field is filled from the installer's registration
-                // combo, the same source as the line above.
-                rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.Text = this.iNSTALADOR_INSCRIPCIONComboBox.Text;
+                // The company registration is the chosen company's NRI, as in the other modules.
+                dsCOMUNES.TCOMUN_EMPRESARow datosEmpresa = this.databaseSql.dameInfoEmpresa(this.eMPRESA_NOMBREComboBox.Text);
+                if (datosEmpresa != null && !datosEmpresa.IsNRINull())
+                    rEALIZ_MEM_TEC_EMP_INSCRIPTextBox.Text = datosEmpresa.NRI;
                 rEALIZ_MEM_TEC_EMP_CARNET_NUNTextBox.Text = this.eMPRESA_CARNET_NUNTextBox.Text;
             }
         }

@@ -345,6 +345,22 @@ namespace BRINEBEX.Tests
         }
 
         [Fact]
+        public void Agua_LaMemoriaTecnicaTomaLaInscripcionDeLaEmpresaElegida()
+        {
+            f.Exec("INSERT INTO TCOMUN_EMPRESA (ID, CIF, NRI, NOMBRE) VALUES (GEN_ID(ID, 1), 'B4900001', 'NRI-AGUA', 'Aguas Memoria')");
+            Form lista = AnexoTests.Abrir(new formAGUA(), "Certificados");
+            int num = Nuevo(lista, C<TabControl>(lista, "aGUAtabControl"));
+            Form cert = C<Form>(lista, "fCert");
+            Adelante(cert, 10);
+            Privado.Llamar(cert, "eMPRESAINSlabel_Click", null, EventArgs.Empty);
+            C<ComboBox>(cert, "eMPRESA_NOMBREComboBox").SelectedItem = "Aguas Memoria";
+            Escribir(C<Control>(cert, "iNSTALADOR_INSCRIPCIONComboBox"), "INS-1");
+            Marcar(cert, "x_MEMO_TECNICACheckBox");
+            Grabar(cert);
+            Assert.Equal("NRI-AGUA|INS-1", f.Scalar("SELECT REALIZ_MEM_TEC_EMP_INSCRIP || '|' || REALIZ_MEM_TEC_INSCRIPCION FROM TAGUA_INST WHERE NUMCERT=@N", ("N", num)));
+        }
+
+        [Fact]
         public void Agua_RecirculacionDiametroYCalibreDelContador()
         {
             formAGUACERT cert = CertAgua();
