@@ -220,6 +220,8 @@ namespace BRINEBEX.Tests
         [Fact]
         public void Acometida_AgregarEnLocalesCasasYPuntosDeSuministro_GrabaCadaFilaConSuID()
         {
+            // portal IDs past 32767, as the generator reaches them over time
+            f.Scalar("SELECT GEN_ID(GGAS_ACOMETIDA_PORTAL, 40000) FROM RDB$DATABASE");
             Form l = Abrir(new formACOMETIDA());
             object c = Nuevo(l);
             int n = (int)G(l, "iCertSel");
@@ -245,26 +247,6 @@ namespace BRINEBEX.Tests
             Ir(g, "cERTtabPage");
             Assert.Equal(new[] { "Punto 1", "Punto 2" }, C<dsGAS_ANCOMETIDA>(G(g, "fCert"), "ds").TGAS_ANCOMETIDA_FINCAS_PTO.Rows.Cast<System.Data.DataRow>().Select(x => (string)x["OBSERVACIONES"]).ToArray());
             Assert.Equal(2, N("SELECT COUNT(DISTINCT ID) FROM TGAS_ANCOMETIDA_FINCAS_PTO WHERE NUMCERT=@N", m));
-        }
-
-        [Fact]
-        public void Acometida_PortalConIdMayorQue32767_SeEligeYRecibeSuLocalYSuCasa()
-        {
-            f.Scalar("SELECT GEN_ID(GGAS_ACOMETIDA_PORTAL, 40000) FROM RDB$DATABASE");
-            Form l = Abrir(new formACOMETIDA());
-            object c = Nuevo(l);
-            int n = (int)G(l, "iCertSel");
-            Clic(c, "aDELANTEbutton");
-            Clic(c, "aDELANTEbutton");
-            Clic(c, "bindingNavigatorAgregarItem");
-            Elegir(C<DataGridView>(c, "dGRID"), 0);
-            Clic(c, "bindingNavigatorAgregarItemL");
-            Clic(c, "bindingNavigatorAgregarItemC");
-            Grabar(c);
-            int p = Convert.ToInt32(f.Scalar("SELECT ID_PORTAL FROM TGAS_ACOMETIDA_PORTAL WHERE NUMCERT=@N", ("@N", n)));
-            Assert.True(p > 32767);
-            Assert.Equal(2, Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL_LOCAL WHERE ID_PORTAL=@P", ("@P", p))));
-            Assert.Equal(2, Convert.ToInt32(f.Scalar("SELECT COUNT(*) FROM TGAS_ACOMETIDA_PORTAL_CASA WHERE ID_PORTAL=@P", ("@P", p))));
         }
 
         [Fact]
